@@ -1,0 +1,238 @@
+namespace AcordXML
+{
+    using System.Xml.Serialization;
+
+
+    [System.Xml.Serialization.XmlRoot("BaseTerminalDriver", Namespace="", IsNullable=false)]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class BaseTerminalDriver_Type {
+        
+        private static global::System.Xml.Serialization.XmlSerializer _serializerXml;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public Driver_Type Driver {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public Driver_Type CommlDriver {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public AssignedIdentifier TerminalNumber {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public IndustryCode_Type MajorityDrivingStateProvCd {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public IndustryCode_Type ResidenceStateProvCd {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public EXTENSION BaseTerminalDriverExt {
+            get;
+            set;
+        }                
+
+        [global::System.Xml.Serialization.XmlAttributeAttribute("id", DataType="ID")]
+        public string Id {
+            get;
+            set;
+        }
+
+        [global::System.Xml.Serialization.XmlAttributeAttribute("BaseTerminalRef", DataType="IDREF")]
+        public string BaseTerminalRef {
+            get;
+            set;
+        }                
+        
+        private static global::System.Xml.Serialization.XmlSerializer SerializerXml {
+            get {
+                if ((_serializerXml == null)) {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(BaseTerminalDriver_Type));
+                }
+                return _serializerXml;
+            }
+        }   
+     
+        public virtual bool ShouldSerializeDriver() {
+            return (this.Driver != null);
+        }
+        
+        public virtual bool ShouldSerializeCommlDriver() {
+            return (this.CommlDriver != null);
+        }
+        
+        public virtual bool ShouldSerializeTerminalNumber() {
+            return (this.TerminalNumber != null);
+        }
+        
+        public virtual bool ShouldSerializeMajorityDrivingStateProvCd() {
+            return (this.MajorityDrivingStateProvCd != null);
+        }
+        
+        public virtual bool ShouldSerializeResidenceStateProvCd() {
+            return (this.ResidenceStateProvCd != null);
+        }
+        
+        public virtual bool ShouldSerializeBaseTerminalDriverExt() {
+            return (this.BaseTerminalDriverExt != null);
+        }
+
+        public virtual bool ShouldSerializeId() {
+            return !string.IsNullOrEmpty(this.Id);
+        }
+        
+        public virtual bool ShouldSerializeBaseTerminalRef() {
+            return !string.IsNullOrEmpty(this.BaseTerminalRef);
+        }        
+        
+        public virtual string Serialize()
+        {
+            global::System.IO.StreamReader streamReader = null;
+            global::System.IO.MemoryStream memoryStream = null;
+            try {
+                memoryStream = new global::System.IO.MemoryStream();
+                global::System.Xml.XmlWriterSettings xmlWriterSettings = new global::System.Xml.XmlWriterSettings();
+                global::System.Xml.XmlWriter xmlWriter = global::System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, global::System.IO.SeekOrigin.Begin);
+                streamReader = new global::System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally {
+                if ((streamReader != null)) {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null)) {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        
+        public static bool Deserialize(string input, out BaseTerminalDriver_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = default(BaseTerminalDriver_Type);
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (global::System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool Deserialize(string input, out BaseTerminalDriver_Type obj)
+        {
+            global::System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        public static BaseTerminalDriver_Type Deserialize(string input)
+        {
+            global::System.IO.StringReader stringReader = null;
+            try {
+                stringReader = new global::System.IO.StringReader(input);
+                return ((BaseTerminalDriver_Type)(SerializerXml.Deserialize(global::System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally {
+                if ((stringReader != null)) {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        
+        public static BaseTerminalDriver_Type Deserialize(global::System.IO.Stream s)
+        {
+            return ((BaseTerminalDriver_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        public virtual bool SaveToFile(string fileName, out global::System.Exception exception)
+        {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (global::System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName)
+        {
+            global::System.IO.StreamWriter streamWriter = null;
+            try {
+                string xmlString = Serialize();
+                global::System.IO.FileInfo xmlFile = new global::System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out BaseTerminalDriver_Type obj, out global::System.Exception exception)
+        {
+            exception = null;
+            obj = default(BaseTerminalDriver_Type);
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (global::System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out BaseTerminalDriver_Type obj)
+        {
+            global::System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static BaseTerminalDriver_Type LoadFromFile(string fileName)
+        {
+            global::System.IO.FileStream file = null;
+            global::System.IO.StreamReader sr = null;
+            try {
+                file = new global::System.IO.FileStream(fileName, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Read);
+                sr = new global::System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally {
+                if ((file != null)) {
+                    file.Dispose();
+                }
+                if ((sr != null)) {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}

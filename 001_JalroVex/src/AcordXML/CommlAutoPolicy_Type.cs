@@ -1,0 +1,459 @@
+using System;
+
+namespace AcordXML
+{
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlRootAttribute("CommlAutoPolicy", Namespace = "", IsNullable = false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CommlAutoPolicy_Type
+    {
+        private System.Collections.Generic.List<Producer_Type> _producer;
+
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+
+        private System.Collections.Generic.List<Location_Type> _location;
+
+        private System.Collections.Generic.List<LocationUWInfo_Type> _locationUWInfo;
+
+        private System.Collections.Generic.List<LocationUWInfo_Type> _commlSubLocation;
+
+        private System.Collections.Generic.List<FarmSubLocation_Type> _farmSubLocation;
+
+        private System.Collections.Generic.List<RemarkText> _remarkText;
+
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Producer", Order = 0)]
+        public System.Collections.Generic.List<Producer_Type> Producer
+        {
+            get
+            {
+                if ((this._producer == null))
+                {
+                    this._producer = new System.Collections.Generic.List<Producer_Type>();
+                }
+                return this._producer;
+            }
+            set
+            {
+                this._producer = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order = 1)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal
+        {
+            get
+            {
+                if ((this._insuredOrPrincipal == null))
+                {
+                    this._insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+                }
+                return this._insuredOrPrincipal;
+            }
+            set
+            {
+                this._insuredOrPrincipal = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        public Policy_Type Policy { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
+        public Policy_Type CommlPolicy { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
+        public Policy_Type FarmRanchPolicy { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 5)]
+        public Policy_Type PersPolicy { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Location", Order = 6)]
+        public System.Collections.Generic.List<Location_Type> Location
+        {
+            get
+            {
+                if ((this._location == null))
+                {
+                    this._location = new System.Collections.Generic.List<Location_Type>();
+                }
+                return this._location;
+            }
+            set
+            {
+                this._location = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("LocationUWInfo", Order = 7)]
+        public System.Collections.Generic.List<LocationUWInfo_Type> LocationUWInfo
+        {
+            get
+            {
+                if ((this._locationUWInfo == null))
+                {
+                    this._locationUWInfo = new System.Collections.Generic.List<LocationUWInfo_Type>();
+                }
+                return this._locationUWInfo;
+            }
+            set
+            {
+                this._locationUWInfo = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CommlSubLocation", Order = 8)]
+        public System.Collections.Generic.List<LocationUWInfo_Type> CommlSubLocation
+        {
+            get
+            {
+                if ((this._commlSubLocation == null))
+                {
+                    this._commlSubLocation = new System.Collections.Generic.List<LocationUWInfo_Type>();
+                }
+                return this._commlSubLocation;
+            }
+            set
+            {
+                this._commlSubLocation = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("FarmSubLocation", Order = 9)]
+        public System.Collections.Generic.List<FarmSubLocation_Type> FarmSubLocation
+        {
+            get
+            {
+                if ((this._farmSubLocation == null))
+                {
+                    this._farmSubLocation = new System.Collections.Generic.List<FarmSubLocation_Type>();
+                }
+                return this._farmSubLocation;
+            }
+            set
+            {
+                this._farmSubLocation = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 10)]
+        public CommlAutoLineBusiness_Type CommlAutoLineBusiness { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order = 11)]
+        public System.Collections.Generic.List<RemarkText> RemarkText
+        {
+            get
+            {
+                if ((this._remarkText == null))
+                {
+                    this._remarkText = new System.Collections.Generic.List<RemarkText>();
+                }
+                return this._remarkText;
+            }
+            set
+            {
+                this._remarkText = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order = 12)]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo
+        {
+            get
+            {
+                if ((this._fileAttachmentInfo == null))
+                {
+                    this._fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+                }
+                return this._fileAttachmentInfo;
+            }
+            set
+            {
+                this._fileAttachmentInfo = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 13)]
+        public EXTENSION Extension { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 14)]
+        public EXTENSION CommlAutoPolicyExt { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "ID", AttributeName = "id")]
+        public string Id { get; set; }
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+        private static System.Xml.Serialization.XmlSerializer SerializerXml
+        {
+            get
+            {
+                if ((_serializerXml == null))
+                {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(CommlAutoPolicy_Type));
+                }
+                return _serializerXml;
+            }
+        }
+
+        public virtual bool ShouldSerializeProducer()
+        {
+            return (this.Producer != null
+                        && (this.Producer.Count > 0));
+        }
+
+        public virtual bool ShouldSerializeInsuredOrPrincipal()
+        {
+            return (this.InsuredOrPrincipal != null
+                        && (this.InsuredOrPrincipal.Count > 0));
+        }
+
+        public virtual bool ShouldSerializeLocation()
+        {
+            return (this.Location != null
+                        && (this.Location.Count > 0));
+        }
+
+        public virtual bool ShouldSerializeLocationUWInfo()
+        {
+            return (this.LocationUWInfo != null
+                        && (this.LocationUWInfo.Count > 0));
+        }
+
+        public virtual bool ShouldSerializeCommlSubLocation()
+        {
+            return (this.CommlSubLocation != null
+                        && (this.CommlSubLocation.Count > 0));
+        }
+
+        public virtual bool ShouldSerializeFarmSubLocation()
+        {
+            return (this.FarmSubLocation != null
+                        && (this.FarmSubLocation.Count > 0));
+        }
+
+        public virtual bool ShouldSerializeRemarkText()
+        {
+            return ((this.RemarkText != null) 
+                        && (this.RemarkText.Count > 0));
+        }
+
+        public virtual bool ShouldSerializeFileAttachmentInfo()
+        {
+            return (this.FileAttachmentInfo != null
+                        && (this.FileAttachmentInfo.Count > 0));
+        }
+
+        public virtual bool ShouldSerializePolicy()
+        {
+            return (this.Policy != null);
+        }
+
+        public virtual bool ShouldSerializeCommlPolicy()
+        {
+            return (this.CommlPolicy != null);
+        }
+
+        public virtual bool ShouldSerializeFarmRanchPolicy()
+        {
+            return (this.FarmRanchPolicy != null);
+        }
+
+        public virtual bool ShouldSerializePersPolicy()
+        {
+            return (this.PersPolicy != null);
+        }
+
+        public virtual bool ShouldSerializeCommlAutoLineBusiness()
+        {
+            return (this.CommlAutoLineBusiness != null);
+        }
+
+        public virtual bool ShouldSerializeExtension()
+        {
+            return (this.Extension != null);
+        }
+
+        public virtual bool ShouldSerializeCommlAutoPolicyExt()
+        {
+            return (this.CommlAutoPolicyExt != null);
+        }
+
+        public virtual bool ShouldSerializeId()
+        {
+            return (!string.IsNullOrEmpty(this.Id));
+        }
+
+        public virtual string Serialize()
+        {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try
+            {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally
+            {
+                if ((streamReader != null))
+                {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null))
+                {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+
+        public static bool Deserialize(string input, out CommlAutoPolicy_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool Deserialize(string input, out CommlAutoPolicy_Type obj)
+        {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+
+        public static CommlAutoPolicy_Type Deserialize(string input)
+        {
+            System.IO.StringReader stringReader = null;
+            try
+            {
+                stringReader = new System.IO.StringReader(input);
+                return ((CommlAutoPolicy_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally
+            {
+                if ((stringReader != null))
+                {
+                    stringReader.Dispose();
+                }
+            }
+        }
+
+        public static CommlAutoPolicy_Type Deserialize(System.IO.Stream s)
+        {
+            return ((CommlAutoPolicy_Type)(SerializerXml.Deserialize(s)));
+        }
+
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            exception = null;
+            try
+            {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e)
+            {
+                exception = e;
+                return false;
+            }
+        }
+
+        public virtual void SaveToFile(string fileName)
+        {
+            System.IO.StreamWriter streamWriter = null;
+            try
+            {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally
+            {
+                if ((streamWriter != null))
+                {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, out CommlAutoPolicy_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, out CommlAutoPolicy_Type obj)
+        {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+
+        public static CommlAutoPolicy_Type LoadFromFile(string fileName)
+        {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try
+            {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally
+            {
+                if ((file != null))
+                {
+                    file.Dispose();
+                }
+                if ((sr != null))
+                {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,165 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using System.Diagnostics;
+using System.IO;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace AcordXML
+{
+    [Serializable]
+    [GeneratedCode("System.Xml", "4.8.4084.0")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlRoot(ElementName = "SignonPswd", Namespace = "", IsNullable = false)]
+    public class SignonPswd_Type
+    {
+        private static XmlSerializer _serializerXml;
+
+        private static XmlSerializer SerializerXml => _serializerXml ?? (_serializerXml = new XmlSerializerFactory().CreateSerializer(typeof(SignonPswd_Type)));
+
+        [XmlElement(Order = 0)]
+        public SignonRole SignonRoleCd { get; set; }
+
+        [XmlElement(Order = 1)]
+        [Required]
+        public CustId_Type CustId { get; set; }
+
+        [XmlElement(Order = 2)]
+        [Required]
+        public CustPswd_Type CustPswd { get; set; }
+
+        [XmlElement(Order = 3)]
+        [RegularExpression("\\d")]
+        public bool GenSessKey { get; set; }
+
+        [XmlElement(Order = 4)]
+        public AssignedIdentifier PIN { get; set; }
+
+        #region XML serialization conditional properties
+        private bool _shouldSerializeGenSessKey;
+
+        public virtual bool ShouldSerializeGenSessKey()
+        {
+            if (_shouldSerializeGenSessKey)
+            {
+                return true;
+            }
+            return GenSessKey;
+        }
+
+        public virtual bool ShouldSerializeSignonRoleCd() => SignonRoleCd != null;
+
+        public virtual bool ShouldSerializeCustId() => CustId != null;
+
+        public virtual bool ShouldSerializeCustPswd() => CustPswd != null;
+
+        public virtual bool ShouldSerializePIN() => PIN != null;
+        #endregion
+
+        public virtual string Serialize()
+        {
+            using (var memoryStream = new MemoryStream())
+            {
+                var xmlWriter = XmlWriter.Create(memoryStream, new XmlWriterSettings());
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, SeekOrigin.Begin);
+                using (var streamReader = new StreamReader(memoryStream))
+                {
+                    return streamReader.ReadToEnd();
+                }
+            }
+        }
+
+        public static bool Deserialize(string input, out SignonPswd_Type obj, out Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool Deserialize(string input, out SignonPswd_Type obj)
+        {
+            Exception exception;
+            return Deserialize(input, out obj, out exception);
+        }
+
+        public static SignonPswd_Type Deserialize(string input)
+        {
+            using (var stringReader = new StringReader(input))
+            {
+                return (SignonPswd_Type)SerializerXml.Deserialize(XmlReader.Create(stringReader));
+            }
+        }
+
+        public static SignonPswd_Type Deserialize(Stream s) => (SignonPswd_Type)SerializerXml.Deserialize(s);
+
+        public virtual bool SaveToFile(string fileName, out Exception exception)
+        {
+            exception = null;
+            try
+            {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public virtual void SaveToFile(string fileName)
+        {
+            string xml = Serialize();
+            using (var streamWriter = new FileInfo(fileName).CreateText())
+            {
+                streamWriter.WriteLine(xml);
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, out SignonPswd_Type obj, out Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, out SignonPswd_Type obj)
+        {
+            Exception exception;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+
+        public static SignonPswd_Type LoadFromFile(string fileName)
+        {
+            string xml;
+            using (var fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+            using (var streamReader = new StreamReader(fileStream))
+            {
+                xml = streamReader.ReadToEnd();
+            }
+            return Deserialize(xml);
+        }
+    }
+}

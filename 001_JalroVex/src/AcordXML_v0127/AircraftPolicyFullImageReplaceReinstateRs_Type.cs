@@ -1,0 +1,317 @@
+using System;
+using System.Xml.Serialization;
+using System.Collections.Generic;
+using System.Xml;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.IO;
+namespace AcordXML_v0127
+{
+    /// <summary><para xml:lang="en">Response to a request to replace an existing policy and restore it to a previous unterminated status.</para></summary>
+    [DebuggerStepThrough]
+    [Serializable]
+    [XmlType(Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [XmlRoot(Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable = true)]
+    [DesignerCategory("code")]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.4084.0")]
+    public class AircraftPolicyFullImageReplaceReinstateRs_Type
+    {
+        /// <summary><para xml:lang="en">Request Unique ID.</para></summary>
+        [XmlElement("RqUID", Order = 0, DataType = "token")]
+        public String RqUID { get; set; }
+
+        /// <summary><para xml:lang="en">Unique ID migrated from ACORD XML prior to Release 3.4.0</para></summary>
+        [XmlElement("ItemIdInfo", Order = 1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+
+        /// <summary><para xml:lang="en">Transaction response date and time (as an ACORD extension including local time and time zone).</para></summary>
+        [XmlElement("TransactionResponseDt", Order = 2)]
+        public DateTime TransactionResponseDt { get; set; }
+
+        /// <summary><para xml:lang="en">Transaction effective date and time (as an ACORD extension including local time and time zone).</para></summary>
+        [XmlElement("TransactionEffectiveDt", Order = 3)]
+        public DateTime TransactionEffectiveDt { get; set; }
+
+        /// <summary><para xml:lang="en">Coded currency using ISO 4217 format.</para></summary>
+        [XmlElement("CurCd", Order = 4)]
+        public OpenEnum CurCd { get; set; }
+
+        /// <summary><para xml:lang="en">This aggregate contains information about results of processing, including Status Code, Severity Code, text. (The OLifE aggregate "Status"  has been renamed "MsgStatus" to be more semantically correct.) </para></summary>
+        [XmlElement("MsgStatus", Order = 7)]
+        public MsgStatus_Type MsgStatus { get; set; }
+
+        /// <summary><para xml:lang="en">This aggregate identifies the Map (RENTADEXEdit) version and date that derived the results within the transaction.</para></summary>
+        [XmlElement("RENTADEXEditVersionApplied", Order = 8)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+
+        /// <summary><para xml:lang="en">Version of ACORD wich that particpant in the transaction has conformed to.</para></summary>
+        public virtual Boolean ShouldSerializeACORDStandardVersionCd()
+        {
+            if (_shouldSerializeACORDStandardVersionCd)
+            {
+                return true;
+            }
+
+            return ((int)ACORDStandardVersionCd) != 0;
+        }
+
+        /// <summary><para xml:lang="en">Version of ACORD wich that particpant in the transaction has conformed to.</para></summary>
+        [XmlElement("ACORDStandardVersionCd", Order = 9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+
+        /// <summary><para xml:lang="en">Indicator that this transaction represents a request for appetite assessment, including any applicable forms etc. (Formerly AppetiteAssessmentInd. Renamed in 2.1.0)</para></summary>
+        [XmlElement("AppetiteRequestInd", Order = 10)]
+        public Boolean AppetiteRequestInd { get; set; }
+
+        /// <summary><para xml:lang="en">Intended (or indicated) appetite for the insurer.  Renamed from "RiskDecisionCd" in v1.3.4 (08/18/2016)</para></summary>
+        public virtual Boolean ShouldSerializeRiskAppetiteCd()
+        {
+            if (_shouldSerializeRiskAppetiteCd)
+            {
+                return true;
+            }
+
+            return ((int)RiskAppetiteCd) != 0;
+        }
+
+        /// <summary><para xml:lang="en">Intended (or indicated) appetite for the insurer.  Renamed from "RiskDecisionCd" in v1.3.4 (08/18/2016)</para></summary>
+        [XmlElement("RiskAppetiteCd", Order = 11)]
+        public AppetiteType RiskAppetiteCd { get; set; }
+
+        /// <summary><para xml:lang="en">If conditional or counter, forms that may be required for issue are listed here.   FormsRequested code may include amounts to be supported by specific form(s). </para></summary>
+        public virtual Boolean ShouldSerializeFormsRequestedCd()
+        {
+            if (_shouldSerializeFormsRequestedCd)
+            {
+                return true;
+            }
+
+            return ((int)FormsRequestedCd) != 0;
+        }
+
+        /// <summary><para xml:lang="en">If conditional or counter, forms that may be required for issue are listed here.   FormsRequested code may include amounts to be supported by specific form(s). </para></summary>
+        [XmlElement("FormsRequestedCd", Order = 12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+
+        /// <summary><para xml:lang="en">URL to which return messages are to be directed, in addition to the return to the immediate transactional requester.</para></summary>
+        [XmlElement("ResponseURL", Order = 13)]
+        public URLType ResponseURL { get; set; }
+
+        /// <summary><para xml:lang="en">Coded indication of the status of the record in the transaction. Note: This code conveys the disposition of the record in the transaction, excluding reference to insurer assets.   Although assignment of an identifier may or may not have occurred in the associated database, it should not be considered as specifically attached to the record at this point, unless otherwise stated in an explicit expression of the transaction</para></summary>
+        public virtual Boolean ShouldSerializeSaveIndicationCd()
+        {
+            if (_shouldSerializeSaveIndicationCd)
+            {
+                return true;
+            }
+
+            return ((int)SaveIndicationCd) != 0;
+        }
+
+        /// <summary><para xml:lang="en">Coded indication of the status of the record in the transaction. Note: This code conveys the disposition of the record in the transaction, excluding reference to insurer assets.   Although assignment of an identifier may or may not have occurred in the associated database, it should not be considered as specifically attached to the record at this point, unless otherwise stated in an explicit expression of the transaction</para></summary>
+        [XmlElement("SaveIndicationCd", Order = 14)]
+        public SaveStatus SaveIndicationCd { get; set; }
+
+        /// <summary><para xml:lang="en">A list of possible values applicable to code elements within the current instance document.</para></summary>
+        [XmlElement("CodeList", Order = 5)]
+        public List<CodeList_Type> CodeList
+        {
+            get { return _codeList ?? (_codeList = new List<CodeList_Type>()); }
+            set { _codeList = value; }
+        }
+        private List<CodeList_Type> _codeList;
+
+        ///<summary><para xml:lang="en">Conversion rates between currencies.</para></summary>
+        [XmlElement("ConversionRate", Order = 6)]
+        public List<ConversionRate_Type> ConversionRate
+        {
+            get { return _conversionRate ?? (_conversionRate = new List<ConversionRate_Type>()); }
+            set { _conversionRate = value; }
+        }
+        private List<ConversionRate_Type> _conversionRate;
+        private Boolean _shouldSerializeSaveIndicationCd;
+        private Boolean _shouldSerializeFormsRequestedCd;
+        private Boolean _shouldSerializeRiskAppetiteCd;
+        private Boolean _shouldSerializeACORDStandardVersionCd;
+
+        ///<summary />
+        private static XmlSerializer SerializerXml
+        {
+            get
+            {
+                return _serializerXml ?? (_serializerXml = new XmlSerializerFactory().CreateSerializer(typeof(AircraftPolicyFullImageReplaceReinstateRs_Type)));
+            }
+        }
+        private static XmlSerializer _serializerXml;
+
+        /// <summary><para xml:lang="en">Serializes current AircraftPolicyFullImageReplaceReinstateRs_Type object into an XML encoded string.</para></summary>
+        /// <exception cref="InvalidOperationException">An error occurred during serialization. The original exception is available using the System.Exception.InnerException property.</exception>
+        public virtual String Serialize()
+        {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try
+            {
+                memoryStream = new System.IO.MemoryStream();
+                XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+                XmlWriter xmlWriter = XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally
+            {
+                if (streamReader != null)
+                    streamReader.Dispose();
+                if (memoryStream != null)
+                    memoryStream.Dispose();
+            }
+        }
+
+        /// <summary><para xml:lang="en">Deserializes workflow markup into an AircraftPolicyFullImageReplaceReinstateRs_Type object.</para></summary>
+        /// <param name="input">string workflow markup to deserialize</param>
+        /// <param name="obj">Output AircraftPolicyFullImageReplaceReinstateRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <exception cref="InvalidOperationException">An error occurred during serialization. The original exception is available using the System.Exception.InnerException property.</exception>
+        public static Boolean Deserialize(String input, out AircraftPolicyFullImageReplaceReinstateRs_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static Boolean Deserialize(String input, out AircraftPolicyFullImageReplaceReinstateRs_Type obj)
+        {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+
+        /// <summary><para xml:lang="en">Deserializes workflow markup into an AircraftPolicyFullImageReplaceReinstateRs_Type object.</para></summary>
+        /// <param name="input">string workflow markup to deserialize</param>
+        /// <exception cref="InvalidOperationException">An error occurred during serialization. The original exception is available using the System.Exception.InnerException property.</exception>
+        public static AircraftPolicyFullImageReplaceReinstateRs_Type Deserialize(String input)
+        {
+            System.IO.StringReader stringReader = null;
+            try
+            {
+                stringReader = new System.IO.StringReader(input);
+                return ((AircraftPolicyFullImageReplaceReinstateRs_Type)(SerializerXml.Deserialize(XmlReader.Create(stringReader))));
+            }
+            finally
+            {
+                if (stringReader != null)
+                    stringReader.Dispose();
+            }
+        }
+
+        ///<summary><para xml:lang="en">Deserializes workflow markup into an AircraftPolicyFullImageReplaceReinstateRs_Type object.</para></summary>
+        ///<param name="s">Stream</param>
+        /// <exception cref="InvalidOperationException">An error occurred during serialization. The original exception is available using the System.Exception.InnerException property.</exception>
+        public static AircraftPolicyFullImageReplaceReinstateRs_Type Deserialize(System.IO.Stream s)
+        {
+            return ((AircraftPolicyFullImageReplaceReinstateRs_Type)(SerializerXml.Deserialize(s)));
+        }
+
+        /// <summary><para xml:lang="en">Serializes current AircraftPolicyFullImageReplaceReinstateRs_Type object into file.</para></summary>
+        /// <param name="fileName">full path of outupt xml file</param>
+        /// <param name="exception">output Exception value if failed</param>
+        /// <exception cref="InvalidOperationException">An error occurred during serialization. The original exception is available using the System.Exception.InnerException property.</exception>
+        public virtual Boolean SaveToFile(String fileName, out System.Exception exception)
+        {
+            exception = null;
+            try
+            {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e)
+            {
+                exception = e;
+                return false;
+            }
+        }
+
+        /// <summary><para xml:lang="en">Serializes current AircraftPolicyFullImageReplaceReinstateRs_Type object into file.</para></summary>
+        /// <param name="fileName">full path of outupt xml file</param>
+        /// <exception cref="InvalidOperationException">An error occurred during serialization. The original exception is available using the System.Exception.InnerException property.</exception>
+        public virtual void SaveToFile(String fileName)
+        {
+            System.IO.StreamWriter streamWriter = null;
+            try
+            {
+                String xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally
+            {
+                if (streamWriter != null)
+                    streamWriter.Dispose();
+            }
+        }
+
+        /// <summary><para xml:lang="en">Deserializes xml markup from file into an AircraftPolicyFullImageReplaceReinstateRs_Type object.</para></summary>
+        /// <param name="fileName">string xml file to load and deserialize</param>
+        /// <param name="obj">Output AircraftPolicyFullImageReplaceReinstateRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <exception cref="InvalidOperationException">An error occurred during serialization. The original exception is available using the System.Exception.InnerException property.</exception>
+        public static Boolean LoadFromFile(String fileName, out AircraftPolicyFullImageReplaceReinstateRs_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static Boolean LoadFromFile(String fileName, out AircraftPolicyFullImageReplaceReinstateRs_Type obj)
+        {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+
+        /// <summary><para xml:lang="en">Deserializes xml markup from file into an AircraftPolicyFullImageReplaceReinstateRs_Type object.</para></summary>
+        /// <param name="fileName">string xml file to load and deserialize</param>
+        /// <exception cref="InvalidOperationException">An error occurred during serialization. The original exception is available using the System.Exception.InnerException property.</exception>
+        public static AircraftPolicyFullImageReplaceReinstateRs_Type LoadFromFile(String fileName)
+        {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try
+            {
+                file = new System.IO.FileStream(fileName, FileMode.Open, FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                String xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally
+            {
+                if (file != null)
+                    file.Dispose();
+                if (sr != null)
+                    sr.Dispose();
+            }
+        }
+    }
+}

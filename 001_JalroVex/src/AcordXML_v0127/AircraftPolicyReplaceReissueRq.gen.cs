@@ -1,0 +1,335 @@
+namespace AcordXML_v0127
+{
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("AircraftPolicyReplaceReissueRq", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class AircraftPolicyReplaceReissueRq_Type
+    {
+        
+        /// <remarks/>
+        [XmlElementAttribute(DataType="token", Order = 0)]
+        public string RqUID { get; set; }
+        
+        /// <remarks/>
+        [XmlElementAttribute(Order = 1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+        
+        /// <remarks/>
+        [XmlElementAttribute("CodeList", Order = 5)]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2227:CollectionPropertiesShouldBeReadOnly")]
+        public System.Collections.Generic.List<CodeList_Type> CodeList { get { if ( _codeList == null ) {_codeList = new System.Collections.Generic.List<CodeList_Type>(); } return _codeList; } set { _codeList = value; } }
+        
+        /// <remarks/>
+        [XmlElementAttribute("ConversionRate", Order = 6)]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2227:CollectionPropertiesShouldBeReadOnly")]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate { get { if ( _conversionRate == null ) {_conversionRate = new System.Collections.Generic.List<ConversionRate_Type>(); } return _conversionRate; } set { _conversionRate = value; } }
+        
+        /// <remarks/>
+        [XmlElementAttribute(Order = 4)]
+        public OpenEnum CurCd { get; set; }
+        
+        /// <remarks/>
+        [XmlElementAttribute(Order = 2)]
+        public DateTime TransactionRequestDt { get; set; }
+        
+        /// <remarks/>
+        [XmlElementAttribute(Order = 3)]
+        public DateTime TransactionEffectiveDt { get; set; }
+        
+        /// <remarks/>
+        [XmlElementAttribute("ChangeStatus", Order = 14)]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2227:CollectionPropertiesShouldBeReadOnly")]
+        public System.Collections.Generic.List<ChangeStatus_Type> ChangeStatus { get { if ( _changeStatus == null ) {_changeStatus = new System.Collections.Generic.List<ChangeStatus_Type>(); } return _changeStatus; } set { _changeStatus = value; } }
+        
+        /// <remarks/>
+        [XmlElementAttribute("ReplacementInfo", Order = 15)]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2227:CollectionPropertiesShouldBeReadOnly")]
+        public System.Collections.Generic.List<ReplacementInfo_Type> ReplacementInfo { get { if ( _replacementInfo == null ) {_replacementInfo = new System.Collections.Generic.List<ReplacementInfo_Type>(); } return _replacementInfo; } set { _replacementInfo = value; } }
+        
+        /// <remarks/>
+        [XmlElementAttribute("Producer", Order = 16)]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2227:CollectionPropertiesShouldBeReadOnly")]
+        public System.Collections.Generic.List<Producer_Type> Producer { get { if ( _producer == null ) {_producer = new System.Collections.Generic.List<Producer_Type>(); } return _producer; } set { _producer = value; } }
+        
+        /// <remarks/>
+        [XmlElementAttribute("InsuredOrPrincipal", Order = 17)]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2227:CollectionPropertiesShouldBeReadOnly")]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal { get { if ( _insuredOrPrincipal == null ) {_insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>(); } return _insuredOrPrincipal; } set { _insuredOrPrincipal = value; } }
+        
+        /// <remarks/>
+        [XmlElementAttribute(Order = 7)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+        
+        /// <remarks/>
+        [XmlElementAttribute(Order = 8)]
+        public BroadLineBusiness BroadLOBCd { get; set; }
+        
+        /// <remarks/>
+        [XmlElementAttribute(Order = 9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        
+        /// <remarks/>
+        [XmlElementAttribute(Order = 10)]
+        public Boolean PendManualProcessingInd { get; set; }
+        
+        /// <remarks/>
+        [XmlElementAttribute(Order = 11)]
+        public Boolean AppetiteRequestInd { get; set; }
+        
+        /// <remarks/>
+        [XmlElementAttribute(Order = 12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+        
+        /// <remarks/>
+        [XmlElementAttribute(Order = 13)]
+        public SaveStatus SaveIndicationCd { get; set; }
+        
+        /// <remarks/>
+        [XmlElementAttribute(Order = 18)]
+        public CommlPolicy_Type CommlPolicy { get; set; }
+        
+        /// <remarks/>
+        [XmlElementAttribute("Location", Order = 19)]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2227:CollectionPropertiesShouldBeReadOnly")]
+        public System.Collections.Generic.List<Location_Type> Location { get { if ( _location == null ) {_location = new System.Collections.Generic.List<Location_Type>(); } return _location; } set { _location = value; } }
+        
+        /// <remarks/>
+        [XmlElementAttribute(Order = 20)]
+        public AircraftLineBusiness_Type AircraftLineBusiness { get; set; }
+        
+        /// <remarks/>
+        [XmlElementAttribute("RemarkText", Order = 21)]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2227:CollectionPropertiesShouldBeReadOnly")]
+        public System.Collections.Generic.List<RemarkText> RemarkText { get { if ( _remarkText == null ) {_remarkText = new System.Collections.Generic.List<RemarkText>(); } return _remarkText; } set { _remarkText = value; } }
+        
+        /// <remarks/>
+        [XmlElementAttribute("FileAttachmentInfo", Order = 22)]
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2227:CollectionPropertiesShouldBeReadOnly")]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo { get { if ( _fileAttachmentInfo == null ) {_fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>(); } return _fileAttachmentInfo; } set { _fileAttachmentInfo = value; } }
+        
+        /// <remarks/>
+        public virtual System.Boolean ShouldSerializeBroadLOBCd()
+        {
+            if (_shouldSerializeBroadLOBCd)
+            {
+                return true;
+            }
+            return (this.BroadLOBCd != (BroadLineBusiness)0);
+        }
+        
+        /// <remarks/>
+        public virtual System.Boolean ShouldSerializeACORDStandardVersionCd()
+        {
+            if (_shouldSerializeACORDStandardVersionCd)
+            {
+                return true;
+            }
+            return (this.ACORDStandardVersionCd != (ACORDStandardVersion)0);
+        }
+        
+        /// <remarks/>
+        public virtual System.Boolean ShouldSerializeFormsRequestedCd()
+        {
+            if (_shouldSerializeFormsRequestedCd)
+            {
+                return true;
+            }
+            return (this.FormsRequestedCd != (FormsRequested)0);
+        }
+        
+        /// <remarks/>
+        public virtual System.Boolean ShouldSerializeSaveIndicationCd()
+        {
+            if (_shouldSerializeSaveIndicationCd)
+            {
+                return true;
+            }
+            return (this.SaveIndicationCd != (SaveStatus)0);
+        }
+        
+        private bool _shouldSerializeSaveIndicationCd;
+        
+        private bool _shouldSerializeFormsRequestedCd;
+        
+        private bool _shouldSerializeACORDStandardVersionCd;
+        
+        private bool _shouldSerializeBroadLOBCd;
+        
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+        
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+        
+        private System.Collections.Generic.List<ChangeStatus_Type> _changeStatus;
+        
+        private System.Collections.Generic.List<ReplacementInfo_Type> _replacementInfo;
+        
+        private System.Collections.Generic.List<Producer_Type> _producer;
+        
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+        
+        private System.Collections.Generic.List<Location_Type> _location;
+        
+        private System.Collections.Generic.List<RemarkText> _remarkText;
+        
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+
+		/// <remarks/>
+	    static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+		/// <remarks/>
+        private static System.Xml.Serialization.XmlSerializer SerializerXml
+        {
+            get
+            {
+                if (_serializerXml == null)
+                {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer( typeof( AircraftPolicyReplaceReissueRq_Type ) );
+                }
+                return _serializerXml;
+            }
+        }
+
+        /// <remarks/>
+        public virtual string Serialize()
+        {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, settings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            } finally {
+                if ( streamReader != null )
+                    streamReader.Dispose();
+                
+                if ( memoryStream != null )
+                    memoryStream.Dispose();
+            }
+        }
+
+        /// <remarks/>
+        public static bool Deserialize(string input, out AircraftPolicyReplaceReissueRq_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+
+        /// <remarks/>
+        public static bool Deserialize(string input, out AircraftPolicyReplaceReissueRq_Type obj)
+        {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        /// <remarks/>
+        public static AircraftPolicyReplaceReissueRq_Type Deserialize(string input)
+        {
+            System.IO.StringReader stringReader = null;
+            try {
+                stringReader = new System.IO.StringReader(input);
+                return ((AircraftPolicyReplaceReissueRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            } finally {
+                if ( stringReader != null )
+                    stringReader.Dispose();
+            }
+        }
+
+        /// <remarks/>
+        public static AircraftPolicyReplaceReissueRq_Type Deserialize(System.IO.Stream s)
+        {
+            return ((AircraftPolicyReplaceReissueRq_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        /// <remarks/>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        /// <remarks/>
+        public virtual void SaveToFile(string fileName)
+        {
+            System.IO.StreamWriter streamWriter = null;
+            try {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            } finally {
+                if ( streamWriter != null )
+                    streamWriter.Dispose();
+            }
+        }
+        
+        /// <remarks/>
+        public static bool LoadFromFile(string fileName, out AircraftPolicyReplaceReissueRq_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+
+        /// <remarks/>
+        public static bool LoadFromFile(string fileName, out AircraftPolicyReplaceReissueRq_Type obj)
+        {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+
+        /// <remarks/>
+        public static AircraftPolicyReplaceReissueRq_Type LoadFromFile(string fileName)
+        {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            } finally {
+                if ( file != null )
+                    file.Dispose();
+
+                if ( sr != null )
+                    sr.Dispose();
+            }
+        }
+    }
+}

@@ -1,0 +1,227 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.ComponentModel.DataAnnotations;
+
+namespace AcordXML_v0127 {
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+	[System.Xml.Serialization.XmlRootAttribute("AircraftPolicyUpdateModRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+	public class AircraftPolicyUpdateModRs_Type {
+		private bool _shouldSerializeSaveIndicationCd;
+		private bool _shouldSerializeFormsRequestedCd;
+		private bool _shouldSerializeRiskAppetiteCd;
+		private bool _shouldSerializeACORDStandardVersionCd;
+		private System.Collections.Generic.List<CodeList_Type> _codeList;
+		private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+		private static System.Xml.Serialization.XmlSerializer _serializerXml;
+		[System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+		public string RqUID { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=1)]
+		public ItemIdInfo_Type ItemIdInfo { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=2)]
+		public System.DateTime TransactionResponseDt { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=3)]
+		public System.DateTime TransactionEffectiveDt { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=4)]
+		public OpenEnum CurCd { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=5)]
+		public System.Collections.Generic.List<CodeList_Type> CodeList {
+			get {
+				if (this._codeList == null) {
+					this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+				}
+				return this._codeList;
+			}
+			set {
+				this._codeList = value;
+			}
+		}
+		[System.Xml.Serialization.XmlElementAttribute(Order=6)]
+		public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+			get {
+				if (this._conversionRate == null) {
+					this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+				}
+				return this._conversionRate;
+			}
+			set {
+				this._conversionRate = value;
+			}
+		}
+		[System.Xml.Serialization.XmlElementAttribute(Order=7)]
+		public MsgStatus_Type MsgStatus { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=8)]
+		public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
+		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=10)]
+		public Boolean AppetiteRequestInd { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=11)]
+		public AppetiteType RiskAppetiteCd { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=12)]
+		public FormsRequested FormsRequestedCd { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=13)]
+		public URLType ResponseURL { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=14)]
+		public SaveStatus SaveIndicationCd { get; set; }
+		private static System.Xml.Serialization.XmlSerializer SerializerXml {
+			get {
+				if ((_serializerXml == null)) {
+					_serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(AircraftPolicyUpdateModRs_Type));
+				}
+				return _serializerXml;
+			}
+		}
+		public virtual bool ShouldSerializeACORDStandardVersionCd() {
+			if (this._shouldSerializeACORDStandardVersionCd) {
+				return true;
+			}
+			return (((uint)(int)this.ACORDStandardVersionCd) != 0);
+		}
+		public virtual bool ShouldSerializeRiskAppetiteCd() {
+			if (this._shouldSerializeRiskAppetiteCd) {
+				return true;
+			}
+			return (((uint)(int)this.RiskAppetiteCd) != 0);
+		}
+		public virtual bool ShouldSerializeFormsRequestedCd() {
+			if (this._shouldSerializeFormsRequestedCd) {
+				return true;
+			}
+			return (((uint)(int)this.FormsRequestedCd) != 0);
+		}
+		public virtual bool ShouldSerializeSaveIndicationCd() {
+			if (this._shouldSerializeSaveIndicationCd) {
+				return true;
+			}
+			return (((uint)(int)this.SaveIndicationCd) != 0);
+		}
+		public virtual string Serialize() {
+			System.IO.StreamReader streamReader = null;
+			System.IO.MemoryStream memoryStream = null;
+			try {
+				memoryStream = new System.IO.MemoryStream();
+				System.Xml.XmlWriterSettings writerSettings = new System.Xml.XmlWriterSettings();
+				System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(memoryStream, writerSettings);
+				SerializerXml.Serialize(writer, this);
+				memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+				streamReader = new System.IO.StreamReader(memoryStream);
+				return streamReader.ReadToEnd();
+			}
+			finally {
+				if ((streamReader != null)) {
+					streamReader.Dispose();
+				}
+				if ((memoryStream != null)) {
+					memoryStream.Dispose();
+				}
+			}
+		}
+		public static bool Deserialize(string input, out AircraftPolicyUpdateModRs_Type obj, out System.Exception exception) {
+			exception = null;
+			obj = default(AircraftPolicyUpdateModRs_Type);
+			try {
+				obj = AircraftPolicyUpdateModRs_Type.Deserialize(input);
+				return true;
+			}
+			catch (System.Exception ex) {
+				exception = ex;
+				return false;
+			}
+		}
+		
+		public static bool Deserialize(string input, out AircraftPolicyUpdateModRs_Type obj) {
+			System.Exception exception = null;
+			return AircraftPolicyUpdateModRs_Type.Deserialize(input, out obj, out exception);
+		}
+		
+		public static AircraftPolicyUpdateModRs_Type Deserialize(string input) {
+			System.IO.StringReader stringReader = null;
+			try {
+				stringReader = new System.IO.StringReader(input);
+				return ((AircraftPolicyUpdateModRs_Type)(AircraftPolicyUpdateModRs_Type.SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+			}
+			finally {
+				if ((stringReader != null)) {
+					stringReader.Dispose();
+				}
+			}
+		}
+		
+		public static AircraftPolicyUpdateModRs_Type Deserialize(System.IO.Stream s) {
+			return ((AircraftPolicyUpdateModRs_Type)(AircraftPolicyUpdateModRs_Type.SerializerXml.Deserialize(s)));
+		}
+		
+		public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+			exception = null;
+			try {
+				this.SaveToFile(fileName);
+				return true;
+			}
+			catch (System.Exception ex) {
+				exception = ex;
+				return false;
+			}
+		}
+		
+		public virtual void SaveToFile(string fileName) {
+			System.IO.StreamWriter streamWriter = null;
+			try {
+				string xmlString = this.Serialize();
+				System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+				streamWriter = xmlFile.CreateText();
+				streamWriter.WriteLine(xmlString);
+				streamWriter.Close();
+			}
+			finally {
+				if ((streamWriter != null)) {
+					streamWriter.Dispose();
+				}
+			}
+		}
+		
+		public static bool LoadFromFile(string fileName, out AircraftPolicyUpdateModRs_Type obj, out System.Exception exception) {
+			exception = null;
+			obj = default(AircraftPolicyUpdateModRs_Type);
+			try {
+				obj = AircraftPolicyUpdateModRs_Type.LoadFromFile(fileName);
+				return true;
+			}
+			catch (System.Exception ex) {
+				exception = ex;
+				return false;
+			}
+		}
+		
+		public static bool LoadFromFile(string fileName, out AircraftPolicyUpdateModRs_Type obj) {
+			System.Exception exception = null;
+			return AircraftPolicyUpdateModRs_Type.LoadFromFile(fileName, out obj, out exception);
+		}
+		
+		public static AircraftPolicyUpdateModRs_Type LoadFromFile(string fileName) {
+			System.IO.FileStream file = null;
+			System.IO.StreamReader sr = null;
+			try {
+				file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+				sr = new System.IO.StreamReader(file);
+				string xmlString = sr.ReadToEnd();
+				sr.Close();
+				file.Close();
+				return AircraftPolicyUpdateModRs_Type.Deserialize(xmlString);
+			}
+			finally {
+				if ((file != null)) {
+					file.Dispose();
+				}
+				if ((sr != null)) {
+					sr.Dispose();
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,488 @@
+namespace AcordXML_v0127
+{
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    using System.IO;
+    /// <summary>
+    /// The AviationPkgPolicyFullImageReinstateRq element must be used to request full image policy reinstatement transaction for the Aviation program. The aircraft policy application forms (Cancellation,Change,Endorsement).  This message returns a fully reinstated surety policy image.   This is a single policy reinstatement in most cases.   The Request message is the same as, or analogous to the AviationPkgPolicyFullImageInquiryRq.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("AviationPkgPolicyFullImageReinstateRq", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class AviationPkgPolicyFullImageReinstateRq_Type {
+        
+        private bool _shouldSerializeSaveIndicationCd;
+        
+        private bool _shouldSerializeFormsRequestedCd;
+        
+        private bool _shouldSerializeACORDStandardVersionCd;
+        
+        private bool _shouldSerializeBroadLOBCd;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0, DataType="token")]
+        public string RqUID { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime TransactionRequestDt { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime TransactionEffectiveDt { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd { get; set; }
+
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList
+        {
+            get
+            {
+                if ((this._codeList == null))
+                {
+                    this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set
+            {
+                this._codeList = value;
+            }
+        }
+
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate
+        {
+            get
+            {
+                if ((this._conversionRate == null))
+                {
+                    this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set
+            {
+                this._conversionRate = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+
+        /// <summary>
+        /// Broad Line of Business
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public BroadLineBusiness BroadLOBCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public System.Boolean PendManualProcessingInd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public System.Boolean AppetiteRequestInd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public SaveStatus SaveIndicationCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public ReinstateInfo_Type ReinstateInfo { get; set; }
+
+        private System.Collections.Generic.List<Producer_Type> _producer;
+
+        [System.Xml.Serialization.XmlElementAttribute("Producer", Order=15)]
+        public System.Collections.Generic.List<Producer_Type> Producer
+        {
+            get
+            {
+                if ((this._producer == null))
+                {
+                    this._producer = new System.Collections.Generic.List<Producer_Type>();
+                }
+                return this._producer;
+            }
+            set
+            {
+                this._producer = value;
+            }
+        }
+
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+
+        [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=16)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal
+        {
+            get
+            {
+                if ((this._insuredOrPrincipal == null))
+                {
+                    this._insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+                }
+                return this._insuredOrPrincipal;
+            }
+            set
+            {
+                this._insuredOrPrincipal = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public CommlPolicy_Type CommlPolicy { get; set; }
+
+        private System.Collections.Generic.List<Location_Type> _location;
+
+        [System.Xml.Serialization.XmlElementAttribute("Location", Order=18)]
+        public System.Collections.Generic.List<Location_Type> Location
+        {
+            get
+            {
+                if ((this._location == null))
+                {
+                    this._location = new System.Collections.Generic.List<Location_Type>();
+                }
+                return this._location;
+            }
+            set
+            {
+                this._location = value;
+            }
+        }
+
+        private System.Collections.Generic.List<CommlSubLocation_Type> _commlSubLocation;
+
+        [System.Xml.Serialization.XmlElementAttribute("CommlSubLocation", Order=19)]
+        public System.Collections.Generic.List<CommlSubLocation_Type> CommlSubLocation
+        {
+            get
+            {
+                if ((this._commlSubLocation == null))
+                {
+                    this._commlSubLocation = new System.Collections.Generic.List<CommlSubLocation_Type>();
+                }
+                return this._commlSubLocation;
+            }
+            set
+            {
+                this._commlSubLocation = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+        public AircraftLineBusiness_Type AircraftLineBusiness { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
+        public AirportFBOLineBusiness_Type AirportFBOLineBusiness { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=22)]
+        public CommlPropertyLineBusiness_Type CommlPropertyLineBusiness { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=23)]
+        public GeneralLiabilityLineBusiness_Type GeneralLiabilityLineBusiness { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=24)]
+        public HangarLiabilityLineBusiness_Type HangarLiabilityLineBusiness { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=25)]
+        public ProductsLiabilityLineBusiness_Type ProductsLiabilityLineBusiness { get; set; }
+
+        private System.Collections.Generic.List<RemarkText> _remarkText;
+
+        [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=26)]
+        public System.Collections.Generic.List<RemarkText> RemarkText
+        {
+            get
+            {
+                if ((this._remarkText == null))
+                {
+                    this._remarkText = new System.Collections.Generic.List<RemarkText>();
+                }
+                return this._remarkText;
+            }
+            set
+            {
+                this._remarkText = value;
+            }
+        }
+
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+
+        [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order=27)]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo
+        {
+            get
+            {
+                if ((this._fileAttachmentInfo == null))
+                {
+                    this._fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+                }
+                return this._fileAttachmentInfo;
+            }
+            set
+            {
+                this._fileAttachmentInfo = value;
+            }
+        }
+        
+        /// <summary>
+        /// Used with ShouldSerializeXXX methods to control serialization of optional elements.
+        /// </summary>
+        public virtual bool ShouldSerializeBroadLOBCd()
+        {
+            if (this._shouldSerializeBroadLOBCd)
+            {
+                return true;
+            }
+            return (BroadLOBCd != 0);
+        }
+        
+        /// <summary>
+        /// Used with ShouldSerializeXXX methods to control serialization of optional elements.
+        /// </summary>
+        public virtual bool ShouldSerializeACORDStandardVersionCd()
+        {
+            if (this._shouldSerializeACORDStandardVersionCd)
+            {
+                return true;
+            }
+            return (ACORDStandardVersionCd != 0);
+        }
+        
+        /// <summary>
+        /// Used with ShouldSerializeXXX methods to control serialization of optional elements.
+        /// </summary>
+        public virtual bool ShouldSerializeFormsRequestedCd()
+        {
+            if (this._shouldSerializeFormsRequestedCd)
+            {
+                return true;
+            }
+            return (FormsRequestedCd != 0);
+        }
+        
+        /// <summary>
+        /// Used with ShouldSerializeXXX methods to control serialization of optional elements.
+        /// </summary>
+        public virtual bool ShouldSerializeSaveIndicationCd()
+        {
+            if (this._shouldSerializeSaveIndicationCd)
+            {
+                return true;
+            }
+            return (SaveIndicationCd != 0);
+        }
+
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+        private static System.Xml.Serialization.XmlSerializer SerializerXml
+        {
+            get
+            {
+                if ((_serializerXml == null))
+                {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(AviationPkgPolicyFullImageReinstateRq_Type));
+                }
+                return _serializerXml;
+            }
+        }
+        
+        #region Serialize/Deserialize
+        /// <summary>
+        /// Serializes current AviationPkgPolicyFullImageReinstateRq_Type object into an XML document
+        /// </summary>
+        /// <returns>string XML value</returns>
+        public virtual string Serialize()
+        {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try
+            {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally
+            {
+                if ((streamReader != null))
+                {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null))
+                {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes workflow markup into an AviationPkgPolicyFullImageReinstateRq_Type object
+        /// </summary>
+        /// <param name="input">string workflow markup to deserialize</param>
+        /// <param name="obj">Output AviationPkgPolicyFullImageReinstateRq_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool Deserialize(string input, out AviationPkgPolicyFullImageReinstateRq_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool Deserialize(string input, out AviationPkgPolicyFullImageReinstateRq_Type obj)
+        {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        public static AviationPkgPolicyFullImageReinstateRq_Type Deserialize(string input)
+        {
+            System.IO.StringReader stringReader = null;
+            try
+            {
+                stringReader = new System.IO.StringReader(input);
+                return ((AviationPkgPolicyFullImageReinstateRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally
+            {
+                if ((stringReader != null))
+                {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes workflow markup into an AviationPkgPolicyFullImageReinstateRq_Type object
+        /// </summary>
+        /// <param name="s">Stream to read the object from</param>
+        /// <returns>Output AviationPkgPolicyFullImageReinstateRq_Type object</returns>
+        public static AviationPkgPolicyFullImageReinstateRq_Type Deserialize(System.IO.Stream s)
+        {
+            return ((AviationPkgPolicyFullImageReinstateRq_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        /// <summary>
+        /// Serializes current AviationPkgPolicyFullImageReinstateRq_Type object into file
+        /// </summary>
+        /// <param name="fileName">full path of outupt xml file</param>
+        /// <param name="exception">output Exception value if failed</param>
+        /// <returns>true if can serialize and save into file; otherwise, false</returns>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            exception = null;
+            try
+            {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName)
+        {
+            System.IO.StreamWriter streamWriter = null;
+            try
+            {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally
+            {
+                if ((streamWriter != null))
+                {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes xml markup from file into an AviationPkgPolicyFullImageReinstateRq_Type object
+        /// </summary>
+        /// <param name="fileName">string xml file to load and deserialize</param>
+        /// <param name="obj">Output AviationPkgPolicyFullImageReinstateRq_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool LoadFromFile(string fileName, out AviationPkgPolicyFullImageReinstateRq_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out AviationPkgPolicyFullImageReinstateRq_Type obj)
+        {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static AviationPkgPolicyFullImageReinstateRq_Type LoadFromFile(string fileName)
+        {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try
+            {
+                file = new System.IO.FileStream(fileName, FileMode.Open, FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally
+            {
+                if ((file != null))
+                {
+                    file.Dispose();
+                }
+                if ((sr != null))
+                {
+                    sr.Dispose();
+                }
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,494 @@
+namespace AcordXML_v0127
+{
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    using System.IO;
+    /// <summary>
+    /// The AviationPkgPolicyFullImageReinstateRs element must be used to transmit full image policy reinstatement transaction for the Aviation program.  This message returns a fully reinstated surety policy image.   This is a single policy reinstatement in most cases.  This is the only allowable return to the AviationPkgPolicyFullImageReinstateRq.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("AviationPkgPolicyFullImageReinstateRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class AviationPkgPolicyFullImageReinstateRs_Type {
+        
+        private bool _shouldSerializeSaveIndicationCd;
+        
+        private bool _shouldSerializeFormsRequestedCd;
+        
+        private bool _shouldSerializeRiskAppetiteCd;
+        
+        private bool _shouldSerializeACORDStandardVersionCd;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0, DataType="token")]
+        public string RqUID { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime TransactionResponseDt { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime TransactionEffectiveDt { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd { get; set; }
+
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList
+        {
+            get
+            {
+                if ((this._codeList == null))
+                {
+                    this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set
+            {
+                this._codeList = value;
+            }
+        }
+
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate
+        {
+            get
+            {
+                if ((this._conversionRate == null))
+                {
+                    this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set
+            {
+                this._conversionRate = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public MsgStatus_Type MsgStatus { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public System.Boolean AppetiteRequestInd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public AppetiteType RiskAppetiteCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public URLType ResponseURL { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public SaveStatus SaveIndicationCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        public ReinstateInfo_Type ReinstateInfo { get; set; }
+
+        private System.Collections.Generic.List<Producer_Type> _producer;
+
+        [System.Xml.Serialization.XmlElementAttribute("Producer", Order=16)]
+        public System.Collections.Generic.List<Producer_Type> Producer
+        {
+            get
+            {
+                if ((this._producer == null))
+                {
+                    this._producer = new System.Collections.Generic.List<Producer_Type>();
+                }
+                return this._producer;
+            }
+            set
+            {
+                this._producer = value;
+            }
+        }
+
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+
+        [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=17)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal
+        {
+            get
+            {
+                if ((this._insuredOrPrincipal == null))
+                {
+                    this._insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+                }
+                return this._insuredOrPrincipal;
+            }
+            set
+            {
+                this._insuredOrPrincipal = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public CommlPolicy_Type CommlPolicy { get; set; }
+
+        private System.Collections.Generic.List<Location_Type> _location;
+
+        [System.Xml.Serialization.XmlElementAttribute("Location", Order=19)]
+        public System.Collections.Generic.List<Location_Type> Location
+        {
+            get
+            {
+                if ((this._location == null))
+                {
+                    this._location = new System.Collections.Generic.List<Location_Type>();
+                }
+                return this._location;
+            }
+            set
+            {
+                this._location = value;
+            }
+        }
+
+        private System.Collections.Generic.List<CommlSubLocation_Type> _commlSubLocation;
+
+        [System.Xml.Serialization.XmlElementAttribute("CommlSubLocation", Order=20)]
+        public System.Collections.Generic.List<CommlSubLocation_Type> CommlSubLocation
+        {
+            get
+            {
+                if ((this._commlSubLocation == null))
+                {
+                    this._commlSubLocation = new System.Collections.Generic.List<CommlSubLocation_Type>();
+                }
+                return this._commlSubLocation;
+            }
+            set
+            {
+                this._commlSubLocation = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
+        public AircraftLineBusiness_Type AircraftLineBusiness { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=22)]
+        public AirportFBOLineBusiness_Type AirportFBOLineBusiness { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=23)]
+        public CommlPropertyLineBusiness_Type CommlPropertyLineBusiness { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=24)]
+        public GeneralLiabilityLineBusiness_Type GeneralLiabilityLineBusiness { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=25)]
+        public HangarLiabilityLineBusiness_Type HangarLiabilityLineBusiness { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=26)]
+        public ProductsLiabilityLineBusiness_Type ProductsLiabilityLineBusiness { get; set; }
+
+        private System.Collections.Generic.List<RemarkText> _remarkText;
+
+        [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=27)]
+        public System.Collections.Generic.List<RemarkText> RemarkText
+        {
+            get
+            {
+                if ((this._remarkText == null))
+                {
+                    this._remarkText = new System.Collections.Generic.List<RemarkText>();
+                }
+                return this._remarkText;
+            }
+            set
+            {
+                this._remarkText = value;
+            }
+        }
+
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+
+        [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order=28)]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo
+        {
+            get
+            {
+                if ((this._fileAttachmentInfo == null))
+                {
+                    this._fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+                }
+                return this._fileAttachmentInfo;
+            }
+            set
+            {
+                this._fileAttachmentInfo = value;
+            }
+        }
+
+        /// <summary>
+        /// Aviation Reinstatement of Policy Information Summary
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=29)]
+        public PolicySummaryInfo_Type PolicySummaryInfo { get; set; }
+        
+        /// <summary>
+        /// Used with ShouldSerializeXXX methods to control serialization of optional elements.
+        /// </summary>
+        public virtual bool ShouldSerializeACORDStandardVersionCd()
+        {
+            if (this._shouldSerializeACORDStandardVersionCd)
+            {
+                return true;
+            }
+            return (ACORDStandardVersionCd != 0);
+        }
+        
+        /// <summary>
+        /// Used with ShouldSerializeXXX methods to control serialization of optional elements.
+        /// </summary>
+        public virtual bool ShouldSerializeRiskAppetiteCd()
+        {
+            if (this._shouldSerializeRiskAppetiteCd)
+            {
+                return true;
+            }
+            return (RiskAppetiteCd != 0);
+        }
+        
+        /// <summary>
+        /// Used with ShouldSerializeXXX methods to control serialization of optional elements.
+        /// </summary>
+        public virtual bool ShouldSerializeFormsRequestedCd()
+        {
+            if (this._shouldSerializeFormsRequestedCd)
+            {
+                return true;
+            }
+            return (FormsRequestedCd != 0);
+        }
+        
+        /// <summary>
+        /// Used with ShouldSerializeXXX methods to control serialization of optional elements.
+        /// </summary>
+        public virtual bool ShouldSerializeSaveIndicationCd()
+        {
+            if (this._shouldSerializeSaveIndicationCd)
+            {
+                return true;
+            }
+            return (SaveIndicationCd != 0);
+        }
+
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+        private static System.Xml.Serialization.XmlSerializer SerializerXml
+        {
+            get
+            {
+                if ((_serializerXml == null))
+                {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(AviationPkgPolicyFullImageReinstateRs_Type));
+                }
+                return _serializerXml;
+            }
+        }
+        
+        #region Serialize/Deserialize
+        /// <summary>
+        /// Serializes current AviationPkgPolicyFullImageReinstateRs_Type object into an XML document
+        /// </summary>
+        /// <returns>string XML value</returns>
+        public virtual string Serialize()
+        {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try
+            {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally
+            {
+                if ((streamReader != null))
+                {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null))
+                {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes workflow markup into an AviationPkgPolicyFullImageReinstateRs_Type object
+        /// </summary>
+        /// <param name="input">string workflow markup to deserialize</param>
+        /// <param name="obj">Output AviationPkgPolicyFullImageReinstateRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool Deserialize(string input, out AviationPkgPolicyFullImageReinstateRs_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool Deserialize(string input, out AviationPkgPolicyFullImageReinstateRs_Type obj)
+        {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        public static AviationPkgPolicyFullImageReinstateRs_Type Deserialize(string input)
+        {
+            System.IO.StringReader stringReader = null;
+            try
+            {
+                stringReader = new System.IO.StringReader(input);
+                return ((AviationPkgPolicyFullImageReinstateRs_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally
+            {
+                if ((stringReader != null))
+                {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes workflow markup into an AviationPkgPolicyFullImageReinstateRs_Type object
+        /// </summary>
+        /// <param name="s">Stream to read the object from</param>
+        /// <returns>Output AviationPkgPolicyFullImageReinstateRs_Type object</returns>
+        public static AviationPkgPolicyFullImageReinstateRs_Type Deserialize(System.IO.Stream s)
+        {
+            return ((AviationPkgPolicyFullImageReinstateRs_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        /// <summary>
+        /// Serializes current AviationPkgPolicyFullImageReinstateRs_Type object into file
+        /// </summary>
+        /// <param name="fileName">full path of outupt xml file</param>
+        /// <param name="exception">output Exception value if failed</param>
+        /// <returns>true if can serialize and save into file; otherwise, false</returns>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            exception = null;
+            try
+            {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName)
+        {
+            System.IO.StreamWriter streamWriter = null;
+            try
+            {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally
+            {
+                if ((streamWriter != null))
+                {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes xml markup from file into an AviationPkgPolicyFullImageReinstateRs_Type object
+        /// </summary>
+        /// <param name="fileName">string xml file to load and deserialize</param>
+        /// <param name="obj">Output AviationPkgPolicyFullImageReinstateRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool LoadFromFile(string fileName, out AviationPkgPolicyFullImageReinstateRs_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out AviationPkgPolicyFullImageReinstateRs_Type obj)
+        {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static AviationPkgPolicyFullImageReinstateRs_Type LoadFromFile(string fileName)
+        {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try
+            {
+                file = new System.IO.FileStream(fileName, FileMode.Open, FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally
+            {
+                if ((file != null))
+                {
+                    file.Dispose();
+                }
+                if ((sr != null))
+                {
+                    sr.Dispose();
+                }
+            }
+        }
+        #endregion
+    }
+}

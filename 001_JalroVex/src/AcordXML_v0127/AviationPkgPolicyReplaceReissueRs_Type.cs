@@ -1,0 +1,343 @@
+namespace AcordXML_v0127
+{
+    using System;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("AviationPkgPolicyReplaceReissueRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class AviationPkgPolicyReplaceReissueRs_Type {
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList {
+            get {
+                if ((this._codeList == null))
+                {
+                    this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set {
+                this._codeList = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+            get {
+                if ((this._conversionRate == null))
+                {
+                    this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set {
+                this._conversionRate = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID {get;set;}
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo {get;set;}
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime TransactionResponseDt {get;set;}
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime TransactionEffectiveDt {get;set;}
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd {get;set;}
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public MsgStatus_Type MsgStatus {get;set;}
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public AssignedIdentifier RENTADEXEditVersionApplied {get;set;}
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd {get;set;}
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public System.Boolean AppetiteRequestInd {get;set;}
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public AppetiteType RiskAppetiteCd {get;set;}
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd {get;set;}
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public URLType ResponseURL {get;set;}
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public SaveStatus SaveIndicationCd {get;set;}
+
+        private static System.Xml.Serialization.XmlSerializer SerializerXml
+        {
+            get
+            {
+                if ((_serializerXml == null))
+                {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(AviationPkgPolicyReplaceReissueRs_Type));
+                }
+                return _serializerXml;
+            }
+        }
+
+        public virtual bool ShouldSerializeACORDStandardVersionCd()
+        {
+            if (_shouldSerializeACORDStandardVersionCd) return true;
+            return ACORDStandardVersionCd != 0;
+        }
+        
+        public virtual bool ShouldSerializeRiskAppetiteCd()
+        {
+            if (_shouldSerializeRiskAppetiteCd) return true;
+            return RiskAppetiteCd != 0;
+        }
+        
+        public virtual bool ShouldSerializeFormsRequestedCd()
+        {
+            if (_shouldSerializeFormsRequestedCd) return true;
+            return FormsRequestedCd != 0;
+        }
+        
+        public virtual bool ShouldSerializeSaveIndicationCd()
+        {
+            if (_shouldSerializeSaveIndicationCd) return true;
+            return SaveIndicationCd != 0;
+        }
+        
+        /// <summary>
+        /// Serializes current AviationPkgPolicyReplaceReissueRs_Type object into an XML document
+        /// </summary>
+        /// <returns>string XML value</returns>
+        public virtual string Serialize()
+        {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try
+            {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally
+            {
+                if ((streamReader != null))
+                {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null))
+                {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes workflow markup into an AviationPkgPolicyReplaceReissueRs_Type object
+        /// </summary>
+        /// <param name="input">string workflow markup to deserialize</param>
+        /// <param name="obj">Output AviationPkgPolicyReplaceReissueRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool Deserialize(string input, out AviationPkgPolicyReplaceReissueRs_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool Deserialize(string input, out AviationPkgPolicyReplaceReissueRs_Type obj)
+        {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        public static AviationPkgPolicyReplaceReissueRs_Type Deserialize(string input)
+        {
+            System.IO.StringReader stringReader = null;
+            try
+            {
+                stringReader = new System.IO.StringReader(input);
+                return ((AviationPkgPolicyReplaceReissueRs_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally
+            {
+                if ((stringReader != null))
+                {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        
+        public static AviationPkgPolicyReplaceReissueRs_Type Deserialize(System.IO.Stream s)
+        {
+            return ((AviationPkgPolicyReplaceReissueRs_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        /// <summary>
+        /// Serializes current AviationPkgPolicyReplaceReissueRs_Type object into file
+        /// </summary>
+        /// <param name="fileName">full path of outupt xml file</param>
+        /// <param name="exception">output Exception value if failed</param>
+        /// <returns>true if can serialize and save into file; otherwise, false</returns>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            exception = null;
+            try
+            {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName)
+        {
+            System.IO.StreamWriter streamWriter = null;
+            try
+            {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally
+            {
+                if ((streamWriter != null))
+                {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes xml markup from file into an AviationPkgPolicyReplaceReissueRs_Type object
+        /// </summary>
+        /// <param name="fileName">string xml file to load and deserialize</param>
+        /// <param name="obj">Output AviationPkgPolicyReplaceReissueRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool LoadFromFile(string fileName, out AviationPkgPolicyReplaceReissueRs_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out AviationPkgPolicyReplaceReissueRs_Type obj)
+        {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static AviationPkgPolicyReplaceReissueRs_Type LoadFromFile(string fileName)
+        {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try
+            {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally
+            {
+                if ((file != null))
+                {
+                    file.Dispose();
+                }
+                if ((sr != null))
+                {
+                    sr.Dispose();
+                }
+            }
+        }
+        
+        #region Serializer
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.NonSerializedAttribute()]
+        private bool _shouldSerializeSaveIndicationCd;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.NonSerializedAttribute()]
+        private bool _shouldSerializeFormsRequestedCd;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.NonSerializedAttribute()]
+        private bool _shouldSerializeRiskAppetiteCd;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.NonSerializedAttribute()]
+        private bool _shouldSerializeACORDStandardVersionCd;
+
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+        #endregion
+    }
+}

@@ -1,0 +1,420 @@
+namespace AcordXML_v0127
+{
+    using AcordXML_v0127;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+    using System.Xml;
+    using System.IO;
+    using System.ComponentModel.DataAnnotations;
+    
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [XmlRootAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=true)]
+    public class BOPPolicyFullImageReplaceReinstateRq_Type {
+        public BOPPolicyFullImageReplaceReinstateRq_Type() {
+        }
+
+        private static XmlSerializer _serializerXml;
+
+        /// <remarks/>
+        [XmlElement(DataType="token", Order=0)]
+        public string RqUID {get;set;}
+
+        /// <remarks/>
+        [XmlElement(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo {get;set;}
+
+        /// <remarks/>
+        [XmlElement(Order=2)]
+        public System.DateTime TransactionRequestDt {get;set;}
+
+        /// <remarks/>
+        [XmlElement(Order=3)]
+        public System.DateTime TransactionEffectiveDt {get;set;}
+
+        /// <remarks/>
+        [XmlElement(Order=4)]
+        public OpenEnum CurCd {get;set;}
+
+        /// <remarks/>
+        [XmlElement("CodeList", Order=5)]
+        public List<CodeList_Type> CodeList {
+            get {
+                if ((_codeList == null)) {
+                    _codeList = new List<CodeList_Type>();
+                }
+                return _codeList;
+            }
+            set {
+                _codeList = value;
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement("ConversionRate", Order=6)]
+        public List<ConversionRate_Type> ConversionRate {
+            get {
+                if ((_conversionRate == null)) {
+                    _conversionRate = new List<ConversionRate_Type>();
+                }
+                return _conversionRate;
+            }
+            set {
+                _conversionRate = value;
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement(Order=7)]
+        public AssignedIdentifier RENTADEXEditVersionApplied {get;set;}
+
+        /// <remarks/>
+        [XmlElement(Order=8)]
+        public BroadLineBusiness BroadLOBCd {get;set;}
+
+        /// <remarks/>
+        public virtual bool ShouldSerializeBroadLOBCd() {
+            if (this._shouldSerializeBroadLOBCd) {
+                return true;
+            }
+            return (this.BroadLOBCd != default(BroadLineBusiness));
+        }
+
+        /// <remarks/>
+        [XmlElement(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd {get;set;}
+
+        /// <remarks/>
+        public virtual bool ShouldSerializeACORDStandardVersionCd() {
+            if (this._shouldSerializeACORDStandardVersionCd) {
+                return true;
+            }
+            return (this.ACORDStandardVersionCd != default(ACORDStandardVersion));
+        }
+
+        /// <remarks/>
+        [XmlElement(Order=10)]
+        public Boolean PendManualProcessingInd {get;set;}
+
+
+        /// <remarks/>
+        [XmlElement(Order=11)]
+        public Boolean AppetiteRequestInd {get;set;}
+
+        /// <remarks/>
+        [XmlElement(Order=12)]
+        public FormsRequested FormsRequestedCd {get;set;}
+
+        /// <remarks/>
+        public virtual bool ShouldSerializeFormsRequestedCd() {
+            if (this._shouldSerializeFormsRequestedCd) {
+                return true;
+            }
+            return (this.FormsRequestedCd != default(FormsRequested));
+        }
+
+        /// <remarks/>
+        [XmlElement(Order=13)]
+        public SaveStatus SaveIndicationCd {get;set;}
+
+        /// <remarks/>
+        public virtual bool ShouldSerializeSaveIndicationCd() {
+            if (this._shouldSerializeSaveIndicationCd) {
+                return true;
+            }
+            return (this.SaveIndicationCd != default(SaveStatus));
+        }
+
+        /// <remarks/>
+        [XmlElement(Order=14)]
+        public ReinstateInfo_Type ReinstateInfo {get;set;}
+
+        /// <remarks/>
+        [XmlElement("ChangeStatus", Order=15)]
+        public List<ChangeStatus_Type> ChangeStatus {
+            get {
+                if ((_changeStatus == null)) {
+                    _changeStatus = new List<ChangeStatus_Type>();
+                }
+                return _changeStatus;
+            }
+            set {
+                _changeStatus = value;
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement("ReplacementInfo", Order=16)]
+        public List<ReplacementInfo_Type> ReplacementInfo {
+            get {
+                if ((_replacementInfo == null)) {
+                    _replacementInfo = new List<ReplacementInfo_Type>();
+                }
+                return _replacementInfo;
+            }
+            set {
+                _replacementInfo = value;
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement("Producer", Order=17)]
+        public List<Producer_Type> Producer {
+            get {
+                if ((_producer == null)) {
+                    _producer = new List<Producer_Type>();
+                }
+                return _producer;
+            }
+            set {
+                _producer = value;
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement("InsuredOrPrincipal", Order=18)]
+        public List<InsuredOrPrincipal_Type> InsuredOrPrincipal {
+            get {
+                if ((_insuredOrPrincipal == null)) {
+                    _insuredOrPrincipal = new List<InsuredOrPrincipal_Type>();
+                }
+                return _insuredOrPrincipal;
+            }
+            set {
+                _insuredOrPrincipal = value;
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement(Order=19)]
+        public CommlPolicy_Type CommlPolicy {get;set;}
+
+        /// <remarks/>
+        [XmlElement("Location", Order=20)]
+        public List<Location_Type> Location {
+            get {
+                if ((_location == null)) {
+                    _location = new List<Location_Type>();
+                }
+                return _location;
+            }
+            set {
+                _location = value;
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement(Order=21)]
+        public BOPLineBusiness_Type BOPLineBusiness {get;set;}
+
+        /// <remarks/>
+        [XmlElement("CommlSubLocation", Order=22)]
+        public List<CommlSubLocation_Type> CommlSubLocation {
+            get {
+                if ((_commlSubLocation == null)) {
+                    _commlSubLocation = new List<CommlSubLocation_Type>();
+                }
+                return _commlSubLocation;
+            }
+            set {
+                _commlSubLocation = value;
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement("RemarkText", Order=23)]
+        public List<RemarkText> RemarkText {
+            get {
+                if ((_remarkText == null)) {
+                    _remarkText = new List<RemarkText>();
+                }
+                return _remarkText;
+            }
+            set {
+                _remarkText = value;
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement("FileAttachmentInfo", Order=24)]
+        public List<FileAttachmentInfo_Type> FileAttachmentInfo {
+            get {
+                if ((_fileAttachmentInfo == null)) {
+                    _fileAttachmentInfo = new List<FileAttachmentInfo_Type>();
+                }
+                return _fileAttachmentInfo;
+            }
+            set {
+                _fileAttachmentInfo = value;
+            }
+        }
+
+        private static XmlSerializer SerializerXml {
+            get {
+                if ((_serializerXml == null)) {
+                    XmlSerializerFactory pFactory = new XmlSerializerFactory();
+                    _serializerXml = pFactory.CreateSerializer(typeof(BOPPolicyFullImageReplaceReinstateRq_Type));
+                }
+                return _serializerXml;
+            }
+        }
+        
+        private bool _shouldSerializeBroadLOBCd;
+        private bool _shouldSerializeACORDStandardVersionCd;
+        private bool _shouldSerializeFormsRequestedCd;
+        private bool _shouldSerializeSaveIndicationCd;
+        private List<CodeList_Type> _codeList;
+        private List<ConversionRate_Type> _conversionRate;
+        private List<ChangeStatus_Type> _changeStatus;
+        private List<ReplacementInfo_Type> _replacementInfo;
+        private List<Producer_Type> _producer;
+        private List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+        private List<Location_Type> _location;
+        private List<CommlSubLocation_Type> _commlSubLocation;
+        private List<RemarkText> _remarkText;
+        private List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+
+        /// <remarks/>
+        public virtual string Serialize() {
+            StreamReader pStreamReader = null;
+            MemoryStream pMemoryStream = null;
+            try {
+                pMemoryStream = new MemoryStream();
+                XmlWriterSettings pXmlWriterSettings = new XmlWriterSettings();
+                XmlWriter pXmlWriter = XmlWriter.Create(pMemoryStream, pXmlWriterSettings);
+                SerializerXml.Serialize(pXmlWriter, this);
+                pMemoryStream.Seek(0, SeekOrigin.Begin);
+                pStreamReader = new StreamReader(pMemoryStream);
+                return pStreamReader.ReadToEnd();
+            }
+            finally {
+                if ((pStreamReader != null)) {
+                    pStreamReader.Dispose();
+                }
+                if ((pMemoryStream != null)) {
+                    pMemoryStream.Dispose();
+                }
+            }
+        }
+        
+        /// <remarks/>
+        public static bool Deserialize(string input, out BOPPolicyFullImageReplaceReinstateRq_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        /// <remarks/>
+        public static bool Deserialize(string input, out BOPPolicyFullImageReplaceReinstateRq_Type obj) {
+            Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+
+        /// <remarks/>
+        public static BOPPolicyFullImageReplaceReinstateRq_Type Deserialize(string input) {
+            StringReader pStringReader = null;
+            try {
+                pStringReader = new StringReader(input);
+                return ((BOPPolicyFullImageReplaceReinstateRq_Type)(SerializerXml.Deserialize(XmlReader.Create(pStringReader))));
+            }
+            finally {
+                if ((pStringReader != null)) {
+                    pStringReader.Dispose();
+                }
+            }
+        }
+        
+        /// <remarks/>
+        public static BOPPolicyFullImageReplaceReinstateRq_Type Deserialize(System.IO.Stream s) {
+            return ((BOPPolicyFullImageReplaceReinstateRq_Type)(SerializerXml.Deserialize(s)));
+        }
+
+        /// <remarks/>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        /// <remarks/>
+        public virtual void SaveToFile(string fileName) {
+            StreamWriter pStreamWriter = null;
+            try {
+                string xmlString = Serialize();
+                FileInfo pFileInfo = new FileInfo(fileName);
+                pStreamWriter = pFileInfo.CreateText();
+                pStreamWriter.WriteLine(xmlString);
+                pStreamWriter.Close();
+            }
+            finally {
+                if ((pStreamWriter != null)) {
+                    pStreamWriter.Dispose();
+                }
+            }
+        }
+        
+        /// <remarks/>
+        public static bool LoadFromFile(string fileName, out BOPPolicyFullImageReplaceReinstateRq_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        /// <remarks/>
+        public static bool LoadFromFile(string fileName, out BOPPolicyFullImageReplaceReinstateRq_Type obj) {
+            Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+
+        /// <remarks/>
+        public static BOPPolicyFullImageReplaceReinstateRq_Type LoadFromFile(string fileName) {
+            FileStream pFileStream = null;
+            StreamReader pStreamReader = null;
+            try {
+                pFileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
+                pStreamReader = new StreamReader(pFileStream);
+                string xml = pStreamReader.ReadToEnd();
+                pStreamReader.Close();
+                pFileStream.Close();
+                return Deserialize(xml);
+            }
+            finally {
+                if ((pFileStream != null)) {
+                    pFileStream.Dispose();
+                }
+                if ((pStreamReader != null)) {
+                    pStreamReader.Dispose();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,457 @@
+using System;
+using System.Xml.Serialization;
+using System.Collections.Generic;
+using System.Xml;
+using System.IO;
+using System.Xml.Schema;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+
+using System.Diagnostics;
+namespace AcordXML_v0127
+{
+	
+	[GeneratedCode("System.Xml", "4.8.4084.0")]
+	[Serializable()]
+	[DebuggerStepThrough()]
+	[DesignerCategory("code")]
+	[XmlType(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+	[XmlRoot("BOPPolicyUpdateReissueRq", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+	public class BOPPolicyUpdateReissueRq_Type
+	{
+		[XmlElement(DataType = "token", Order = 0)]
+		public string RqUID { get; set; }
+		
+		[XmlElement(Order = 1)]
+		public ItemIdInfo_Type ItemIdInfo { get; set; }
+		
+		[XmlElement(Order = 2)]
+		public DateTime TransactionRequestDt { get; set; }
+		
+		[XmlElement(Order = 3)]
+		public DateTime TransactionEffectiveDt { get; set; }
+		
+		[XmlElement(Order = 4)]
+		public OpenEnum CurCd { get; set; }
+		
+		private bool _shouldSerializeSaveIndicationCd;
+		
+		private bool _shouldSerializeFormsRequestedCd;
+		
+		private bool _shouldSerializeACORDStandardVersionCd;
+		
+		private bool _shouldSerializeBroadLOBCd;
+		
+		private List<CodeList_Type> _codeList;
+		
+		private List<ConversionRate_Type> _conversionRate;
+		
+		private List<ChangeStatus_Type> _changeStatus;
+		
+		private List<ModInfo_Type> _modInfo;
+		
+		private List<Producer_Type> _producer;
+		
+		private List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+		
+		private List<Location_Type> _location;
+		
+		private List<CommlSubLocation_Type> _commlSubLocation;
+		
+		private List<RemarkText> _remarkText;
+		
+		private List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+		[XmlElement("CodeList", Order = 5)]
+		public List<CodeList_Type> CodeList
+		{
+			get
+			{
+				if ((this._codeList == null))
+				{
+					this._codeList = new List<CodeList_Type>();
+				}
+				return this._codeList;
+			}
+			set
+			{
+				this._codeList = value;
+			}
+		}
+		
+		[XmlElement("ConversionRate", Order = 6)]
+		public List<ConversionRate_Type> ConversionRate
+		{
+			get
+			{
+				if ((this._conversionRate == null))
+				{
+					this._conversionRate = new List<ConversionRate_Type>();
+				}
+				return this._conversionRate;
+			}
+			set
+			{
+				this._conversionRate = value;
+			}
+		}
+		
+		[XmlElement(Order = 7)]
+		public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+		
+		[XmlElement(Order = 8)]
+		public BroadLineBusiness BroadLOBCd { get; set; }
+		
+		[XmlElement(Order = 9)]
+		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		
+		[XmlElement(Order = 10)]
+		public Boolean PendManualProcessingInd { get; set; }
+		
+		[XmlElement(Order = 11)]
+		public Boolean AppetiteRequestInd { get; set; }
+		
+		[XmlElement(Order = 12)]
+		public FormsRequested FormsRequestedCd { get; set; }
+		
+		[XmlElement(Order = 13)]
+		public SaveStatus SaveIndicationCd { get; set; }
+		[XmlElement("ChangeStatus", Order = 14)]
+		public List<ChangeStatus_Type> ChangeStatus
+		{
+			get
+			{
+				if ((this._changeStatus == null))
+				{
+					this._changeStatus = new List<ChangeStatus_Type>();
+				}
+				return this._changeStatus;
+			}
+			set
+			{
+				this._changeStatus = value;
+			}
+		}
+		[XmlElement("ModInfo", Order = 15)]
+		public List<ModInfo_Type> ModInfo
+		{
+			get
+			{
+				if ((this._modInfo == null))
+				{
+					this._modInfo = new List<ModInfo_Type>();
+				}
+				return this._modInfo;
+			}
+			set
+			{
+				this._modInfo = value;
+			}
+		}
+		[XmlElement("Producer", Order = 16)]
+		public List<Producer_Type> Producer
+		{
+			get
+			{
+				if ((this._producer == null))
+				{
+					this._producer = new List<Producer_Type>();
+				}
+				return this._producer;
+			}
+			set
+			{
+				this._producer = value;
+			}
+		}
+		[XmlElement("InsuredOrPrincipal", Order = 17)]
+		public List<InsuredOrPrincipal_Type> InsuredOrPrincipal
+		{
+			get
+			{
+				if ((this._insuredOrPrincipal == null))
+				{
+					this._insuredOrPrincipal = new List<InsuredOrPrincipal_Type>();
+				}
+				return this._insuredOrPrincipal;
+			}
+			set
+			{
+				this._insuredOrPrincipal = value;
+			}
+		}
+		
+		[XmlElement(Order = 18)]
+		public CommlPolicy_Type CommlPolicy { get; set; }
+		[XmlElement("Location", Order = 19)]
+		public List<Location_Type> Location
+		{
+			get
+			{
+				if ((this._location == null))
+				{
+					this._location = new List<Location_Type>();
+				}
+				return this._location;
+			}
+			set
+			{
+				this._location = value;
+			}
+		}
+		
+		[XmlElement(Order = 20)]
+		public BOPLineBusiness_Type BOPLineBusiness { get; set; }
+		[XmlElement("CommlSubLocation", Order = 21)]
+		public List<CommlSubLocation_Type> CommlSubLocation
+		{
+			get
+			{
+				if ((this._commlSubLocation == null))
+				{
+					this._commlSubLocation = new List<CommlSubLocation_Type>();
+				}
+				return this._commlSubLocation;
+			}
+			set
+			{
+				this._commlSubLocation = value;
+			}
+		}
+		[XmlElement("RemarkText", Order = 22)]
+		public List<RemarkText> RemarkText
+		{
+			get
+			{
+				if ((this._remarkText == null))
+				{
+					this._remarkText = new List<RemarkText>();
+				}
+				return this._remarkText;
+			}
+			set
+			{
+				this._remarkText = value;
+			}
+		}
+		[XmlElement("FileAttachmentInfo", Order = 23)]
+		public List<FileAttachmentInfo_Type> FileAttachmentInfo
+		{
+			get
+			{
+				if ((this._fileAttachmentInfo == null))
+				{
+					this._fileAttachmentInfo = new List<FileAttachmentInfo_Type>();
+				}
+				return this._fileAttachmentInfo;
+			}
+			set
+			{
+				this._fileAttachmentInfo = value;
+			}
+		}
+		
+		private static XmlSerializer _serializerXml;
+		
+		private static XmlSerializer SerializerXml
+		{
+			get
+			{
+				if ((_serializerXml == null))
+				{
+					_serializerXml = new XmlSerializerFactory().CreateSerializer(typeof(BOPPolicyUpdateReissueRq_Type));
+				}
+				return _serializerXml;
+			}
+		}
+		
+		public virtual bool ShouldSerializeBroadLOBCd()
+		{
+			if (this._shouldSerializeBroadLOBCd)
+			{
+				return true;
+			}
+			return (BroadLOBCd != default(BroadLineBusiness));
+		}
+		
+		public virtual bool ShouldSerializeACORDStandardVersionCd()
+		{
+			if (this._shouldSerializeACORDStandardVersionCd)
+			{
+				return true;
+			}
+			return (ACORDStandardVersionCd != default(ACORDStandardVersion));
+		}
+		
+		public virtual bool ShouldSerializeFormsRequestedCd()
+		{
+			if (this._shouldSerializeFormsRequestedCd)
+			{
+				return true;
+			}
+			return (FormsRequestedCd != default(FormsRequested));
+		}
+		
+		public virtual bool ShouldSerializeSaveIndicationCd()
+		{
+			if (this._shouldSerializeSaveIndicationCd)
+			{
+				return true;
+			}
+			return (SaveIndicationCd != default(SaveStatus));
+		}
+		
+		public virtual string Serialize()
+		{
+			StreamReader streamReader = null;
+			MemoryStream memoryStream = null;
+			try
+			{
+				memoryStream = new MemoryStream();
+				XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+				XmlWriter xmlWriter = XmlWriter.Create(memoryStream, xmlWriterSettings);
+				SerializerXml.Serialize(xmlWriter, this);
+				memoryStream.Seek(0, SeekOrigin.Begin);
+				streamReader = new StreamReader(memoryStream);
+				return streamReader.ReadToEnd();
+			}
+			finally
+			{
+				if ((streamReader != null))
+				{
+					streamReader.Dispose();
+				}
+				if ((memoryStream != null))
+				{
+					memoryStream.Dispose();
+				}
+			}
+		}
+		
+		public static bool Deserialize(string input, out BOPPolicyUpdateReissueRq_Type obj, out System.Exception exception)
+		{
+			exception = null;
+			obj = null;
+			try
+			{
+				obj = Deserialize(input);
+				return true;
+			}
+			catch (System.Exception ex)
+			{
+				exception = ex;
+				return false;
+			}
+		}
+		
+		public static bool Deserialize(string input, out BOPPolicyUpdateReissueRq_Type obj)
+		{
+			System.Exception exception = null;
+			return Deserialize(input, out obj, out exception);
+		}
+		
+		public static BOPPolicyUpdateReissueRq_Type Deserialize(string input)
+		{
+			StringReader stringReader = null;
+			try
+			{
+				stringReader = new StringReader(input);
+				return ((BOPPolicyUpdateReissueRq_Type)(SerializerXml.Deserialize(XmlReader.Create(stringReader))));
+			}
+			finally
+			{
+				if ((stringReader != null))
+				{
+					stringReader.Dispose();
+				}
+			}
+		}
+		
+		public static BOPPolicyUpdateReissueRq_Type Deserialize(System.IO.Stream s)
+		{
+			return ((BOPPolicyUpdateReissueRq_Type)(SerializerXml.Deserialize(s)));
+		}
+		
+		public virtual bool SaveToFile(string fileName, out System.Exception exception)
+		{
+			exception = null;
+			try
+			{
+				SaveToFile(fileName);
+				return true;
+			}
+			catch (System.Exception e)
+			{
+				exception = e;
+				return false;
+			}
+		}
+		
+		public virtual void SaveToFile(string fileName)
+		{
+			StreamWriter streamWriter = null;
+			try
+			{
+				string xmlString = Serialize();
+				FileInfo xmlFile = new FileInfo(fileName);
+				streamWriter = xmlFile.CreateText();
+				streamWriter.WriteLine(xmlString);
+				streamWriter.Close();
+			}
+			finally
+			{
+				if ((streamWriter != null))
+				{
+					streamWriter.Dispose();
+				}
+			}
+		}
+		
+		public static bool LoadFromFile(string fileName, out BOPPolicyUpdateReissueRq_Type obj, out System.Exception exception)
+		{
+			exception = null;
+			obj = null;
+			try
+			{
+				obj = LoadFromFile(fileName);
+				return true;
+			}
+			catch (System.Exception e)
+			{
+				exception = e;
+				return false;
+			}
+		}
+		
+		public static bool LoadFromFile(string fileName, out BOPPolicyUpdateReissueRq_Type obj)
+		{
+			System.Exception exception = null;
+			return LoadFromFile(fileName, out obj, out exception);
+		}
+		
+		public static BOPPolicyUpdateReissueRq_Type LoadFromFile(string fileName)
+		{
+			FileStream file = null;
+			StreamReader sr = null;
+			try
+			{
+				file = new FileStream(fileName, FileMode.Open, FileAccess.Read);
+				sr = new StreamReader(file);
+				string xmlString = sr.ReadToEnd();
+				sr.Close();
+				file.Close();
+				return Deserialize(xmlString);
+			}
+			finally
+			{
+				if ((file != null))
+				{
+					file.Dispose();
+				}
+				if ((sr != null))
+				{
+					sr.Dispose();
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,429 @@
+namespace AcordXML_v0127
+{
+    using System.Xml.Serialization;
+    using System;
+    using System.IO;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("BoilerMachineryPolicyAddRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    public class BoilerMachineryPolicyAddRs_Type
+    {
+        private bool _shouldSerializeSaveIndicationCd;
+        
+        private bool _shouldSerializeFormsRequestedCd;
+        
+        private bool _shouldSerializeRiskAppetiteCd;
+        
+        private bool _shouldSerializeACORDStandardVersionCd;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList
+        {
+            get
+            {
+                if ((_codeList == null))
+                {
+                    _codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set
+            {
+                _codeList = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate
+        {
+            get
+            {
+                if ((_conversionRate == null))
+                {
+                    _conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set
+            {
+                _conversionRate = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Producer", Order=15)]
+        public System.Collections.Generic.List<Producer_Type> Producer
+        {
+            get
+            {
+                if ((_producer == null))
+                {
+                    _producer = new System.Collections.Generic.List<Producer_Type>();
+                }
+                return this._producer;
+            }
+            set
+            {
+                _producer = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=16)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal
+        {
+            get
+            {
+                if ((_insuredOrPrincipal == null))
+                {
+                    _insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+                }
+                return this._insuredOrPrincipal;
+            }
+            set
+            {
+                _insuredOrPrincipal = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime TransactionResponseDt { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime TransactionEffectiveDt { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Location", Order=18)]
+        public System.Collections.Generic.List<Location_Type> Location
+        {
+            get
+            {
+                if ((_location == null))
+                {
+                    _location = new System.Collections.Generic.List<Location_Type>();
+                }
+                return this._location;
+            }
+            set
+            {
+                _location = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public MsgStatus_Type MsgStatus { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public Boolean AppetiteRequestInd { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public AppetiteType RiskAppetiteCd { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public URLType ResponseURL { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public SaveStatus SaveIndicationCd { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public CommlPolicy_Type CommlPolicy { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public BoilerMachineryLineBusiness_Type BoilerMachineryLineBusiness { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("CommlSubLocation", Order=20)]
+        public System.Collections.Generic.List<CommlSubLocation_Type> CommlSubLocation
+        {
+            get
+            {
+                if ((_commlSubLocation == null))
+                {
+                    _commlSubLocation = new System.Collections.Generic.List<CommlSubLocation_Type>();
+                }
+                return this._commlSubLocation;
+            }
+            set
+            {
+                _commlSubLocation = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=21)]
+        public System.Collections.Generic.List<RemarkText> RemarkText
+        {
+            get
+            {
+                if ((_remarkText == null))
+                {
+                    _remarkText = new System.Collections.Generic.List<RemarkText>();
+                }
+                return this._remarkText;
+            }
+            set
+            {
+                _remarkText = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order=22)]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo
+        {
+            get
+            {
+                if ((_fileAttachmentInfo == null))
+                {
+                    _fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+                }
+                return this._fileAttachmentInfo;
+            }
+            set
+            {
+                _fileAttachmentInfo = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=23)]
+        public PolicySummaryInfo_Type PolicySummaryInfo { get; set; }
+
+        public virtual bool ShouldSerializeACORDStandardVersionCd()
+        {
+            if (this._shouldSerializeACORDStandardVersionCd)
+            {
+                return true;
+            }
+            return (ACORDStandardVersionCd != 0);
+        }
+        
+        public virtual bool ShouldSerializeRiskAppetiteCd()
+        {
+            if (this._shouldSerializeRiskAppetiteCd)
+            {
+                return true;
+            }
+            return (RiskAppetiteCd != 0);
+        }
+        
+        public virtual bool ShouldSerializeFormsRequestedCd()
+        {
+            if (this._shouldSerializeFormsRequestedCd)
+            {
+                return true;
+            }
+            return (FormsRequestedCd != 0);
+        }
+        
+        public virtual bool ShouldSerializeSaveIndicationCd()
+        {
+            if (this._shouldSerializeSaveIndicationCd)
+            {
+                return true;
+            }
+            return (SaveIndicationCd != 0);
+        }
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+        
+        private static System.Xml.Serialization.XmlSerializer SerializerXml
+        {
+            get
+            {
+                if ((_serializerXml == null))
+                {
+                    System.Xml.Serialization.XmlSerializerFactory factory = new System.Xml.Serialization.XmlSerializerFactory();
+                    _serializerXml = factory.CreateSerializer(typeof(BoilerMachineryPolicyAddRs_Type));
+                }
+                return _serializerXml;
+            }
+        }
+        
+        public virtual string Serialize()
+        {
+            System.IO.StreamReader reader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try
+            {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings xws = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xw = System.Xml.XmlWriter.Create(memoryStream, xws);
+                SerializerXml.Serialize(xw, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                reader = new System.IO.StreamReader(memoryStream);
+                return reader.ReadToEnd();
+            }
+            finally
+            {
+                if ((reader != null))
+                {
+                    reader.Dispose();
+                }
+                if ((memoryStream != null))
+                {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        
+        public static bool Deserialize(string input, out BoilerMachineryPolicyAddRs_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool Deserialize(string input, out BoilerMachineryPolicyAddRs_Type obj)
+        {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        public static BoilerMachineryPolicyAddRs_Type Deserialize(string input)
+        {
+            System.IO.StringReader sr = null;
+            try
+            {
+                sr = new System.IO.StringReader(input);
+                return ((BoilerMachineryPolicyAddRs_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(sr))));
+            }
+            finally
+            {
+                if ((sr != null))
+                {
+                    sr.Dispose();
+                }
+            }
+        }
+        
+        public static BoilerMachineryPolicyAddRs_Type Deserialize(System.IO.Stream s)
+        {
+            return ((BoilerMachineryPolicyAddRs_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            exception = null;
+            try
+            {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e)
+            {
+                exception = e;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName)
+        {
+            System.IO.StreamWriter sw = null;
+            try
+            {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                sw = xmlFile.CreateText();
+                sw.WriteLine(xmlString);
+                sw.Close();
+            }
+            finally
+            {
+                if ((sw != null))
+                {
+                    sw.Dispose();
+                }
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out BoilerMachineryPolicyAddRs_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out BoilerMachineryPolicyAddRs_Type obj)
+        {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static BoilerMachineryPolicyAddRs_Type LoadFromFile(string fileName)
+        {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try
+            {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally
+            {
+                if ((file != null))
+                {
+                    file.Dispose();
+                }
+                if ((sr != null))
+                {
+                    sr.Dispose();
+                }
+            }
+        }
+
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+
+        private System.Collections.Generic.List<Producer_Type> _producer;
+
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+
+        private System.Collections.Generic.List<Location_Type> _location;
+
+        private System.Collections.Generic.List<CommlSubLocation_Type> _commlSubLocation;
+
+        private System.Collections.Generic.List<RemarkText> _remarkText;
+
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+    }
+}

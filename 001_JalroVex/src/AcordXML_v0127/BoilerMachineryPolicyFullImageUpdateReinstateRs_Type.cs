@@ -1,0 +1,320 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using System.Diagnostics;
+using System.IO;
+using System.Xml;
+using System.Xml.Serialization;
+namespace AcordXML_v0127
+{
+	[XmlType( Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+	[XmlRoot( Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable = true)]
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.4084.0")]
+	[DebuggerStepThrough()]
+	[DesignerCategory("code")]
+	public class BoilerMachineryPolicyFullImageUpdateReinstateRs_Type
+	{
+		[ XmlElement(DataType="token", Order=0) ]
+		public System.String RqUID
+		{
+			get;
+			set;
+		}
+		[ XmlElement( Order=1) ]
+		public ItemIdInfo_Type ItemIdInfo
+		{
+			get;
+			set;
+		}
+		[ XmlElement( Order=2) ]
+		public DateTime TransactionResponseDt
+		{
+			get;
+			set;
+		}
+		[ XmlElement( Order=3) ]
+		public DateTime TransactionEffectiveDt
+		{
+			get;
+			set;
+		}
+		[ XmlElement( Order=4) ]
+		public OpenEnum CurCd
+		{
+			get;
+			set;
+		}
+		[ XmlElement("CodeList", Order=5) ]
+		public List<CodeList_Type> CodeList
+		{
+			get
+			{
+					if (_codeList == null)
+					{
+						_codeList = new List<CodeList_Type>();
+					}
+					return _codeList;
+			}
+			set
+			{ _codeList = value; }
+		}
+		[ XmlElement("ConversionRate", Order=6) ]
+		public List<ConversionRate_Type> ConversionRate
+		{
+			get
+			{
+					if (_conversionRate == null)
+					{
+						_conversionRate = new List<ConversionRate_Type>();
+					}
+					return _conversionRate;
+			}
+			set
+			{ _conversionRate = value; }
+		}
+		[ XmlElement( Order=7) ]
+		public MsgStatus_Type MsgStatus
+		{
+			get;
+			set;
+		}
+		[ XmlElement( Order=8) ]
+		public AssignedIdentifier RENTADEXEditVersionApplied
+		{
+			get;
+			set;
+		}
+		[ XmlElement( Order=9) ]
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get;
+			set;
+		}
+		public virtual Boolean ShouldSerializeACORDStandardVersionCd()
+		{
+			if (_shouldSerializeACORDStandardVersionCd) return true;
+			return this.ACORDStandardVersionCd != default(ACORDStandardVersion);
+		}
+		private Boolean _shouldSerializeACORDStandardVersionCd = false;
+		[ XmlElement( Order=10) ]
+		public System.Boolean AppetiteRequestInd
+		{
+			get;
+			set;
+		}
+		[ XmlElement( Order=11) ]
+		public AppetiteType RiskAppetiteCd
+		{
+			get;
+			set;
+		}
+		public virtual Boolean ShouldSerializeRiskAppetiteCd()
+		{
+			if (_shouldSerializeRiskAppetiteCd) return true;
+			return this.RiskAppetiteCd != default(AppetiteType);
+		}
+		private Boolean _shouldSerializeRiskAppetiteCd = false;
+		[ XmlElement( Order=12) ]
+		public FormsRequested FormsRequestedCd
+		{
+			get;
+			set;
+		}
+		public virtual Boolean ShouldSerializeFormsRequestedCd()
+		{
+			if (_shouldSerializeFormsRequestedCd) return true;
+			return this.FormsRequestedCd != default(FormsRequested);
+		}
+		private Boolean _shouldSerializeFormsRequestedCd = false;
+		[ XmlElement( Order=13) ]
+		public URLType ResponseURL
+		{
+			get;
+			set;
+		}
+		[ XmlElement( Order=14) ]
+		public SaveStatus SaveIndicationCd
+		{
+			get;
+			set;
+		}
+		public virtual Boolean ShouldSerializeSaveIndicationCd()
+		{
+			if (_shouldSerializeSaveIndicationCd) return true;
+			return this.SaveIndicationCd != default(SaveStatus);
+		}
+		private Boolean _shouldSerializeSaveIndicationCd = false;
+		private List<CodeList_Type> _codeList;
+		private List<ConversionRate_Type> _conversionRate;
+		private static XmlSerializer _serializerXml;
+		private static XmlSerializer SerializerXml
+		{
+			get
+			{
+				if (_serializerXml == null)
+				{
+					_serializerXml = new XmlSerializerFactory().CreateSerializer(typeof(BoilerMachineryPolicyFullImageUpdateReinstateRs_Type));
+				}
+				return _serializerXml;
+			}
+		}
+		/// <summary>
+		/// Serializes current BoilerMachineryPolicyFullImageUpdateReinstateRs_Type object into an XML document
+		/// </summary>
+		/// <returns>string XML value</returns>
+		public virtual String Serialize()
+		{
+			StreamReader streamReader = null;
+			MemoryStream memoryStream = null;
+			try
+			{
+				memoryStream = new MemoryStream();
+				XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+				XmlWriter xmlWriter = XmlWriter.Create(memoryStream, xmlWriterSettings);
+				SerializerXml.Serialize(xmlWriter, this);
+				memoryStream.Seek(0, SeekOrigin.Begin);
+				streamReader = new StreamReader(memoryStream);
+				return streamReader.ReadToEnd();
+			}
+			finally
+			{
+				if (streamReader != null)
+					streamReader.Dispose();
+				if (memoryStream != null)
+					memoryStream.Dispose();
+			}
+		}
+		/// <summary>
+		/// Deserializes XML markup into an BoilerMachineryPolicyFullImageUpdateReinstateRs_Type object
+		/// </summary>
+		/// <param name="input">string XML markup to deserialize</param>
+		/// <param name="obj">Output BoilerMachineryPolicyFullImageUpdateReinstateRs_Type object</param>
+		/// <param name="exception">output Exception value if deserialize failed</param>
+		/// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+		public static Boolean Deserialize(String input, out BoilerMachineryPolicyFullImageUpdateReinstateRs_Type obj, out System.Exception exception)
+		{
+			exception = null;
+			obj = default(BoilerMachineryPolicyFullImageUpdateReinstateRs_Type);
+			try
+			{
+				obj = Deserialize(input);
+				return true;
+			}
+			catch (System.Exception ex)
+			{
+				exception = ex;
+				return false;
+			}
+		}
+		public static Boolean Deserialize(String input, out BoilerMachineryPolicyFullImageUpdateReinstateRs_Type obj)
+		{
+			System.Exception exception = null;
+			return Deserialize(input, out obj, out exception);
+		}
+		public static BoilerMachineryPolicyFullImageUpdateReinstateRs_Type Deserialize(String input)
+		{
+			StringReader stringReader = null;
+			try
+			{
+				stringReader = new StringReader(input);
+				return ((BoilerMachineryPolicyFullImageUpdateReinstateRs_Type)(SerializerXml.Deserialize(XmlReader.Create(stringReader))));
+			}
+			finally
+			{
+				if (stringReader != null)
+					stringReader.Dispose();
+			}
+		}
+		public static BoilerMachineryPolicyFullImageUpdateReinstateRs_Type Deserialize(System.IO.Stream s)
+		{
+			return ((BoilerMachineryPolicyFullImageUpdateReinstateRs_Type)(SerializerXml.Deserialize(s)));
+		}
+		/// <summary>
+		/// Serializes current BoilerMachineryPolicyFullImageUpdateReinstateRs_Type object into file
+		/// </summary>
+		/// <param name="fileName">full path of outupt xml file</param>
+		/// <param name="exception">output Exception value if failed</param>
+		/// <returns>true if can serialize and save into file; otherwise, false</returns>
+		public virtual Boolean SaveToFile(String fileName, out System.Exception exception)
+		{
+			exception = null;
+			try
+			{
+				SaveToFile(fileName);
+				return true;
+			}
+			catch (System.Exception e)
+			{
+				exception = e;
+				return false;
+			}
+		}
+		public virtual void SaveToFile(String fileName)
+		{
+			StreamWriter streamWriter = null;
+			try
+			{
+				String xmlString = Serialize();
+				FileInfo xmlFile = new FileInfo(fileName);
+				streamWriter = xmlFile.CreateText();
+				streamWriter.WriteLine(xmlString);
+				streamWriter.Close();
+			}
+			finally
+			{
+				if (streamWriter != null)
+					streamWriter.Dispose();
+			}
+		}
+		/// <summary>
+		/// Deserializes xml markup from file into an BoilerMachineryPolicyFullImageUpdateReinstateRs_Type object
+		/// </summary>
+		/// <param name="fileName">string xml file to load and deserialize</param>
+		/// <param name="obj">Output BoilerMachineryPolicyFullImageUpdateReinstateRs_Type object</param>
+		/// <param name="exception">output Exception value if deserialize failed</param>
+		/// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+		public static Boolean LoadFromFile(String fileName, out BoilerMachineryPolicyFullImageUpdateReinstateRs_Type obj, out System.Exception exception)
+		{
+			exception = null;
+			obj = default(BoilerMachineryPolicyFullImageUpdateReinstateRs_Type);
+			try
+			{
+				obj = LoadFromFile(fileName);
+				return true;
+			}
+			catch (System.Exception ex)
+			{
+				exception = ex;
+				return false;
+			}
+		}
+		public static Boolean LoadFromFile(String fileName, out BoilerMachineryPolicyFullImageUpdateReinstateRs_Type obj)
+		{
+			System.Exception exception = null;
+			return LoadFromFile(fileName, out obj, out exception);
+		}
+		public static BoilerMachineryPolicyFullImageUpdateReinstateRs_Type LoadFromFile(String fileName)
+		{
+			FileStream file = null;
+			StreamReader sr = null;
+			try
+			{
+				file = new FileStream(fileName, FileMode.Open, FileAccess.Read);
+				sr = new StreamReader(file);
+				var xmlString = sr.ReadToEnd();
+				sr.Close();
+				file.Close();
+				return Deserialize(xmlString);
+			}
+			finally
+			{
+				if (file != null)
+					file.Dispose();
+				if (sr != null)
+					sr.Dispose();
+			}
+		}
+	}
+}

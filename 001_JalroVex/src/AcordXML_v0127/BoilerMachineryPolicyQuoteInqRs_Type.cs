@@ -1,0 +1,416 @@
+namespace AcordXML_v0127 {
+using System.Xml.Serialization;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+[System.Xml.Serialization.XmlRootAttribute("BoilerMachineryPolicyQuoteInqRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+public class BoilerMachineryPolicyQuoteInqRs_Type {
+    
+    private bool _shouldSerializeSaveIndicationCd;
+    
+    private bool _shouldSerializeFormsRequestedCd;
+    
+    private bool _shouldSerializeRiskAppetiteCd;
+    
+    private bool _shouldSerializeACORDStandardVersionCd;
+    
+    private System.Collections.Generic.List<CodeList_Type> _codeList;
+    
+    private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+    
+    private System.Collections.Generic.List<AdditionalQuotedScenario_Type> _additionalQuotedScenario;
+    
+    private System.Collections.Generic.List<Producer_Type> _producer;
+    
+    private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+    
+    private System.Collections.Generic.List<Location_Type> _location;
+    
+    private System.Collections.Generic.List<CommlSubLocation_Type> _commlSubLocation;
+    
+    private System.Collections.Generic.List<RemarkText> _remarkText;
+    
+    private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+    
+    [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+    public string RqUID { get; set; }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+    public ItemIdInfo_Type ItemIdInfo { get; set; }
+    
+    [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+    public System.Collections.Generic.List<CodeList_Type> CodeList {
+        get {
+            if ((this._codeList == null)) {
+                this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+            }
+            return this._codeList;
+        }
+        set {
+            this._codeList = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+    public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+        get {
+            if ((this._conversionRate == null)) {
+                this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+            }
+            return this._conversionRate;
+        }
+        set {
+            this._conversionRate = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+    public System.DateTime TransactionResponseDt { get; set; }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+    public System.DateTime TransactionEffectiveDt { get; set; }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+    public OpenEnum CurCd { get; set; }
+    
+    [System.Xml.Serialization.XmlElementAttribute("AdditionalQuotedScenario", Order=15)]
+    public System.Collections.Generic.List<AdditionalQuotedScenario_Type> AdditionalQuotedScenario {
+        get {
+            if ((this._additionalQuotedScenario == null)) {
+                this._additionalQuotedScenario = new System.Collections.Generic.List<AdditionalQuotedScenario_Type>();
+            }
+            return this._additionalQuotedScenario;
+        }
+        set {
+            this._additionalQuotedScenario = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+    public MsgStatus_Type MsgStatus { get; set; }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+    public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+    public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+    public bool AppetiteRequestInd { get; set; }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+    public AppetiteType RiskAppetiteCd { get; set; }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+    public FormsRequested FormsRequestedCd { get; set; }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+    public URLType ResponseURL { get; set; }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+    public SaveStatus SaveIndicationCd { get; set; }
+    
+    [System.Xml.Serialization.XmlElementAttribute("Producer", Order=16)]
+    public System.Collections.Generic.List<Producer_Type> Producer {
+        get {
+            if ((this._producer == null)) {
+                this._producer = new System.Collections.Generic.List<Producer_Type>();
+            }
+            return this._producer;
+        }
+        set {
+            this._producer = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=17)]
+    public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal {
+        get {
+            if ((this._insuredOrPrincipal == null)) {
+                this._insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+            }
+            return this._insuredOrPrincipal;
+        }
+        set {
+            this._insuredOrPrincipal = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+    public CommlPolicy_Type CommlPolicy { get; set; }
+    
+    [System.Xml.Serialization.XmlElementAttribute("Location", Order=19)]
+    public System.Collections.Generic.List<Location_Type> Location {
+        get {
+            if ((this._location == null)) {
+                this._location = new System.Collections.Generic.List<Location_Type>();
+            }
+            return this._location;
+        }
+        set {
+            this._location = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+    public BoilerMachineryLineBusiness_Type BoilerMachineryLineBusiness { get; set; }
+    
+    [System.Xml.Serialization.XmlElementAttribute("CommlSubLocation", Order=21)]
+    public System.Collections.Generic.List<CommlSubLocation_Type> CommlSubLocation {
+        get {
+            if ((this._commlSubLocation == null)) {
+                this._commlSubLocation = new System.Collections.Generic.List<CommlSubLocation_Type>();
+            }
+            return this._commlSubLocation;
+        }
+        set {
+            this._commlSubLocation = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=22)]
+    public System.Collections.Generic.List<RemarkText> RemarkText {
+        get {
+            if ((this._remarkText == null)) {
+                this._remarkText = new System.Collections.Generic.List<RemarkText>();
+            }
+            return this._remarkText;
+        }
+        set {
+            this._remarkText = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order=23)]
+    public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo {
+        get {
+            if ((this._fileAttachmentInfo == null)) {
+                this._fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+            }
+            return this._fileAttachmentInfo;
+        }
+        set {
+            this._fileAttachmentInfo = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=24)]
+    public PolicySummaryInfo_Type PolicySummaryInfo { get; set; }
+
+    private static System.Xml.Serialization.XmlSerializer _serializerXml;
+    
+    private static System.Xml.Serialization.XmlSerializer SerializerXml {
+        get {
+            if ((_serializerXml == null)) {
+                _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(BoilerMachineryPolicyQuoteInqRs_Type));
+            }
+            return _serializerXml;
+        }
+    }
+
+    public virtual bool ShouldSerializeACORDStandardVersionCd()
+    {
+        if (this._shouldSerializeACORDStandardVersionCd)
+        {
+            return true;
+        }
+        return (this.ACORDStandardVersionCd != 0);
+    }
+
+    public virtual bool ShouldSerializeRiskAppetiteCd()
+    {
+        if (this._shouldSerializeRiskAppetiteCd)
+        {
+            return true;
+        }
+        return (this.RiskAppetiteCd != 0);
+    }
+
+    public virtual bool ShouldSerializeFormsRequestedCd()
+    {
+        if (this._shouldSerializeFormsRequestedCd)
+        {
+            return true;
+        }
+        return (this.FormsRequestedCd != 0);
+    }
+
+    public virtual bool ShouldSerializeSaveIndicationCd()
+    {
+        if (this._shouldSerializeSaveIndicationCd)
+        {
+            return true;
+        }
+        return (this.SaveIndicationCd != 0);
+    }
+
+    /// <summary>
+    /// Извличане на XML низ (string) от обекта
+    /// </summary>
+    public virtual string Serialize()
+    {
+        System.IO.StreamReader streamReader = null;
+        System.IO.MemoryStream memoryStream = null;
+        try
+        {
+            memoryStream = new System.IO.MemoryStream();
+            System.Xml.XmlWriterSettings writerSettings = new System.Xml.XmlWriterSettings();
+            System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, writerSettings);
+            SerializerXml.Serialize(xmlWriter, this);
+            memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+            streamReader = new System.IO.StreamReader(memoryStream);
+            return streamReader.ReadToEnd();
+        }
+        finally
+        {
+            if ((streamReader != null))
+            {
+                streamReader.Dispose();
+            }
+            if ((memoryStream != null))
+            {
+                memoryStream.Dispose();
+            }
+        }
+    }
+
+    /// <summary>
+    /// Създаване на обект от тип BoilerMachineryPolicyQuoteInqRs_Type от XML низ
+    /// </summary>
+    public static bool Deserialize(string input, out BoilerMachineryPolicyQuoteInqRs_Type obj, out System.Exception exception)
+    {
+        exception = null;
+        obj = null;
+        try
+        {
+            obj = Deserialize(input);
+            return true;
+        }
+        catch (System.Exception ex)
+        {
+            exception = ex;
+            return false;
+        }
+    }
+
+    public static bool Deserialize(string input, out BoilerMachineryPolicyQuoteInqRs_Type obj)
+    {
+        System.Exception exception = null;
+        return Deserialize(input, out obj, out exception);
+    }
+
+    public static BoilerMachineryPolicyQuoteInqRs_Type Deserialize(string input)
+    {
+        System.IO.StringReader stringReader = null;
+        try
+        {
+            stringReader = new System.IO.StringReader(input);
+            return ((BoilerMachineryPolicyQuoteInqRs_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+        }
+        finally
+        {
+            if ((stringReader != null))
+            {
+                stringReader.Dispose();
+            }
+        }
+    }
+
+    public static BoilerMachineryPolicyQuoteInqRs_Type Deserialize(System.IO.Stream s)
+    {
+        return ((BoilerMachineryPolicyQuoteInqRs_Type)(SerializerXml.Deserialize(s)));
+    }
+
+    /// <summary>
+    /// Запис в клас от тип BoilerMachineryPolicyQuoteInqRs_Type във файл с име fileName
+    /// </summary>
+    public virtual bool SaveToFile(string fileName, out System.Exception exception)
+    {
+        exception = null;
+        try
+        {
+            SaveToFile(fileName);
+            return true;
+        }
+        catch (System.Exception ex)
+        {
+            exception = ex;
+            return false;
+        }
+    }
+
+    public virtual void SaveToFile(string fileName)
+    {
+        System.IO.StreamWriter streamWriter = null;
+        try
+        {
+            string xmlString = Serialize();
+            System.IO.FileInfo fileInfo = new System.IO.FileInfo(fileName);
+            streamWriter = fileInfo.CreateText();
+            streamWriter.WriteLine(xmlString);
+            streamWriter.Close();
+        }
+        finally
+        {
+            if ((streamWriter != null))
+            {
+                streamWriter.Dispose();
+            }
+        }
+    }
+
+    /// <summary>
+    /// Зареждане на клас от тип BoilerMachineryPolicyQuoteInqRs_Type от файл - XML документ
+    /// </summary>
+    public static bool LoadFromFile(string fileName, out BoilerMachineryPolicyQuoteInqRs_Type obj, out System.Exception exception)
+    {
+        exception = null;
+        obj = null;
+        try
+        {
+            obj = LoadFromFile(fileName);
+            return true;
+        }
+        catch (System.Exception ex)
+        {
+            exception = ex;
+            return false;
+        }
+    }
+
+    public static bool LoadFromFile(string fileName, out BoilerMachineryPolicyQuoteInqRs_Type obj)
+    {
+        System.Exception exception = null;
+        return LoadFromFile(fileName, out obj, out exception);
+    }
+
+    public static BoilerMachineryPolicyQuoteInqRs_Type LoadFromFile(string fileName)
+    {
+        System.IO.FileStream file = null;
+        System.IO.StreamReader sr = null;
+        try
+        {
+            file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+            sr = new System.IO.StreamReader(file);
+            string xmlString = sr.ReadToEnd();
+            sr.Close();
+            file.Close();
+            return Deserialize(xmlString);
+        }
+        finally
+        {
+            if ((file != null))
+            {
+                file.Dispose();
+            }
+            if ((sr != null))
+            {
+                sr.Dispose();
+            }
+        }
+    }
+}
+}

@@ -1,0 +1,409 @@
+using System.Xml.Serialization;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System;
+using System.Xml.Schema;
+using System.IO;
+using System.Xml;
+namespace AcordXML_v0127 
+{
+    /// <summary>
+    /// Boiler/Machinery Policy Replace Reissue Request
+    /// </summary>
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.4084.0")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [XmlRootAttribute("BoilerMachineryPolicyReplaceReissueRq", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class BoilerMachineryPolicyReplaceReissueRq_Type {
+        
+        private bool _shouldSerializeSaveIndicationCd;
+        private bool _shouldSerializeFormsRequestedCd;
+        private bool _shouldSerializeACORDStandardVersionCd;
+        private bool _shouldSerializeBroadLOBCd;
+        private List<CodeList_Type> _codeList;
+        private List<ConversionRate_Type> _conversionRate;
+        private List<ChangeStatus_Type> _changeStatus;
+        private List<ReplacementInfo_Type> _replacementInfo;
+        private List<Producer_Type> _producer;
+        private List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+        private List<Location_Type> _location;
+        private List<CommlSubLocation_Type> _commlSubLocation;
+        private List<RemarkText> _remarkText;
+        private List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+
+        [XmlElement(Order = 0, DataType="token")]
+        public string RqUID { get; set; }
+
+        [XmlElement(Order = 1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+
+        [XmlElement(Order = 2)]
+        public System.DateTime TransactionRequestDt { get; set; }
+
+        [XmlElement(Order = 3)]
+        public System.DateTime TransactionEffectiveDt { get; set; }
+
+        [XmlElement(Order = 4)]
+        public OpenEnum CurCd { get; set; }
+
+        [XmlElement("CodeList", Order = 5)]
+        public List<CodeList_Type> CodeList
+        {
+            get
+            {
+                if(_codeList == null)
+                {
+                    _codeList = new List<CodeList_Type>();
+                }
+                return _codeList;
+            }
+            set {_codeList = value;}
+        }
+
+        [XmlElement("ConversionRate", Order = 6)]
+        public List<ConversionRate_Type> ConversionRate
+        {
+            get
+            {
+                if(_conversionRate == null)
+                {
+                    _conversionRate = new List<ConversionRate_Type>();
+                }
+                return _conversionRate;
+            }
+            set {_conversionRate = value;}
+        }
+
+        [XmlElement(Order = 7)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+
+        [XmlElement(Order = 8)]
+        public BroadLineBusiness BroadLOBCd { get; set; }
+
+        public virtual bool ShouldSerializeBroadLOBCd()
+        {
+            if(this._shouldSerializeBroadLOBCd)
+            {
+                return true;
+            }
+            return !(BroadLOBCd == default(BroadLineBusiness));
+        }
+
+        [XmlElement(Order = 9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+
+        public virtual bool ShouldSerializeACORDStandardVersionCd()
+        {
+            if(this._shouldSerializeACORDStandardVersionCd)
+            {
+                return true;
+            }
+            return !(ACORDStandardVersionCd == default(ACORDStandardVersion));
+        }
+
+        [XmlElement(Order = 10)]
+        public Boolean PendManualProcessingInd { get; set; }
+
+        [XmlElement(Order = 11)]
+        public Boolean AppetiteRequestInd { get; set; }
+
+        [XmlElement(Order = 12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+
+        public virtual bool ShouldSerializeFormsRequestedCd()
+        {
+            if(this._shouldSerializeFormsRequestedCd)
+            {
+                return true;
+            }
+            return !(FormsRequestedCd == default(FormsRequested));
+        }
+
+        [XmlElement("ChangeStatus", Order = 14)]
+        public List<ChangeStatus_Type> ChangeStatus
+        {
+            get
+            {
+                if(_changeStatus == null)
+                {
+                    _changeStatus = new List<ChangeStatus_Type>();
+                }
+                return _changeStatus;
+            }
+            set {_changeStatus = value;}
+        }
+
+        [XmlElement(Order = 13)]
+        public SaveStatus SaveIndicationCd { get; set; }
+
+        public virtual bool ShouldSerializeSaveIndicationCd()
+        {
+            if(this._shouldSerializeSaveIndicationCd)
+            {
+                return true;
+            }
+            return !(SaveIndicationCd == default(SaveStatus));
+        }
+
+        [XmlElement("ReplacementInfo", Order = 15)]
+        public List<ReplacementInfo_Type> ReplacementInfo
+        {
+            get
+            {
+                if(_replacementInfo == null)
+                {
+                    _replacementInfo = new List<ReplacementInfo_Type>();
+                }
+                return _replacementInfo;
+            }
+            set {_replacementInfo = value;}
+        }
+
+        [XmlElement("Producer", Order = 16)]
+        public List<Producer_Type> Producer
+        {
+            get
+            {
+                if(_producer == null)
+                {
+                    _producer = new List<Producer_Type>();
+                }
+                return _producer;
+            }
+            set {_producer = value;}
+        }
+
+        [XmlElement("InsuredOrPrincipal", Order = 17)]
+        public List<InsuredOrPrincipal_Type> InsuredOrPrincipal
+        {
+            get
+            {
+                if(_insuredOrPrincipal == null)
+                {
+                    _insuredOrPrincipal = new List<InsuredOrPrincipal_Type>();
+                }
+                return _insuredOrPrincipal;
+            }
+            set {_insuredOrPrincipal = value;}
+        }
+
+        [XmlElement(Order = 18)]
+        public CommlPolicy_Type CommlPolicy { get; set; }
+
+        [XmlElement("Location", Order = 19)]
+        public List<Location_Type> Location
+        {
+            get
+            {
+                if(_location == null)
+                {
+                    _location = new List<Location_Type>();
+                }
+                return _location;
+            }
+            set {_location = value;}
+        }
+
+        [XmlElement(Order = 20)]
+        public BoilerMachineryLineBusiness_Type BoilerMachineryLineBusiness { get; set; }
+
+        [XmlElement("CommlSubLocation", Order = 21)]
+        public List<CommlSubLocation_Type> CommlSubLocation
+        {
+            get
+            {
+                if(_commlSubLocation == null)
+                {
+                    _commlSubLocation = new List<CommlSubLocation_Type>();
+                }
+                return _commlSubLocation;
+            }
+            set {_commlSubLocation = value;}
+        }
+
+        [XmlElement("RemarkText", Order = 22)]
+        public List<RemarkText> RemarkText
+        {
+            get
+            {
+                if(_remarkText == null)
+                {
+                    _remarkText = new List<RemarkText>();
+                }
+                return _remarkText;
+            }
+            set {_remarkText = value;}
+        }
+
+        [XmlElement("FileAttachmentInfo", Order = 23)]
+        public List<FileAttachmentInfo_Type> FileAttachmentInfo
+        {
+            get
+            {
+                if(_fileAttachmentInfo == null)
+                {
+                    _fileAttachmentInfo = new List<FileAttachmentInfo_Type>();
+                }
+                return _fileAttachmentInfo;
+            }
+            set {_fileAttachmentInfo = value;}
+        }
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+        private static System.Xml.Serialization.XmlSerializer SerializerXml 
+        { 
+            get 
+            {
+                if ((_serializerXml == null))
+                {
+                    _serializerXml = new XmlSerializerFactory().CreateSerializer(typeof(BoilerMachineryPolicyReplaceReissueRq_Type));
+                }
+                return _serializerXml;
+            }
+        }
+        public virtual string Serialize()
+        {
+            StreamReader xmlStream = null;
+            MemoryStream memoryStream = null;
+            try
+            {
+                memoryStream = new MemoryStream();
+                XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+                XmlWriter xmlWriter = XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, SeekOrigin.Begin);
+                xmlStream = new StreamReader(memoryStream);
+                return xmlStream.ReadToEnd();
+            }
+            finally
+            {
+                if ((xmlStream != null))
+                {
+                    xmlStream.Dispose();
+                }
+                if ((memoryStream != null))
+                {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        public static bool Deserialize(string input, out BoilerMachineryPolicyReplaceReissueRq_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool Deserialize(string input, out BoilerMachineryPolicyReplaceReissueRq_Type obj)
+        {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+
+        public static BoilerMachineryPolicyReplaceReissueRq_Type Deserialize(string input)
+        {
+            System.IO.StringReader sr = null;
+            try
+            {
+                sr = new System.IO.StringReader(input);
+                return ((BoilerMachineryPolicyReplaceReissueRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(sr))));
+            }
+            finally
+            {
+                if ((sr != null))
+                    sr.Dispose();
+            }
+        }
+        public static BoilerMachineryPolicyReplaceReissueRq_Type Deserialize(System.IO.Stream s)
+        {
+            return ((BoilerMachineryPolicyReplaceReissueRq_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            exception = null;
+            try
+            {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e) {
+                exception = e;
+                return false;
+            }
+        }
+        public virtual void SaveToFile(string fileName)
+        {
+            StreamWriter streamWriter = null;
+            try
+            {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally
+            {
+                if ((streamWriter != null))
+                {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, out BoilerMachineryPolicyReplaceReissueRq_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        public static bool LoadFromFile(string fileName, out BoilerMachineryPolicyReplaceReissueRq_Type obj)
+        {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        public static BoilerMachineryPolicyReplaceReissueRq_Type LoadFromFile(string fileName)
+        {
+            FileStream file = null;
+            StreamReader sr = null;
+            try
+            {
+                file = new FileStream(fileName, FileMode.Open, FileAccess.Read);
+                sr = new StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally
+            {
+                if ((file != null))
+                {
+                    file.Dispose();
+                }
+                if ((sr != null))
+                {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,598 @@
+namespace AcordXML_v0127
+{
+	using System.Xml.Serialization;
+	using System;
+	using System.Diagnostics;
+	using System.ComponentModel;
+	using System.Collections.Generic;
+	using System.Xml;
+	using System.IO;
+
+
+	/// <summary>
+	/// Class which represents the BoilerMachineryPolicyUpdateModRq element.
+	/// </summary>
+	[System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.4084.0"), Serializable(), DebuggerStepThrough(), DesignerCategory("code"), XmlType(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/"), XmlRoot("BoilerMachineryPolicyUpdateModRq", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+	public class BoilerMachineryPolicyUpdateModRq_Type
+	{
+		[XmlElement(DataType="token", Order=0)]
+		public string RqUID
+		{
+			get;
+			set;
+		}
+
+		[XmlElement(Order=1)]
+		public ItemIdInfo_Type ItemIdInfo
+		{
+			get;
+			set;
+		}
+
+		[XmlElement(Order=2)]
+		public DateTime TransactionRequestDt
+		{
+			get;
+			set;
+		}
+
+		[XmlElement(Order=3)]
+		public DateTime TransactionEffectiveDt
+		{
+			get;
+			set;
+		}
+
+		[XmlElement(Order=4)]
+		public OpenEnum CurCd
+		{
+			get;
+			set;
+		}
+
+		[XmlElement("CodeList", Order=5)]
+		public List<CodeList_Type> CodeList
+		{
+			get
+			{
+				if (_codeList == null)
+				{
+					_codeList = new List<CodeList_Type>();
+				}
+				return _codeList;
+			}
+			set
+			{
+				_codeList = value;
+			}
+		}
+
+		[XmlElement("ConversionRate", Order=6)]
+		public List<ConversionRate_Type> ConversionRate
+		{
+			get
+			{
+				if (_conversionRate == null)
+				{
+					_conversionRate = new List<ConversionRate_Type>();
+				}
+				return _conversionRate;
+			}
+			set
+			{
+				_conversionRate = value;
+			}
+		}
+
+		[XmlElement(Order=7)]
+		public AssignedIdentifier RENTADEXEditVersionApplied
+		{
+			get;
+			set;
+		}
+
+		[XmlElement(Order=8)]
+		public BroadLineBusiness BroadLOBCd
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		///Gets a value indicating whether the BroadLOBCd property should be serialized.
+		/// </summary>
+		/// <returns>
+		/// The method will return "True" when the value has been set to a value other than the class default or when true was specified for the class member.
+		/// </returns>
+		public virtual bool ShouldSerializeBroadLOBCd()
+		{
+			if (this._shouldSerializeBroadLOBCd)
+			{
+				return true;
+			}
+			else
+			{
+				return ((int)(this.BroadLOBCd) != 0);
+			}
+		}
+
+		[XmlElement(Order=9)]
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		///Gets a value indicating whether the ACORDStandardVersionCd property should be serialized.
+		/// </summary>
+		/// <returns>
+		/// The method will return "True" when the value has been set to a value other than the class default or when true was specified for the class member.
+		/// </returns>
+		public virtual bool ShouldSerializeACORDStandardVersionCd()
+		{
+			if (this._shouldSerializeACORDStandardVersionCd)
+			{
+				return true;
+			}
+			else
+			{
+				return ((int)(this.ACORDStandardVersionCd) != 0);
+			}
+		}
+
+		[XmlElement(Order=10)]
+		public Boolean PendManualProcessingInd
+		{
+			get;
+			set;
+		}
+
+		[XmlElement(Order=11)]
+		public Boolean AppetiteRequestInd
+		{
+			get;
+			set;
+		}
+
+		[XmlElement(Order=12)]
+		public FormsRequested FormsRequestedCd
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		///Gets a value indicating whether the FormsRequestedCd property should be serialized.
+		/// </summary>
+		/// <returns>
+		/// The method will return "True" when the value has been set to a value other than the class default or when true was specified for the class member.
+		/// </returns>
+		public virtual bool ShouldSerializeFormsRequestedCd()
+		{
+			if (this._shouldSerializeFormsRequestedCd)
+			{
+				return true;
+			}
+			else
+			{
+				return ((int)(this.FormsRequestedCd) != 0);
+			}
+		}
+
+		[XmlElement(Order=13)]
+		public SaveStatus SaveIndicationCd
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		///Gets a value indicating whether the SaveIndicationCd property should be serialized.
+		/// </summary>
+		/// <returns>
+		/// The method will return "True" when the value has been set to a value other than the class default or when true was specified for the class member.
+		/// </returns>
+		public virtual bool ShouldSerializeSaveIndicationCd()
+		{
+			if (this._shouldSerializeSaveIndicationCd)
+			{
+				return true;
+			}
+			else
+			{
+				return ((int)(this.SaveIndicationCd) != 0);
+			}
+		}
+
+		[XmlElement("ChangeStatus", Order=14)]
+		public List<ChangeStatus_Type> ChangeStatus
+		{
+			get
+			{
+				if (_changeStatus == null)
+				{
+					_changeStatus = new List<ChangeStatus_Type>();
+				}
+				return _changeStatus;
+			}
+			set
+			{
+				_changeStatus = value;
+			}
+		}
+
+		[XmlElement("ModInfo", Order=15)]
+		public List<ModInfo_Type> ModInfo
+		{
+			get
+			{
+				if (_modInfo == null)
+				{
+					_modInfo = new List<ModInfo_Type>();
+				}
+				return _modInfo;
+			}
+			set
+			{
+				_modInfo = value;
+			}
+		}
+
+		[XmlElement("Producer", Order=16)]
+		public List<Producer_Type> Producer
+		{
+			get
+			{
+				if (_producer == null)
+				{
+					_producer = new List<Producer_Type>();
+				}
+				return _producer;
+			}
+			set
+			{
+				_producer = value;
+			}
+		}
+
+		[XmlElement("InsuredOrPrincipal", Order=17)]
+		public List<InsuredOrPrincipal_Type> InsuredOrPrincipal
+		{
+			get
+			{
+				if (_insuredOrPrincipal == null)
+				{
+					_insuredOrPrincipal = new List<InsuredOrPrincipal_Type>();
+				}
+				return _insuredOrPrincipal;
+			}
+			set
+			{
+				_insuredOrPrincipal = value;
+			}
+		}
+
+		[XmlElement(Order=18)]
+		public CommlPolicy_Type CommlPolicy
+		{
+			get;
+			set;
+		}
+
+		[XmlElement("Location", Order=19)]
+		public List<Location_Type> Location
+		{
+			get
+			{
+				if (_location == null)
+				{
+					_location = new List<Location_Type>();
+				}
+				return _location;
+			}
+			set
+			{
+				_location = value;
+			}
+		}
+
+		[XmlElement(Order=20)]
+		public BoilerMachineryLineBusiness_Type BoilerMachineryLineBusiness
+		{
+			get;
+			set;
+		}
+
+		[XmlElement("CommlSubLocation", Order=21)]
+		public List<CommlSubLocation_Type> CommlSubLocation
+		{
+			get
+			{
+				if (_commlSubLocation == null)
+				{
+					_commlSubLocation = new List<CommlSubLocation_Type>();
+				}
+				return _commlSubLocation;
+			}
+			set
+			{
+				_commlSubLocation = value;
+			}
+		}
+
+		[XmlElement("RemarkText", Order=22)]
+		public List<RemarkText> RemarkText
+		{
+			get
+			{
+				if (_remarkText == null)
+				{
+					_remarkText = new List<RemarkText>();
+				}
+				return _remarkText;
+			}
+			set
+			{
+				_remarkText = value;
+			}
+		}
+
+		[XmlElement("FileAttachmentInfo", Order=23)]
+		public List<FileAttachmentInfo_Type> FileAttachmentInfo
+		{
+			get
+			{
+				if (_fileAttachmentInfo == null)
+				{
+					_fileAttachmentInfo = new List<FileAttachmentInfo_Type>();
+				}
+				return _fileAttachmentInfo;
+			}
+			set
+			{
+				_fileAttachmentInfo = value;
+			}
+		}
+
+		private bool _shouldSerializeSaveIndicationCd;
+
+		private bool _shouldSerializeFormsRequestedCd;
+
+		private bool _shouldSerializeACORDStandardVersionCd;
+
+		private bool _shouldSerializeBroadLOBCd;
+
+		private List<CodeList_Type> _codeList;
+
+		private List<ConversionRate_Type> _conversionRate;
+
+		private List<ChangeStatus_Type> _changeStatus;
+
+		private List<ModInfo_Type> _modInfo;
+
+		private List<Producer_Type> _producer;
+
+		private List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+
+		private List<Location_Type> _location;
+
+		private List<CommlSubLocation_Type> _commlSubLocation;
+
+		private List<RemarkText> _remarkText;
+
+		private List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+
+		private static XmlSerializer _serializerXml;
+
+		private static XmlSerializer SerializerXml
+		{
+			get
+			{
+				if (_serializerXml == null)
+				{
+					 XmlSerializerFactory serializerFctry = new XmlSerializerFactory();
+					_serializerXml = serializerFctry.CreateSerializer(typeof(BoilerMachineryPolicyUpdateModRq_Type));
+				}
+				return _serializerXml;
+			}
+		}
+
+		/// <summary>
+		///A string method for an instance of this class
+		/// </summary>
+		public virtual string Serialize()
+		{
+			
+			StreamReader reader = null;
+			MemoryStream memStream = null;
+			try
+			{
+				memStream = new MemoryStream();
+
+				XmlWriterSettings xTWStng = new XmlWriterSettings();
+				XmlWriter xTxtWrt = XmlWriter.Create(memStream, xTWStng);
+
+				SerializerXml.Serialize(xTxtWrt, this);
+
+				memStream.Seek(0, System.IO.SeekOrigin.Begin);
+
+				reader = new StreamReader(memStream);
+				return reader.ReadToEnd();
+			}
+			finally
+			{
+				if ((reader != null))
+				{
+					reader.Dispose();
+				}
+
+				if ((memStream != null))
+				{
+					memStream.Dispose();
+				}
+			}
+
+		}
+
+		/// <summary>
+		/// Tries to parse a string into an instance of BoilerMachineryPolicyUpdateModRq_Type class.
+		/// If the parse operation succeeds then returns true and the instance of BoilerMachineryPolicyUpdateModRq_Type class, 
+		/// otherwise returns false and the exception that occurred. 
+		/// </summary>
+		public static bool Deserialize(string input, out BoilerMachineryPolicyUpdateModRq_Type obj, out System.Exception exception)
+		{
+			exception = null;
+			obj = null;
+			try
+			{
+				obj = Deserialize(input);
+				return true;
+			}
+			catch (System.Exception ex)
+			{
+				exception = ex;
+				return false;
+			}
+		}
+
+		public static bool Deserialize(string input, out BoilerMachineryPolicyUpdateModRq_Type obj)
+		{
+			System.Exception exception = null;
+			return Deserialize(input, out obj, out exception);
+		}
+
+		/// <summary>
+		/// Converts a string to an instance of BoilerMachineryPolicyUpdateModRq_Type.
+		/// Throws an exception if an error occurs 
+		/// </summary>
+		public static BoilerMachineryPolicyUpdateModRq_Type Deserialize(string input)
+		{
+			StringReader sr = null;
+			try
+			{
+				sr = new StringReader(input);
+				return ((BoilerMachineryPolicyUpdateModRq_Type)(SerializerXml.Deserialize(XmlReader.Create(sr))));
+			}
+			finally
+			{
+				if ((sr != null))
+				{
+					sr.Dispose();
+				}
+			}
+
+		}
+
+		public static BoilerMachineryPolicyUpdateModRq_Type Deserialize(System.IO.Stream s)
+		{
+			return ((BoilerMachineryPolicyUpdateModRq_Type)(SerializerXml.Deserialize(s)));
+		}
+
+		/// <summary>
+		///Saves an instance of this class to the specified path.
+		/// </summary>
+		/// <param name="exception">
+		/// On return, contains the exception which occured during the save operation.
+		/// </param>
+		/// <returns>
+		/// Returns 'true' if the operation succeeded, 'false' otherwise.
+		/// </returns>
+		public virtual bool SaveToFile(string fileName, out System.Exception exception)
+		{
+			exception = null;
+			try
+			{
+				SaveToFile(fileName);
+				return true;
+			}
+			catch (System.Exception e)
+			{
+				exception = e;
+				return false;
+			}
+		}
+
+		public virtual void SaveToFile(string fileName)
+		{
+			StreamWriter streamWriter = null;
+			try
+			{
+				string xmlString = Serialize();
+				System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+				streamWriter = xmlFile.CreateText();
+				streamWriter.WriteLine(xmlString);
+				streamWriter.Close();
+			}
+			finally
+			{
+				if ((streamWriter != null))
+				{
+					streamWriter.Dispose();
+				}
+			}
+
+		}
+
+		/// <summary>
+		///Loads an instance of this class from a specified path.
+		/// </summary>
+		/// <param name="exception">
+		/// The exception that is thrown if the operation fails.
+		/// </param>
+		/// <returns>
+		/// Returns 'true' if the operation succeeded, 'false' otherwise.
+		/// </returns>
+		public static bool LoadFromFile(string fileName, out BoilerMachineryPolicyUpdateModRq_Type obj, out System.Exception exception)
+		{
+			exception = null;
+			obj = null;
+			try
+			{
+				obj = LoadFromFile(fileName);
+				return true;
+			}
+			catch (System.Exception ex)
+			{
+				exception = ex;
+				return false;
+			}
+		}
+
+		public static bool LoadFromFile(string fileName, out BoilerMachineryPolicyUpdateModRq_Type obj)
+		{
+			System.Exception exception = null;
+			return LoadFromFile(fileName, out obj, out exception);
+		}
+
+		public static BoilerMachineryPolicyUpdateModRq_Type LoadFromFile(string fileName)
+		{
+			System.IO.FileStream file = null;
+			System.IO.StreamReader sr = null;
+			try
+			{
+				file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+				sr = new System.IO.StreamReader(file);
+				string xmlString = sr.ReadToEnd();
+				sr.Close();
+
+				file.Close();
+
+				return Deserialize(xmlString);
+			}
+			finally
+			{
+				if ((file != null))
+				{
+					file.Dispose();
+				}
+
+				if ((sr != null))
+				{
+					sr.Dispose();
+				}
+			}
+
+		}
+	}
+}

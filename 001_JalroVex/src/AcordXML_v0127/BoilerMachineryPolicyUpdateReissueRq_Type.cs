@@ -1,0 +1,360 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Collections.Generic;
+
+namespace AcordXML_v0127
+{
+    /// <remarks/>
+    [GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [XmlRootAttribute("BoilerMachineryPolicyUpdateReissueRq", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class BoilerMachineryPolicyUpdateReissueRq_Type
+    {
+        /// <remarks/>
+        [XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID { get; set; }
+
+        /// <remarks/>
+        [XmlElementAttribute("CodeList", Order=5)]
+        public List<CodeList_Type> CodeList
+        {
+            get => _codeList ?? ( _codeList = new List<CodeList_Type>());
+            set => _codeList = value;
+        }
+
+        /// <remarks/>
+        [XmlElementAttribute("ConversionRate", Order=6)]
+        public List<ConversionRate_Type> ConversionRate
+        {
+            get => _conversionRate ?? ( _conversionRate = new List<ConversionRate_Type>());
+            set => _conversionRate = value;
+        }
+
+        /// <remarks/>
+        [XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+
+        /// <remarks/>
+        [XmlElementAttribute(Order=2)]
+        public System.DateTime TransactionRequestDt { get; set; }
+
+        /// <remarks/>
+        [XmlElementAttribute(Order=3)]
+        public System.DateTime TransactionEffectiveDt { get; set; }
+
+        /// <remarks/>
+        [XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd { get; set; }
+
+        /// <remarks/>
+        [XmlElementAttribute(Order=7)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+
+        /// <remarks/>
+        [XmlElementAttribute(Order=8)]
+        public BroadLineBusiness BroadLOBCd { get; set; }
+
+        public virtual bool ShouldSerializeBroadLOBCd()
+        {
+            if (_shouldSerializeBroadLOBCd) return true;
+            return (int)BroadLOBCd != default;
+        }
+
+        private bool _shouldSerializeBroadLOBCd;
+
+        /// <remarks/>
+        [XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+
+        public virtual bool ShouldSerializeACORDStandardVersionCd()
+        {
+            if (_shouldSerializeACORDStandardVersionCd) return true;
+            return (int)ACORDStandardVersionCd != default;
+        }
+
+        private bool _shouldSerializeACORDStandardVersionCd;
+
+        /// <remarks/>
+        [XmlElementAttribute(Order=10)]
+        public bool PendManualProcessingInd { get; set; }
+
+        /// <remarks/>
+        [XmlElementAttribute(Order=11)]
+        public bool AppetiteRequestInd { get; set; }
+
+        /// <remarks/>
+        [XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+
+        public virtual bool ShouldSerializeFormsRequestedCd()
+        {
+            if (_shouldSerializeFormsRequestedCd) return true;
+            return (int)FormsRequestedCd != default;
+        }
+
+        private bool _shouldSerializeFormsRequestedCd;
+
+        /// <remarks/>
+        [XmlElementAttribute(Order=13)]
+        public SaveStatus SaveIndicationCd { get; set; }
+
+        public virtual bool ShouldSerializeSaveIndicationCd()
+        {
+            if (_shouldSerializeSaveIndicationCd) return true;
+            return (int)SaveIndicationCd != default;
+        }
+
+        private bool _shouldSerializeSaveIndicationCd;
+
+        /// <remarks/>
+        [XmlElementAttribute("ChangeStatus", Order=14)]
+        public List<ChangeStatus_Type> ChangeStatus
+        {
+            get => _changeStatus ?? ( _changeStatus = new List<ChangeStatus_Type>());
+            set => _changeStatus = value;
+        }
+
+        /// <remarks/>
+        [XmlElementAttribute("ModInfo", Order=15)]
+        public List<ModInfo_Type> ModInfo
+        {
+            get => _modInfo ?? ( _modInfo = new List<ModInfo_Type>());
+            set => _modInfo = value;
+        }
+
+        /// <remarks/>
+        [XmlElementAttribute("Producer", Order=16)]
+        public List<Producer_Type> Producer
+        {
+            get => _producer ?? ( _producer = new List<Producer_Type>());
+            set => _producer = value;
+        }
+
+        /// <remarks/>
+        [XmlElementAttribute("InsuredOrPrincipal", Order=17)]
+        public List<InsuredOrPrincipal_Type> InsuredOrPrincipal
+        {
+            get => _insuredOrPrincipal ?? ( _insuredOrPrincipal = new List<InsuredOrPrincipal_Type>());
+            set => _insuredOrPrincipal = value;
+        }
+
+        /// <remarks/>
+        [XmlElementAttribute(Order=18)]
+        public CommlPolicy_Type CommlPolicy { get; set; }
+
+        /// <remarks/>
+        [XmlElementAttribute(Order=20)]
+        public BoilerMachineryLineBusiness_Type BoilerMachineryLineBusiness { get; set; }
+
+        /// <remarks/>
+        [XmlElementAttribute("Location", Order=19)]
+        public List<Location_Type> Location
+        {
+            get => _location ?? ( _location = new List<Location_Type>());
+            set => _location = value;
+        }
+
+        /// <remarks/>
+        [XmlElementAttribute("CommlSubLocation", Order=21)]
+        public List<CommlSubLocation_Type> CommlSubLocation
+        {
+            get => _commlSubLocation ?? ( _commlSubLocation = new List<CommlSubLocation_Type>());
+            set => _commlSubLocation = value;
+        }
+
+        /// <remarks/>
+        [XmlElementAttribute("RemarkText", Order=22)]
+        public List<RemarkText> RemarkText
+        {
+            get => _remarkText ?? ( _remarkText = new List<RemarkText>());
+            set => _remarkText = value;
+        }
+
+        /// <remarks/>
+        [XmlElementAttribute("FileAttachmentInfo", Order=23)]
+        public List<FileAttachmentInfo_Type> FileAttachmentInfo
+        {
+            get => _fileAttachmentInfo ?? ( _fileAttachmentInfo = new List<FileAttachmentInfo_Type>());
+            set => _fileAttachmentInfo = value;
+        }
+    
+        public virtual string Serialize()
+        {
+            System.IO.StreamReader sr = default(System.IO.StreamReader);
+            System.IO.MemoryStream ms = default(System.IO.MemoryStream);
+            try
+            {
+                ms = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(ms, settings);
+                SerializerXml.Serialize(xmlWriter, this);
+                ms.Seek(0, System.IO.SeekOrigin.Begin);
+                sr = new System.IO.StreamReader(ms);
+                return sr.ReadToEnd();
+            }
+            finally
+            {
+                sr?.Dispose();
+                ms?.Dispose();
+            }
+        }
+    
+        public static bool Deserialize(string input, out BoilerMachineryPolicyUpdateReissueRq_Type obj, out System.Exception exception)
+        {
+            exception = default(System.Exception);
+            obj = default(BoilerMachineryPolicyUpdateReissueRq_Type);
+            try
+            {
+                obj = BoilerMachineryPolicyUpdateReissueRq_Type.Deserialize(input);
+                return true;
+            }
+            catch(System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+    
+        public static bool Deserialize(string input, out BoilerMachineryPolicyUpdateReissueRq_Type obj)
+        {
+            System.Exception exception = default(System.Exception);
+            return BoilerMachineryPolicyUpdateReissueRq_Type.Deserialize(input, out obj, out exception);
+        }
+    
+        public static BoilerMachineryPolicyUpdateReissueRq_Type Deserialize(string input)
+        {
+            System.IO.StringReader stringReader = default(System.IO.StringReader);
+            try
+            {
+                stringReader = new System.IO.StringReader(input);
+                return((BoilerMachineryPolicyUpdateReissueRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally
+            {
+                stringReader?.Dispose();
+            }
+        }
+
+        public static BoilerMachineryPolicyUpdateReissueRq_Type Deserialize(System.IO.Stream s)
+        {
+            return ((BoilerMachineryPolicyUpdateReissueRq_Type)(SerializerXml.Deserialize(s)));
+        }
+
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            exception = default(System.Exception);
+            try
+            {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+    
+        public virtual void SaveToFile(string fileName)
+        {
+            System.IO.StreamWriter sw = default(System.IO.StreamWriter);
+            try
+            {
+                String xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                sw = xmlFile.CreateText();
+                sw.WriteLine(xmlString);
+                sw.Close();
+            }
+            finally
+            {
+                sw?.Dispose();
+            }
+        }
+    
+        public static bool LoadFromFile(string fileName, out BoilerMachineryPolicyUpdateReissueRq_Type obj, out System.Exception exception)
+        {
+            exception = default(System.Exception);
+            obj = default(BoilerMachineryPolicyUpdateReissueRq_Type);
+            try
+            {
+                obj = BoilerMachineryPolicyUpdateReissueRq_Type.LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, out BoilerMachineryPolicyUpdateReissueRq_Type obj)
+        {
+            System.Exception exception = default(System.Exception);
+            return BoilerMachineryPolicyUpdateReissueRq_Type.LoadFromFile(fileName, out obj, out exception);
+        }
+    
+        public static BoilerMachineryPolicyUpdateReissueRq_Type LoadFromFile(string fileName)
+        {
+            System.IO.FileStream file = default(System.IO.FileStream);
+            System.IO.StreamReader sr = default(System.IO.StreamReader);
+            try
+            {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return BoilerMachineryPolicyUpdateReissueRq_Type.Deserialize(xmlString);
+            }
+            finally
+            {
+                file?.Dispose();
+                sr?.Dispose();
+            }
+        }
+
+
+        #pragma warning disable CS1591
+        private List<CodeList_Type> _codeList;
+
+        private List<ConversionRate_Type> _conversionRate;
+
+        private List<ChangeStatus_Type> _changeStatus;
+
+        private List<ModInfo_Type> _modInfo;
+
+        private List<Producer_Type> _producer;
+
+        private List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+
+        private List<Location_Type> _location;
+
+        private List<CommlSubLocation_Type> _commlSubLocation;
+
+        private List<RemarkText> _remarkText;
+
+        private List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+        #pragma warning restore CS1591
+
+        private static System.Xml.Serialization.XmlSerializer SerializerXml
+        {
+            get
+            {
+                if ((_serializerXml == null))
+                {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(BoilerMachineryPolicyUpdateReissueRq_Type));
+                }
+                return _serializerXml;
+            }
+        }
+    }
+}

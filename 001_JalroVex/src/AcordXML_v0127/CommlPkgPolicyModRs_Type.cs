@@ -1,0 +1,698 @@
+namespace AcordXML_v0127 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("CommlPkgPolicyModRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class CommlPkgPolicyModRs_Type {
+        
+        private string rqUIDField;
+        
+        private ItemIdInfo_Type itemIdInfoField;
+        
+        private System.DateTime transactionResponseDtField;
+        
+        private System.DateTime transactionEffectiveDtField;
+        
+        private OpenEnum curCdField;
+        
+        private System.Collections.Generic.List<CodeList_Type> codeListField;
+        
+        private System.Collections.Generic.List<ConversionRate_Type> conversionRateField;
+        
+        private MsgStatus_Type msgStatusField;
+        
+        private AssignedIdentifier rentaDexEditVersionAppliedField;
+        
+        private ACORDStandardVersion aCORDStandardVersionCdField;
+        
+        private bool appetiteRequestIndField;
+        
+        private AppetiteType riskAppetiteCdField;
+        
+        private FormsRequested formsRequestedCdField;
+        
+        private URLType responseURLField;
+        
+        private SaveStatus saveIndicationCdField;
+        
+        private System.Collections.Generic.List<ModInfo_Type> modInfoField;
+        
+        private System.Collections.Generic.List<Producer_Type> producerField;
+        
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> insuredOrPrincipalField;
+        
+        private System.Collections.Generic.List<MiscParty_Type> miscPartyField;
+        
+        private CommlPolicy_Type commlPolicyField;
+        
+        private System.Collections.Generic.List<Location_Type> locationField;
+        
+        private System.Collections.Generic.List<CommlSubLocation_Type> commlSubLocationField;
+        
+        private CommlPropertyLineBusiness_Type commlPropertyLineBusinessField;
+        
+        private System.Collections.Generic.List<GeneralLiabilityLineBusiness_Type> generalLiabilityLineBusinessField;
+        
+        private System.Collections.Generic.List<CommlAutoLineBusiness_Type> commlAutoLineBusinessField;
+        
+        private CrimeLineBusiness_Type crimeLineBusinessField;
+        
+        private BoilerMachineryLineBusiness_Type boilerMachineryLineBusinessField;
+        
+        private EDPLineBusiness_Type eDPLineBusinessField;
+        
+        private CommlUmbrellaLineBusiness_Type commlUmbrellaLineBusinessField;
+        
+        private System.Collections.Generic.List<CommlInlandMarineLineBusiness_Type> commlInlandMarineLineBusinessField;
+        
+        private System.Collections.Generic.List<EPLILineBusiness_Type> ePLILineBusinessField;
+        
+        private System.Collections.Generic.List<ErrorsAndOmissionsLineBusiness_Type> errorsAndOmissionsLineBusinessField;
+        
+        private System.Collections.Generic.List<RemarkText> remarkTextField;
+        
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> fileAttachmentInfoField;
+        
+        private PolicySummaryInfo_Type policySummaryInfoField;
+        
+        private System.Collections.Generic.List<CommlPkgPolicy_Type> commlPkgPolicyField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID {
+            get {
+                return this.rqUIDField;
+            }
+            set {
+                this.rqUIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo {
+            get {
+                return this.itemIdInfoField;
+            }
+            set {
+                this.itemIdInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime TransactionResponseDt {
+            get {
+                return this.transactionResponseDtField;
+            }
+            set {
+                this.transactionResponseDtField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime TransactionEffectiveDt {
+            get {
+                return this.transactionEffectiveDtField;
+            }
+            set {
+                this.transactionEffectiveDtField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd {
+            get {
+                return this.curCdField;
+            }
+            set {
+                this.curCdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public MsgStatus_Type MsgStatus {
+            get {
+                return this.msgStatusField;
+            }
+            set {
+                this.msgStatusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public AssignedIdentifier RENTADEXEditVersionApplied {
+            get {
+                return this.rentaDexEditVersionAppliedField;
+            }
+            set {
+                this.rentaDexEditVersionAppliedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd {
+            get {
+                return this.aCORDStandardVersionCdField;
+            }
+            set {
+                this.aCORDStandardVersionCdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public bool AppetiteRequestInd {
+            get {
+                return this.appetiteRequestIndField;
+            }
+            set {
+                this.appetiteRequestIndField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public AppetiteType RiskAppetiteCd {
+            get {
+                return this.riskAppetiteCdField;
+            }
+            set {
+                this.riskAppetiteCdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd {
+            get {
+                return this.formsRequestedCdField;
+            }
+            set {
+                this.formsRequestedCdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public URLType ResponseURL {
+            get {
+                return this.responseURLField;
+            }
+            set {
+                this.responseURLField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public SaveStatus SaveIndicationCd {
+            get {
+                return this.saveIndicationCdField;
+            }
+            set {
+                this.saveIndicationCdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public CommlPolicy_Type CommlPolicy {
+            get {
+                return this.commlPolicyField;
+            }
+            set {
+                this.commlPolicyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=22)]
+        public CommlPropertyLineBusiness_Type CommlPropertyLineBusiness {
+            get {
+                return this.commlPropertyLineBusinessField;
+            }
+            set {
+                this.commlPropertyLineBusinessField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=25)]
+        public CrimeLineBusiness_Type CrimeLineBusiness {
+            get {
+                return this.crimeLineBusinessField;
+            }
+            set {
+                this.crimeLineBusinessField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=26)]
+        public BoilerMachineryLineBusiness_Type BoilerMachineryLineBusiness {
+            get {
+                return this.boilerMachineryLineBusinessField;
+            }
+            set {
+                this.boilerMachineryLineBusinessField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=27)]
+        public EDPLineBusiness_Type EDPLineBusiness {
+            get {
+                return this.eDPLineBusinessField;
+            }
+            set {
+                this.eDPLineBusinessField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=28)]
+        public CommlUmbrellaLineBusiness_Type CommlUmbrellaLineBusiness {
+            get {
+                return this.commlUmbrellaLineBusinessField;
+            }
+            set {
+                this.commlUmbrellaLineBusinessField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=34)]
+        public PolicySummaryInfo_Type PolicySummaryInfo {
+            get {
+                return this.policySummaryInfoField;
+            }
+            set {
+                this.policySummaryInfoField = value;
+            }
+        }
+        
+        public virtual bool ShouldSerializeACORDStandardVersionCd() {
+            if (_shouldSerializeACORDStandardVersionCd) {
+                return true;
+            }
+            return ((ACORDStandardVersionCd != 0));
+        }
+        
+        public virtual bool ShouldSerializeRiskAppetiteCd() {
+            if (_shouldSerializeRiskAppetiteCd) {
+                return true;
+            }
+            return ((RiskAppetiteCd != 0));
+        }
+        
+        public virtual bool ShouldSerializeFormsRequestedCd() {
+            if (_shouldSerializeFormsRequestedCd) {
+                return true;
+            }
+            return ((FormsRequestedCd != 0));
+        }
+        
+        public virtual bool ShouldSerializeSaveIndicationCd() {
+            if (_shouldSerializeSaveIndicationCd) {
+                return true;
+            }
+            return ((SaveIndicationCd != 0));
+        }
+        
+        private static System.Xml.Serialization.XmlSerializer serializerXml;
+        
+        private bool _shouldSerializeSaveIndicationCd;
+        
+        private bool _shouldSerializeFormsRequestedCd;
+        
+        private bool _shouldSerializeRiskAppetiteCd;
+        
+        private bool _shouldSerializeACORDStandardVersionCd;
+
+        private static System.Xml.Serialization.XmlSerializer SerializerXml {
+            get {
+                if ((serializerXml == null)) {
+                    serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(CommlPkgPolicyModRs_Type));
+                }
+                return serializerXml;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList {
+            get {
+                if ((this.codeListField == null)) {
+                    this.codeListField = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this.codeListField;
+            }
+            set {
+                this.codeListField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+            get {
+                if ((this.conversionRateField == null)) {
+                    this.conversionRateField = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this.conversionRateField;
+            }
+            set {
+                this.conversionRateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ModInfo", Order=15)]
+        public System.Collections.Generic.List<ModInfo_Type> ModInfo {
+            get {
+                if ((this.modInfoField == null)) {
+                    this.modInfoField = new System.Collections.Generic.List<ModInfo_Type>();
+                }
+                return this.modInfoField;
+            }
+            set {
+                this.modInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Producer", Order=16)]
+        public System.Collections.Generic.List<Producer_Type> Producer {
+            get {
+                if ((this.producerField == null)) {
+                    this.producerField = new System.Collections.Generic.List<Producer_Type>();
+                }
+                return this.producerField;
+            }
+            set {
+                this.producerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=17)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal {
+            get {
+                if ((this.insuredOrPrincipalField == null)) {
+                    this.insuredOrPrincipalField = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+                }
+                return this.insuredOrPrincipalField;
+            }
+            set {
+                this.insuredOrPrincipalField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("MiscParty", Order=18)]
+        public System.Collections.Generic.List<MiscParty_Type> MiscParty {
+            get {
+                if ((this.miscPartyField == null)) {
+                    this.miscPartyField = new System.Collections.Generic.List<MiscParty_Type>();
+                }
+                return this.miscPartyField;
+            }
+            set {
+                this.miscPartyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Location", Order=20)]
+        public System.Collections.Generic.List<Location_Type> Location {
+            get {
+                if ((this.locationField == null)) {
+                    this.locationField = new System.Collections.Generic.List<Location_Type>();
+                }
+                return this.locationField;
+            }
+            set {
+                this.locationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CommlSubLocation", Order=21)]
+        public System.Collections.Generic.List<CommlSubLocation_Type> CommlSubLocation {
+            get {
+                if ((this.commlSubLocationField == null)) {
+                    this.commlSubLocationField = new System.Collections.Generic.List<CommlSubLocation_Type>();
+                }
+                return this.commlSubLocationField;
+            }
+            set {
+                this.commlSubLocationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("GeneralLiabilityLineBusiness", Order=23)]
+        public System.Collections.Generic.List<GeneralLiabilityLineBusiness_Type> GeneralLiabilityLineBusiness {
+            get {
+                if ((this.generalLiabilityLineBusinessField == null)) {
+                    this.generalLiabilityLineBusinessField = new System.Collections.Generic.List<GeneralLiabilityLineBusiness_Type>();
+                }
+                return this.generalLiabilityLineBusinessField;
+            }
+            set {
+                this.generalLiabilityLineBusinessField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CommlAutoLineBusiness", Order=24)]
+        public System.Collections.Generic.List<CommlAutoLineBusiness_Type> CommlAutoLineBusiness {
+            get {
+                if ((this.commlAutoLineBusinessField == null)) {
+                    this.commlAutoLineBusinessField = new System.Collections.Generic.List<CommlAutoLineBusiness_Type>();
+                }
+                return this.commlAutoLineBusinessField;
+            }
+            set {
+                this.commlAutoLineBusinessField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CommlInlandMarineLineBusiness", Order=29)]
+        public System.Collections.Generic.List<CommlInlandMarineLineBusiness_Type> CommlInlandMarineLineBusiness {
+            get {
+                if ((this.commlInlandMarineLineBusinessField == null)) {
+                    this.commlInlandMarineLineBusinessField = new System.Collections.Generic.List<CommlInlandMarineLineBusiness_Type>();
+                }
+                return this.commlInlandMarineLineBusinessField;
+            }
+            set {
+                this.commlInlandMarineLineBusinessField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("EPLILineBusiness", Order=30)]
+        public System.Collections.Generic.List<EPLILineBusiness_Type> EPLILineBusiness {
+            get {
+                if ((this.ePLILineBusinessField == null)) {
+                    this.ePLILineBusinessField = new System.Collections.Generic.List<EPLILineBusiness_Type>();
+                }
+                return this.ePLILineBusinessField;
+            }
+            set {
+                this.ePLILineBusinessField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ErrorsAndOmissionsLineBusiness", Order=31)]
+        public System.Collections.Generic.List<ErrorsAndOmissionsLineBusiness_Type> ErrorsAndOmissionsLineBusiness {
+            get {
+                if ((this.errorsAndOmissionsLineBusinessField == null)) {
+                    this.errorsAndOmissionsLineBusinessField = new System.Collections.Generic.List<ErrorsAndOmissionsLineBusiness_Type>();
+                }
+                return this.errorsAndOmissionsLineBusinessField;
+            }
+            set {
+                this.errorsAndOmissionsLineBusinessField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=32)]
+        public System.Collections.Generic.List<RemarkText> RemarkText {
+            get {
+                if ((this.remarkTextField == null)) {
+                    this.remarkTextField = new System.Collections.Generic.List<RemarkText>();
+                }
+                return this.remarkTextField;
+            }
+            set {
+                this.remarkTextField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order=33)]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo {
+            get {
+                if ((this.fileAttachmentInfoField == null)) {
+                    this.fileAttachmentInfoField = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+                }
+                return this.fileAttachmentInfoField;
+            }
+            set {
+                this.fileAttachmentInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CommlPkgPolicy", Order=35)]
+        public System.Collections.Generic.List<CommlPkgPolicy_Type> CommlPkgPolicy {
+            get {
+                if ((this.commlPkgPolicyField == null)) {
+                    this.commlPkgPolicyField = new System.Collections.Generic.List<CommlPkgPolicy_Type>();
+                }
+                return this.commlPkgPolicyField;
+            }
+            set {
+                this.commlPkgPolicyField = value;
+            }
+        }
+
+        public virtual string Serialize() {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, settings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally {
+                if ((streamReader != null)) {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null)) {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        
+        public static bool Deserialize(string input, out CommlPkgPolicyModRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool Deserialize(string input, out CommlPkgPolicyModRs_Type obj) {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        public static CommlPkgPolicyModRs_Type Deserialize(string input) {
+            System.IO.StringReader stringReader = null;
+            try {
+                stringReader = new System.IO.StringReader(input);
+                return ((CommlPkgPolicyModRs_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally {
+                if ((stringReader != null)) {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        
+        public static CommlPkgPolicyModRs_Type Deserialize(System.IO.Stream s) {
+            return ((CommlPkgPolicyModRs_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName) {
+            System.IO.StreamWriter streamWriter = null;
+            try {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out CommlPkgPolicyModRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out CommlPkgPolicyModRs_Type obj) {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static CommlPkgPolicyModRs_Type LoadFromFile(string fileName) {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally {
+                if ((file != null)) {
+                    file.Dispose();
+                }
+                if ((sr != null)) {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,450 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Serialization;
+using System.IO;
+using System.ComponentModel.DataAnnotations;
+
+namespace AcordXML_v0127 {
+	// NOTICE: This is modified for XmlSerialization. This is not the code as
+	// output by the class_xml.xsl. For instance:
+
+	//  1) If the schema defines elements with maxOccurs > 1 then we've added
+	//     properties to the class definitions named:
+	//          ElementName
+	//     These will be Lists (or arrays--they implement the IList interface),
+	//     and we've declared the corresponding elements of the class to be 
+	//     of a strongly typed List<> or [] using XmlElementAttribute's.
+	
+	[Serializable()]
+    [System.Xml.Serialization.XmlType(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("CommlPkgPolicyReissueRq", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	public class CommlPkgPolicyReissueRq_Type {
+
+        private bool _shouldSerializeSaveIndicationCd;
+        private bool _shouldSerializeFormsRequestedCd;
+        private bool _shouldSerializeACORDStandardVersionCd;
+        private bool _shouldSerializeBroadLOBCd;
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+        private System.Collections.Generic.List<ModInfo_Type> _modInfo;
+        private System.Collections.Generic.List<Producer_Type> _producer;
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+        private System.Collections.Generic.List<MiscParty_Type> _miscParty;
+        private System.Collections.Generic.List<Location_Type> _location;
+        private System.Collections.Generic.List<CommlSubLocation_Type> _commlSubLocation;
+        private System.Collections.Generic.List<GeneralLiabilityLineBusiness_Type> _generalLiabilityLineBusiness;
+        private System.Collections.Generic.List<CommlAutoLineBusiness_Type> _commlAutoLineBusiness;
+        private System.Collections.Generic.List<CommlInlandMarineLineBusiness_Type> _commlInlandMarineLineBusiness;
+        private System.Collections.Generic.List<EPLILineBusiness_Type> _ePLILineBusiness;
+        private System.Collections.Generic.List<ErrorsAndOmissionsLineBusiness_Type> _errorsAndOmissionsLineBusiness;
+        private System.Collections.Generic.List<RemarkText> _remarkText;
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0, DataType="token")]
+        public string RqUID { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime TransactionRequestDt { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime TransactionEffectiveDt { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList { get {
+                if ((this._codeList == null)) {
+                    this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this._codeList;
+            } set {
+                this._codeList = value;
+            } }
+
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate { get {
+                if ((this._conversionRate == null)) {
+                    this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            } set {
+                this._conversionRate = value;
+            } }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public BroadLineBusiness BroadLOBCd { get; set; }
+
+        // CUSTOM ADDITIONS START
+        /// <summary>XmlIgnore method for the BroadLOBCd</summary>
+        public virtual bool ShouldSerializeBroadLOBCd() {
+            if (_shouldSerializeBroadLOBCd) {
+                return true;
+            }
+            return (BroadLOBCd != default(BroadLineBusiness));
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+
+        // CUSTOM ADDITIONS START
+        /// <summary>XmlIgnore method for the ACORDStandardVersionCd</summary>
+        public virtual bool ShouldSerializeACORDStandardVersionCd() {
+            if (_shouldSerializeACORDStandardVersionCd) {
+                return true;
+            }
+            return (ACORDStandardVersionCd != default(ACORDStandardVersion));
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ModInfo", Order=14)]
+        public System.Collections.Generic.List<ModInfo_Type> ModInfo { get {
+                if ((this._modInfo == null)) {
+                    this._modInfo = new System.Collections.Generic.List<ModInfo_Type>();
+                }
+                return this._modInfo;
+            } set {
+                this._modInfo = value;
+            } }
+
+        [System.Xml.Serialization.XmlElementAttribute("Producer", Order=15)]
+        public System.Collections.Generic.List<Producer_Type> Producer { get {
+                if ((this._producer == null)) {
+                    this._producer = new System.Collections.Generic.List<Producer_Type>();
+                }
+                return this._producer;
+            } set {
+                this._producer = value;
+            } }
+
+        [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=16)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal { get {
+                if ((this._insuredOrPrincipal == null)) {
+                    this._insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+                }
+                return this._insuredOrPrincipal;
+            } set {
+                this._insuredOrPrincipal = value;
+            } }
+
+        [System.Xml.Serialization.XmlElementAttribute("MiscParty", Order=17)]
+        public System.Collections.Generic.List<MiscParty_Type> MiscParty { get {
+                if ((this._miscParty == null)) {
+                    this._miscParty = new System.Collections.Generic.List<MiscParty_Type>();
+                }
+                return this._miscParty;
+            } set {
+                this._miscParty = value;
+            } }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public CommlPolicy_Type CommlPolicy { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("Location", Order=19)]
+        public System.Collections.Generic.List<Location_Type> Location { get {
+                if ((this._location == null)) {
+                    this._location = new System.Collections.Generic.List<Location_Type>();
+                }
+                return this._location;
+            } set {
+                this._location = value;
+            } }
+
+        [System.Xml.Serialization.XmlElementAttribute("CommlSubLocation", Order=20)]
+        public System.Collections.Generic.List<CommlSubLocation_Type> CommlSubLocation { get {
+                if ((this._commlSubLocation == null)) {
+                    this._commlSubLocation = new System.Collections.Generic.List<CommlSubLocation_Type>();
+                }
+                return this._commlSubLocation;
+            } set {
+                this._commlSubLocation = value;
+            } }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
+        public CommlPropertyLineBusiness_Type CommlPropertyLineBusiness { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("GeneralLiabilityLineBusiness", Order=22)]
+        public System.Collections.Generic.List<GeneralLiabilityLineBusiness_Type> GeneralLiabilityLineBusiness { get {
+                if ((this._generalLiabilityLineBusiness == null)) {
+                    this._generalLiabilityLineBusiness = new System.Collections.Generic.List<GeneralLiabilityLineBusiness_Type>();
+                }
+                return this._generalLiabilityLineBusiness;
+            } set {
+                this._generalLiabilityLineBusiness = value;
+            } }
+
+        [System.Xml.Serialization.XmlElementAttribute("CommlAutoLineBusiness", Order=23)]
+        public System.Collections.Generic.List<CommlAutoLineBusiness_Type> CommlAutoLineBusiness { get {
+                if ((this._commlAutoLineBusiness == null)) {
+                    this._commlAutoLineBusiness = new System.Collections.Generic.List<CommlAutoLineBusiness_Type>();
+                }
+                return this._commlAutoLineBusiness;
+            } set {
+                this._commlAutoLineBusiness = value;
+            } }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=24)]
+        public CrimeLineBusiness_Type CrimeLineBusiness { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=25)]
+        public BoilerMachineryLineBusiness_Type BoilerMachineryLineBusiness { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=26)]
+        public EDPLineBusiness_Type EDPLineBusiness { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=27)]
+        public CommlUmbrellaLineBusiness_Type CommlUmbrellaLineBusiness { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("CommlInlandMarineLineBusiness", Order=28)]
+        public System.Collections.Generic.List<CommlInlandMarineLineBusiness_Type> CommlInlandMarineLineBusiness { get {
+                if ((this._commlInlandMarineLineBusiness == null)) {
+                    this._commlInlandMarineLineBusiness = new System.Collections.Generic.List<CommlInlandMarineLineBusiness_Type>();
+                }
+                return this._commlInlandMarineLineBusiness;
+            } set {
+                this._commlInlandMarineLineBusiness = value;
+            } }
+
+        [System.Xml.Serialization.XmlElementAttribute("EPLILineBusiness", Order=29)]
+        public System.Collections.Generic.List<EPLILineBusiness_Type> EPLILineBusiness { get {
+                if ((this._ePLILineBusiness == null)) {
+                    this._ePLILineBusiness = new System.Collections.Generic.List<EPLILineBusiness_Type>();
+                }
+                return this._ePLILineBusiness;
+            } set {
+                this._ePLILineBusiness = value;
+            } }
+
+        [System.Xml.Serialization.XmlElementAttribute("ErrorsAndOmissionsLineBusiness", Order=30)]
+        public System.Collections.Generic.List<ErrorsAndOmissionsLineBusiness_Type> ErrorsAndOmissionsLineBusiness { get {
+                if ((this._errorsAndOmissionsLineBusiness == null)) {
+                    this._errorsAndOmissionsLineBusiness = new System.Collections.Generic.List<ErrorsAndOmissionsLineBusiness_Type>();
+                }
+                return this._errorsAndOmissionsLineBusiness;
+            } set {
+                this._errorsAndOmissionsLineBusiness = value;
+            } }
+
+        [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=31)]
+        public System.Collections.Generic.List<RemarkText> RemarkText { get {
+                if ((this._remarkText == null)) {
+                    this._remarkText = new System.Collections.Generic.List<RemarkText>();
+                }
+                return this._remarkText;
+            } set {
+                this._remarkText = value;
+            } }
+
+        [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order=32)]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo { get {
+                if ((this._fileAttachmentInfo == null)) {
+                    this._fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+                }
+                return this._fileAttachmentInfo;
+            } set {
+                this._fileAttachmentInfo = value;
+            } }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public System.Boolean PendManualProcessingInd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public SaveStatus SaveIndicationCd { get; set; }
+
+        // CUSTOM ADDITIONS START
+        /// <summary>XmlIgnore method for the SaveIndicationCd</summary>
+        public virtual bool ShouldSerializeSaveIndicationCd() {
+            if (_shouldSerializeSaveIndicationCd) {
+                return true;
+            }
+            return (SaveIndicationCd != default(SaveStatus));
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+
+        // CUSTOM ADDITIONS START
+        /// <summary>XmlIgnore method for the FormsRequestedCd</summary>
+        public virtual bool ShouldSerializeFormsRequestedCd() {
+            if (_shouldSerializeFormsRequestedCd) {
+                return true;
+            }
+            return (FormsRequestedCd != default(FormsRequested));
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public System.Boolean AppetiteRequestInd { get; set; }
+                // CUSTOM ADDITIONS START
+        /// <summary>
+        /// Serializes current CommlPkgPolicyReissueRq_Type object into an XML document
+        /// </summary>
+        /// <returns>string XML value</returns>
+        public virtual string Serialize() {
+            StreamReader streamReader = null;
+            MemoryStream memoryStream = null;
+            try {
+                memoryStream = new MemoryStream();
+                System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(memoryStream, settings);
+                SerializerXml.Serialize(writer, this);
+                memoryStream.Seek(0, SeekOrigin.Begin);
+                streamReader = new StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally {
+                if ((streamReader != null)) {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null)) {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes workflow markup into an CommlPkgPolicyReissueRq_Type object
+        /// </summary>
+        /// <param name="input">string workflow markup to deserialize</param>
+        /// <param name="obj">Output CommlPkgPolicyReissueRq_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool Deserialize(string input, out CommlPkgPolicyReissueRq_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool Deserialize(string input, out CommlPkgPolicyReissueRq_Type obj) {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        public static CommlPkgPolicyReissueRq_Type Deserialize(string input) {
+            StringReader stringReader = null;
+            try {
+                stringReader = new StringReader(input);
+                return ((CommlPkgPolicyReissueRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally {
+                if ((stringReader != null)) {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        
+        public static CommlPkgPolicyReissueRq_Type Deserialize(System.IO.Stream s) {
+            return ((CommlPkgPolicyReissueRq_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        /// <summary>
+        /// Serializes current CommlPkgPolicyReissueRq_Type object into file
+        /// </summary>
+        /// <param name="fileName">full path of outupt xml file</param>
+        /// <param name="exception">output Exception value if failed</param>
+        /// <returns>true if can serialize and save into file; otherwise, false</returns>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e) {
+                exception = e;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName) {
+            StreamWriter streamWriter = null;
+            try {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes xml markup from file into an CommlPkgPolicyReissueRq_Type object
+        /// </summary>
+        /// <param name="fileName">string xml file to load and deserialize</param>
+        /// <param name="obj">Output CommlPkgPolicyReissueRq_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool LoadFromFile(string fileName, out CommlPkgPolicyReissueRq_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out CommlPkgPolicyReissueRq_Type obj) {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static CommlPkgPolicyReissueRq_Type LoadFromFile(string fileName) {
+            System.IO.FileStream file = null;
+            StreamReader sr = null;
+            try {
+                file = new System.IO.FileStream(fileName, FileMode.Open, FileAccess.Read);
+                sr = new StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally {
+                if ((file != null)) {
+                    file.Dispose();
+                }
+                if ((sr != null)) {
+                    sr.Dispose();
+                }
+            }
+        }
+                
+        #region XmlSerializer
+
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+        private static System.Xml.Serialization.XmlSerializer SerializerXml {
+            get {
+                if ((_serializerXml == null)) {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(CommlPkgPolicyReissueRq_Type));
+                }
+                return _serializerXml;
+            }
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,257 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.ComponentModel.DataAnnotations;
+using System.Collections.Generic;
+
+namespace AcordXML_v0127
+{
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+	[System.Xml.Serialization.XmlRootAttribute("CommlPkgPolicyReplaceReissueRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+	public partial class CommlPkgPolicyReplaceReissueRs_Type
+	{
+		[XmlElement(DataType = "token", Order = 0)]
+		public string RqUID { get; set; }
+		[XmlElement(Order = 1)]
+		public ItemIdInfo_Type ItemIdInfo { get; set; }
+		[XmlElement(Order = 2)]
+		public DateTime TransactionResponseDt { get; set; }
+		[XmlElement(Order = 3)]
+		public DateTime TransactionEffectiveDt { get; set; }
+		[XmlElement(Order = 4)]
+		public OpenEnum CurCd { get; set; }
+		[XmlElement("CodeList", Order = 5)]
+		public System.Collections.Generic.List<CodeList_Type> CodeList
+		{
+			get
+			{
+				if ((this._codeList == null))
+				{
+					this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+				}
+				return this._codeList;
+			}
+			set
+			{
+				this._codeList = value;
+			}
+		}
+		[XmlElement("ConversionRate", Order = 6)]
+		public System.Collections.Generic.List<ConversionRate_Type> ConversionRate
+		{
+			get
+			{
+				if ((this._conversionRate == null))
+				{
+					this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+				}
+				return this._conversionRate;
+			}
+			set
+			{
+				this._conversionRate = value;
+			}
+		}
+		[XmlElement(Order = 7)]
+		public MsgStatus_Type MsgStatus { get; set; }
+		[XmlElement(Order = 8)]
+		public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+		[XmlElement(Order = 9)]
+		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		private bool _shouldSerializeACORDStandardVersionCd;
+		[XmlElement(Order = 10)]
+		public Boolean AppetiteRequestInd { get; set; }
+		[XmlElement(Order = 11)]
+		public AppetiteType RiskAppetiteCd { get; set; }
+		private bool _shouldSerializeRiskAppetiteCd;
+		[XmlElement(Order = 12)]
+		public FormsRequested FormsRequestedCd { get; set; }
+		private bool _shouldSerializeFormsRequestedCd;
+		[XmlElement(Order = 13)]
+		public URLType ResponseURL { get; set; }
+		[XmlElement(Order = 14)]
+		public SaveStatus SaveIndicationCd { get; set; }
+		private bool _shouldSerializeSaveIndicationCd;
+		private System.Collections.Generic.List<CodeList_Type> _codeList;
+		private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+		private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+		private static System.Xml.Serialization.XmlSerializer SerializerXml
+		{
+			get
+			{
+				if (_serializerXml == null)
+					_serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(CommlPkgPolicyReplaceReissueRs_Type));
+				return _serializerXml;
+			}
+		}
+
+		public virtual bool ShouldSerializeACORDStandardVersionCd()
+		{
+			if (_shouldSerializeACORDStandardVersionCd)
+				return true;
+			return this.ACORDStandardVersionCd != default;
+		}
+
+		public virtual bool ShouldSerializeRiskAppetiteCd()
+		{
+			if (_shouldSerializeRiskAppetiteCd)
+				return true;
+			return this.RiskAppetiteCd != default;
+		}
+
+		public virtual bool ShouldSerializeFormsRequestedCd()
+		{
+			if (_shouldSerializeFormsRequestedCd)
+				return true;
+			return this.FormsRequestedCd != default;
+		}
+
+		public virtual bool ShouldSerializeSaveIndicationCd()
+		{
+			if (_shouldSerializeSaveIndicationCd)
+				return true;
+			return this.SaveIndicationCd != default;
+		}
+
+		public virtual string Serialize()
+		{
+			System.IO.StreamReader streamReader = null;
+			System.IO.MemoryStream memoryStream = null;
+			try {
+				memoryStream = new System.IO.MemoryStream();
+				System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+				System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+				SerializerXml.Serialize(xmlWriter, this);
+				memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+				streamReader = new System.IO.StreamReader(memoryStream);
+				return streamReader.ReadToEnd();
+			}
+			finally {
+				if ((streamReader != null)) {
+					streamReader.Dispose();
+				}
+				if ((memoryStream != null)) {
+					memoryStream.Dispose();
+				}
+			}
+		}
+
+		public static bool Deserialize(string input, out CommlPkgPolicyReplaceReissueRs_Type obj, out System.Exception exception)
+		{
+			exception = null;
+			obj = null;
+			try {
+				obj = Deserialize(input);
+				return true;
+			}
+			catch (System.Exception ex) {
+				exception = ex;
+				return false;
+			}
+		}
+
+		public static bool Deserialize(string input, out CommlPkgPolicyReplaceReissueRs_Type obj)
+		{
+			System.Exception exception = null;
+			return Deserialize(input, out obj, out exception);
+		}
+
+		public static CommlPkgPolicyReplaceReissueRs_Type Deserialize(string input)
+		{
+			System.IO.StringReader stringReader = null;
+			try {
+				stringReader = new System.IO.StringReader(input);
+				return ((CommlPkgPolicyReplaceReissueRs_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+			}
+			finally {
+				if ((stringReader != null)) {
+					stringReader.Dispose();
+				}
+			}
+		}
+
+		public static CommlPkgPolicyReplaceReissueRs_Type Deserialize(System.IO.Stream s)
+		{
+			return ((CommlPkgPolicyReplaceReissueRs_Type)(SerializerXml.Deserialize(s)));
+		}
+
+		public virtual bool SaveToFile(string fileName, out System.Exception exception)
+		{
+			exception = null;
+			try {
+				SaveToFile(fileName);
+				return true;
+			}
+			catch (System.Exception ex) {
+				exception = ex;
+				return false;
+			}
+		}
+
+		public virtual void SaveToFile(string fileName)
+		{
+			System.IO.StreamWriter streamWriter = null;
+			try {
+				string xmlString = Serialize();
+				System.IO.FileInfo file = new System.IO.FileInfo(fileName);
+				streamWriter = file.CreateText();
+				streamWriter.WriteLine(xmlString);
+				streamWriter.Close();
+			}
+			finally {
+				if ((streamWriter != null)) {
+					streamWriter.Dispose();
+				}
+			}
+		}
+
+		public static bool LoadFromFile(string fileName, out CommlPkgPolicyReplaceReissueRs_Type obj, out System.Exception exception)
+		{
+			exception = null;
+			obj = null;
+			try {
+				obj = LoadFromFile(fileName);
+				return true;
+			}
+			catch (System.Exception ex) {
+				exception = ex;
+				return false;
+			}
+		}
+
+		public static bool LoadFromFile(string fileName, out CommlPkgPolicyReplaceReissueRs_Type obj)
+		{
+			System.Exception exception = null;
+			return LoadFromFile(fileName, out obj, out exception);
+		}
+
+		public static CommlPkgPolicyReplaceReissueRs_Type LoadFromFile(string fileName)
+		{
+			System.IO.FileStream file = null;
+			System.IO.StreamReader sr = null;
+			try {
+				file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+				sr = new System.IO.StreamReader(file);
+				string xmlString = sr.ReadToEnd();
+				sr.Close();
+				file.Close();
+				return Deserialize(xmlString);
+			}
+			finally {
+				if ((file != null)) {
+					file.Dispose();
+				}
+				if ((sr != null)) {
+					sr.Dispose();
+				}
+			}
+		}
+	}
+}

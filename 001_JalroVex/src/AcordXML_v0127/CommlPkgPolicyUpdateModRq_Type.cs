@@ -1,0 +1,689 @@
+namespace AcordXML_v0127 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("CommlPkgPolicyUpdateModRq", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class CommlPkgPolicyUpdateModRq_Type {
+        
+        private bool _shouldSerializeSaveIndicationCd;
+        
+        private bool _shouldSerializeFormsRequestedCd;
+        
+        private bool _shouldSerializeACORDStandardVersionCd;
+        
+        private bool _shouldSerializeBroadLOBCd;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList {
+            get {
+                if ((this._codeList == null)) {
+                    this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set {
+                this._codeList = value;
+            }
+        }
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+            get {
+                if ((this._conversionRate == null)) {
+                    this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set {
+                this._conversionRate = value;
+            }
+        }
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ChangeStatus", Order=14)]
+        public System.Collections.Generic.List<ChangeStatus_Type> ChangeStatus {
+            get {
+                if ((this._changeStatus == null)) {
+                    this._changeStatus = new System.Collections.Generic.List<ChangeStatus_Type>();
+                }
+                return this._changeStatus;
+            }
+            set {
+                this._changeStatus = value;
+            }
+        }
+        private System.Collections.Generic.List<ChangeStatus_Type> _changeStatus;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ModInfo", Order=15)]
+        public System.Collections.Generic.List<ModInfo_Type> ModInfo {
+            get {
+                if ((this._modInfo == null)) {
+                    this._modInfo = new System.Collections.Generic.List<ModInfo_Type>();
+                }
+                return this._modInfo;
+            }
+            set {
+                this._modInfo = value;
+            }
+        }
+        private System.Collections.Generic.List<ModInfo_Type> _modInfo;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Producer", Order=16)]
+        public System.Collections.Generic.List<Producer_Type> Producer {
+            get {
+                if ((this._producer == null)) {
+                    this._producer = new System.Collections.Generic.List<Producer_Type>();
+                }
+                return this._producer;
+            }
+            set {
+                this._producer = value;
+            }
+        }
+        private System.Collections.Generic.List<Producer_Type> _producer;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=17)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal {
+            get {
+                if ((this._insuredOrPrincipal == null)) {
+                    this._insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+                }
+                return this._insuredOrPrincipal;
+            }
+            set {
+                this._insuredOrPrincipal = value;
+            }
+        }
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("MiscParty", Order=18)]
+        public System.Collections.Generic.List<MiscParty_Type> MiscParty {
+            get {
+                if ((this._miscParty == null)) {
+                    this._miscParty = new System.Collections.Generic.List<MiscParty_Type>();
+                }
+                return this._miscParty;
+            }
+            set {
+                this._miscParty = value;
+            }
+        }
+        private System.Collections.Generic.List<MiscParty_Type> _miscParty;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public CommlPolicy_Type CommlPolicy {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Location", Order=20)]
+        public System.Collections.Generic.List<Location_Type> Location {
+            get {
+                if ((this._location == null)) {
+                    this._location = new System.Collections.Generic.List<Location_Type>();
+                }
+                return this._location;
+            }
+            set {
+                this._location = value;
+            }
+        }
+        private System.Collections.Generic.List<Location_Type> _location;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CommlSubLocation", Order=21)]
+        public System.Collections.Generic.List<CommlSubLocation_Type> CommlSubLocation {
+            get {
+                if ((this._commlSubLocation == null)) {
+                    this._commlSubLocation = new System.Collections.Generic.List<CommlSubLocation_Type>();
+                }
+                return this._commlSubLocation;
+            }
+            set {
+                this._commlSubLocation = value;
+            }
+        }
+        private System.Collections.Generic.List<CommlSubLocation_Type> _commlSubLocation;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=22)]
+        public CommlPropertyLineBusiness_Type CommlPropertyLineBusiness {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("GeneralLiabilityLineBusiness", Order=23)]
+        public System.Collections.Generic.List<GeneralLiabilityLineBusiness_Type> GeneralLiabilityLineBusiness {
+            get {
+                if ((this._generalLiabilityLineBusiness == null)) {
+                    this._generalLiabilityLineBusiness = new System.Collections.Generic.List<GeneralLiabilityLineBusiness_Type>();
+                }
+                return this._generalLiabilityLineBusiness;
+            }
+            set {
+                this._generalLiabilityLineBusiness = value;
+            }
+        }
+        private System.Collections.Generic.List<GeneralLiabilityLineBusiness_Type> _generalLiabilityLineBusiness;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CommlAutoLineBusiness", Order=24)]
+        public System.Collections.Generic.List<CommlAutoLineBusiness_Type> CommlAutoLineBusiness {
+            get {
+                if ((this._commlAutoLineBusiness == null)) {
+                    this._commlAutoLineBusiness = new System.Collections.Generic.List<CommlAutoLineBusiness_Type>();
+                }
+                return this._commlAutoLineBusiness;
+            }
+            set {
+                this._commlAutoLineBusiness = value;
+            }
+        }
+        private System.Collections.Generic.List<CommlAutoLineBusiness_Type> _commlAutoLineBusiness;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=25)]
+        public CrimeLineBusiness_Type CrimeLineBusiness {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=26)]
+        public BoilerMachineryLineBusiness_Type BoilerMachineryLineBusiness {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=27)]
+        public EDPLineBusiness_Type EDPLineBusiness {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=28)]
+        public CommlUmbrellaLineBusiness_Type CommlUmbrellaLineBusiness {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CommlInlandMarineLineBusiness", Order=29)]
+        public System.Collections.Generic.List<CommlInlandMarineLineBusiness_Type> CommlInlandMarineLineBusiness {
+            get {
+                if ((this._commlInlandMarineLineBusiness == null)) {
+                    this._commlInlandMarineLineBusiness = new System.Collections.Generic.List<CommlInlandMarineLineBusiness_Type>();
+                }
+                return this._commlInlandMarineLineBusiness;
+            }
+            set {
+                this._commlInlandMarineLineBusiness = value;
+            }
+        }
+        private System.Collections.Generic.List<CommlInlandMarineLineBusiness_Type> _commlInlandMarineLineBusiness;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("EPLILineBusiness", Order=30)]
+        public System.Collections.Generic.List<EPLILineBusiness_Type> EPLILineBusiness {
+            get {
+                if ((this._ePLILineBusiness == null)) {
+                    this._ePLILineBusiness = new System.Collections.Generic.List<EPLILineBusiness_Type>();
+                }
+                return this._ePLILineBusiness;
+            }
+            set {
+                this._ePLILineBusiness = value;
+            }
+        }
+        private System.Collections.Generic.List<EPLILineBusiness_Type> _ePLILineBusiness;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ErrorsAndOmissionsLineBusiness", Order=31)]
+        public System.Collections.Generic.List<ErrorsAndOmissionsLineBusiness_Type> ErrorsAndOmissionsLineBusiness {
+            get {
+                if ((this._errorsAndOmissionsLineBusiness == null)) {
+                    this._errorsAndOmissionsLineBusiness = new System.Collections.Generic.List<ErrorsAndOmissionsLineBusiness_Type>();
+                }
+                return this._errorsAndOmissionsLineBusiness;
+            }
+            set {
+                this._errorsAndOmissionsLineBusiness = value;
+            }
+        }
+        private System.Collections.Generic.List<ErrorsAndOmissionsLineBusiness_Type> _errorsAndOmissionsLineBusiness;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=32)]
+        public System.Collections.Generic.List<RemarkText> RemarkText {
+            get {
+                if ((this._remarkText == null)) {
+                    this._remarkText = new System.Collections.Generic.List<RemarkText>();
+                }
+                return this._remarkText;
+            }
+            set {
+                this._remarkText = value;
+            }
+        }
+        private System.Collections.Generic.List<RemarkText> _remarkText;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order=33)]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo {
+            get {
+                if ((this._fileAttachmentInfo == null)) {
+                    this._fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+                }
+                return this._fileAttachmentInfo;
+            }
+            set {
+                this._fileAttachmentInfo = value;
+            }
+        }
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public AssignedIdentifier RENTADEXEditVersionApplied {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public BroadLineBusiness BroadLOBCd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public bool PendManualProcessingInd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public bool AppetiteRequestInd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public SaveStatus SaveIndicationCd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime TransactionRequestDt {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime TransactionEffectiveDt {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public AcordXML_v0127.OpenEnum CurCd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BroadLOBCdSpecified {
+            get {
+                return this._shouldSerializeBroadLOBCd;
+            }
+            set {
+                this._shouldSerializeBroadLOBCd = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ACORDStandardVersionCdSpecified {
+            get {
+                return this._shouldSerializeACORDStandardVersionCd;
+            }
+            set {
+                this._shouldSerializeACORDStandardVersionCd = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool FormsRequestedCdSpecified {
+            get {
+                return this._shouldSerializeFormsRequestedCd;
+            }
+            set {
+                this._shouldSerializeFormsRequestedCd = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SaveIndicationCdSpecified {
+            get {
+                return this._shouldSerializeSaveIndicationCd;
+            }
+            set {
+                this._shouldSerializeSaveIndicationCd = value;
+            }
+        }
+
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+        private static System.Xml.Serialization.XmlSerializer SerializerXml
+        {
+            get
+            {
+                if ((_serializerXml == null))
+                {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(CommlPkgPolicyUpdateModRq_Type));
+                }
+
+                return _serializerXml;
+            }
+        }
+
+        /// <remarks/>
+        public virtual bool ShouldSerializeBroadLOBCd()
+        {
+            if (_shouldSerializeBroadLOBCd)
+            {
+                return true;
+            }
+
+            return !(BroadLOBCd == default(BroadLineBusiness));
+        }
+
+        /// <remarks/>
+        public virtual bool ShouldSerializeACORDStandardVersionCd()
+        {
+            if (_shouldSerializeACORDStandardVersionCd)
+            {
+                return true;
+            }
+
+            return !(ACORDStandardVersionCd == default(ACORDStandardVersion));
+        }
+
+        /// <remarks/>
+        public virtual bool ShouldSerializeFormsRequestedCd()
+        {
+            if (_shouldSerializeFormsRequestedCd)
+            {
+                return true;
+            }
+
+            return !(FormsRequestedCd == default(FormsRequested));
+        }
+
+        /// <remarks/>
+        public virtual bool ShouldSerializeSaveIndicationCd()
+        {
+            if (_shouldSerializeSaveIndicationCd)
+            {
+                return true;
+            }
+
+            return !(SaveIndicationCd == default(SaveStatus));
+        }
+
+        /// <remarks/>
+        public virtual string Serialize()
+        {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try
+            {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally
+            {
+                if ((streamReader != null))
+                {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null))
+                {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Attempts to deserializes the XML document contained by the specified System.String.
+        /// </summary>
+        /// <param name="input">The System.String that contains the XML document to deserialize.</param>
+        /// <param name="obj">The CommlPkgPolicyUpdateModRq_Type object being deserialized.</param>
+        /// <param name="exception">The exception object that is thrown when the operation fails, or null if the operation succeeds.</param>
+        /// <returns>true if the XML document was successfully deserialized; otherwise, false.</returns>
+        public static bool Deserialize(string input, out CommlPkgPolicyUpdateModRq_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Attempts to deserializes the XML document contained by the specified System.String.
+        /// 
+        /// </summary>
+        /// <param name="input">The System.String that contains the XML document to deserialize.</param>
+        /// <param name="obj">The CommlPkgPolicyUpdateModRq_Type object being deserialized.</param>
+        /// <returns>true if the XML document was successfully deserialized; otherwise, false.</returns>
+        public static bool Deserialize(string input, out CommlPkgPolicyUpdateModRq_Type obj)
+        {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+
+        /// <remarks/>
+        public static CommlPkgPolicyUpdateModRq_Type Deserialize(string input)
+        {
+            System.IO.StringReader stringReader = null;
+            try
+            {
+                stringReader = new System.IO.StringReader(input);
+                return ((CommlPkgPolicyUpdateModRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally
+            {
+                if ((stringReader != null))
+                {
+                    stringReader.Dispose();
+                }
+            }
+        }
+
+        /// <remarks/>
+        public static CommlPkgPolicyUpdateModRq_Type Deserialize(System.IO.Stream s)
+        {
+            return ((CommlPkgPolicyUpdateModRq_Type)(SerializerXml.Deserialize(s)));
+        }
+
+        /// <summary>
+        /// Serializes current CommlPkgPolicyUpdateModRq_Type object into file.
+        /// </summary>
+        /// <param name="fileName">Full path of output xml file.</param>
+        /// <param name="exception">The exception object that is thrown when the operation fails, or null if the operation succeeds.</param>
+        /// <returns>true if can serialize and save into file; otherwise, false.</returns>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            exception = null;
+            try
+            {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e)
+            {
+                exception = e;
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Serializes current CommlPkgPolicyUpdateModRq_Type object into file.
+        /// </summary>
+        /// <param name="fileName">Full path of output xml file.</param>
+        public virtual void SaveToFile(string fileName)
+        {
+            System.IO.StreamWriter streamWriter = null;
+            try
+            {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally
+            {
+                if ((streamWriter != null))
+                {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Deserializes xml markup from file into an CommlPkgPolicyUpdateModRq_Type object.
+        /// </summary>
+        /// <param name="fileName">String that contains xml file path.</param>
+        /// <param name="obj">The CommlPkgPolicyUpdateModRq_Type object being deserialized.</param>
+        /// <param name="exception">The exception object that is thrown when the operation fails, or null if the operation succeeds.</param>
+        /// <returns>true if the XML document was successfully deserialized; otherwise, false.</returns>
+        public static bool LoadFromFile(string fileName, out CommlPkgPolicyUpdateModRq_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Deserializes xml markup from file into an CommlPkgPolicyUpdateModRq_Type object.
+        /// </summary>
+        /// <param name="fileName">String that contains xml file path.</param>
+        /// <param name="obj">The CommlPkgPolicyUpdateModRq_Type object being deserialized.</param>
+        /// <returns>true if the XML document was successfully deserialized; otherwise, false.</returns>
+        public static bool LoadFromFile(string fileName, out CommlPkgPolicyUpdateModRq_Type obj)
+        {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+
+        /// <summary>
+        /// Deserializes xml markup from file into an CommlPkgPolicyUpdateModRq_Type object.
+        /// </summary>
+        /// <param name="fileName">String that contains xml file path.</param>
+        /// <returns>A CommlPkgPolicyUpdateModRq_Type object.</returns>
+        public static CommlPkgPolicyUpdateModRq_Type LoadFromFile(string fileName)
+        {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try
+            {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally
+            {
+                if ((file != null))
+                {
+                    file.Dispose();
+                }
+                if ((sr != null))
+                {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}

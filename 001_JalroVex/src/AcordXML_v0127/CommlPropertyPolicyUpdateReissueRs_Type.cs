@@ -1,0 +1,279 @@
+namespace AcordXML_v0127 {
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    
+
+
+    [GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [XmlRootAttribute("CommlPropertyPolicyUpdateReissueRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class CommlPropertyPolicyUpdateReissueRs_Type {
+        
+        private bool _shouldSerializeSaveIndicationCd;
+        
+        private bool _shouldSerializeFormsRequestedCd;
+        
+        private bool _shouldSerializeRiskAppetiteCd;
+        
+        private bool _shouldSerializeACORDStandardVersionCd;
+        
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+        
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+        
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+        [XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID {get; set;}
+
+        [XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo {get; set;}
+
+        [XmlElementAttribute(Order=2)]
+        public System.DateTime TransactionResponseDt {get; set;}
+
+        [XmlElementAttribute(Order=3)]
+        public System.DateTime TransactionEffectiveDt {get; set;}
+
+        [XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd {get; set;}
+
+        [XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList {
+            
+            get {
+                if ((this._codeList == null)) {
+                    this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set {this._codeList = value;}
+        }
+
+        [XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+            
+            get {
+                if ((this._conversionRate == null)) {
+                    this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set {this._conversionRate = value;}
+        }
+
+        [XmlElementAttribute(Order=7)]
+        public MsgStatus_Type MsgStatus {get; set;}
+
+        [XmlElementAttribute(Order=8)]
+        public AssignedIdentifier RENTADEXEditVersionApplied {get; set;}
+
+        [XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd {get; set;}
+
+        [XmlElementAttribute(Order=10)]
+        public bool AppetiteRequestInd {get; set;}
+
+        [XmlElementAttribute(Order=11)]
+        public AppetiteType RiskAppetiteCd {get; set;}
+
+        [XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd {get; set;}
+
+        [XmlElementAttribute(Order=13)]
+        public URLType ResponseURL {get; set;}
+
+        [XmlElementAttribute(Order=14)]
+        public SaveStatus SaveIndicationCd {get; set;}
+
+        private static System.Xml.Serialization.XmlSerializer SerializerXml 
+         => (_serializerXml ?? 
+                  (_serializerXml = new XmlSerializerFactory().CreateSerializer(typeof(CommlPropertyPolicyUpdateReissueRs_Type))));
+
+        public virtual bool ShouldSerializeACORDStandardVersionCd() {
+            if (_shouldSerializeACORDStandardVersionCd) {
+                return true;
+            }
+            return ((ACORDStandardVersionCd != 0));
+        }
+        
+        public virtual bool ShouldSerializeRiskAppetiteCd() {
+            if (_shouldSerializeRiskAppetiteCd) {
+                return true;
+            }
+            return ((RiskAppetiteCd != 0));
+        }
+        
+        public virtual bool ShouldSerializeFormsRequestedCd() {
+            if (_shouldSerializeFormsRequestedCd) {
+                return true;
+            }
+            return ((FormsRequestedCd != 0));
+        }
+        
+        public virtual bool ShouldSerializeSaveIndicationCd() {
+            if (_shouldSerializeSaveIndicationCd) {
+                return true;
+            }
+            return ((SaveIndicationCd != 0));
+        }
+        
+        /// <summary>
+        /// Serializes current CommlPropertyPolicyUpdateReissueRs_Type object into an XML document
+        /// </summary>
+        /// <returns>string XML value</returns>
+        public virtual string Serialize() {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                var xmlString = streamReader.ReadToEnd();
+                return xmlString;
+            }
+            finally {
+                if ((streamReader != null)) {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null)) {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes XML document
+        /// </summary>
+        /// <param name="input">string XML value</param>
+        /// <param name="obj">Output CommlPropertyPolicyUpdateReissueRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool Deserialize(string input, out CommlPropertyPolicyUpdateReissueRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = default(CommlPropertyPolicyUpdateReissueRs_Type);
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool Deserialize(string input, out CommlPropertyPolicyUpdateReissueRs_Type obj) {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        public static CommlPropertyPolicyUpdateReissueRs_Type Deserialize(string input) {
+            System.IO.StringReader stringReader = null;
+            try {
+                stringReader = new System.IO.StringReader(input);
+                return ((CommlPropertyPolicyUpdateReissueRs_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally {
+                if ((stringReader != null)) {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        
+        public static CommlPropertyPolicyUpdateReissueRs_Type Deserialize(System.IO.Stream s) {
+            return ((CommlPropertyPolicyUpdateReissueRs_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        /// <summary>
+        /// Serializes current CommlPropertyPolicyUpdateReissueRs_Type object into file
+        /// </summary>
+        /// <param name="fileName">full path of output xml file</param>
+        /// <param name="exception">output Exception value if failed</param>
+        /// <returns>true if can serialize and save into file; otherwise, false</returns>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e) {
+                exception = e;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName) {
+            System.IO.StreamWriter streamWriter = null;
+            try {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes an xml file into an CommlPropertyPolicyUpdateReissueRs_Type object
+        /// </summary>
+        /// <param name="fileName">full path of input xml file</param>
+        /// <param name="obj">Output CommlPropertyPolicyUpdateReissueRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool LoadFromFile(string fileName, out CommlPropertyPolicyUpdateReissueRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = default(CommlPropertyPolicyUpdateReissueRs_Type);
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out CommlPropertyPolicyUpdateReissueRs_Type obj) {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static CommlPropertyPolicyUpdateReissueRs_Type LoadFromFile(string fileName) {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally {
+                if ((file != null)) {
+                    file.Dispose();
+                }
+                if ((sr != null)) {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}

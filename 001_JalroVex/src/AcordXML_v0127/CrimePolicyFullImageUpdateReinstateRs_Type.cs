@@ -1,0 +1,419 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using System.IO;
+using System.ComponentModel;
+using System.Xml;
+
+namespace AcordXML_v0127
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=true)]
+    public class CrimePolicyFullImageUpdateReinstateRs_Type {
+        private string rqUIDField;
+        private ItemIdInfo_Type itemIdInfoField;
+        private System.DateTime transactionResponseDtField;
+        private System.DateTime transactionEffectiveDtField;
+        private OpenEnum curCdField;
+        private System.Collections.Generic.List<CodeList_Type> codeListField;
+        private System.Collections.Generic.List<ConversionRate_Type> conversionRateField;
+        private MsgStatus_Type msgStatusField;
+        private AssignedIdentifier rentaDexEditVersionAppliedField;
+        private ACORDStandardVersion aCORDStandardVersionCdField;
+        private Boolean appetiteRequestIndField;
+        private AppetiteType riskAppetiteCdField;
+        private FormsRequested formsRequestedCdField;
+        private URLType responseURLField;
+        private SaveStatus saveIndicationCdField;
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID {
+            get {
+                return this.rqUIDField;
+            }
+            set {
+                this.rqUIDField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo {
+            get {
+                return this.itemIdInfoField;
+            }
+            set {
+                this.itemIdInfoField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime TransactionResponseDt {
+            get {
+                return this.transactionResponseDtField;
+            }
+            set {
+                this.transactionResponseDtField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime TransactionEffectiveDt {
+            get {
+                return this.transactionEffectiveDtField;
+            }
+            set {
+                this.transactionEffectiveDtField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd {
+            get {
+                return this.curCdField;
+            }
+            set {
+                this.curCdField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList {
+            get {
+                if (this.codeListField == null) {
+                    this.codeListField = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this.codeListField;
+            }
+            set {
+                this.codeListField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+            get {
+                if (this.conversionRateField == null) {
+                    this.conversionRateField = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this.conversionRateField;
+            }
+            set {
+                this.conversionRateField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public MsgStatus_Type MsgStatus {
+            get {
+                return this.msgStatusField;
+            }
+            set {
+                this.msgStatusField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public AssignedIdentifier RENTADEXEditVersionApplied {
+            get {
+                return this.rentaDexEditVersionAppliedField;
+            }
+            set {
+                this.rentaDexEditVersionAppliedField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd {
+            get {
+                return this.aCORDStandardVersionCdField;
+            }
+            set {
+                this.aCORDStandardVersionCdField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public Boolean AppetiteRequestInd {
+            get {
+                return this.appetiteRequestIndField;
+            }
+            set {
+                this.appetiteRequestIndField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public AppetiteType RiskAppetiteCd {
+            get {
+                return this.riskAppetiteCdField;
+            }
+            set {
+                this.riskAppetiteCdField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd {
+            get {
+                return this.formsRequestedCdField;
+            }
+            set {
+                this.formsRequestedCdField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public URLType ResponseURL {
+            get {
+                return this.responseURLField;
+            }
+            set {
+                this.responseURLField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public SaveStatus SaveIndicationCd {
+            get {
+                return this.saveIndicationCdField;
+            }
+            set {
+                this.saveIndicationCdField = value;
+            }
+        }
+
+        #region ShouldSerialize Methods
+        private bool _shouldSerializeSaveIndicationCd = false;
+
+        private bool _shouldSerializeFormsRequestedCd = false;
+
+        private bool _shouldSerializeRiskAppetiteCd = false;
+
+        private bool _shouldSerializeACORDStandardVersionCd = false;
+
+        /// <summary>
+        /// Method to conditionally serialize <see cref="ACORDStandardVersionCd"/>
+        /// </summary>
+        public virtual bool ShouldSerializeACORDStandardVersionCd()
+        {
+            if (_shouldSerializeACORDStandardVersionCd)            
+                return true;
+            
+            return (ACORDStandardVersionCd != default(ACORDStandardVersion));
+        }
+
+        /// <summary>
+        /// Method to conditionally serialize <see cref="RiskAppetiteCd"/>
+        /// </summary>
+        public virtual bool ShouldSerializeRiskAppetiteCd()
+        {
+            if (_shouldSerializeRiskAppetiteCd)            
+                return true;
+            
+            return (RiskAppetiteCd != default(AppetiteType));
+        }
+
+        /// <summary>
+        /// Method to conditionally serialize <see cref="FormsRequestedCd"/>
+        /// </summary>
+        public virtual bool ShouldSerializeFormsRequestedCd()
+        {
+            if (_shouldSerializeFormsRequestedCd)            
+                return true;
+            
+            return (FormsRequestedCd != default(FormsRequested));
+        }
+
+        /// <summary>
+        /// Method to conditionally serialize <see cref="SaveIndicationCd"/>
+        /// </summary>
+        public virtual bool ShouldSerializeSaveIndicationCd()
+        {
+            if (_shouldSerializeSaveIndicationCd)            
+                return true;
+            
+            return (SaveIndicationCd != default(SaveStatus));
+        }
+        #endregion
+
+        /// <summary>
+        /// Serializes current CrimePolicyFullImageUpdateReinstateRs_Type object into an XML document
+        /// </summary>
+        /// <returns>string XML value</returns>
+        public virtual string Serialize() 
+        {
+            StreamReader streamReader = null;
+            MemoryStream memoryStream = null;
+            try
+            {
+                memoryStream = new MemoryStream();
+                XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+                XmlWriter xmlWriter = XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, SeekOrigin.Begin);
+                streamReader = new StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally
+            {
+                if (streamReader != null) streamReader.Dispose();
+                if (memoryStream != null) memoryStream.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Deserializes xml markup into an CrimePolicyFullImageUpdateReinstateRs_Type object
+        /// </summary>
+        /// <param name="input">string xml markup to deserialize</param>
+        /// <param name="obj">Output CrimePolicyFullImageUpdateReinstateRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool Deserialize(string input, out CrimePolicyFullImageUpdateReinstateRs_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = default(CrimePolicyFullImageUpdateReinstateRs_Type);
+            try
+            {
+                obj = CrimePolicyFullImageUpdateReinstateRs_Type.Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool Deserialize(string input, out CrimePolicyFullImageUpdateReinstateRs_Type obj)
+        {
+            System.Exception exception = null;
+            return CrimePolicyFullImageUpdateReinstateRs_Type.Deserialize(input, out obj, out exception);
+        }
+
+        public static CrimePolicyFullImageUpdateReinstateRs_Type Deserialize(string input)
+        {
+            StringReader stringReader = null;
+            try
+            {
+                stringReader = new StringReader(input);
+                return ((CrimePolicyFullImageUpdateReinstateRs_Type)(SerializerXml.Deserialize(XmlReader.Create(stringReader))));
+            }
+            finally
+            {
+                if (stringReader != null) stringReader.Dispose();
+            }
+        }
+
+        public static CrimePolicyFullImageUpdateReinstateRs_Type Deserialize(System.IO.Stream s)
+        {
+            return ((CrimePolicyFullImageUpdateReinstateRs_Type)(SerializerXml.Deserialize(s)));
+        }
+
+        /// <summary>
+        /// Serializes current CrimePolicyFullImageUpdateReinstateRs_Type object into file
+        /// </summary>
+        /// <param name="fileName">full path of outupt xml file</param>
+        /// <param name="exception">output Exception value if failed</param>
+        /// <returns>true if can serialize and save into file; otherwise, false</returns>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            exception = null;
+            try
+            {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e)
+            {
+                exception = e;
+                return false;
+            }
+        }
+
+        public virtual void SaveToFile(string fileName)
+        {
+            StreamWriter streamWriter = null;
+            try
+            {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally
+            {
+                if (streamWriter != null) streamWriter.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Deserializes xml markup from file into an CrimePolicyFullImageUpdateReinstateRs_Type object
+        /// </summary>
+        /// <param name="fileName">string xml file to load and deserialize</param>
+        /// <param name="obj">Output CrimePolicyFullImageUpdateReinstateRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if can initialize object from file; otherwise, false</returns>
+        public static bool LoadFromFile(string fileName, out CrimePolicyFullImageUpdateReinstateRs_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = default(CrimePolicyFullImageUpdateReinstateRs_Type);
+            try
+            {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, out CrimePolicyFullImageUpdateReinstateRs_Type obj)
+        {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+
+        public static CrimePolicyFullImageUpdateReinstateRs_Type LoadFromFile(string fileName)
+        {
+            FileStream file = null;
+            StreamReader sr = null;
+            try
+            {
+                file = new FileStream(fileName, FileMode.Open, FileAccess.Read);
+                sr = new StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+
+                return CrimePolicyFullImageUpdateReinstateRs_Type.Deserialize(xmlString);
+            }
+            finally
+            {
+                if (file != null) file.Dispose();
+                if (sr != null) sr.Dispose();
+            }
+        }
+        #region XmlSerializer
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+        private static System.Xml.Serialization.XmlSerializer SerializerXml
+        {
+            get
+            {
+                if ((_serializerXml == null))
+                {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(CrimePolicyFullImageUpdateReinstateRs_Type));
+                }
+                return _serializerXml;
+            }
+        }
+        #endregion
+    }
+}

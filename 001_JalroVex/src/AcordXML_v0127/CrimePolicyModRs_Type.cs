@@ -1,0 +1,384 @@
+namespace AcordXML_v0127
+{
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+    using System.IO;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("CrimePolicyModRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class CrimePolicyModRs_Type {
+        
+        private bool _shouldSerializeSaveIndicationCd;
+        
+        private bool _shouldSerializeFormsRequestedCd;
+        
+        private bool _shouldSerializeRiskAppetiteCd;
+        
+        private bool _shouldSerializeACORDStandardVersionCd;
+        
+        private List<CodeList_Type> _codeList;
+        
+        private List<ConversionRate_Type> _conversionRate;
+        
+        private List<ModInfo_Type> _modInfo;
+        
+        private List<Producer_Type> _producer;
+        
+        private List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+        
+        private List<Location_Type> _location;
+        
+        private List<CommlSubLocation_Type> _commlSubLocation;
+        
+        private List<RemarkText> _remarkText;
+        
+        private List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+        
+        private List<CrimePolicy_Type> _crimePolicy;
+        
+        private static XmlSerializer _serializerXml;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public DateTime TransactionResponseDt { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public DateTime TransactionEffectiveDt { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public MsgStatus_Type MsgStatus { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public Boolean AppetiteRequestInd { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public AppetiteType RiskAppetiteCd { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public URLType ResponseURL { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public SaveStatus SaveIndicationCd { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public CommlPolicy_Type CommlPolicy { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+        public CrimeLineBusiness_Type CrimeLineBusiness { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=24)]
+        public PolicySummaryInfo_Type PolicySummaryInfo { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public List<CodeList_Type> CodeList {
+            get {
+                if ((this._codeList == null)) {
+                    this._codeList = new List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set {
+                this._codeList = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public List<ConversionRate_Type> ConversionRate {
+            get {
+                if ((this._conversionRate == null)) {
+                    this._conversionRate = new List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set {
+                this._conversionRate = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ModInfo", Order=15)]
+        public List<ModInfo_Type> ModInfo {
+            get {
+                if ((this._modInfo == null)) {
+                    this._modInfo = new List<ModInfo_Type>();
+                }
+                return this._modInfo;
+            }
+            set {
+                this._modInfo = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Producer", Order=16)]
+        public List<Producer_Type> Producer {
+            get {
+                if ((this._producer == null)) {
+                    this._producer = new List<Producer_Type>();
+                }
+                return this._producer;
+            }
+            set {
+                this._producer = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=17)]
+        public List<InsuredOrPrincipal_Type> InsuredOrPrincipal {
+            get {
+                if ((this._insuredOrPrincipal == null)) {
+                    this._insuredOrPrincipal = new List<InsuredOrPrincipal_Type>();
+                }
+                return this._insuredOrPrincipal;
+            }
+            set {
+                this._insuredOrPrincipal = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Location", Order=19)]
+        public List<Location_Type> Location {
+            get {
+                if ((this._location == null)) {
+                    this._location = new List<Location_Type>();
+                }
+                return this._location;
+            }
+            set {
+                this._location = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("CommlSubLocation", Order=21)]
+        public List<CommlSubLocation_Type> CommlSubLocation {
+            get {
+                if ((this._commlSubLocation == null)) {
+                    this._commlSubLocation = new List<CommlSubLocation_Type>();
+                }
+                return this._commlSubLocation;
+            }
+            set {
+                this._commlSubLocation = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=22)]
+        public List<RemarkText> RemarkText {
+            get {
+                if ((this._remarkText == null)) {
+                    this._remarkText = new List<RemarkText>();
+                }
+                return this._remarkText;
+            }
+            set {
+                this._remarkText = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order=23)]
+        public List<FileAttachmentInfo_Type> FileAttachmentInfo {
+            get {
+                if ((this._fileAttachmentInfo == null)) {
+                    this._fileAttachmentInfo = new List<FileAttachmentInfo_Type>();
+                }
+                return this._fileAttachmentInfo;
+            }
+            set {
+                this._fileAttachmentInfo = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("CrimePolicy", Order=25)]
+        public List<CrimePolicy_Type> CrimePolicy {
+            get {
+                if ((this._crimePolicy == null)) {
+                    this._crimePolicy = new List<CrimePolicy_Type>();
+                }
+                return this._crimePolicy;
+            }
+            set {
+                this._crimePolicy = value;
+            }
+        }
+        
+        private static XmlSerializer SerializerXml {
+            get {
+                if ((_serializerXml == null)) {
+                    _serializerXml = new XmlSerializerFactory().CreateSerializer(typeof(CrimePolicyModRs_Type));
+                }
+                return _serializerXml;
+            }
+        }
+        
+        public virtual bool ShouldSerializeACORDStandardVersionCd() {
+            if (_shouldSerializeACORDStandardVersionCd) {
+                return true;
+            }
+            return (ACORDStandardVersionCd != default(ACORDStandardVersion));
+        }
+        
+        public virtual bool ShouldSerializeRiskAppetiteCd() {
+            if (_shouldSerializeRiskAppetiteCd) {
+                return true;
+            }
+            return (RiskAppetiteCd != default(AppetiteType));
+        }
+        
+        public virtual bool ShouldSerializeFormsRequestedCd() {
+            if (_shouldSerializeFormsRequestedCd) {
+                return true;
+            }
+            return (FormsRequestedCd != default(FormsRequested));
+        }
+        
+        public virtual bool ShouldSerializeSaveIndicationCd() {
+            if (_shouldSerializeSaveIndicationCd) {
+                return true;
+            }
+            return (SaveIndicationCd != default(SaveStatus));
+        }
+        
+        public virtual string Serialize() {
+            StreamReader streamReader = null;
+            MemoryStream memoryStream = null;
+            try {
+                memoryStream = new MemoryStream();
+                System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, SeekOrigin.Begin);
+                streamReader = new StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally {
+                if ((streamReader != null)) {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null)) {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        
+        public static bool Deserialize(string input, out CrimePolicyModRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = default(CrimePolicyModRs_Type);
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool Deserialize(string input, out CrimePolicyModRs_Type obj) {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        public static CrimePolicyModRs_Type Deserialize(string input) {
+            StringReader stringReader = null;
+            try {
+                stringReader = new StringReader(input);
+                return ((CrimePolicyModRs_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally {
+                if ((stringReader != null)) {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        
+        public static CrimePolicyModRs_Type Deserialize(Stream s) {
+            return ((CrimePolicyModRs_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName) {
+            StreamWriter streamWriter = null;
+            try {
+                string xmlString = Serialize();
+                FileInfo xmlFile = new FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out CrimePolicyModRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = default(CrimePolicyModRs_Type);
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out CrimePolicyModRs_Type obj) {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static CrimePolicyModRs_Type LoadFromFile(string fileName) {
+            FileStream file = null;
+            StreamReader sr = null;
+            try {
+                file = new FileStream(fileName, FileMode.Open, FileAccess.Read);
+                sr = new StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally {
+                if ((file != null)) {
+                    file.Dispose();
+                }
+                if ((sr != null)) {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}

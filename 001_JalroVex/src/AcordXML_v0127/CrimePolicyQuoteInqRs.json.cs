@@ -1,0 +1,508 @@
+namespace AcordXML_v0127
+{
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+    using System;
+    
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("CrimePolicyQuoteInqRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class CrimePolicyQuoteInqRs_Type
+    {
+        
+        private bool _shouldSerializeSaveIndicationCd;
+        
+        private bool _shouldSerializeFormsRequestedCd;
+        
+        private bool _shouldSerializeRiskAppetiteCd;
+        
+        private bool _shouldSerializeACORDStandardVersionCd;
+        
+        private List<CodeList_Type> _codeList;
+        
+        private List<ConversionRate_Type> _conversionRate;
+        
+        private List<AdditionalQuotedScenario_Type> _additionalQuotedScenario;
+        
+        private List<Producer_Type> _producer;
+        
+        private List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+        
+        private List<Location_Type> _location;
+        
+        private List<CommlSubLocation_Type> _commlSubLocation;
+        
+        private List<RemarkText> _remarkText;
+        
+        private List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+        
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0, DataType="token")]
+        public string RqUID { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public List<CodeList_Type> CodeList
+        {
+            get
+            {
+                if ((this._codeList == null))
+                {
+                    this._codeList = new List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set
+            {
+                this._codeList = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime TransactionResponseDt { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime TransactionEffectiveDt { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public List<ConversionRate_Type> ConversionRate
+        {
+            get
+            {
+                if ((this._conversionRate == null))
+                {
+                    this._conversionRate = new List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set
+            {
+                this._conversionRate = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public MsgStatus_Type MsgStatus { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public Boolean AppetiteRequestInd { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public AppetiteType RiskAppetiteCd { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public URLType ResponseURL { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public SaveStatus SaveIndicationCd { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("AdditionalQuotedScenario", Order=15)]
+        public List<AdditionalQuotedScenario_Type> AdditionalQuotedScenario
+        {
+            get
+            {
+                if ((this._additionalQuotedScenario == null))
+                {
+                    this._additionalQuotedScenario = new List<AdditionalQuotedScenario_Type>();
+                }
+                return this._additionalQuotedScenario;
+            }
+            set
+            {
+                this._additionalQuotedScenario = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Producer", Order=16)]
+        public List<Producer_Type> Producer
+        {
+            get
+            {
+                if ((this._producer == null))
+                {
+                    this._producer = new List<Producer_Type>();
+                }
+                return this._producer;
+            }
+            set
+            {
+                this._producer = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=17)]
+        public List<InsuredOrPrincipal_Type> InsuredOrPrincipal
+        {
+            get
+            {
+                if ((this._insuredOrPrincipal == null))
+                {
+                    this._insuredOrPrincipal = new List<InsuredOrPrincipal_Type>();
+                }
+                return this._insuredOrPrincipal;
+            }
+            set
+            {
+                this._insuredOrPrincipal = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public CommlPolicy_Type CommlPolicy { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Location", Order=19)]
+        public List<Location_Type> Location
+        {
+            get
+            {
+                if ((this._location == null))
+                {
+                    this._location = new List<Location_Type>();
+                }
+                return this._location;
+            }
+            set
+            {
+                this._location = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+        public CrimeLineBusiness_Type CrimeLineBusiness { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CommlSubLocation", Order=21)]
+        public List<CommlSubLocation_Type> CommlSubLocation
+        {
+            get
+            {
+                if ((this._commlSubLocation == null))
+                {
+                    this._commlSubLocation = new List<CommlSubLocation_Type>();
+                }
+                return this._commlSubLocation;
+            }
+            set
+            {
+                this._commlSubLocation = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=22)]
+        public List<RemarkText> RemarkText
+        {
+            get
+            {
+                if ((this._remarkText == null))
+                {
+                    this._remarkText = new List<RemarkText>();
+                }
+                return this._remarkText;
+            }
+            set
+            {
+                this._remarkText = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order=23)]
+        public List<FileAttachmentInfo_Type> FileAttachmentInfo
+        {
+            get
+            {
+                if ((this._fileAttachmentInfo == null))
+                {
+                    this._fileAttachmentInfo = new List<FileAttachmentInfo_Type>();
+                }
+                return this._fileAttachmentInfo;
+            }
+            set
+            {
+                this._fileAttachmentInfo = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=24)]
+        public PolicySummaryInfo_Type PolicySummaryInfo { get; set; }
+        
+        private static System.Xml.Serialization.XmlSerializer SerializerXml
+        {
+            get
+            {
+                if ((_serializerXml == null))
+                {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(CrimePolicyQuoteInqRs_Type));
+                }
+                return _serializerXml;
+            }
+        }
+        
+        #region Individual field ShouldSerialize methods
+        
+        /// <remarks/>
+        public virtual bool ShouldSerializeACORDStandardVersionCd()
+        {
+            if ((this._shouldSerializeACORDStandardVersionCd == true))
+            {
+                return true;
+            }
+            return (0 != ((int)this.ACORDStandardVersionCd));
+        }
+        
+        /// <remarks/>
+        public virtual bool ShouldSerializeRiskAppetiteCd()
+        {
+            if ((this._shouldSerializeRiskAppetiteCd == true))
+            {
+                return true;
+            }
+            return (0 != ((int)this.RiskAppetiteCd));
+        }
+        
+        /// <remarks/>
+        public virtual bool ShouldSerializeFormsRequestedCd()
+        {
+            if ((this._shouldSerializeFormsRequestedCd == true))
+            {
+                return true;
+            }
+            return (0 != ((int)this.FormsRequestedCd));
+        }
+        
+        /// <remarks/>
+        public virtual bool ShouldSerializeSaveIndicationCd()
+        {
+            if ((this._shouldSerializeSaveIndicationCd == true))
+            {
+                return true;
+            }
+            return (0 != ((int)this.SaveIndicationCd));
+        }
+        #endregion
+        
+        #region Serialize/Deserialize
+        
+        /// <summary>
+        /// Serializes current CrimePolicyQuoteInqRs_Type object into an XML document
+        /// </summary>
+        /// <returns>string XML value</returns>
+        public virtual System.String Serialize()
+        {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try
+            {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally
+            {
+                if ((streamReader != null))
+                {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null))
+                {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes workflow markup into an CrimePolicyQuoteInqRs_Type object
+        /// </summary>
+        /// <param name="input">string workflow markup to deserialize</param>
+        /// <param name="obj">Output CrimePolicyQuoteInqRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool Deserialize(System.String input, out CrimePolicyQuoteInqRs_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = default(CrimePolicyQuoteInqRs_Type);
+            try
+            {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool Deserialize(System.String input, out CrimePolicyQuoteInqRs_Type obj)
+        {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        public static CrimePolicyQuoteInqRs_Type Deserialize(System.String input)
+        {
+            System.IO.StringReader stringReader = null;
+            try
+            {
+                stringReader = new System.IO.StringReader(input);
+                return ((CrimePolicyQuoteInqRs_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally
+            {
+                if ((stringReader != null))
+                {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        
+        public static CrimePolicyQuoteInqRs_Type Deserialize(System.IO.Stream s)
+        {
+            return ((CrimePolicyQuoteInqRs_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        /// <summary>
+        /// Serializes current CrimePolicyQuoteInqRs_Type object into file
+        /// </summary>
+        /// <param name="fileName">full path of outupt xml file</param>
+        /// <param name="exception">output Exception value if failed</param>
+        /// <returns>true if can serialize and save into file; otherwise, false</returns>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            exception = null;
+            try
+            {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e)
+            {
+                exception = e;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName)
+        {
+            System.IO.StreamWriter streamWriter = null;
+            try
+            {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally
+            {
+                if ((streamWriter != null))
+                {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes xml markup from file into an CrimePolicyQuoteInqRs_Type object
+        /// </summary>
+        /// <param name="fileName">string xml file to load and deserialize</param>
+        /// <param name="obj">Output CrimePolicyQuoteInqRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool LoadFromFile(string fileName, out CrimePolicyQuoteInqRs_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = default(CrimePolicyQuoteInqRs_Type);
+            try
+            {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out CrimePolicyQuoteInqRs_Type obj)
+        {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static CrimePolicyQuoteInqRs_Type LoadFromFile(string fileName)
+        {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try
+            {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally
+            {
+                if ((file != null))
+                {
+                    file.Dispose();
+                }
+                if ((sr != null))
+                {
+                    sr.Dispose();
+                }
+            }
+        }
+        #endregion
+    }
+}

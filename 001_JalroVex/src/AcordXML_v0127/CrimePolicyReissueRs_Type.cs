@@ -1,0 +1,465 @@
+namespace AcordXML_v0127 {
+    using System.Xml.Serialization;
+
+
+    /// <summary>
+    /// Use this message to reply to a CrimePolicyReissueRq transaction when a request for a crime policy reissue is taken.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("CrimePolicyReissueRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class CrimePolicyReissueRs_Type {
+        
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+        
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+        
+        private System.Collections.Generic.List<ModInfo_Type> _modInfo;
+        
+        private System.Collections.Generic.List<Producer_Type> _producer;
+        
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+        
+        private System.Collections.Generic.List<Location_Type> _location;
+        
+        private System.Collections.Generic.List<CommlSubLocation_Type> _commlSubLocation;
+        
+        private System.Collections.Generic.List<RemarkText> _remarkText;
+        
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public DateTime TransactionResponseDt { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public DateTime TransactionEffectiveDt { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList {
+            get {
+                if ((_codeList == null)) {
+                    _codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return _codeList;
+            }
+            set {
+                _codeList = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+            get {
+                if ((_conversionRate == null)) {
+                    _conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return _conversionRate;
+            }
+            set {
+                _conversionRate = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public MsgStatus_Type MsgStatus { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public Boolean AppetiteRequestInd { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public URLType ResponseURL { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ModInfo", Order=15)]
+        public System.Collections.Generic.List<ModInfo_Type> ModInfo {
+            get {
+                if ((_modInfo == null)) {
+                    _modInfo = new System.Collections.Generic.List<ModInfo_Type>();
+                }
+                return _modInfo;
+            }
+            set {
+                _modInfo = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Producer", Order=16)]
+        public System.Collections.Generic.List<Producer_Type> Producer {
+            get {
+                if ((_producer == null)) {
+                    _producer = new System.Collections.Generic.List<Producer_Type>();
+                }
+                return _producer;
+            }
+            set {
+                _producer = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=17)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal {
+            get {
+                if ((_insuredOrPrincipal == null)) {
+                    _insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+                }
+                return _insuredOrPrincipal;
+            }
+            set {
+                _insuredOrPrincipal = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public CommlPolicy_Type CommlPolicy { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Location", Order=19)]
+        public System.Collections.Generic.List<Location_Type> Location {
+            get {
+                if ((_location == null)) {
+                    _location = new System.Collections.Generic.List<Location_Type>();
+                }
+                return _location;
+            }
+            set {
+                _location = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+        public CrimeLineBusiness_Type CrimeLineBusiness { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CommlSubLocation", Order=21)]
+        public System.Collections.Generic.List<CommlSubLocation_Type> CommlSubLocation {
+            get {
+                if ((_commlSubLocation == null)) {
+                    _commlSubLocation = new System.Collections.Generic.List<CommlSubLocation_Type>();
+                }
+                return _commlSubLocation;
+            }
+            set {
+                _commlSubLocation = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=22)]
+        public System.Collections.Generic.List<RemarkText> RemarkText {
+            get {
+                if ((_remarkText == null)) {
+                    _remarkText = new System.Collections.Generic.List<RemarkText>();
+                }
+                return _remarkText;
+            }
+            set {
+                _remarkText = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order=23)]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo {
+            get {
+                if ((_fileAttachmentInfo == null)) {
+                    _fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+                }
+                return _fileAttachmentInfo;
+            }
+            set {
+                _fileAttachmentInfo = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=24)]
+        public PolicySummaryInfo_Type PolicySummaryInfo { get; set; }
+
+        #region XML Serialization
+
+        private bool _shouldSerializeACORDStandardVersionCd;
+
+        [XmlElement(Order = 9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+
+        /// <summary>
+        /// This predicate method will be called by the serializer to determine whether or not to serialize the field
+        /// called 'ACORDStandardVersionCd'.
+        /// </summary>
+        /// <returns>
+        /// If this method returns true, the serializer will serialize the value:
+        /// <see cref="ACORDStandardVersionCd" />.
+        /// If this predicate has not been called, it will return true if, and only if, the value is not equal to this
+        /// field's default value (if the default is null, it will return true only if the value is not null).
+        /// </returns>
+        public virtual bool ShouldSerializeACORDStandardVersionCd() {
+            if (this._shouldSerializeACORDStandardVersionCd) {
+                return true;
+            }
+
+            return (ACORDStandardVersionCd != 0);
+        }
+
+        private bool _shouldSerializeRiskAppetiteCd;
+
+        [XmlElement(Order = 11)]
+        public AppetiteType RiskAppetiteCd { get; set; }
+
+        /// <summary>
+        /// This predicate method will be called by the serializer to determine whether or not to serialize the field
+        /// called 'RiskAppetiteCd'.
+        /// </summary>
+        /// <returns>
+        /// If this method returns true, the serializer will serialize the value:
+        /// <see cref="RiskAppetiteCd" />.
+        /// If this predicate has not been called, it will return true if, and only if, the value is not equal to this
+        /// field's default value (if the default is null, it will return true only if the value is not null).
+        /// </returns>
+        public virtual bool ShouldSerializeRiskAppetiteCd() {
+            if (this._shouldSerializeRiskAppetiteCd) {
+                return true;
+            }
+
+            return (RiskAppetiteCd != 0);
+        }
+
+        private bool _shouldSerializeFormsRequestedCd;
+
+        [XmlElement(Order = 12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+
+        /// <summary>
+        /// This predicate method will be called by the serializer to determine whether or not to serialize the field
+        /// called 'FormsRequestedCd'.
+        /// </summary>
+        /// <returns>
+        /// If this method returns true, the serializer will serialize the value:
+        /// <see cref="FormsRequestedCd" />.
+        /// If this predicate has not been called, it will return true if, and only if, the value is not equal to this
+        /// field's default value (if the default is null, it will return true only if the value is not null).
+        /// </returns>
+        public virtual bool ShouldSerializeFormsRequestedCd() {
+            if (this._shouldSerializeFormsRequestedCd) {
+                return true;
+            }
+
+            return (FormsRequestedCd != 0);
+        }
+
+        private bool _shouldSerializeSaveIndicationCd;
+
+        [XmlElement(Order = 14)]
+        public SaveStatus SaveIndicationCd { get; set; }
+
+        /// <summary>
+        /// This predicate method will be called by the serializer to determine whether or not to serialize the field
+        /// called 'SaveIndicationCd'.
+        /// </summary>
+        /// <returns>
+        /// If this method returns true, the serializer will serialize the value:
+        /// <see cref="SaveIndicationCd" />.
+        /// If this predicate has not been called, it will return true if, and only if, the value is not equal to this
+        /// field's default value (if the default is null, it will return true only if the value is not null).
+        /// </returns>
+        public virtual bool ShouldSerializeSaveIndicationCd() {
+            if (this._shouldSerializeSaveIndicationCd) {
+                return true;
+            }
+
+            return (SaveIndicationCd != 0);
+        }
+
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+        private static System.Xml.Serialization.XmlSerializer SerializerXml {
+            get {
+                if (_serializerXml == null)
+                {
+                    XmlSerializerFactory sf = new System.Xml.Serialization.XmlSerializerFactory();
+                    _serializerXml = sf.CreateSerializer(typeof(CrimePolicyReissueRs_Type));
+                }
+                return _serializerXml;
+            }
+        }
+
+        /// <summary>
+        /// Serializes current CrimePolicyReissueRs_Type object into an XML string.
+        /// </summary>
+        /// <returns>string.</returns>
+        public virtual string Serialize() {
+
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+
+            try {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+
+                SerializerXml.Serialize(xmlWriter, this);
+
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+
+                return streamReader.ReadToEnd();
+            }
+            finally {
+                if (streamReader != null) streamReader.Dispose();
+                if (memoryStream != null) memoryStream.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Deserializes workflow markup into an CrimePolicyReissueRs_Type object.
+        /// </summary>
+        /// <param name="input">string workflow markup to deserialize.</param>
+        /// <param name="obj">Output CrimePolicyReissueRs_Type object.</param>
+        /// <param name="exception">output Exception value if deserialize failed.</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false.</returns>
+        public static bool Deserialize(string input, out CrimePolicyReissueRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = default(CrimePolicyReissueRs_Type);
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool Deserialize(string input, out CrimePolicyReissueRs_Type obj) {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+
+        public static CrimePolicyReissueRs_Type Deserialize(string input) {
+            System.IO.StringReader stringReader = null;
+            try {
+                stringReader = new System.IO.StringReader(input);
+                return ((CrimePolicyReissueRs_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally {
+                if (stringReader != null) stringReader.Dispose();
+            }
+        }
+
+        public static CrimePolicyReissueRs_Type Deserialize(System.IO.Stream s) {
+            return ((CrimePolicyReissueRs_Type)(SerializerXml.Deserialize(s)));
+        }
+
+        /// <summary>
+        /// Serializes current CrimePolicyReissueRs_Type object into file.
+        /// </summary>
+        /// <param name="fileName">full path of outupt xml file.</param>
+        /// <param name="exception">output Exception value if failed.</param>
+        /// <returns>true if can serialize and save into file; otherwise, false.</returns>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e) {
+                exception = e;
+                return false;
+            }
+        }
+
+        public virtual void SaveToFile(string fileName) {
+            System.IO.StreamWriter streamWriter = null;
+            try {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// load an object of CrimePolicyReissueRs_Type from a XML file.
+        /// </summary>
+        /// <param name="fileName">full path of source xml file.</param>
+        /// <param name="obj">output CrimePolicyReissueRs_Type object.</param>
+        /// <param name="exception">output Exception value if failed.</param>
+        /// <returns>true if can read a file and deserializes the object; otherwise, false.</returns>
+        public static bool LoadFromFile(string fileName, out CrimePolicyReissueRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = default(CrimePolicyReissueRs_Type);
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, out CrimePolicyReissueRs_Type obj) {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+
+        public static CrimePolicyReissueRs_Type LoadFromFile(string fileName) {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+
+                return CrimePolicyReissueRs_Type.Deserialize(xmlString);
+            }
+            finally {
+                if ((file != null)) {
+                    file.Dispose();
+                }
+                if ((sr != null)) {
+                    sr.Dispose();
+                }
+            }
+        }
+
+        #endregion
+    }
+}

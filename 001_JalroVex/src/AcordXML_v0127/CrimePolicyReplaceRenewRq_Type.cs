@@ -1,0 +1,525 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Runtime.ConstrainedExecution;
+using System.Security.Permissions;
+using System.Runtime.Versioning;
+namespace AcordXML_v0127
+{
+[XmlType( Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+[XmlRoot("CrimePolicyReplaceRenewRq", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/" , IsNullable = false)]
+[Serializable()]
+[GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+[DebuggerStepThroughAttribute()]
+[DesignerCategoryAttribute("code")]
+public class CrimePolicyReplaceRenewRq_Type
+
+{
+    private bool _shouldSerializeSaveIndicationCd;
+    private bool _shouldSerializeFormsRequestedCd;
+    private bool _shouldSerializeACORDStandardVersionCd;
+    private bool _shouldSerializeBroadLOBCd;
+    [XmlElement(DataType = "token", Order = 0)]
+    public string RqUID
+    {
+        get;
+        	set;
+	}
+    [XmlElement(Order = 1)]
+    public ItemIdInfo_Type ItemIdInfo
+    {
+        get;
+        	set;
+	}
+    [XmlElement(Order = 2)]
+    public DateTime TransactionRequestDt
+    {
+        get;
+        	set;
+	}
+    [XmlElement(Order = 3)]
+    public DateTime TransactionEffectiveDt
+    {
+        get;
+        	set;
+	}
+    [XmlElement(Order = 4)]
+    public OpenEnum CurCd
+    {
+        get;
+        	set;
+	}
+	
+    [XmlElement("CodeList", Order = 5)]
+    public List<CodeList_Type> CodeList
+    {
+        get
+        {
+			if (_codeList == null)
+			{
+				_codeList = new List<CodeList_Type>();
+			}
+			return _codeList;
+        }
+		set
+		{
+			_codeList = value;
+		}
+	}
+	
+    [XmlElement("ConversionRate", Order = 6)]
+    public List<ConversionRate_Type> ConversionRate
+    {
+        get
+        {
+			if (_conversionRate == null)
+			{
+				_conversionRate = new List<ConversionRate_Type>();
+			}
+			return _conversionRate;
+        }
+		set
+		{
+			_conversionRate = value;
+		}
+	}
+	
+    [XmlElement(Order = 7)]
+    public AssignedIdentifier RENTADEXEditVersionApplied
+    {
+        get;
+        	set;
+	}
+    [XmlElement(Order = 8)]
+    public BroadLineBusiness BroadLOBCd
+    {
+        get;
+        	set;
+	}
+    [XmlElement(Order = 9)]
+    public ACORDStandardVersion ACORDStandardVersionCd
+    {
+        get;
+        	set;
+	}
+    [XmlElement( Order = 10)]
+    public Boolean PendManualProcessingInd
+    {
+        get;
+        	set;
+	}
+    [XmlElement( Order = 11)]
+    public Boolean AppetiteRequestInd
+    {
+        get;
+        	set;
+	}
+    [XmlElement( Order = 12)]
+    public FormsRequested FormsRequestedCd
+    {
+        get;
+        	set;
+	}
+    [XmlElement( Order = 13)]
+    public SaveStatus SaveIndicationCd
+    {
+        get;
+        	set;
+	}
+	
+    [XmlElement("ChangeStatus", Order = 14)]
+    public List<ChangeStatus_Type> ChangeStatus
+    {
+        get
+        {
+			if (_changeStatus == null)
+			{
+				_changeStatus = new List<ChangeStatus_Type>();
+			}
+			return _changeStatus;
+        }
+		set
+		{
+			_changeStatus = value;
+		}
+	}
+	
+    [XmlElement("ReplacementInfo", Order = 15)]
+    public List<ReplacementInfo_Type> ReplacementInfo
+    {
+        get
+        {
+			if (_replacementInfo == null)
+			{
+				_replacementInfo = new List<ReplacementInfo_Type>();
+			}
+			return _replacementInfo;
+        }
+		set
+		{
+			_replacementInfo = value;
+		}
+	}
+	
+    [XmlElement("Producer", Order = 16)]
+    public List<Producer_Type> Producer
+    {
+        get
+        {
+			if (_producer == null)
+			{
+				_producer = new List<Producer_Type>();
+			}
+			return _producer;
+        }
+		set
+		{
+			_producer = value;
+		}
+	}
+	
+    [XmlElement("InsuredOrPrincipal", Order = 17)]
+    public List<InsuredOrPrincipal_Type> InsuredOrPrincipal
+    {
+        get
+        {
+			if (_insuredOrPrincipal == null)
+			{
+				_insuredOrPrincipal = new List<InsuredOrPrincipal_Type>();
+			}
+			return _insuredOrPrincipal;
+        }
+		set
+		{
+			_insuredOrPrincipal = value;
+		}
+	}
+	
+    [XmlElement(Order = 18)]
+    public CommlPolicy_Type CommlPolicy
+    {
+        get;
+		set;
+	}
+    [XmlElement("Location", Order = 19)]
+    public List<Location_Type> Location
+    {
+        get
+        {
+			if (_location == null)
+			{
+				_location = new List<Location_Type>();
+			}
+			return _location;
+        }
+		set
+		{
+			_location = value;
+		}
+	}
+	
+    [XmlElement(Order = 20)]
+    public CrimeLineBusiness_Type CrimeLineBusiness
+    {
+        get;
+		set;
+	}
+    [XmlElement("CommlSubLocation", Order = 21)]
+    public List<CommlSubLocation_Type> CommlSubLocation
+    {
+        get
+        {
+			if (_commlSubLocation == null)
+			{
+				_commlSubLocation = new List<CommlSubLocation_Type>();
+			}
+			return _commlSubLocation;
+        }
+		set
+		{
+			_commlSubLocation = value;
+		}
+	}
+	
+    [XmlElement("RemarkText", Order = 22)]
+    public List<RemarkText> RemarkText
+    {
+        get
+        {
+			if (_remarkText == null)
+			{
+				_remarkText = new List<RemarkText>();
+			}
+			return _remarkText;
+        }
+		set
+		{
+			_remarkText = value;
+		}
+	}
+	
+    [XmlElement("FileAttachmentInfo", Order = 23)]
+    public List<FileAttachmentInfo_Type> FileAttachmentInfo
+    {
+        get
+        {
+			if (_fileAttachmentInfo == null)
+			{
+				_fileAttachmentInfo = new List<FileAttachmentInfo_Type>();
+			}
+			return _fileAttachmentInfo;
+        }
+		set
+		{
+			_fileAttachmentInfo = value;
+		}
+	}
+
+    public virtual bool ShouldSerializeBroadLOBCd()
+    {
+        if(_shouldSerializeBroadLOBCd)
+        {
+            return true;
+        }
+        if((this.BroadLOBCd != default(BroadLineBusiness)))
+        {
+            return true;
+        }
+        return false;
+    }
+    public virtual bool ShouldSerializeACORDStandardVersionCd()
+    {
+        if(_shouldSerializeACORDStandardVersionCd)
+        {
+            return true;
+        }
+        if((this.ACORDStandardVersionCd != default(ACORDStandardVersion)))
+        {
+            return true;
+        }
+        return false;
+    }
+    public virtual bool ShouldSerializeFormsRequestedCd()
+    {
+        if(_shouldSerializeFormsRequestedCd)
+        {
+            return true;
+        }
+        if((this.FormsRequestedCd != default(FormsRequested)))
+        {
+            return true;
+        }
+        return false;
+    }
+    public virtual bool ShouldSerializeSaveIndicationCd()
+    {
+        if(_shouldSerializeSaveIndicationCd)
+        {
+            return true;
+        }
+        if((this.SaveIndicationCd != default(SaveStatus)))
+        {
+            return true;
+        }
+        return false;
+    }
+    ///<remarks>
+    ///This is a potentially expensive operation as it uses a serializer.
+    ///</remarks>
+    public virtual string Serialize()
+    {
+        System.IO.StreamReader streamReader = null;
+        System.IO.MemoryStream memoryStream = null;
+        try
+        {
+            
+            memoryStream = new System.IO.MemoryStream();
+            System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+            System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream ,settings);
+            
+            SerializerXml.Serialize(xmlWriter, this);
+            memoryStream.Seek(0,System.IO.SeekOrigin.Begin);
+            streamReader = new System.IO.StreamReader(memoryStream);
+            return streamReader.ReadToEnd();
+        }
+        finally
+        {
+            if ((streamReader != null))
+            {
+                streamReader.Dispose();
+            }
+            if ((memoryStream != null))
+            {
+                memoryStream.Dispose();
+            }
+        }
+    }
+
+    public static bool Deserialize(string input, out CrimePolicyReplaceRenewRq_Type obj, out System.Exception exception)
+    {
+        exception = null;
+        obj = null;
+        try
+        {
+            obj = Deserialize(input);
+            return true;
+        }
+        catch(System.Exception ex)
+        {
+            exception = ex;
+            return false;
+        }
+    }
+    
+    public static bool Deserialize(string input, out CrimePolicyReplaceRenewRq_Type obj)
+    {
+        System.Exception exception = null;
+        return Deserialize(input, out obj, out exception);
+    }
+    
+    public static CrimePolicyReplaceRenewRq_Type Deserialize(string input)
+    {
+        System.IO.StringReader stringReader = null;
+        try
+        {
+            stringReader = new System.IO.StringReader(input);
+            return ((CrimePolicyReplaceRenewRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+        }
+        finally
+        {
+            if ((stringReader != null))
+            {
+                stringReader.Dispose();
+            }
+        }
+    }
+    
+    public static CrimePolicyReplaceRenewRq_Type Deserialize(System.IO.Stream s)
+    {
+        return ((CrimePolicyReplaceRenewRq_Type)(SerializerXml.Deserialize(s)));
+    }
+    ///<remarks>
+    ///This is a potentially expensive operation as it uses a serializer to get the string representation of the object.
+    ///</remarks>
+    public virtual bool SaveToFile(string fileName, out System.Exception exception)
+    {
+        exception = null;
+        try
+        {
+            this.SaveToFile(fileName);
+            return true;
+        }
+        catch(System.Exception ex)
+        {
+            exception = ex;
+            return false;
+        }
+    }
+    
+	///<remarks>
+    ///This is a potentially expensive operation as it uses a serializer to get the string representation of the object.
+    ///</remarks>
+    public virtual void SaveToFile(string fileName)
+    {
+        System.IO.StreamWriter streamWriter = null;
+        try
+        {
+            string xmlString = this.Serialize();
+            System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+            streamWriter = xmlFile.CreateText();
+            streamWriter.WriteLine(xmlString);
+            streamWriter.Close();
+        }
+        finally
+        {
+            if ((streamWriter != null))
+            {
+                streamWriter.Dispose();
+            }
+        }
+    }
+    public static bool LoadFromFile(string fileName, out CrimePolicyReplaceRenewRq_Type obj, out System.Exception exception)
+    {
+        exception = null;
+        obj = default(CrimePolicyReplaceRenewRq_Type);
+        try
+        {
+            obj = LoadFromFile(fileName);
+            return true;
+        }
+        catch(System.Exception ex)
+        {
+            exception = ex;
+            return false;
+        }
+    }
+    public static bool LoadFromFile(string fileName, out CrimePolicyReplaceRenewRq_Type obj)
+    {
+        System.Exception exception = null;
+        return LoadFromFile(fileName, out obj, out exception);
+    }
+    public static CrimePolicyReplaceRenewRq_Type LoadFromFile(string fileName)
+    {
+        System.IO.FileStream file = null;
+        System.IO.StreamReader sr = null;
+        try
+        {
+            file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+            sr = new System.IO.StreamReader(file);
+            string xmlString = sr.ReadToEnd();
+            sr.Close();
+            file.Close();
+            return Deserialize(xmlString);
+        }
+        finally
+        {
+            if ((file != null))
+            {
+                file.Dispose();
+            }
+            if ((sr != null))
+            {
+                sr.Dispose();
+            }
+        }
+    }
+
+	private static System.Xml.Serialization.XmlSerializer SerializerXml
+	{
+		get
+		{
+			if ((_serializerXml == null))
+			{
+				_serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(CrimePolicyReplaceRenewRq_Type));
+			}
+			return _serializerXml;
+		}
+	}
+
+	private List<CodeList_Type> _codeList;
+
+	private List<ConversionRate_Type> _conversionRate;
+
+	private List<ChangeStatus_Type> _changeStatus;
+
+	private List<ReplacementInfo_Type> _replacementInfo;
+
+	private List<Producer_Type> _producer;
+
+	private List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+
+	private List<Location_Type> _location;
+
+	private List<CommlSubLocation_Type> _commlSubLocation;
+
+	private List<RemarkText> _remarkText;
+
+	private List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+
+	private static System.Xml.Serialization.XmlSerializer _serializerXml;
+}
+}

@@ -1,0 +1,457 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Linq;
+using System.Runtime.CompilerServices;
+namespace AcordXML_v0127 {
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+[System.Xml.Serialization.XmlRootAttribute("DirectorsAndOfficersPolicyUpdateModRq", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+public class DirectorsAndOfficersPolicyUpdateModRq_Type {
+    
+    private bool _shouldSerializeSaveIndicationCd;
+    
+    private bool _shouldSerializeFormsRequestedCd;
+    
+    private bool _shouldSerializeACORDStandardVersionCd;
+    
+    private bool _shouldSerializeBroadLOBCd;
+    
+    private System.Collections.Generic.List<CodeList_Type> _codeList;
+    
+    private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+    
+    private System.Collections.Generic.List<ChangeStatus_Type> _changeStatus;
+    
+    private System.Collections.Generic.List<ModInfo_Type> _modInfo;
+    
+    private System.Collections.Generic.List<Producer_Type> _producer;
+    
+    private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+    
+    private System.Collections.Generic.List<Location_Type> _location;
+    
+    private System.Collections.Generic.List<CommlSubLocation_Type> _commlSubLocation;
+    
+    private System.Collections.Generic.List<RemarkText> _remarkText;
+    
+    private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+    #region XML Serialize Method
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+        private static System.Xml.Serialization.XmlSerializer SerializerXml {
+            get {
+                if((_serializerXml == null)) {
+                    _serializerXml = (new System.Xml.Serialization.XmlSerializerFactory()).CreateSerializer(typeof(DirectorsAndOfficersPolicyUpdateModRq_Type));
+                }
+                return _serializerXml;
+            }
+        }
+    #endregion
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=0, DataType="token")]
+    public string RqUID {get; set; }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+    public ItemIdInfo_Type ItemIdInfo {get; set; }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+    public System.Collections.Generic.List<CodeList_Type> CodeList {
+        get {
+            if((this._codeList == null)) {
+                this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+            }
+            return this._codeList;
+        }
+        set {
+            this._codeList = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+    public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+        get {
+            if((this._conversionRate == null)) {
+                this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+            }
+            return this._conversionRate;
+        }
+        set {
+            this._conversionRate = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+    public System.DateTime TransactionRequestDt {get; set; }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+    public System.DateTime TransactionEffectiveDt {get; set; }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+    public OpenEnum CurCd {get; set; }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+    public AssignedIdentifier RENTADEXEditVersionApplied {get; set; }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+    public BroadLineBusiness BroadLOBCd {get; set; }
+
+    /// <summary>
+    /// Determines whether BroadLOBCd should be serialized.
+    /// </summary>
+    /// <returns>True if BroadLOBCd should be serialized</returns>
+    public virtual bool ShouldSerializeBroadLOBCd()
+    {
+        if ((_shouldSerializeBroadLOBCd))
+                if ((this.BroadLOBCd != 0))
+                    return true;
+                else
+                    return _shouldSerializeBroadLOBCd;
+                else
+                    return (this.BroadLOBCd != 0);
+    }
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+    public ACORDStandardVersion ACORDStandardVersionCd {get; set; }
+
+    /// <summary>
+    /// Determines whether ACORDStandardVersionCd should be serialized.
+    /// </summary>
+    /// <returns>True if ACORDStandardVersionCd should be serialized</returns>
+    public virtual bool ShouldSerializeACORDStandardVersionCd()
+    {
+        if ((_shouldSerializeACORDStandardVersionCd))
+                if ((this.ACORDStandardVersionCd != 0))
+                    return true;
+                else
+                    return _shouldSerializeACORDStandardVersionCd;
+                else
+                    return (this.ACORDStandardVersionCd != 0);
+    }
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+    public bool PendManualProcessingInd {get; set; }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+    public bool AppetiteRequestInd {get; set; }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+    public FormsRequested FormsRequestedCd {get; set; }
+
+    /// <summary>
+    /// Determines whether FormsRequestedCd should be serialized.
+    /// </summary>
+    /// <returns>True if FormsRequestedCd should be serialized</returns>
+    public virtual bool ShouldSerializeFormsRequestedCd()
+    {
+        if ((_shouldSerializeFormsRequestedCd))
+                if ((this.FormsRequestedCd != 0))
+                    return true;
+                else
+                    return _shouldSerializeFormsRequestedCd;
+                else
+                    return (this.FormsRequestedCd != 0);
+    }
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+    public SaveStatus SaveIndicationCd {get; set; }
+
+    /// <summary>
+    /// Determines whether SaveIndicationCd should be serialized.
+    /// </summary>
+    /// <returns>True if SaveIndicationCd should be serialized</returns>
+    public virtual bool ShouldSerializeSaveIndicationCd()
+    {
+        if ((_shouldSerializeSaveIndicationCd))
+                if ((this.SaveIndicationCd != 0))
+                    return true;
+                else
+                    return _shouldSerializeSaveIndicationCd;
+                else
+                    return (this.SaveIndicationCd != 0);
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("ChangeStatus", Order=14)]
+    public System.Collections.Generic.List<ChangeStatus_Type> ChangeStatus {
+        get {
+            if((this._changeStatus == null)) {
+                this._changeStatus = new System.Collections.Generic.List<ChangeStatus_Type>();
+            }
+            return this._changeStatus;
+        }
+        set {
+            this._changeStatus = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("ModInfo", Order=15)]
+    public System.Collections.Generic.List<ModInfo_Type> ModInfo {
+        get {
+            if((this._modInfo == null)) {
+                this._modInfo = new System.Collections.Generic.List<ModInfo_Type>();
+            }
+            return this._modInfo;
+        }
+        set {
+            this._modInfo = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("Producer", Order=16)]
+    public System.Collections.Generic.List<Producer_Type> Producer {
+        get {
+            if((this._producer == null)) {
+                this._producer = new System.Collections.Generic.List<Producer_Type>();
+            }
+            return this._producer;
+        }
+        set {
+            this._producer = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=17)]
+    public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal {
+        get {
+            if((this._insuredOrPrincipal == null)) {
+                this._insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+            }
+            return this._insuredOrPrincipal;
+        }
+        set {
+            this._insuredOrPrincipal = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+    public CommlPolicy_Type CommlPolicy {get; set; }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("Location", Order=19)]
+    public System.Collections.Generic.List<Location_Type> Location {
+        get {
+            if((this._location == null)) {
+                this._location = new System.Collections.Generic.List<Location_Type>();
+            }
+            return this._location;
+        }
+        set {
+            this._location = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+    public DirectorsAndOfficersLineBusiness_Type DirectorsAndOfficersLineBusiness {get; set; }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("CommlSubLocation", Order=21)]
+    public System.Collections.Generic.List<CommlSubLocation_Type> CommlSubLocation {
+        get {
+            if((this._commlSubLocation == null)) {
+                this._commlSubLocation = new System.Collections.Generic.List<CommlSubLocation_Type>();
+            }
+            return this._commlSubLocation;
+        }
+        set {
+            this._commlSubLocation = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=22)]
+    public System.Collections.Generic.List<RemarkText> RemarkText {
+        get {
+            if((this._remarkText == null)) {
+                this._remarkText = new System.Collections.Generic.List<RemarkText>();
+            }
+            return this._remarkText;
+        }
+        set {
+            this._remarkText = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order=23)]
+    public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo {
+        get {
+            if((this._fileAttachmentInfo == null)) {
+                this._fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+            }
+            return this._fileAttachmentInfo;
+        }
+        set {
+            this._fileAttachmentInfo = value;
+        }
+    }
+
+        /// <summary>
+        /// Serializes current DirectorsAndOfficersPolicyUpdateModRq_Type object into an XML document
+        /// </summary>
+        /// <returns>string XML value</returns>
+        public virtual string Serialize() {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, settings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally {
+                if ((streamReader != null)) {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null)) {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes workflow markup into an DirectorsAndOfficersPolicyUpdateModRq_Type object
+        /// </summary>
+        /// <param name="input">string workflow markup to deserialize</param>
+        /// <param name="obj">Output DirectorsAndOfficersPolicyUpdateModRq_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool Deserialize(string input, out DirectorsAndOfficersPolicyUpdateModRq_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool Deserialize(string input, out DirectorsAndOfficersPolicyUpdateModRq_Type obj) {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        public static DirectorsAndOfficersPolicyUpdateModRq_Type Deserialize(string input) {
+            System.IO.StringReader stringReader = null;
+            try {
+                stringReader = new System.IO.StringReader(input);
+                return ((DirectorsAndOfficersPolicyUpdateModRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally {
+                if ((stringReader != null)) {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        
+        public static DirectorsAndOfficersPolicyUpdateModRq_Type Deserialize(System.IO.Stream s) {
+            return ((DirectorsAndOfficersPolicyUpdateModRq_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        /// <summary>
+        /// Serializes current DirectorsAndOfficersPolicyUpdateModRq_Type object into file
+        /// </summary>
+        /// <param name="fileName">full path of outupt xml file</param>
+        /// <param name="exception">output Exception value if failed</param>
+        /// <returns>true if can serialize and save into file; otherwise, false</returns>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e) {
+                exception = e;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName) {
+            System.IO.StreamWriter streamWriter = null;
+            try {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes xml markup from file into an DirectorsAndOfficersPolicyUpdateModRq_Type object
+        /// </summary>
+        /// <param name="fileName">string xml file to load and deserialize</param>
+        /// <param name="obj">Output DirectorsAndOfficersPolicyUpdateModRq_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool LoadFromFile(string fileName, out DirectorsAndOfficersPolicyUpdateModRq_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out DirectorsAndOfficersPolicyUpdateModRq_Type obj) {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static DirectorsAndOfficersPolicyUpdateModRq_Type LoadFromFile(string fileName) {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally {
+                if ((file != null)) {
+                    file.Dispose();
+                }
+                if ((sr != null)) {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,342 @@
+namespace AcordXML_v0127  {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("DwellFirePolicyFullImageNotifyRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class DwellFirePolicyFullImageNotifyRs_Type {
+        
+        private bool _shouldSerializeBusinessPurposeTypeCd;
+        
+        private bool _shouldSerializeACORDStandardVersionCd;
+        
+        private bool _shouldSerializeBroadLOBCd;
+        
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+        
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+        
+        private System.Collections.Generic.List<MsgStatus_Type> _msgStatus;
+        
+        private System.Collections.Generic.List<Producer_Type> _producer;
+        
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+        
+        private System.Collections.Generic.List<Location_Type> _location;
+        
+        private System.Collections.Generic.List<RemarkText> _remarkText;
+        
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+        
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public System.DateTime TransactionResponseDt { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public Date ActivityDt { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime TransactionEffectiveDt { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList {
+            get {
+                if ((this._codeList == null)) {
+                    this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set {
+                this._codeList = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+            get {
+                if ((this._conversionRate == null)) {
+                    this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set {
+                this._conversionRate = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("MsgStatus", Order=7)]
+        public System.Collections.Generic.List<MsgStatus_Type> MsgStatus {
+            get {
+                if ((this._msgStatus == null)) {
+                    this._msgStatus = new System.Collections.Generic.List<MsgStatus_Type>();
+                }
+                return this._msgStatus;
+            }
+            set {
+                this._msgStatus = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public BroadLineBusiness BroadLOBCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("Producer", Order=10)]
+        public System.Collections.Generic.List<Producer_Type> Producer {
+            get {
+                if ((this._producer == null)) {
+                    this._producer = new System.Collections.Generic.List<Producer_Type>();
+                }
+                return this._producer;
+            }
+            set {
+                this._producer = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=11)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal {
+            get {
+                if ((this._insuredOrPrincipal == null)) {
+                    this._insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+                }
+                return this._insuredOrPrincipal;
+            }
+            set {
+                this._insuredOrPrincipal = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public PersPolicy_Type PersPolicy { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("Location", Order=13)]
+        public System.Collections.Generic.List<Location_Type> Location {
+            get {
+                if ((this._location == null)) {
+                    this._location = new System.Collections.Generic.List<Location_Type>();
+                }
+                return this._location;
+            }
+            set {
+                this._location = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public DwellFireLineBusiness_Type DwellFireLineBusiness { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=15)]
+        public System.Collections.Generic.List<RemarkText> RemarkText {
+            get {
+                if ((this._remarkText == null)) {
+                    this._remarkText = new System.Collections.Generic.List<RemarkText>();
+                }
+                return this._remarkText;
+            }
+            set {
+                this._remarkText = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order=16)]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo {
+            get {
+                if ((this._fileAttachmentInfo == null)) {
+                    this._fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+                }
+                return this._fileAttachmentInfo;
+            }
+            set {
+                this._fileAttachmentInfo = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public CycleBusinessPurpose BusinessPurposeTypeCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public CancelNonRenewInfo_Type CancelNonRenewInfo { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public ReinstateInfo_Type ReinstateInfo { get; set; }
+        
+        private static System.Xml.Serialization.XmlSerializer SerializerXml {
+            get {
+                if ((_serializerXml == null)) {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(DwellFirePolicyFullImageNotifyRs_Type));
+                }
+                return _serializerXml;
+            }
+        }
+        
+        public virtual bool ShouldSerializeBroadLOBCd() {
+            if ((this._shouldSerializeBroadLOBCd == true)) {
+                return true;
+            }
+            if ((this.BroadLOBCd != default(BroadLineBusiness))) {
+                return true;
+            }
+            return false;
+        }
+        
+        public virtual bool ShouldSerializeACORDStandardVersionCd() {
+            if ((this._shouldSerializeACORDStandardVersionCd == true)) {
+                return true;
+            }
+            if ((this.ACORDStandardVersionCd != default(ACORDStandardVersion))) {
+                return true;
+            }
+            return false;
+        }
+        
+        public virtual bool ShouldSerializeBusinessPurposeTypeCd() {
+            if ((this._shouldSerializeBusinessPurposeTypeCd == true)) {
+                return true;
+            }
+            if ((this.BusinessPurposeTypeCd != default(CycleBusinessPurpose))) {
+                return true;
+            }
+            return false;
+        }
+        
+        public virtual string Serialize() {
+            System.IO.StreamReader xmlStream = null;
+            System.IO.MemoryStream xmlMemoryStream = null;
+            try {
+                xmlMemoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(xmlMemoryStream, xmlWriterSettings);
+                DwellFirePolicyFullImageNotifyRs_Type.SerializerXml.Serialize(xmlWriter, this);
+                xmlMemoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                xmlStream = new System.IO.StreamReader(xmlMemoryStream);
+                return xmlStream.ReadToEnd();
+            }
+            finally {
+                if ((xmlStream != null)) {
+                    xmlStream.Dispose();
+                }
+                if ((xmlMemoryStream != null)) {
+                    xmlMemoryStream.Dispose();
+                }
+            }
+        }
+        
+        public static bool Deserialize(
+                    string input, 
+                    out DwellFirePolicyFullImageNotifyRs_Type obj, 
+                    out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool Deserialize(string input, out DwellFirePolicyFullImageNotifyRs_Type obj) {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        public static DwellFirePolicyFullImageNotifyRs_Type Deserialize(string input) {
+            System.IO.StringReader xmlStringReader = null;
+            try {
+                xmlStringReader = new System.IO.StringReader(input);
+                return ((DwellFirePolicyFullImageNotifyRs_Type)(DwellFirePolicyFullImageNotifyRs_Type.SerializerXml.Deserialize(System.Xml.XmlReader.Create(xmlStringReader))));
+            }
+            finally {
+                if ((xmlStringReader != null)) {
+                    xmlStringReader.Dispose();
+                }
+            }
+        }
+        
+        public static DwellFirePolicyFullImageNotifyRs_Type Deserialize(System.IO.Stream s) {
+            return ((DwellFirePolicyFullImageNotifyRs_Type)(DwellFirePolicyFullImageNotifyRs_Type.SerializerXml.Deserialize(s)));
+        }
+        
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e) {
+                exception = e;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName) {
+            System.IO.StreamWriter streamWriter = null;
+            try {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out DwellFirePolicyFullImageNotifyRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out DwellFirePolicyFullImageNotifyRs_Type obj) {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static DwellFirePolicyFullImageNotifyRs_Type LoadFromFile(string fileName) {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return DwellFirePolicyFullImageNotifyRs_Type.Deserialize(xmlString);
+            }
+            finally {
+                if ((file != null)) {
+                    file.Dispose();
+                }
+                if ((sr != null)) {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}

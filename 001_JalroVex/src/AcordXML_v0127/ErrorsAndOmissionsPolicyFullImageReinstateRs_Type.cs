@@ -1,0 +1,418 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.IO;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace AcordXML_v0127
+{
+    [GeneratedCode("System.Xml", "4.8.4084.0")]
+[Serializable]
+[DesignerCategory("code")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+[XmlRoot("ErrorsAndOmissionsPolicyFullImageReinstateRs", Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable = false)]
+    public class ErrorsAndOmissionsPolicyFullImageReinstateRs_Type
+    {
+        private bool _shouldSerializeSaveIndicationCd;
+
+        private bool _shouldSerializeFormsRequestedCd;
+
+        private bool _shouldSerializeRiskAppetiteCd;
+
+        private bool _shouldSerializeACORDStandardVersionCd;
+
+        private List<CodeList_Type> _codeList;
+
+        private List<ConversionRate_Type> _conversionRate;
+
+        private List<Producer_Type> _producer;
+
+        private List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+
+        private List<Location_Type> _location;
+
+        private List<CommlSubLocation_Type> _commlSubLocation;
+
+        private List<RemarkText> _remarkText;
+
+        private List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+
+        [XmlElement(DataType = "token", Order = 0)]
+        public string RqUID { get; set; }
+
+        [XmlElement(Order = 1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+
+        [XmlElement(Order = 2)]
+        public DateTime TransactionResponseDt { get; set; }
+
+        [XmlElement(Order = 3)]
+        public DateTime TransactionEffectiveDt { get; set; }
+
+        [XmlElement(Order = 4)]
+        public OpenEnum CurCd { get; set; }
+
+        [XmlElement("CodeList", Order = 5)]
+        public List<CodeList_Type> CodeList
+        {
+            get
+            {
+                if (_codeList == null) {
+                    _codeList = new List<CodeList_Type>();
+                }
+                return _codeList;
+            }
+            set
+            {
+                _codeList = value;
+            }
+        }
+
+        [XmlElement("ConversionRate", Order = 6)]
+        public List<ConversionRate_Type> ConversionRate
+        {
+            get
+            {
+                if (_conversionRate == null) {
+                    _conversionRate = new List<ConversionRate_Type>();
+                }
+                return _conversionRate;
+            }
+            set
+            {
+                _conversionRate = value;
+            }
+        }
+
+        [XmlElement(Order = 7)]
+        public MsgStatus_Type MsgStatus { get; set; }
+
+        [XmlElement(Order = 8)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+
+        [XmlElement(Order = 9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+
+        [XmlElement(Order = 10)]
+        public Boolean AppetiteRequestInd { get; set; }
+
+        [XmlElement(Order = 11)]
+        public AppetiteType RiskAppetiteCd { get; set; }
+
+        [XmlElement(Order = 12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+
+        [XmlElement(Order = 13)]
+        public URLType ResponseURL { get; set; }
+
+        [XmlElement(Order = 14)]
+        public SaveStatus SaveIndicationCd { get; set; }
+
+        [XmlElement(Order = 15)]
+        public ReinstateInfo_Type ReinstateInfo { get; set; }
+
+        [XmlElement("Producer", Order = 16)]
+        public List<Producer_Type> Producer
+        {
+            get
+            {
+                if (_producer == null) {
+                    _producer = new List<Producer_Type>();
+                }
+                return _producer;
+            }
+            set
+            {
+                _producer = value;
+            }
+        }
+
+        [XmlElement("InsuredOrPrincipal", Order = 17)]
+        public List<InsuredOrPrincipal_Type> InsuredOrPrincipal
+        {
+            get
+            {
+                if (_insuredOrPrincipal == null) {
+                    _insuredOrPrincipal = new List<InsuredOrPrincipal_Type>();
+                }
+                return _insuredOrPrincipal;
+            }
+            set
+            {
+                _insuredOrPrincipal = value;
+            }
+        }
+
+        [XmlElement(Order = 18)]
+        public CommlPolicy_Type CommlPolicy { get; set; }
+
+        [XmlElement("Location", Order = 19)]
+        public List<Location_Type> Location
+        {
+            get
+            {
+                if (_location == null) {
+                    _location = new List<Location_Type>();
+                }
+                return _location;
+            }
+            set
+            {
+                _location = value;
+            }
+        }
+
+        [XmlElement(Order = 20)]
+        public ErrorsAndOmissionsLineBusiness_Type ErrorsAndOmissionsLineBusiness { get; set; }
+
+        [XmlElement("CommlSubLocation", Order = 21)]
+        public List<CommlSubLocation_Type> CommlSubLocation
+        {
+            get
+            {
+                if (_commlSubLocation == null) {
+                    _commlSubLocation = new List<CommlSubLocation_Type>();
+                }
+                return _commlSubLocation;
+            }
+            set
+            {
+                _commlSubLocation = value;
+            }
+        }
+
+        [XmlElement("RemarkText", Order = 22)]
+        public List<RemarkText> RemarkText
+        {
+            get
+            {
+                if (_remarkText == null) {
+                    _remarkText = new List<RemarkText>();
+                }
+                return _remarkText;
+            }
+            set
+            {
+                _remarkText = value;
+            }
+        }
+
+        [XmlElement("FileAttachmentInfo", Order = 23)]
+        public List<FileAttachmentInfo_Type> FileAttachmentInfo
+        {
+            get
+            {
+                if (_fileAttachmentInfo == null) {
+                    _fileAttachmentInfo = new List<FileAttachmentInfo_Type>();
+                }
+                return _fileAttachmentInfo;
+            }
+            set
+            {
+                _fileAttachmentInfo = value;
+            }
+        }
+
+        [XmlElement(Order = 24)]
+        public PolicySummaryInfo_Type PolicySummaryInfo { get; set; }
+
+        private static XmlSerializer _serializerXml;
+
+        private static XmlSerializer SerializerXml
+        {
+            get
+            {
+                if (_serializerXml == null) {
+                    _serializerXml = new XmlSerializerFactory().CreateSerializer(typeof(ErrorsAndOmissionsPolicyFullImageReinstateRs_Type));
+                }
+                return _serializerXml;
+            }
+        }
+
+        public virtual bool ShouldSerializeACORDStandardVersionCd()
+        {
+            if (_shouldSerializeACORDStandardVersionCd) return true;
+            return ACORDStandardVersionCd != 0;
+        }
+
+        public virtual bool ShouldSerializeRiskAppetiteCd()
+        {
+            if (_shouldSerializeRiskAppetiteCd) return true;
+            return RiskAppetiteCd != 0;
+        }
+
+        public virtual bool ShouldSerializeFormsRequestedCd()
+        {
+            if (_shouldSerializeFormsRequestedCd) return true;
+            return FormsRequestedCd != 0;
+        }
+
+        public virtual bool ShouldSerializeSaveIndicationCd()
+        {
+            if (_shouldSerializeSaveIndicationCd) return true;
+            return SaveIndicationCd != 0;
+        }
+
+        /// <summary>
+        /// Serializes current ErrorsAndOmissionsPolicyFullImageReinstateRs_Type object into an XML document
+        /// </summary>
+        /// <returns>string XML value</returns>
+        public virtual string Serialize()
+        {
+            StreamReader streamReader = null;
+            MemoryStream memoryStream = null;
+            try
+            {
+                memoryStream = new MemoryStream();
+                XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+                XmlWriter xmlWriter = XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, SeekOrigin.Begin);
+                streamReader = new StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally
+            {
+                if (streamReader != null) streamReader.Dispose();
+                if (memoryStream != null) memoryStream.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Deserializes workflow markup into an ErrorsAndOmissionsPolicyFullImageReinstateRs_Type object
+        /// </summary>
+        /// <param name="input">string workflow markup to deserialize</param>
+        /// <param name="obj">Output ErrorsAndOmissionsPolicyFullImageReinstateRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool Deserialize(string input, out ErrorsAndOmissionsPolicyFullImageReinstateRs_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool Deserialize(string input, out ErrorsAndOmissionsPolicyFullImageReinstateRs_Type obj)
+        {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+
+        public static ErrorsAndOmissionsPolicyFullImageReinstateRs_Type Deserialize(string input)
+        {
+            StringReader stringReader = null;
+            try
+            {
+                stringReader = new StringReader(input);
+                return ((ErrorsAndOmissionsPolicyFullImageReinstateRs_Type)(SerializerXml.Deserialize(XmlReader.Create(stringReader))));
+            }
+            finally
+            {
+                if (stringReader != null) stringReader.Dispose();
+            }
+        }
+
+        public static ErrorsAndOmissionsPolicyFullImageReinstateRs_Type Deserialize(System.IO.Stream s)
+        {
+            return ((ErrorsAndOmissionsPolicyFullImageReinstateRs_Type)(SerializerXml.Deserialize(s)));
+        }
+
+        /// <summary>
+        /// Serializes current ErrorsAndOmissionsPolicyFullImageReinstateRs_Type object into file
+        /// </summary>
+        /// <param name="fileName">full path of outupt xml file</param>
+        /// <param name="exception">output Exception value if failed</param>
+        /// <returns>true if can serialize and save into file; otherwise, false</returns>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            exception = null;
+            try
+            {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e)
+            {
+                exception = e;
+                return false;
+            }
+        }
+
+        public virtual void SaveToFile(string fileName)
+        {
+            StreamWriter streamWriter = null;
+            try {
+                var xmlString = Serialize();
+                FileInfo xmlFile = new FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally {
+                if (streamWriter != null) streamWriter.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Deserializes xml markup from file into an ErrorsAndOmissionsPolicyFullImageReinstateRs_Type object
+        /// </summary>
+        /// <param name="fileName">string xml file to load and deserialize</param>
+        /// <param name="obj">Output ErrorsAndOmissionsPolicyFullImageReinstateRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if can load the file and deserialize the object; otherwise, false</returns>
+        public static bool LoadFromFile(string fileName, out ErrorsAndOmissionsPolicyFullImageReinstateRs_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, out ErrorsAndOmissionsPolicyFullImageReinstateRs_Type obj)
+        {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+
+        public static ErrorsAndOmissionsPolicyFullImageReinstateRs_Type LoadFromFile(string fileName)
+        {
+            FileStream file = null;
+            StreamReader sr = null;
+            try
+            {
+                file = new FileStream(fileName, FileMode.Open, FileAccess.Read);
+                sr = new StreamReader(file);
+                var xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally
+            {
+                if (file != null) file.Dispose();
+                if (sr != null) sr.Dispose();
+            }
+        }
+    }
+}

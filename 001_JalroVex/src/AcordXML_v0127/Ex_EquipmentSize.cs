@@ -1,0 +1,34 @@
+using System;
+using System.Xml.Serialization;
+
+namespace AcordXML_v0127
+{ 
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+[System.Xml.Serialization.XmlRootAttribute("EquipmentSizeCd", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+public enum EquipmentSize {
+    L,
+    S,
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+[System.Xml.Serialization.XmlRootAttribute("EquipmentTypeCd", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+public enum EquipmentType {
+    A,
+    B,
+    C,
+    D,
+    F,
+    H,
+    L,
+    O,
+    R,
+    S,
+    T,
+    X,
+    Z,
+}
+}

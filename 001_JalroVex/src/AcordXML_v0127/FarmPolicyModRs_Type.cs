@@ -1,0 +1,509 @@
+namespace AcordXML_v0127
+{
+    using System.Xml.Serialization;
+
+    using System;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [XmlRootAttribute("FarmPolicyModRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class FarmPolicyModRs_Type {
+        
+        private bool _shouldSerializeSaveIndicationCd;
+        
+        private bool _shouldSerializeFormsRequestedCd;
+        
+        private bool _shouldSerializeRiskAppetiteCd;
+        
+        private bool _shouldSerializeACORDStandardVersionCd;
+        
+        /// <remarks/>
+        [XmlElement(Order=0, DataType="token")]
+        public string RqUID {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=2)]
+        public DateTime TransactionResponseDt {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=3)]
+        public DateTime TransactionEffectiveDt {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=4)]
+        public OpenEnum CurCd {
+            get;
+            set;
+        }
+        
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+        /// <remarks/>
+        [XmlElement("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList {
+            get {
+                if ((this._codeList == null)) {
+                    this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set {
+                this._codeList = value;
+            }
+        }
+        
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+        /// <remarks/>
+        [XmlElement("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+            get {
+                if ((this._conversionRate == null)) {
+                    this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set {
+                this._conversionRate = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=7)]
+        public MsgStatus_Type MsgStatus {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=8)]
+        public AssignedIdentifier RENTADEXEditVersionApplied {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=10)]
+        public Boolean AppetiteRequestInd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=11)]
+        public AppetiteType RiskAppetiteCd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=12)]
+        public FormsRequested FormsRequestedCd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=13)]
+        public URLType ResponseURL {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=14)]
+        public SaveStatus SaveIndicationCd {
+            get;
+            set;
+        }
+        
+        private System.Collections.Generic.List<ModInfo_Type> _modInfo;
+        /// <remarks/>
+        [XmlElement("ModInfo", Order=15)]
+        public System.Collections.Generic.List<ModInfo_Type> ModInfo {
+            get {
+                if ((this._modInfo == null)) {
+                    this._modInfo = new System.Collections.Generic.List<ModInfo_Type>();
+                }
+                return this._modInfo;
+            }
+            set {
+                this._modInfo = value;
+            }
+        }
+        
+        private System.Collections.Generic.List<Producer_Type> _producer;
+        /// <remarks/>
+        [XmlElement("Producer", Order=16)]
+        public System.Collections.Generic.List<Producer_Type> Producer {
+            get {
+                if ((this._producer == null)) {
+                    this._producer = new System.Collections.Generic.List<Producer_Type>();
+                }
+                return this._producer;
+            }
+            set {
+                this._producer = value;
+            }
+        }
+        
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+        /// <remarks/>
+        [XmlElement("InsuredOrPrincipal", Order=17)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal {
+            get {
+                if ((this._insuredOrPrincipal == null)) {
+                    this._insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+                }
+                return this._insuredOrPrincipal;
+            }
+            set {
+                this._insuredOrPrincipal = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=18)]
+        public FarmRanchPolicy_Type FarmRanchPolicy {
+            get;
+            set;
+        }
+        
+        private System.Collections.Generic.List<Location_Type> _location;
+        /// <remarks/>
+        [XmlElement("Location", Order=19)]
+        public System.Collections.Generic.List<Location_Type> Location {
+            get {
+                if ((this._location == null)) {
+                    this._location = new System.Collections.Generic.List<Location_Type>();
+                }
+                return this._location;
+            }
+            set {
+                this._location = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=20)]
+        public FarmLineBusiness_Type FarmLineBusiness {
+            get;
+            set;
+        }
+        
+        private System.Collections.Generic.List<FarmSubLocation_Type> _farmSubLocation;
+        /// <remarks/>
+        [XmlElement("FarmSubLocation", Order=21)]
+        public System.Collections.Generic.List<FarmSubLocation_Type> FarmSubLocation {
+            get {
+                if ((this._farmSubLocation == null)) {
+                    this._farmSubLocation = new System.Collections.Generic.List<FarmSubLocation_Type>();
+                }
+                return this._farmSubLocation;
+            }
+            set {
+                this._farmSubLocation = value;
+            }
+        }
+        
+        private System.Collections.Generic.List<RemarkText> _remarkText;
+        /// <remarks/>
+        [XmlElement("RemarkText", Order=22)]
+        public System.Collections.Generic.List<RemarkText> RemarkText {
+            get {
+                if ((this._remarkText == null)) {
+                    this._remarkText = new System.Collections.Generic.List<RemarkText>();
+                }
+                return this._remarkText;
+            }
+            set {
+                this._remarkText = value;
+            }
+        }
+        
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+        /// <remarks/>
+        [XmlElement("FileAttachmentInfo", Order=23)]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo {
+            get {
+                if ((this._fileAttachmentInfo == null)) {
+                    this._fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+                }
+                return this._fileAttachmentInfo;
+            }
+            set {
+                this._fileAttachmentInfo = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=24)]
+        public PolicySummaryInfo_Type PolicySummaryInfo {
+            get;
+            set;
+        }
+        
+        private System.Collections.Generic.List<FarmPolicy_Type> _farmPolicy;
+        /// <remarks/>
+        [XmlElement("FarmPolicy", Order=25)]
+        public System.Collections.Generic.List<FarmPolicy_Type> FarmPolicy {
+            get {
+                if ((this._farmPolicy == null)) {
+                    this._farmPolicy = new System.Collections.Generic.List<FarmPolicy_Type>();
+                }
+                return this._farmPolicy;
+            }
+            set {
+                this._farmPolicy = value;
+            }
+        }
+        
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+        
+        private static System.Xml.Serialization.XmlSerializer SerializerXml
+        {
+            get
+            {
+                if ((_serializerXml == null))
+                {
+					_serializerXml = (new System.Xml.Serialization.XmlSerializerFactory()).CreateSerializer(typeof(FarmPolicyModRs_Type));
+                }
+                return _serializerXml;
+            }
+        }
+
+        public virtual bool ShouldSerializeACORDStandardVersionCd()
+        {
+            if (_shouldSerializeACORDStandardVersionCd)
+            {
+                return true;
+            }
+            return (0u != ((uint)(ACORDStandardVersionCd)));
+        }
+
+        public virtual bool ShouldSerializeRiskAppetiteCd()
+        {
+            if (_shouldSerializeRiskAppetiteCd)
+            {
+                return true;
+            }
+            return (0u != ((uint)(RiskAppetiteCd)));
+        }
+
+        public virtual bool ShouldSerializeFormsRequestedCd()
+        {
+            if (_shouldSerializeFormsRequestedCd)
+            {
+                return true;
+            }
+            return (0u != ((uint)(FormsRequestedCd)));
+        }
+
+        public virtual bool ShouldSerializeSaveIndicationCd()
+        {
+            if (_shouldSerializeSaveIndicationCd)
+            {
+                return true;
+            }
+            return (0u != ((uint)(SaveIndicationCd)));
+        }
+
+        /// <summary>
+        /// Serializes current FarmPolicyModRs_Type object into an XML document
+        /// </summary>
+        /// <returns>string XML value</returns>
+        public virtual string Serialize()
+        {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try
+            {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally
+            {
+                if ((streamReader != null))
+                {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null))
+                {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes workflow markup into an FarmPolicyModRs_Type object
+        /// </summary>
+        /// <param name="input">string workflow markup to deserialize</param>
+        /// <param name="obj">Output FarmPolicyModRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool Deserialize(string input, out FarmPolicyModRs_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = default(FarmPolicyModRs_Type);
+            try
+            {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool Deserialize(string input, out FarmPolicyModRs_Type obj)
+        {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        public static FarmPolicyModRs_Type Deserialize(string input)
+        {
+            System.IO.StringReader stringReader = null;
+            try
+            {
+                stringReader = new System.IO.StringReader(input);
+                return ((FarmPolicyModRs_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally
+            {
+                if ((stringReader != null))
+                {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes xml markup from file into an FarmPolicyModRs_Type object
+        /// </summary>
+        /// <param name="fileName">string xml file to load and deserialize</param>
+        /// <param name="obj">Output FarmPolicyModRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool LoadFromFile(string fileName, out FarmPolicyModRs_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = default(FarmPolicyModRs_Type);
+            try
+            {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out FarmPolicyModRs_Type obj)
+        {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static FarmPolicyModRs_Type LoadFromFile(string fileName)
+        {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try
+            {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string line = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(line);
+            }
+            finally
+            {
+                if ((file != null))
+                {
+                    file.Dispose();
+                }
+                if ((sr != null))
+                {
+                    sr.Dispose();
+                }
+            }
+        }
+        
+        public static FarmPolicyModRs_Type Deserialize(System.IO.Stream s)
+        {
+            return ((FarmPolicyModRs_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            exception = null;
+            try
+            {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e)
+            {
+                exception = e;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName)
+        {
+            System.IO.StreamWriter streamWriter = null;
+            try
+            {
+                string xmlString = this.Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally
+            {
+                if ((streamWriter != null))
+                {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,470 @@
+namespace AcordXML_v0127 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("FarmPolicyUpdateRenewRq", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class FarmPolicyUpdateRenewRq_Type {
+        
+        private bool _shouldSerializeSaveIndicationCd = false;
+        
+        private bool _shouldSerializeFormsRequestedCd = false;
+        
+        private bool _shouldSerializeACORDStandardVersionCd = false;
+        
+        private bool _shouldSerializeBroadLOBCd = false;
+        
+        private System.Collections.Generic.List<CodeList_Type> _codeList = null;
+        
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate = null;
+        
+        private System.Collections.Generic.List<ChangeStatus_Type> _changeStatus = null;
+        
+        private System.Collections.Generic.List<ModInfo_Type> _modInfo = null;
+        
+        private System.Collections.Generic.List<Producer_Type> _producer = null;
+        
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal = null;
+        
+        private System.Collections.Generic.List<Location_Type> _location = null;
+        
+        private System.Collections.Generic.List<FarmSubLocation_Type> _farmSubLocation = null;
+        
+        private System.Collections.Generic.List<RemarkText> _remarkText = null;
+        
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo = null;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime TransactionRequestDt {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime TransactionEffectiveDt {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList {
+            get {
+                if ((this._codeList == null)) {
+                    this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set {
+                this._codeList = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+            get {
+                if ((this._conversionRate == null)) {
+                    this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set {
+                this._conversionRate = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public AssignedIdentifier RENTADEXEditVersionApplied {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public BroadLineBusiness BroadLOBCd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public System.Boolean PendManualProcessingInd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public System.Boolean AppetiteRequestInd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public SaveStatus SaveIndicationCd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ChangeStatus", Order=14)]
+        public System.Collections.Generic.List<ChangeStatus_Type> ChangeStatus {
+            get {
+                if ((this._changeStatus == null)) {
+                    this._changeStatus = new System.Collections.Generic.List<ChangeStatus_Type>();
+                }
+                return this._changeStatus;
+            }
+            set {
+                this._changeStatus = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ModInfo", Order=15)]
+        public System.Collections.Generic.List<ModInfo_Type> ModInfo {
+            get {
+                if ((this._modInfo == null)) {
+                    this._modInfo = new System.Collections.Generic.List<ModInfo_Type>();
+                }
+                return this._modInfo;
+            }
+            set {
+                this._modInfo = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Producer", Order=16)]
+        public System.Collections.Generic.List<Producer_Type> Producer {
+            get {
+                if ((this._producer == null)) {
+                    this._producer = new System.Collections.Generic.List<Producer_Type>();
+                }
+                return this._producer;
+            }
+            set {
+                this._producer = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=17)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal {
+            get {
+                if ((this._insuredOrPrincipal == null)) {
+                    this._insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+                }
+                return this._insuredOrPrincipal;
+            }
+            set {
+                this._insuredOrPrincipal = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public FarmRanchPolicy_Type FarmRanchPolicy {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Location", Order=19)]
+        public System.Collections.Generic.List<Location_Type> Location {
+            get {
+                if ((this._location == null)) {
+                    this._location = new System.Collections.Generic.List<Location_Type>();
+                }
+                return this._location;
+            }
+            set {
+                this._location = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+        public FarmLineBusiness_Type FarmLineBusiness {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("FarmSubLocation", Order=21)]
+        public System.Collections.Generic.List<FarmSubLocation_Type> FarmSubLocation {
+            get {
+                if ((this._farmSubLocation == null)) {
+                    this._farmSubLocation = new System.Collections.Generic.List<FarmSubLocation_Type>();
+                }
+                return this._farmSubLocation;
+            }
+            set {
+                this._farmSubLocation = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=22)]
+        public System.Collections.Generic.List<RemarkText> RemarkText {
+            get {
+                if ((this._remarkText == null)) {
+                    this._remarkText = new System.Collections.Generic.List<RemarkText>();
+                }
+                return this._remarkText;
+            }
+            set {
+                this._remarkText = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order=23)]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo {
+            get {
+                if ((this._fileAttachmentInfo == null)) {
+                    this._fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+                }
+                return this._fileAttachmentInfo;
+            }
+            set {
+                this._fileAttachmentInfo = value;
+            }
+        }
+        
+        /// <remarks/>
+        public virtual bool ShouldSerializeBroadLOBCd() {
+            if (_shouldSerializeBroadLOBCd) {
+                return true;
+            }
+            return (BroadLOBCd != default(BroadLineBusiness));
+        }
+
+        /// <remarks/>
+        public virtual bool ShouldSerializeACORDStandardVersionCd() {
+            if (_shouldSerializeACORDStandardVersionCd) {
+                return true;
+            }
+            return (ACORDStandardVersionCd != default(ACORDStandardVersion));
+        }
+
+        /// <remarks/>
+        public virtual bool ShouldSerializeFormsRequestedCd() {
+            if (_shouldSerializeFormsRequestedCd) {
+                return true;
+            }
+            return (FormsRequestedCd != default(FormsRequested));
+        }
+
+        /// <remarks/>
+        public virtual bool ShouldSerializeSaveIndicationCd() {
+            if (_shouldSerializeSaveIndicationCd) {
+                return true;
+            }
+            return (SaveIndicationCd != default(SaveStatus));
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        private static System.Xml.Serialization.XmlSerializer _serializerXml = null;
+        
+        private static System.Xml.Serialization.XmlSerializer SerializerXml {
+            get {
+                if ((_serializerXml == null)) {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(FarmPolicyUpdateRenewRq_Type));
+                }
+                return _serializerXml;
+            }
+        }
+        
+        /// <summary>
+        /// Serialize the class to XML, with standard configuration
+        /// </summary>
+        /// <returns>XML as a string</returns>
+        public virtual string Serialize() {
+            System.IO.StreamReader reader = null;
+            System.IO.MemoryStream stream = null;
+            try {
+                stream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+                
+                System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
+                SerializerXml.Serialize(writer, this);
+                
+                stream.Seek(0, System.IO.SeekOrigin.Begin);
+                reader = new System.IO.StreamReader(stream);
+                return reader.ReadToEnd();
+            }
+            finally {
+                if ((reader != null)) {
+                    reader.Dispose();
+                }
+                if ((stream != null)) {
+                    stream.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserialize XML into the class, with standard configuration
+        /// </summary>
+        /// <returns>true if can deserialize; otherwise, false</returns>
+        public static bool Deserialize(string input, out FarmPolicyUpdateRenewRq_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+              exception = ex;
+              return false;
+            }
+        }
+
+        public static bool Deserialize(string input, out FarmPolicyUpdateRenewRq_Type obj) {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+
+        public static FarmPolicyUpdateRenewRq_Type Deserialize(string input) {
+            System.IO.StringReader reader = null;
+            try {
+                reader = new System.IO.StringReader(input);
+                return ((FarmPolicyUpdateRenewRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(reader))));
+            }
+            finally {
+                if ((reader != null)) {
+                    reader.Dispose();
+                }
+            }
+        }
+
+        public static FarmPolicyUpdateRenewRq_Type Deserialize(System.IO.Stream s) {
+            return ((FarmPolicyUpdateRenewRq_Type)(SerializerXml.Deserialize(s)));
+        }
+
+        /// <summary>
+        /// Serializes current FarmPolicyUpdateRenewRq_Type object into file
+        /// </summary>
+        /// <param name="fileName">full path of output xml file</param>
+        /// <param name="exception">output Exception value if failed</param>
+        /// <returns>true if can serialize and save into file; otherwise, false</returns>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e) {
+                exception = e;
+                return false;
+            }
+        }
+
+        public virtual void SaveToFile(string fileName) {
+            System.IO.StreamWriter streamWriter = null;
+            try {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes an XML file into an FarmPolicyUpdateRenewRq_Type object
+        /// </summary>
+        /// <param name="fileName">input file path</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if can load and deserialize the file; otherwise, false</returns>
+        public static bool LoadFromFile(string fileName, out FarmPolicyUpdateRenewRq_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = default(FarmPolicyUpdateRenewRq_Type);
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, out FarmPolicyUpdateRenewRq_Type obj) {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+
+        public static FarmPolicyUpdateRenewRq_Type LoadFromFile(string fileName) {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally {
+                if ((file != null)) {
+                    file.Dispose();
+                }
+                if ((sr != null)) {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}

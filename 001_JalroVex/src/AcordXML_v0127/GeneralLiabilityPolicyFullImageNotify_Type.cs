@@ -1,0 +1,606 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml;
+using System.Xml.Serialization;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace AcordXML_v0127
+{
+	/// <summary>
+	/// XSD content model information
+	/// </summary>
+	[SerializableAttribute()]
+	[DebuggerStepThroughAttribute()]
+	[DesignerCategoryAttribute("code")]
+	[GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+	[XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+	[XmlRootAttribute("GeneralLiabilityPolicyFullImageNotify", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+	public class GeneralLiabilityPolicyFullImageNotify_Type
+	{
+		private bool _shouldSerializeBusinessPurposeTypeCd;
+		
+		private bool _shouldSerializeACORDStandardVersionCd;
+		
+		private bool _shouldSerializeBroadLOBCd;
+		
+		private List<CodeList_Type> _codeList;
+		
+		private List<ConversionRate_Type> _conversionRate;
+		
+		private List<Producer_Type> _producer;
+		
+		private List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+		
+		private List<MiscParty_Type> _miscParty;
+		
+		private List<Location_Type> _location;
+		
+		private List<CommlSubLocation_Type> _commlSubLocation;
+		
+		private List<RemarkText> _remarkText;
+		
+		private List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+		
+		private static XmlSerializer _serializerXml;
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("RqUID", DataType="token", Order=0)]
+		public string RqUID
+		{
+			get;
+			set;
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("ItemIdInfo", Order=1)]
+		public ItemIdInfo_Type ItemIdInfo
+		{
+			get;
+			set;
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("CodeList", Order=5)]
+		public List<CodeList_Type> CodeList
+		{
+			get
+			{
+				if ((this._codeList == null))
+				{
+					this._codeList = new List<CodeList_Type>();
+				}
+				return this._codeList;
+			}
+			set
+			{
+				this._codeList = value;
+			}
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("ConversionRate", Order=6)]
+		public List<ConversionRate_Type> ConversionRate
+		{
+			get
+			{
+				if ((this._conversionRate == null))
+				{
+					this._conversionRate = new List<ConversionRate_Type>();
+				}
+				return this._conversionRate;
+			}
+			set
+			{
+				this._conversionRate = value;
+			}
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("ActivityDt", Order=2)]
+		public Date ActivityDt
+		{
+			get;
+			set;
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("TransactionEffectiveDt", Order=3)]
+		public DateTime TransactionEffectiveDt
+		{
+			get;
+			set;
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("CurCd", Order=4)]
+		public OpenEnum CurCd
+		{
+			get;
+			set;
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("BroadLOBCd", Order=7)]
+		public BroadLineBusiness BroadLOBCd
+		{
+			get;
+			set;
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("ACORDStandardVersionCd", Order=8)]
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get;
+			set;
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("NotifySender", Order=9)]
+		public C255 NotifySender
+		{
+			get;
+			set;
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("NotifyReceiver", Order=10)]
+		public C255 NotifyReceiver
+		{
+			get;
+			set;
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("MsgSeqNumber", Order=11)]
+		public Long MsgSeqNumber
+		{
+			get;
+			set;
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("TransactionSeqNumber", Order=12)]
+		public Long TransactionSeqNumber
+		{
+			get;
+			set;
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("Producer", Order=13)]
+		public List<Producer_Type> Producer
+		{
+			get
+			{
+				if ((this._producer == null))
+				{
+					this._producer = new List<Producer_Type>();
+				}
+				return this._producer;
+			}
+			set
+			{
+				this._producer = value;
+			}
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("InsuredOrPrincipal", Order=14)]
+		public List<InsuredOrPrincipal_Type> InsuredOrPrincipal
+		{
+			get
+			{
+				if ((this._insuredOrPrincipal == null))
+				{
+					this._insuredOrPrincipal = new List<InsuredOrPrincipal_Type>();
+				}
+				return this._insuredOrPrincipal;
+			}
+			set
+			{
+				this._insuredOrPrincipal = value;
+			}
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("MiscParty", Order=15)]
+		public List<MiscParty_Type> MiscParty
+		{
+			get
+			{
+				if ((this._miscParty == null))
+				{
+					this._miscParty = new List<MiscParty_Type>();
+				}
+				return this._miscParty;
+			}
+			set
+			{
+				this._miscParty = value;
+			}
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("CommlPolicy", Order=16)]
+		public CommlPolicy_Type CommlPolicy
+		{
+			get;
+			set;
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("Location", Order=17)]
+		public List<Location_Type> Location
+		{
+			get
+			{
+				if ((this._location == null))
+				{
+					this._location = new List<Location_Type>();
+				}
+				return this._location;
+			}
+			set
+			{
+				this._location = value;
+			}
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("GeneralLiabilityLineBusiness", Order=18)]
+		public GeneralLiabilityLineBusiness_Type GeneralLiabilityLineBusiness
+		{
+			get;
+			set;
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("CommlSubLocation", Order=19)]
+		public List<CommlSubLocation_Type> CommlSubLocation
+		{
+			get
+			{
+				if ((this._commlSubLocation == null))
+				{
+					this._commlSubLocation = new List<CommlSubLocation_Type>();
+				}
+				return this._commlSubLocation;
+			}
+			set
+			{
+				this._commlSubLocation = value;
+			}
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("RemarkText", Order=20)]
+		public List<RemarkText> RemarkText
+		{
+			get
+			{
+				if ((this._remarkText == null))
+				{
+					this._remarkText = new List<RemarkText>();
+				}
+				return this._remarkText;
+			}
+			set
+			{
+				this._remarkText = value;
+			}
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("FileAttachmentInfo", Order=21)]
+		public List<FileAttachmentInfo_Type> FileAttachmentInfo
+		{
+			get
+			{
+				if ((this._fileAttachmentInfo == null))
+				{
+					this._fileAttachmentInfo = new List<FileAttachmentInfo_Type>();
+				}
+				return this._fileAttachmentInfo;
+			}
+			set
+			{
+				this._fileAttachmentInfo = value;
+			}
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("BusinessPurposeTypeCd", Order=22)]
+		public CycleBusinessPurpose BusinessPurposeTypeCd
+		{
+			get;
+			set;
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("CancelNonRenewInfo", Order=23)]
+		public CancelNonRenewInfo_Type CancelNonRenewInfo
+		{
+			get;
+			set;
+		}
+		
+		/// <summary>
+		/// XSD content model information
+		/// </summary>
+		[XmlElementAttribute("ReinstateInfo", Order=24)]
+		public ReinstateInfo_Type ReinstateInfo
+		{
+			get;
+			set;
+		}
+		
+		private static XmlSerializer SerializerXml
+		{
+			get
+			{
+				if ((_serializerXml == null))
+				{
+					_serializerXml = new XmlSerializerFactory().CreateSerializer(typeof(GeneralLiabilityPolicyFullImageNotify_Type));
+				}
+				return _serializerXml;
+			}
+		}
+		
+		public virtual bool ShouldSerializeBroadLOBCd()
+		{
+			if (_shouldSerializeBroadLOBCd)
+			{
+				return true;
+			}
+			return (((int)(this.BroadLOBCd)) != 0);
+		}
+		
+		public virtual bool ShouldSerializeACORDStandardVersionCd()
+		{
+			if (_shouldSerializeACORDStandardVersionCd)
+			{
+				return true;
+			}
+			return (((int)(this.ACORDStandardVersionCd)) != 0);
+		}
+		
+		public virtual bool ShouldSerializeBusinessPurposeTypeCd()
+		{
+			if (_shouldSerializeBusinessPurposeTypeCd)
+			{
+				return true;
+			}
+			return (((int)(this.BusinessPurposeTypeCd)) != 0);
+		}
+		
+		/// <summary>
+		/// Serializes current GeneralLiabilityPolicyFullImageNotify_Type object into an XML document
+		/// </summary>
+		/// <returns>string XML value</returns>
+		public virtual string Serialize()
+		{
+			System.IO.StreamReader streamReader = null;
+			System.IO.MemoryStream memoryStream = null;
+			try
+			{
+				memoryStream = new System.IO.MemoryStream();
+				XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+				XmlWriter xmlWriter = XmlWriter.Create(memoryStream, xmlWriterSettings);
+				// Use this instance in the serializer
+				SerializerXml.Serialize(xmlWriter, this);
+				memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+				streamReader = new System.IO.StreamReader(memoryStream);
+				return streamReader.ReadToEnd();
+			}
+			finally
+			{
+				if ((streamReader != null))
+				{
+					streamReader.Dispose();
+				}
+				if ((memoryStream != null))
+				{
+					memoryStream.Dispose();
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Deserializes workflow markup into an GeneralLiabilityPolicyFullImageNotify_Type object
+		/// </summary>
+		/// <param name="input">string workflow markup to deserialize</param>
+		/// <param name="obj">Output GeneralLiabilityPolicyFullImageNotify_Type object</param>
+		/// <param name="exception">output Exception value if deserialize failed</param>
+		/// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+		public static bool Deserialize(string input, out GeneralLiabilityPolicyFullImageNotify_Type obj, out System.Exception exception)
+		{
+			exception = null;
+			obj = null;
+			try
+			{
+				obj = Deserialize(input);
+				return true;
+			}
+			catch (System.Exception ex)
+			{
+				exception = ex;
+				return false;
+			}
+		}
+		
+		public static bool Deserialize(string input, out GeneralLiabilityPolicyFullImageNotify_Type obj)
+		{
+			System.Exception exception = null;
+			return Deserialize(input, out obj, out exception);
+		}
+		
+		public static GeneralLiabilityPolicyFullImageNotify_Type Deserialize(string input)
+		{
+			System.IO.StringReader stringReader = null;
+			try
+			{
+				stringReader = new System.IO.StringReader(input);
+				return ((GeneralLiabilityPolicyFullImageNotify_Type)(SerializerXml.Deserialize(XmlReader.Create(stringReader))));
+			}
+			finally
+			{
+				if ((stringReader != null))
+				{
+					stringReader.Dispose();
+				}
+			}
+		}
+		
+		public static GeneralLiabilityPolicyFullImageNotify_Type Deserialize(System.IO.Stream s)
+		{
+			return ((GeneralLiabilityPolicyFullImageNotify_Type)(SerializerXml.Deserialize(s)));
+		}
+		
+		/// <summary>
+		/// Serializes current GeneralLiabilityPolicyFullImageNotify_Type object into file
+		/// </summary>
+		/// <param name="fileName">full name of the file</param>
+		/// <param name="exception">output Exception value if failed</param>
+		/// <returns>true if can serialize and save into file; otherwise, false</returns>
+		public virtual bool SaveToFile(string fileName, out System.Exception exception)
+		{
+			exception = null;
+			try
+			{
+				SaveToFile(fileName);
+				return true;
+			}
+			catch (System.Exception e)
+			{
+				exception = e;
+				return false;
+			}
+		}
+		
+		public virtual void SaveToFile(string fileName)
+		{
+			System.IO.StreamWriter streamWriter = null;
+			try
+			{
+				string xmlString = Serialize();
+				System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+				streamWriter = xmlFile.CreateText();
+				streamWriter.WriteLine(xmlString);
+				streamWriter.Close();
+			}
+			finally
+			{
+				if ((streamWriter != null))
+				{
+					streamWriter.Dispose();
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Deserializes xml markup from file into an GeneralLiabilityPolicyFullImageNotify_Type object
+		/// </summary>
+		/// <param name="fileName">string xml file to load and deserialize</param>
+		/// <param name="obj">Output GeneralLiabilityPolicyFullImageNotify_Type object</param>
+		/// <param name="exception">output Exception value if deserialize failed</param>
+		/// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+		public static bool LoadFromFile(string fileName, out GeneralLiabilityPolicyFullImageNotify_Type obj, out System.Exception exception)
+		{
+			exception = null;
+			obj = null;
+			try
+			{
+				obj = LoadFromFile(fileName);
+				return true;
+			}
+			catch (System.Exception ex)
+			{
+				exception = ex;
+				return false;
+			}
+		}
+		
+		public static bool LoadFromFile(string fileName, out GeneralLiabilityPolicyFullImageNotify_Type obj)
+		{
+			System.Exception exception = null;
+			return LoadFromFile(fileName, out obj, out exception);
+		}
+		
+		public static GeneralLiabilityPolicyFullImageNotify_Type LoadFromFile(string fileName)
+		{
+			System.IO.FileStream file = null;
+			System.IO.StreamReader sr = null;
+			try
+			{
+				file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+				sr = new System.IO.StreamReader(file);
+				string xmlString = sr.ReadToEnd();
+				sr.Close();
+				file.Close();
+				return Deserialize(xmlString);
+			}
+			finally
+			{
+				if ((file != null))
+				{
+					file.Dispose();
+				}
+				if ((sr != null))
+				{
+					sr.Dispose();
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,504 @@
+namespace AcordXML_v0127
+{
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=true)]
+    public class GeneralLiabilityPolicyFullImageUpdateReinstateRq_Type
+    {
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public DateTime TransactionRequestDt { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public DateTime TransactionEffectiveDt { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd { get; set; }
+
+		[System.Xml.Serialization.XmlElement("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList 
+        { 
+            get
+            {
+                if ((this._codeList == null))
+                {
+                    this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set
+            {
+                this._codeList = value;
+            }
+        }
+
+		[System.Xml.Serialization.XmlElement("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate 
+        { 
+            get
+            {
+                if ((this._conversionRate == null))
+                {
+                    this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set
+            {
+                this._conversionRate = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public BroadLineBusiness BroadLOBCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public Boolean PendManualProcessingInd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public Boolean AppetiteRequestInd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public SaveStatus SaveIndicationCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public ReinstateInfo_Type ReinstateInfo { get; set; }
+
+		[System.Xml.Serialization.XmlElement("ChangeStatus", Order=15)]
+        public System.Collections.Generic.List<ChangeStatus_Type> ChangeStatus 
+        { 
+            get
+            {
+                if ((this._changeStatus == null))
+                {
+                    this._changeStatus = new System.Collections.Generic.List<ChangeStatus_Type>();
+                }
+                return this._changeStatus;
+            }
+            set
+            {
+                this._changeStatus = value;
+            }
+        }
+
+		[System.Xml.Serialization.XmlElement("ModInfo", Order=16)]
+        public System.Collections.Generic.List<ModInfo_Type> ModInfo 
+        { 
+            get
+            {
+                if ((this._modInfo == null))
+                {
+                    this._modInfo = new System.Collections.Generic.List<ModInfo_Type>();
+                }
+                return this._modInfo;
+            }
+            set
+            {
+                this._modInfo = value;
+            }
+        }
+
+		[System.Xml.Serialization.XmlElement("Producer", Order=17)]
+        public System.Collections.Generic.List<Producer_Type> Producer 
+        { 
+            get
+            {
+                if ((this._producer == null))
+                {
+                    this._producer = new System.Collections.Generic.List<Producer_Type>();
+                }
+                return this._producer;
+            }
+            set
+            {
+                this._producer = value;
+            }
+        }
+
+		[System.Xml.Serialization.XmlElement("InsuredOrPrincipal", Order=18)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal 
+        { 
+            get
+            {
+                if ((this._insuredOrPrincipal == null))
+                {
+                    this._insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+                }
+                return this._insuredOrPrincipal;
+            }
+            set
+            {
+                this._insuredOrPrincipal = value;
+            }
+        }
+
+		[System.Xml.Serialization.XmlElement("MiscParty", Order=19)]
+        public System.Collections.Generic.List<MiscParty_Type> MiscParty 
+        { 
+            get
+            {
+                if ((this._miscParty == null))
+                {
+                    this._miscParty = new System.Collections.Generic.List<MiscParty_Type>();
+                }
+                return this._miscParty;
+            }
+            set
+            {
+                this._miscParty = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+        public CommlPolicy_Type CommlPolicy { get; set; }
+
+		[System.Xml.Serialization.XmlElement("Location", Order=21)]
+        public System.Collections.Generic.List<Location_Type> Location 
+        { 
+            get
+            {
+                if ((this._location == null))
+                {
+                    this._location = new System.Collections.Generic.List<Location_Type>();
+                }
+                return this._location;
+            }
+            set
+            {
+                this._location = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=22)]
+        public GeneralLiabilityLineBusiness_Type GeneralLiabilityLineBusiness { get; set; }
+
+		[System.Xml.Serialization.XmlElement("CommlSubLocation", Order=23)]
+        public System.Collections.Generic.List<CommlSubLocation_Type> CommlSubLocation 
+        { 
+            get
+            {
+                if ((this._commlSubLocation == null))
+                {
+                    this._commlSubLocation = new System.Collections.Generic.List<CommlSubLocation_Type>();
+                }
+                return this._commlSubLocation;
+            }
+            set
+            {
+                this._commlSubLocation = value;
+            }
+        }
+
+		[System.Xml.Serialization.XmlElement("RemarkText", Order=24)]
+        public System.Collections.Generic.List<RemarkText> RemarkText 
+        { 
+            get
+            {
+                if ((this._remarkText == null))
+                {
+                    this._remarkText = new System.Collections.Generic.List<RemarkText>();
+                }
+                return this._remarkText;
+            }
+            set
+            {
+                this._remarkText = value;
+            }
+        }
+
+		[System.Xml.Serialization.XmlElement("FileAttachmentInfo", Order=25)]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo 
+        { 
+            get
+            {
+                if ((this._fileAttachmentInfo == null))
+                {
+                    this._fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+                }
+                return this._fileAttachmentInfo;
+            }
+            set
+            {
+                this._fileAttachmentInfo = value;
+            }
+        }
+
+        private bool _shouldSerializeSaveIndicationCd;
+
+        private bool _shouldSerializeFormsRequestedCd;
+
+        private bool _shouldSerializeACORDStandardVersionCd;
+
+        private bool _shouldSerializeBroadLOBCd;
+
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+        private System.Collections.Generic.List<ChangeStatus_Type> _changeStatus;
+        private System.Collections.Generic.List<ModInfo_Type> _modInfo;
+        private System.Collections.Generic.List<Producer_Type> _producer;
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+        private System.Collections.Generic.List<MiscParty_Type> _miscParty;
+        private System.Collections.Generic.List<Location_Type> _location;
+        private System.Collections.Generic.List<CommlSubLocation_Type> _commlSubLocation;
+        private System.Collections.Generic.List<RemarkText> _remarkText;
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+        private static System.Xml.Serialization.XmlSerializer SerializerXml
+        {
+            get
+            {
+                if ((_serializerXml == null))
+                {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(GeneralLiabilityPolicyFullImageUpdateReinstateRq_Type));
+                }
+                return _serializerXml;
+            }
+        }
+
+        /// <summary>
+        /// Use this property to determine if the BroadLOBCd property is set when called by the <see cref="Serialize"/> method.
+        /// </summary>
+        public virtual bool ShouldSerializeBroadLOBCd()
+        {
+            if (this._shouldSerializeBroadLOBCd)
+            {
+                return true;
+            }
+            return ((System.Int32)this.BroadLOBCd) != default(System.Int32);
+        }
+        /// <summary>
+        /// Use this property to determine if the ACORDStandardVersionCd property is set when called by the <see cref="Serialize"/> method.
+        /// </summary>
+        public virtual bool ShouldSerializeACORDStandardVersionCd()
+        {
+            if (this._shouldSerializeACORDStandardVersionCd)
+            {
+                return true;
+            }
+            return ((System.Int32)this.ACORDStandardVersionCd) != default(System.Int32);
+        }
+        /// <summary>
+        /// Use this property to determine if the FormsRequestedCd property is set when called by the <see cref="Serialize"/> method.
+        /// </summary>
+        public virtual bool ShouldSerializeFormsRequestedCd()
+        {
+            if (this._shouldSerializeFormsRequestedCd)
+            {
+                return true;
+            }
+            return ((System.Int32)this.FormsRequestedCd) != default(System.Int32);
+        }
+        /// <summary>
+        /// Use this property to determine if the SaveIndicationCd property is set when called by the <see cref="Serialize"/> method.
+        /// </summary>
+        public virtual bool ShouldSerializeSaveIndicationCd()
+        {
+            if (this._shouldSerializeSaveIndicationCd)
+            {
+                return true;
+            }
+            return ((System.Int32)this.SaveIndicationCd) != default(System.Int32);
+        }
+
+        /// <summary>
+        /// Serializes current GeneralLiabilityPolicyFullImageUpdateReinstateRq_Type object into an XML encoded string.
+        /// </summary>
+        /// <returns>string XML value</returns>
+        public virtual string Serialize()
+        {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try
+            {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally
+            {
+                if ((streamReader != null))
+                {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null))
+                {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Deserializes workflow markup into an GeneralLiabilityPolicyFullImageUpdateReinstateRq_Type object
+        /// </summary>
+        /// <param name="input">string workflow markup to deserialize</param>
+        /// <param name="obj">Output GeneralLiabilityPolicyFullImageUpdateReinstateRq_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool Deserialize(string input, out GeneralLiabilityPolicyFullImageUpdateReinstateRq_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool Deserialize(string input, out GeneralLiabilityPolicyFullImageUpdateReinstateRq_Type obj)
+        {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+
+        public static GeneralLiabilityPolicyFullImageUpdateReinstateRq_Type Deserialize(string input)
+        {
+            System.IO.StringReader stringReader = null;
+            try
+            {
+                stringReader = new System.IO.StringReader(input);
+                return ((GeneralLiabilityPolicyFullImageUpdateReinstateRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally
+            {
+                if ((stringReader != null))
+                {
+                    stringReader.Dispose();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Deserializes workflow markup into an GeneralLiabilityPolicyFullImageUpdateReinstateRq_Type object
+        /// </summary>
+        /// <param name="s">Stream to read the XML document from.</param>
+        /// <returns>The GeneralLiabilityPolicyFullImageUpdateReinstateRq_Type object being deserialized.</returns>
+        public static GeneralLiabilityPolicyFullImageUpdateReinstateRq_Type Deserialize(System.IO.Stream s)
+        {
+            return ((GeneralLiabilityPolicyFullImageUpdateReinstateRq_Type)(SerializerXml.Deserialize(s)));
+        }
+
+        /// <summary>
+        /// Serializes current GeneralLiabilityPolicyFullImageUpdateReinstateRq_Type object into file
+        /// </summary>
+        /// <param name="fileName">full path of outupt xml file</param>
+        /// <param name="exception">output Exception value if failed</param>
+        /// <returns>true if can serialize and save into file; otherwise, false</returns>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            exception = null;
+            try
+            {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e)
+            {
+                exception = e;
+                return false;
+            }
+        }
+
+        public virtual void SaveToFile(string fileName)
+        {
+            System.IO.StreamWriter streamWriter = null;
+            try
+            {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally
+            {
+                if ((streamWriter != null))
+                {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Deserializes xml markup from file into an GeneralLiabilityPolicyFullImageUpdateReinstateRq_Type object
+        /// </summary>
+        /// <param name="fileName">string xml file to load and deserialize</param>
+        /// <param name="obj">Output GeneralLiabilityPolicyFullImageUpdateReinstateRq_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool LoadFromFile(string fileName, out GeneralLiabilityPolicyFullImageUpdateReinstateRq_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, out GeneralLiabilityPolicyFullImageUpdateReinstateRq_Type obj)
+        {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+
+        public static GeneralLiabilityPolicyFullImageUpdateReinstateRq_Type LoadFromFile(string fileName)
+        {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try
+            {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally
+            {
+                if ((file != null))
+                {
+                    file.Dispose();
+                }
+                if ((sr != null))
+                {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,518 @@
+#pragma warning disable 1591
+
+namespace AcordXML_v0127
+{
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("GeneralLiabilityPolicyReplaceRenewRq", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GeneralLiabilityPolicyReplaceRenewRq_Type
+    {
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement(DataType="token", Order=0)]
+        public string RqUID { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement(Order=2)]
+        public System.DateTime TransactionRequestDt { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement(Order=3)]
+        public System.DateTime TransactionEffectiveDt { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList
+        {
+            get
+            {
+                if ((this._codeList == null))
+                {
+                    this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set
+            {
+               this._codeList = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement(Order=4)]
+        public OpenEnum CurCd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate
+        {
+            get
+            {
+                if ((this._conversionRate == null))
+                {
+                    this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set
+            {
+               this._conversionRate = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement(Order=7)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement(Order=8)]
+        public BroadLineBusiness BroadLOBCd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement(Order=10)]
+        public bool PendManualProcessingInd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement(Order=11)]
+        public bool AppetiteRequestInd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement(Order=12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement(Order=13)]
+        public SaveStatus SaveIndicationCd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement("ChangeStatus", Order=14)]
+        public System.Collections.Generic.List<ChangeStatus_Type> ChangeStatus
+        {
+            get
+            {
+                if ((this._changeStatus == null))
+                {
+                    this._changeStatus = new System.Collections.Generic.List<ChangeStatus_Type>();
+                }
+                return this._changeStatus;
+            }
+            set
+            {
+               this._changeStatus = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement("ReplacementInfo", Order=15)]
+        public System.Collections.Generic.List<ReplacementInfo_Type> ReplacementInfo
+        {
+            get
+            {
+                if ((this._replacementInfo == null))
+                {
+                    this._replacementInfo = new System.Collections.Generic.List<ReplacementInfo_Type>();
+                }
+                return this._replacementInfo;
+            }
+            set
+            {
+               this._replacementInfo = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement("Producer", Order=16)]
+        public System.Collections.Generic.List<Producer_Type> Producer
+        {
+            get
+            {
+                if ((this._producer == null))
+                {
+                    this._producer = new System.Collections.Generic.List<Producer_Type>();
+                }
+                return this._producer;
+            }
+            set
+            {
+               this._producer = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement("InsuredOrPrincipal", Order=17)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal
+        {
+            get
+            {
+                if ((this._insuredOrPrincipal == null))
+                {
+                    this._insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+                }
+                return this._insuredOrPrincipal;
+            }
+            set
+            {
+               this._insuredOrPrincipal = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement("MiscParty", Order=18)]
+        public System.Collections.Generic.List<MiscParty_Type> MiscParty
+        {
+            get
+            {
+                if ((this._miscParty == null))
+                {
+                    this._miscParty = new System.Collections.Generic.List<MiscParty_Type>();
+                }
+                return this._miscParty;
+            }
+            set
+            {
+               this._miscParty = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement(Order=19)]
+        public CommlPolicy_Type CommlPolicy{get;set;}
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement("Location", Order=20)]
+        public System.Collections.Generic.List<Location_Type> Location
+        {
+            get
+            {
+                if ((this._location == null))
+                {
+                    this._location = new System.Collections.Generic.List<Location_Type>();
+                }
+                return this._location;
+            }
+            set
+            {
+               this._location = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement(Order=21)]
+        public GeneralLiabilityLineBusiness_Type GeneralLiabilityLineBusiness{get;set;}
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement("CommlSubLocation", Order=22)]
+        public System.Collections.Generic.List<CommlSubLocation_Type> CommlSubLocation
+        {
+            get
+            {
+                if ((this._commlSubLocation == null))
+                {
+                    this._commlSubLocation = new System.Collections.Generic.List<CommlSubLocation_Type>();
+                }
+                return this._commlSubLocation;
+            }
+            set
+            {
+               this._commlSubLocation = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement("RemarkText", Order=23)]
+        public System.Collections.Generic.List<RemarkText> RemarkText
+        {
+            get
+            {
+                if ((this._remarkText == null))
+                {
+                    this._remarkText = new System.Collections.Generic.List<RemarkText>();
+                }
+                return this._remarkText;
+            }
+            set
+            {
+               this._remarkText = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement("FileAttachmentInfo", Order=24)]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo
+        {
+            get
+            {
+                if ((this._fileAttachmentInfo == null))
+                {
+                    this._fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+                }
+                return this._fileAttachmentInfo;
+            }
+            set
+            {
+               this._fileAttachmentInfo = value;
+            }
+        }
+        
+        private bool _shouldSerializeSaveIndicationCd = false;
+        
+        private bool _shouldSerializeFormsRequestedCd = false;
+        
+        private bool _shouldSerializeACORDStandardVersionCd = false;
+        
+        private bool _shouldSerializeBroadLOBCd = false;
+        
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+        
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+        
+        private System.Collections.Generic.List<ChangeStatus_Type> _changeStatus;
+        
+        private System.Collections.Generic.List<ReplacementInfo_Type> _replacementInfo;
+        
+        private System.Collections.Generic.List<Producer_Type> _producer;
+        
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+        
+        private System.Collections.Generic.List<MiscParty_Type> _miscParty;
+        
+        private System.Collections.Generic.List<Location_Type> _location;
+        
+        private System.Collections.Generic.List<CommlSubLocation_Type> _commlSubLocation;
+        
+        private System.Collections.Generic.List<RemarkText> _remarkText;
+        
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+        
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+        
+        private static System.Xml.Serialization.XmlSerializer SerializerXml
+        {
+            get
+            {
+                if ((_serializerXml == null))
+                {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(GeneralLiabilityPolicyReplaceRenewRq_Type));
+                }
+                return _serializerXml;
+            }
+        }
+
+        public virtual bool ShouldSerializeBroadLOBCd()
+        {
+            if (_shouldSerializeBroadLOBCd) { return true; }
+            return this.BroadLOBCd != 0;
+        }
+
+        public virtual bool ShouldSerializeACORDStandardVersionCd()
+        {
+            if (_shouldSerializeACORDStandardVersionCd) { return true; }
+            return this.ACORDStandardVersionCd != 0;
+        }
+
+        public virtual bool ShouldSerializeFormsRequestedCd()
+        {
+            if (_shouldSerializeFormsRequestedCd) { return true; }
+            return this.FormsRequestedCd != 0;
+        }
+
+        public virtual bool ShouldSerializeSaveIndicationCd()
+        {
+            if (_shouldSerializeSaveIndicationCd) { return true; }
+            return this.SaveIndicationCd != 0;
+        }
+
+        /// <summary>
+        /// Serializes current GeneralLiabilityPolicyReplaceRenewRq_Type object into an XML document
+        /// </summary>
+        /// <returns>string XML value</returns>
+        public virtual string Serialize()
+        {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try
+            {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, settings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally
+            {
+                if ((streamReader != null))
+                {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null))
+                {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes workflow markup into an GeneralLiabilityPolicyReplaceRenewRq_Type object
+        /// </summary>
+        /// <param name="input">string workflow markup to deserialize</param>
+        /// <param name="obj">Output GeneralLiabilityPolicyReplaceRenewRq_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool Deserialize(string input, out GeneralLiabilityPolicyReplaceRenewRq_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool Deserialize(string input, out GeneralLiabilityPolicyReplaceRenewRq_Type obj)
+        {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        public static GeneralLiabilityPolicyReplaceRenewRq_Type Deserialize(string input)
+        {
+            System.IO.StringReader stringReader = null;
+            try
+            {
+                stringReader = new System.IO.StringReader(input);
+                return ((GeneralLiabilityPolicyReplaceRenewRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally
+            {
+                if ((stringReader != null))
+                {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        
+        public static GeneralLiabilityPolicyReplaceRenewRq_Type Deserialize(System.IO.Stream s)
+        {
+            return ((GeneralLiabilityPolicyReplaceRenewRq_Type)(SerializerXml.Deserialize(s)));
+        }
+
+        /// <summary>
+        /// Serializes current GeneralLiabilityPolicyReplaceRenewRq_Type object into file
+        /// </summary>
+        /// <param name="fileName">full path of outupt xml file</param>
+        /// <param name="exception">output Exception value if failed</param>
+        /// <returns>true if can serialize and save into file; otherwise, false</returns>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            exception = null;
+            try
+            {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e)
+            {
+                exception = e;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName)
+        {
+            System.IO.StreamWriter streamWriter = null;
+            try
+            {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally
+            {
+                if ((streamWriter != null))
+                {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes xml markup from file into an GeneralLiabilityPolicyReplaceRenewRq_Type object
+        /// </summary>
+        /// <param name="fileName">string xml file to load and deserialize</param>
+        /// <param name="obj">Output GeneralLiabilityPolicyReplaceRenewRq_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool LoadFromFile(string fileName, out GeneralLiabilityPolicyReplaceRenewRq_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out GeneralLiabilityPolicyReplaceRenewRq_Type obj)
+        {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static GeneralLiabilityPolicyReplaceRenewRq_Type LoadFromFile(string fileName)
+        {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try
+            {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally
+            {
+                if ((file != null))
+                {
+                    file.Dispose();
+                }
+                if ((sr != null))
+                {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}
+#pragma warning restore 1591

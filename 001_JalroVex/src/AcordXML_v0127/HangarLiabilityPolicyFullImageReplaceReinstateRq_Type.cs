@@ -1,0 +1,527 @@
+namespace AcordXML_v0127
+{
+  using System;
+  using System.CodeDom.Compiler;
+  using System.Diagnostics;
+  using System.Xml.Serialization;
+  using System.Xml.Schema;
+  using System.ComponentModel;
+
+
+  /// <summary>
+  /// This message requests issues that are blocking a quote, bind or file reporting. To use this message: 
+  /// -HangarLiabilityPolicyFullImageReplaceReinstateRq to request replacement/reinstatement 
+  /// -ReinstateCd must be ASIS 
+  /// ReinstateAction is required.
+  /// -HangarLiabilityPolicyFullImageReplaceReinstateRs to report replacement/reinstatement results
+  /// </summary>
+  [XmlType(Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")][XmlRoot(Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable = true)]
+  [Serializable()]
+  [DesignerCategory("code")]
+  [DebuggerStepThrough()]
+  [GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+  public class HangarLiabilityPolicyFullImageReplaceReinstateRq_Type
+  {
+
+    /// <summary>
+    /// Transaction Request GUID - Required 
+    /// </summary>
+    [XmlElement(Order = 0, DataType = "token")]
+    public System.String RqUID { get; set; }
+
+    /// <summary>
+    /// Provides specific line of business assigned identifier.  It could be a policy number, bond number or account number 
+    /// </summary>
+    [XmlElement(Order = 1)]
+    public ItemIdInfo_Type ItemIdInfo { get; set; }
+
+    /// <summary>
+    /// Date and time the transaction is submitted (not enter into the database).  Required 
+    /// </summary>
+    [XmlElement(Order = 2)]
+    public System.DateTime TransactionRequestDt { get; set; }
+
+    /// <summary>
+    /// Effective date of transaction.  Required by this transaction 
+    /// </summary>
+    [XmlElement(Order = 3)]
+    public System.DateTime TransactionEffectiveDt { get; set; }
+
+    /// <summary>
+    /// Currency code applies to numeric values in the includedaggregates.  Required 
+    /// </summary>
+    [XmlElement(Order = 4)]
+    public OpenEnum CurCd { get; set; }
+    /// <summary>
+    /// Broad line of business code.
+    /// </summary>
+    public virtual bool ShouldSerializeBroadLOBCd()
+    {
+      if (_shouldSerializeBroadLOBCd)
+        return true;
+
+      return BroadLOBCd != 0;
+    }
+    private bool _shouldSerializeBroadLOBCd;
+
+    /// <summary>
+    /// Indicates the version of the ACORD Standard used to generate the message.  This is critical to be able to validate the message content against the appropriate XSD.   Not required to determine structure, but recommended for Carriers to automate integration to their websites.  
+    /// </summary>
+    public virtual bool ShouldSerializeACORDStandardVersionCd()
+    {
+      if (_shouldSerializeACORDStandardVersionCd)
+        return true;
+
+      return ACORDStandardVersionCd != 0;
+    }
+    private bool _shouldSerializeACORDStandardVersionCd;
+
+    /// <summary>
+    /// Specifies the form version of the RENTADEX (ACORD) message.  Required for forms processing engines.  May not be needed in production for manual processes. 
+    /// </summary>
+    [XmlElement(Order = 7)]
+    public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+
+    /// <summary>
+    /// Broad line of business code.
+    /// </summary>
+    [XmlElement(Order = 8)]
+    public BroadLineBusiness BroadLOBCd { get; set; }
+
+    /// <summary>
+    /// Indicates the version of the ACORD Standard used to generate the message.  This is critical to be able to validate the message content against the appropriate XSD.   Not required to determine structure, but recommended for Carriers to automate integration to their websites.  
+    /// </summary>
+    [XmlElement(Order = 9)]
+    public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+
+    /// <summary>
+    /// If true, pend for manual processing 
+    /// </summary>
+    [XmlElement(Order = 10)]
+    public System.Boolean PendManualProcessingInd { get; set; }
+
+    /// <summary>
+    /// If true, indicates wishes to pend policy for appetite consideration. If false or omitted, the policy will not pend for appetite approval. 
+    /// </summary>
+    [XmlElement(Order = 11)]
+    public System.Boolean AppetiteRequestInd { get; set; }
+
+    /// <summary>
+    /// Indicates the forms requested for the quote
+    /// </summary>
+    public virtual bool ShouldSerializeFormsRequestedCd()
+    {
+      if (_shouldSerializeFormsRequestedCd)
+        return true;
+
+      return FormsRequestedCd != 0;
+    }
+    private bool _shouldSerializeFormsRequestedCd;
+
+    /// <summary>
+    /// Indicates the forms requested for the quote
+    /// </summary>
+    [XmlElement(Order = 12)]
+    public FormsRequested FormsRequestedCd { get; set; }
+    /// <summary>
+    /// Indicates the results of the transaction. Required for response.  
+    /// </summary>
+    public virtual bool ShouldSerializeSaveIndicationCd()
+    {
+      if (_shouldSerializeSaveIndicationCd)
+        return true;
+
+      return SaveIndicationCd != 0;
+    }
+    private bool _shouldSerializeSaveIndicationCd;
+
+    /// <summary>
+    /// Indicates the results of the transaction. Required for response.  
+    /// </summary>
+    [XmlElement(Order = 13)]
+    public SaveStatus SaveIndicationCd { get; set; }
+
+    /// <summary>
+    /// Holds the 'raw' driven codes that the carrier relies on to process entries unique to their business.   
+    /// </summary>
+    [XmlElement("CodeList", Order = 5)]
+    public System.Collections.Generic.List<CodeList_Type> CodeList
+    {
+      get
+      {
+        if(_codeList == null)
+        {
+          _codeList = new System.Collections.Generic.List<CodeList_Type>();
+        }
+        return this._codeList;
+      }
+      set
+      {
+        _codeList = value;
+      }
+    }
+    private System.Collections.Generic.List<CodeList_Type> _codeList;
+
+    /// <summary>
+    /// Used if the request is internationally based or the produce requires the conversion to take place on his system.  If any coverage is in a different currency than the currency code on the request.  This can also be done per vehicle or jurisdiction.  Per line of business 
+    /// </summary>
+    [XmlElement("ConversionRate", Order = 6)]
+    public System.Collections.Generic.List<ConversionRate_Type> ConversionRate
+    {
+      get
+      {
+        if(_conversionRate == null)
+        {
+          _conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+        }
+        return this._conversionRate;
+      }
+      set
+      {
+        _conversionRate = value;
+      }
+    }
+    private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+
+    /// <summary>
+    /// Reinstate type of action to be taken.  For example, 'ASIS'. 
+    /// </summary>
+    [XmlElement(Order = 14)]
+    public ReinstateInfo_Type ReinstateInfo { get; set; }
+
+    /// <summary>
+    /// The 'old' state of the policy before processing 
+    /// </summary>
+    [XmlElement("ChangeStatus", Order = 15)]
+    public System.Collections.Generic.List<ChangeStatus_Type> ChangeStatus
+    {
+      get
+      {
+        if(_changeStatus == null)
+        {
+          _changeStatus = new System.Collections.Generic.List<ChangeStatus_Type>();
+        }
+        return this._changeStatus;
+      }
+      set
+      {
+        _changeStatus = value;
+      }
+    }
+    private System.Collections.Generic.List<ChangeStatus_Type> _changeStatus;
+
+    /// <summary>
+    /// Only if the replacement action is 'Replace'. 
+    /// </summary>
+    [XmlElement("ReplacementInfo", Order = 16)]
+    public System.Collections.Generic.List<ReplacementInfo_Type> ReplacementInfo
+    {
+      get
+      {
+        if(_replacementInfo == null)
+        {
+          _replacementInfo = new System.Collections.Generic.List<ReplacementInfo_Type>();
+        }
+        return this._replacementInfo;
+      }
+      set
+      {
+        _replacementInfo = value;
+      }
+    }
+    private System.Collections.Generic.List<ReplacementInfo_Type> _replacementInfo;
+
+    /// <summary>
+    /// Describes a single producer location/ organization 
+    /// </summary>
+    [XmlElement("Producer", Order = 17)]
+    public System.Collections.Generic.List<Producer_Type> Producer
+    {
+      get
+      {
+        if(_producer == null)
+        {
+          _producer = new System.Collections.Generic.List<Producer_Type>();
+        }
+        return this._producer;
+      }
+      set
+      {
+        _producer = value;
+      }
+    }
+    private System.Collections.Generic.List<Producer_Type> _producer;
+
+    /// <summary>
+    /// Describes a single insured location 
+    /// </summary>
+    [XmlElement("InsuredOrPrincipal", Order = 18)]
+    public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal
+    {
+      get
+      {
+        if(_insuredOrPrincipal == null)
+        {
+          _insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+        }
+        return this._insuredOrPrincipal;
+      }
+      set
+      {
+        _insuredOrPrincipal = value;
+      }
+    }
+    private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+
+    /// <summary>
+    /// This block will contain all locations that are common to the entire LOB. For example, an account with all common locations for liability,inland marine, workers comp, etc. 
+    /// </summary>
+    [XmlElement(Order = 19)]
+    public CommlPolicy_Type CommlPolicy { get; set; }
+
+    /// <summary>
+    /// This block will contain all aggregated information for all locations common to this LOB. 
+    /// </summary>
+    [XmlElement("Location", Order = 20)]
+    public System.Collections.Generic.List<Location_Type> Location
+    {
+      get
+      {
+        if(_location == null)
+        {
+          _location = new System.Collections.Generic.List<Location_Type>();
+        }
+        return this._location;
+      }
+      set
+      {
+        _location = value;
+      }
+    }
+    private System.Collections.Generic.List<Location_Type> _location;
+
+    /// <summary>
+    /// This object aggregates all of the business that will be quoted. This will include a single unit of coverage that has aggregated information. 
+    /// </summary>
+    [XmlElement(Order = 21)]
+    public HangarLiabilityLineBusiness_Type HangarLiabilityLineBusiness { get; set; }
+
+    /// <summary>
+    /// Remarks unique and transient to the transaction.  Only available on certain elements. 
+    /// </summary>
+    [XmlElement("RemarkText", Order = 22)]
+    public System.Collections.Generic.List<RemarkText> RemarkText
+    {
+      get
+      {
+        if(_remarkText == null)
+        {
+          _remarkText = new System.Collections.Generic.List<RemarkText>();
+        }
+        return this._remarkText;
+      }
+      set
+      {
+        _remarkText = value;
+      }
+    }
+    private System.Collections.Generic.List<RemarkText> _remarkText;
+
+    /// <summary>
+    /// Used for any transaction where forms are sent. There is an array of one or more FileAttachmentInfo_Type elements for this Aggregate. This allows multiple forms/documents/pages, etc. to be sent in one transaction. FileAttachmentInfo_Type.FileAttachmentTypeCd identifies the type of form/document/page(s). The forms have to be pre-mapped in the rating system. A list of form types will be available, if needed. FileAttachmentInfo_Type.FileAttachmentFormatCd (format codes) are: PDF, ASCII, Unknown or Other. Embeded File Data (in base64 format) is in FileAttachmentData_Type.EmbeddedFileData. Refer to that Aggregate for additional data on attachments. 
+    /// </summary>
+    [XmlElement("FileAttachmentInfo", Order = 23)]
+    public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo
+    {
+      get
+      {
+        if(_fileAttachmentInfo == null)
+        {
+          _fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+        }
+        return this._fileAttachmentInfo;
+      }
+      set
+      {
+        _fileAttachmentInfo = value;
+      }
+    }
+    private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+
+    public virtual System.String Serialize()
+    {
+      System.IO.StreamReader streamReader = null;
+      System.IO.MemoryStream memoryStream = null;
+      try
+      {
+        memoryStream = new System.IO.MemoryStream();
+        System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+
+        System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(memoryStream, settings);
+        SerializerXml.Serialize(writer, this);
+
+        memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+        streamReader = new System.IO.StreamReader(memoryStream);
+
+        string XmlText = streamReader.ReadToEnd();
+
+        return XmlText;
+      }
+      finally
+      {
+        if (streamReader != null)
+          streamReader.Dispose();
+
+        if (memoryStream != null)
+          memoryStream.Dispose();
+      }
+    }
+
+    /// <summary>
+    /// Deserializes workflow markup into an HangarLiabilityPolicyFullImageReplaceReinstateRq_Type instance.
+    /// </summary>
+    /// <param name="input">
+    /// A string that contains xml.
+    /// </param>
+    /// <param name="obj">
+    /// Output HangarLiabilityPolicyFullImageReplaceReinstateRq_Type instance.
+    /// </param>
+    /// <param name="exception">
+    /// output Exception value if deserialize failed.
+    /// </param>
+    /// <returns>
+    /// true if this XmlSerializer can deserialize the object; otherwise, false.
+    /// </returns>
+    public static System.Boolean Deserialize(System.String input, out HangarLiabilityPolicyFullImageReplaceReinstateRq_Type obj, out System.Exception exception)
+    {
+      exception = null;
+      obj = null;
+      try
+      {
+        obj = Deserialize(input);
+        return true;
+      }
+      catch (System.Exception ex)
+      {
+        exception = ex;
+        return false;
+      }
+    }
+
+    public static System.Boolean Deserialize(System.String input, out HangarLiabilityPolicyFullImageReplaceReinstateRq_Type obj)
+    {
+      System.Exception exception = null;
+      return Deserialize(input, out obj, out exception);
+    }
+
+    public static HangarLiabilityPolicyFullImageReplaceReinstateRq_Type Deserialize(System.String input)
+    {
+      System.IO.StringReader stringReader = null;
+      try
+      {
+        stringReader = new System.IO.StringReader(input);
+        return ((HangarLiabilityPolicyFullImageReplaceReinstateRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+      }
+      finally
+      {
+        if (stringReader != null)
+          stringReader.Dispose();
+      }
+    }
+
+    public static HangarLiabilityPolicyFullImageReplaceReinstateRq_Type Deserialize(System.IO.Stream s)
+    {
+      return ((HangarLiabilityPolicyFullImageReplaceReinstateRq_Type)(SerializerXml.Deserialize(s)));
+    }
+
+    public virtual System.Boolean SaveToFile(System.String fileName, out System.Exception exception)
+    {
+      exception = null;
+      try
+      {
+        SaveToFile(fileName);
+        return true;
+      }
+      catch (System.Exception e)
+      {
+        exception = e;
+        return false;
+      }
+    }
+
+    public virtual void SaveToFile(System.String fileName)
+    {
+      System.IO.StreamWriter streamWriter = null;
+      try
+      {
+        System.String data = Serialize();
+        System.IO.FileInfo file = new System.IO.FileInfo(fileName);
+        streamWriter = file.CreateText();
+        streamWriter.WriteLine(data);
+        streamWriter.Close();
+      }
+      finally
+      {
+        if (streamWriter != null)
+          streamWriter.Dispose();
+      }
+    }
+
+    public static System.Boolean LoadFromFile(System.String fileName, out HangarLiabilityPolicyFullImageReplaceReinstateRq_Type obj, out System.Exception exception)
+    {
+      exception = null;
+      obj = null;
+      try
+      {
+        obj = LoadFromFile(fileName);
+        return true;
+      }
+      catch (System.Exception e)
+      {
+        exception = e;
+        return false;
+      }
+    }
+
+    public static System.Boolean LoadFromFile(System.String fileName, out HangarLiabilityPolicyFullImageReplaceReinstateRq_Type obj)
+    {
+      System.Exception exception = null;
+      return LoadFromFile(fileName, out obj, out exception);
+    }
+
+    public static HangarLiabilityPolicyFullImageReplaceReinstateRq_Type LoadFromFile(System.String fileName)
+    {
+      System.IO.FileStream file = null;
+      System.IO.StreamReader sr = null;
+      try
+      {
+        file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+        sr = new System.IO.StreamReader(file);
+        var fileContents = sr.ReadToEnd();
+        sr.Close();
+        file.Close();
+        return Deserialize(fileContents);
+      }
+      finally
+      {
+        if (file != null)
+          file.Dispose();
+        if (sr != null)
+          sr.Dispose();
+      }
+    }
+    #region XmlSerializers
+    private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+    private static System.Xml.Serialization.XmlSerializer SerializerXml
+    {
+      get
+      {
+        if (_serializerXml == null)
+          _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(HangarLiabilityPolicyFullImageReplaceReinstateRq_Type));
+        return _serializerXml;
+      }
+    }
+    #endregion
+  }
+}

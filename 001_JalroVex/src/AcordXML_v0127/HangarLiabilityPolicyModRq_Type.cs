@@ -1,0 +1,402 @@
+namespace AcordXML_v0127 {
+    using System.Xml.Serialization;
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("HangarLiabilityPolicyModRq", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class HangarLiabilityPolicyModRq_Type {
+
+        private bool _shouldSerializeSaveIndicationCd;
+        private bool _shouldSerializeFormsRequestedCd;
+        private bool _shouldSerializeACORDStandardVersionCd;
+        private bool _shouldSerializeBroadLOBCd;
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+        private System.Collections.Generic.List<ModInfo_Type> _modInfo;
+        private System.Collections.Generic.List<Producer_Type> _producer;
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+        private System.Collections.Generic.List<Location_Type> _location;
+        private System.Collections.Generic.List<RemarkText> _remarkText;
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public DateTime TransactionRequestDt { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public DateTime TransactionEffectiveDt { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList {
+            get {
+                if ((this._codeList == null)) {
+                    this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set {
+                this._codeList = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+            get {
+                if ((this._conversionRate == null)) {
+                    this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set {
+                this._conversionRate = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public BroadLineBusiness BroadLOBCd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public Boolean PendManualProcessingInd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public Boolean AppetiteRequestInd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public SaveStatus SaveIndicationCd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ModInfo", Order=14)]
+        public System.Collections.Generic.List<ModInfo_Type> ModInfo {
+            get {
+                if ((this._modInfo == null)) {
+                    this._modInfo = new System.Collections.Generic.List<ModInfo_Type>();
+                }
+                return this._modInfo;
+            }
+            set {
+                this._modInfo = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Producer", Order=15)]
+        public System.Collections.Generic.List<Producer_Type> Producer {
+            get {
+                if ((this._producer == null)) {
+                    this._producer = new System.Collections.Generic.List<Producer_Type>();
+                }
+                return this._producer;
+            }
+            set {
+                this._producer = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=16)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal {
+            get {
+                if ((this._insuredOrPrincipal == null)) {
+                    this._insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+                }
+                return this._insuredOrPrincipal;
+            }
+            set {
+                this._insuredOrPrincipal = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public CommlPolicy_Type CommlPolicy { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Location", Order=18)]
+        public System.Collections.Generic.List<Location_Type> Location {
+            get {
+                if ((this._location == null)) {
+                    this._location = new System.Collections.Generic.List<Location_Type>();
+                }
+                return this._location;
+            }
+            set {
+                this._location = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public HangarLiabilityLineBusiness_Type HangarLiabilityLineBusiness { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=20)]
+        public System.Collections.Generic.List<RemarkText> RemarkText {
+            get {
+                if ((this._remarkText == null)) {
+                    this._remarkText = new System.Collections.Generic.List<RemarkText>();
+                }
+                return this._remarkText;
+            }
+            set {
+                this._remarkText = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order=21)]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo {
+            get {
+                if ((this._fileAttachmentInfo == null)) {
+                    this._fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+                }
+                return this._fileAttachmentInfo;
+            }
+            set {
+                this._fileAttachmentInfo = value;
+            }
+        }
+
+        private static System.Xml.Serialization.XmlSerializer SerializerXml
+        {
+            get
+            {
+                if ((_serializerXml == null))
+                {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(HangarLiabilityPolicyModRq_Type));
+                }
+                return _serializerXml;
+            }
+        }
+
+        /// <summary>
+        /// Method to conditionally serialize <see cref="BroadLOBCd"/> property
+        /// </summary>
+        public virtual bool ShouldSerializeBroadLOBCd()
+        {
+            if (this._shouldSerializeBroadLOBCd) return true;
+            return BroadLOBCd != ((BroadLineBusiness)(0));
+        }
+
+        /// <summary>
+        /// Method to conditionally serialize <see cref="ACORDStandardVersionCd"/> property
+        /// </summary>
+        public virtual bool ShouldSerializeACORDStandardVersionCd()
+        {
+            if (this._shouldSerializeACORDStandardVersionCd) return true;
+            return ACORDStandardVersionCd != ((ACORDStandardVersion)(0));
+        }
+
+        /// <summary>
+        /// Method to conditionally serialize <see cref="FormsRequestedCd"/> property
+        /// </summary>
+        public virtual bool ShouldSerializeFormsRequestedCd()
+        {
+            if (this._shouldSerializeFormsRequestedCd) return true;
+            return FormsRequestedCd != ((FormsRequested)(0));
+        }
+
+        /// <summary>
+        /// Method to conditionally serialize <see cref="SaveIndicationCd"/> property
+        /// </summary>
+        public virtual bool ShouldSerializeSaveIndicationCd()
+        {
+            if (this._shouldSerializeSaveIndicationCd) return true;
+            return SaveIndicationCd != ((SaveStatus)(0));
+        }
+
+        /// <summary>
+        /// Serializes current HangarLiabilityPolicyModRq_Type object into an XML document
+        /// </summary>
+        /// <returns>string XML value</returns>
+        public virtual System.String Serialize() {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally {
+                if ((streamReader != null)) {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null)) {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Deserializes workflow markup into an HangarLiabilityPolicyModRq_Type object
+        /// </summary>
+        /// <param name="input">string workflow markup to deserialize</param>
+        /// <param name="obj">Output HangarLiabilityPolicyModRq_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool Deserialize(System.String input, out HangarLiabilityPolicyModRq_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Deserializes workflow markup into an HangarLiabilityPolicyModRq_Type object
+        /// </summary>
+        /// <param name="input">string workflow markup to deserialize</param>
+        /// <param name="obj">Output HangarLiabilityPolicyModRq_Type object</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool Deserialize(string input, out HangarLiabilityPolicyModRq_Type obj) {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+
+        public static HangarLiabilityPolicyModRq_Type Deserialize(System.String input) {
+            System.IO.StringReader stringReader = null;
+            try {
+                stringReader = new System.IO.StringReader(input);
+                return ((HangarLiabilityPolicyModRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally {
+                if ((stringReader != null)) {
+                    stringReader.Dispose();
+                }
+            }
+        }
+
+        public static HangarLiabilityPolicyModRq_Type Deserialize(System.IO.Stream s) {
+            return ((HangarLiabilityPolicyModRq_Type)(SerializerXml.Deserialize(s)));
+        }
+
+        /// <summary>
+        /// Saves the current HangarLiabilityPolicyModRq_Type object into a file
+        /// </summary>
+        /// <param name="fileName">full file path</param>
+        /// <param name="exception">output Exception value if failed</param>
+        /// <returns>true if can save the object; otherwise, false</returns>
+        public virtual bool SaveToFile(System.String fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public virtual void SaveToFile(System.String fileName) {
+            System.IO.StreamWriter streamWriter = null;
+            try {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Load an HangarLiabilityPolicyModRq_Type object from an XML file
+        /// </summary>
+        /// <param name="fileName">Full file path</param>
+        /// <param name="obj">Output HangarLiabilityPolicyModRq_Type object</param>
+        /// <param name="exception">output Exception value if failed</param>
+        /// <returns>true if can load the object; otherwise, false</returns>
+        public static bool LoadFromFile(System.String fileName, out HangarLiabilityPolicyModRq_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = default(HangarLiabilityPolicyModRq_Type);
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Load an HangarLiabilityPolicyModRq_Type object from an XML file
+        /// </summary>
+        /// <param name="fileName">Full file path</param>
+        /// <param name="obj">Output HangarLiabilityPolicyModRq_Type object</param>
+        /// <returns>true if can load the object; otherwise, false</returns>
+        public static bool LoadFromFile(string fileName, out HangarLiabilityPolicyModRq_Type obj) {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+
+        public static HangarLiabilityPolicyModRq_Type LoadFromFile(System.String fileName) {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally {
+                if ((file != null)) {
+                    file.Dispose();
+                }
+                if ((sr != null)) {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}

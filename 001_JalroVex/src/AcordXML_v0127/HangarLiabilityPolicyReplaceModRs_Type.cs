@@ -1,0 +1,253 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml;
+using System.Xml.Serialization;
+using System.IO;
+using System.Collections.Generic;
+
+namespace AcordXML_v0127 {
+    [GeneratedCode("System.Xml", "4.8.4084.0")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [XmlRoot("HangarLiabilityPolicyReplaceModRs", Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable = false)]
+    [Serializable]
+    public class HangarLiabilityPolicyReplaceModRs_Type {
+        
+        [XmlElement(Order = 0, DataType = "token")]
+        public string RqUID {
+            get; set;
+        }
+        [XmlElement(Order = 1)]
+        public ItemIdInfo_Type ItemIdInfo {
+            get; set;
+        }
+        [XmlElement(Order = 2)]
+        public DateTime TransactionResponseDt {
+            get; set;
+        }
+        [XmlElement(Order = 3)]
+        public DateTime TransactionEffectiveDt {
+            get; set;
+        }
+        [XmlElement("CodeList", Order = 5)]
+        public List<CodeList_Type> CodeList {
+            get {
+                if (_codeList == null) {
+                    _codeList = new List<CodeList_Type>();
+                }
+                return _codeList;
+            }
+            set {
+                _codeList = value;
+            }
+        }
+        [XmlElement("ConversionRate", Order = 6)]
+        public List<ConversionRate_Type> ConversionRate {
+            get {
+                if (_conversionRate == null) {
+                    _conversionRate = new List<ConversionRate_Type>();
+                }
+                return _conversionRate;
+            }
+            set {
+                _conversionRate = value;
+            }
+        }
+        [XmlElement(Order = 4)]
+        public OpenEnum CurCd {
+            get; set;
+        }
+        [XmlElement(Order = 7)]
+        public MsgStatus_Type MsgStatus {
+            get; set;
+        }
+        [XmlElement(Order = 8)]
+        public AssignedIdentifier RENTADEXEditVersionApplied {
+            get; set;
+        }
+        [XmlElement(Order = 9)]
+        public ACORDStandardVersion ACORDStandardVersionCd {
+            get; set;
+        }
+        [XmlElement(Order = 10)]
+        public Boolean AppetiteRequestInd {
+            get; set;
+        }
+        [XmlElement(Order = 11)]
+        public AppetiteType RiskAppetiteCd {
+            get; set;
+        }
+        [XmlElement(Order = 12)]
+        public FormsRequested FormsRequestedCd {
+            get; set;
+        }
+        [XmlElement(Order = 13)]
+        public URLType ResponseURL {
+            get; set;
+        }
+        [XmlElement(Order = 14)]
+        public SaveStatus SaveIndicationCd {
+            get; set;
+        }
+        [XmlIgnore()]
+        private bool _shouldSerializeSaveIndicationCd = false;
+        [XmlIgnore()]
+        private bool _shouldSerializeFormsRequestedCd = false;
+        [XmlIgnore()]
+        private bool _shouldSerializeRiskAppetiteCd = false;
+        [XmlIgnore()]
+        private bool _shouldSerializeACORDStandardVersionCd = false;
+        [XmlIgnore()]
+        private List<CodeList_Type> _codeList;
+        [XmlIgnore()]
+        private List<ConversionRate_Type> _conversionRate;
+        [XmlIgnore()]
+        private static XmlSerializer _serializerXml;
+        [XmlIgnore()]
+        private static XmlSerializer SerializerXml {
+            get {
+                if ((_serializerXml == null)) {
+                    _serializerXml = new XmlSerializerFactory().CreateSerializer(typeof(HangarLiabilityPolicyReplaceModRs_Type));
+                }
+                return _serializerXml;
+            }
+        }
+        public virtual bool ShouldSerializeACORDStandardVersionCd() {
+            return (_shouldSerializeACORDStandardVersionCd || (ACORDStandardVersionCd != AcordXML_v0127.ACORDStandardVersion.@default));
+        }
+        public virtual bool ShouldSerializeRiskAppetiteCd() {
+            return (_shouldSerializeRiskAppetiteCd || (RiskAppetiteCd != AcordXML_v0127.AppetiteType.@default));
+        }
+        public virtual bool ShouldSerializeFormsRequestedCd() {
+            return (_shouldSerializeFormsRequestedCd || (FormsRequestedCd != AcordXML_v0127.FormsRequested.@default));
+        }
+        public virtual bool ShouldSerializeSaveIndicationCd() {
+            return (_shouldSerializeSaveIndicationCd || (SaveIndicationCd != AcordXML_v0127.SaveStatus.@default));
+        }
+        public virtual string Serialize() {
+            StreamReader streamReader = null;
+            MemoryStream memoryStream = null;
+            try {
+                memoryStream = new MemoryStream();
+                XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+                XmlWriter xmlWriter = XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, SeekOrigin.Begin);
+                streamReader = new StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally {
+                if ((streamReader != null)) {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null)) {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        public static bool Deserialize(string input, out HangarLiabilityPolicyReplaceModRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool Deserialize(string input, out HangarLiabilityPolicyReplaceModRs_Type obj) {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        public static HangarLiabilityPolicyReplaceModRs_Type Deserialize(string input) {
+            StringReader stringReader = null;
+            try {
+                stringReader = new StringReader(input);
+                return ((HangarLiabilityPolicyReplaceModRs_Type)(SerializerXml.Deserialize(XmlReader.Create(stringReader))));
+            }
+            finally {
+                if ((stringReader != null)) {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        
+        public static HangarLiabilityPolicyReplaceModRs_Type Deserialize(System.IO.Stream s) {
+            return ((HangarLiabilityPolicyReplaceModRs_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName) {
+            StreamWriter streamWriter = null;
+            try {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out HangarLiabilityPolicyReplaceModRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out HangarLiabilityPolicyReplaceModRs_Type obj) {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static HangarLiabilityPolicyReplaceModRs_Type LoadFromFile(string fileName) {
+            FileStream file = null;
+            StreamReader sr = null;
+            try {
+                file = new FileStream(fileName, FileMode.Open, FileAccess.Read);
+                sr = new StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally {
+                if ((file != null)) {
+                    file.Dispose();
+                }
+                if ((sr != null)) {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,412 @@
+namespace AcordXML_v0127
+{
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.ComponentModel;
+    using System;
+    using System.Collections.Generic;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("HomePolicyFullImageReinstateRq", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class HomePolicyFullImageReinstateRq_Type
+    {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID {
+            get;
+            set;
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo {
+            get;
+            set;
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList {
+            get {
+return this._codeList ?? (this._codeList = new System.Collections.Generic.List<CodeList_Type>());
+}
+            set {
+                this._codeList = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public DateTime TransactionRequestDt {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public DateTime TransactionEffectiveDt {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+            get {
+return this._conversionRate ?? (this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>());
+}
+            set {
+                this._conversionRate = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public AssignedIdentifier RENTADEXEditVersionApplied {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public BroadLineBusiness BroadLOBCd {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public Boolean PendManualProcessingInd {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public Boolean AppetiteRequestInd {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public SaveStatus SaveIndicationCd {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public ReinstateInfo_Type ReinstateInfo {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Producer", Order=15)]
+        public System.Collections.Generic.List<Producer_Type> Producer {
+            get {
+return this._producer ?? (this._producer = new System.Collections.Generic.List<Producer_Type>());
+}
+            set {
+                this._producer = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=16)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal {
+            get {
+return this._insuredOrPrincipal ?? (this._insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>());
+}
+            set {
+                this._insuredOrPrincipal = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public PersPolicy_Type PersPolicy {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Location", Order=18)]
+        public System.Collections.Generic.List<Location_Type> Location {
+            get {
+return this._location ?? (this._location = new System.Collections.Generic.List<Location_Type>());
+}
+            set {
+                this._location = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public HomeLineBusiness_Type HomeLineBusiness {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=20)]
+        public System.Collections.Generic.List<RemarkText> RemarkText {
+            get {
+return this._remarkText ?? (this._remarkText = new System.Collections.Generic.List<RemarkText>());
+}
+            set {
+                this._remarkText = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order=21)]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo {
+            get {
+return this._fileAttachmentInfo ?? (this._fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>());
+}
+            set {
+                this._fileAttachmentInfo = value;
+            }
+        }
+
+        private bool _shouldSerializeSaveIndicationCd;
+
+        private bool _shouldSerializeFormsRequestedCd;
+
+        private bool _shouldSerializeACORDStandardVersionCd;
+
+        private bool _shouldSerializeBroadLOBCd;
+
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+
+        private System.Collections.Generic.List<Producer_Type> _producer;
+
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+
+        private System.Collections.Generic.List<Location_Type> _location;
+
+        private System.Collections.Generic.List<RemarkText> _remarkText;
+
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+        public virtual bool ShouldSerializeBroadLOBCd()
+        {
+            if ((this._shouldSerializeBroadLOBCd == true))
+            {
+                return true;
+            }
+            return ((int)(this.BroadLOBCd) != 0);
+        }
+        public virtual bool ShouldSerializeACORDStandardVersionCd()
+        {
+            if ((this._shouldSerializeACORDStandardVersionCd == true))
+            {
+                return true;
+            }
+            return ((int)(this.ACORDStandardVersionCd) != 0);
+        }
+        public virtual bool ShouldSerializeFormsRequestedCd()
+        {
+            if ((this._shouldSerializeFormsRequestedCd == true))
+            {
+                return true;
+            }
+            return ((int)(this.FormsRequestedCd) != 0);
+        }
+        public virtual bool ShouldSerializeSaveIndicationCd()
+        {
+            if ((this._shouldSerializeSaveIndicationCd == true))
+            {
+                return true;
+            }
+            return ((int)(this.SaveIndicationCd) != 0);
+        }
+        private static System.Xml.Serialization.XmlSerializer SerializerXml
+        {
+            get
+            {
+                if ((_serializerXml == null))
+                {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(HomePolicyFullImageReinstateRq_Type));
+                }
+                return _serializerXml;
+            }
+        }
+        public virtual string Serialize()
+        {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try
+            {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally
+            {
+                if ((streamReader != null))
+                {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null))
+                {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        public static bool Deserialize(string input, out HomePolicyFullImageReinstateRq_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        public static bool Deserialize(string input, out HomePolicyFullImageReinstateRq_Type obj)
+        {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        public static HomePolicyFullImageReinstateRq_Type Deserialize(string input)
+        {
+            System.IO.StringReader stringReader = null;
+            try
+            {
+                stringReader = new System.IO.StringReader(input);
+                return ((HomePolicyFullImageReinstateRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally
+            {
+                if ((stringReader != null))
+                {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        public static HomePolicyFullImageReinstateRq_Type Deserialize(System.IO.Stream s)
+        {
+            return ((HomePolicyFullImageReinstateRq_Type)(SerializerXml.Deserialize(s)));
+        }
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            exception = null;
+            try
+            {
+                this.SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        public virtual void SaveToFile(string fileName)
+        {
+            System.IO.StreamWriter streamWriter = null;
+            try
+            {
+                string xmlString = this.Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally
+            {
+                if ((streamWriter != null))
+                {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        public static bool LoadFromFile(string fileName, out HomePolicyFullImageReinstateRq_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+        public static bool LoadFromFile(string fileName, out HomePolicyFullImageReinstateRq_Type obj)
+        {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        public static HomePolicyFullImageReinstateRq_Type LoadFromFile(string fileName)
+        {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try
+            {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally
+            {
+                if ((file != null))
+                {
+                    file.Dispose();
+                }
+                if ((sr != null))
+                {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}

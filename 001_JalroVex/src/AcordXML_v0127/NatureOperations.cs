@@ -1,0 +1,41 @@
+using System;
+using System.Xml.Serialization;
+
+namespace AcordXML_v0127
+{
+    [Serializable()]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.4084.0")]
+    [XmlType(Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [XmlRootAttribute("OperationsRoleCd", Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable = false)]
+    public enum NatureOperations
+    {
+
+        Boring,
+
+        Brazing,
+
+        Construction,
+
+        Drilling,
+
+        Excavation,
+
+        Fabrication,
+
+        Framing,
+
+        Painting,
+
+        Paving,
+
+        Remodeling,
+
+        Renovations,
+
+        Roofing,
+
+        Surveying,
+
+        Welding,
+    }
+}

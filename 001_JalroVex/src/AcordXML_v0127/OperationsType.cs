@@ -1,0 +1,61 @@
+using System;
+using System.Xml.Serialization;
+
+namespace AcordXML_v0127
+{
+    [Serializable()]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.4084.0")]
+    [XmlType(Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [XmlRootAttribute("OperationsCd", Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable = false)]
+    public enum OperationsType
+    {
+
+        CHART,
+
+        ENGOVH,
+
+        FOOD,
+
+        FOODD,
+
+        FOODN,
+
+        FUEL,
+
+        HELR,
+
+        LIQUR,
+
+        OFFPR,
+
+        OT,
+
+        PAINT,
+
+        PARK,
+
+        PART,
+
+        PROP,
+
+        RENT,
+
+        RENTI,
+
+        REPSVC,
+
+        REST,
+
+        RL,
+
+        SALEN,
+
+        SALEU,
+
+        SVCIN,
+
+        TIED,
+
+        WL,
+    }
+}

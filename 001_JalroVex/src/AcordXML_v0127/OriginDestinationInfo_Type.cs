@@ -1,0 +1,139 @@
+namespace AcordXML_v0127 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("OriginDestinationInfo", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class OriginDestinationInfo_Type {
+        private System.Collections.Generic.List<Addr_Type> _addr;
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public CInfinite OriginDesc { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public CInfinite DestinationDesc { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="ID", AttributeName="id")]
+        public string Id { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Addr", Order=2)]
+        public System.Collections.Generic.List<Addr_Type> Addr {
+            get {
+                if ((_addr == null)) {
+                    _addr = new System.Collections.Generic.List<Addr_Type>();
+                }
+
+                return _addr;
+            }
+            set {
+                _addr = value;
+            }
+        }
+
+        private static System.Xml.Serialization.XmlSerializer SerializerXml {
+            get {
+                if ((_serializerXml == null)) {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(OriginDestinationInfo_Type));
+                }
+
+                return _serializerXml;
+            }
+        }
+
+        public virtual string Serialize() {
+            using (System.IO.MemoryStream memoryStream = new System.IO.MemoryStream()) {
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings());
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                using (System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream)) {
+                    return streamReader.ReadToEnd();
+                }
+            }
+        }
+
+        public static bool Deserialize(string input, out OriginDestinationInfo_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool Deserialize(string input, out OriginDestinationInfo_Type obj) {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+
+        public static OriginDestinationInfo_Type Deserialize(string input) {
+            using (System.IO.StringReader stringReader = new System.IO.StringReader(input)) {
+                return ((OriginDestinationInfo_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+        }
+
+        public static OriginDestinationInfo_Type Deserialize(System.IO.Stream s) {
+            return ((OriginDestinationInfo_Type)(SerializerXml.Deserialize(s)));
+        }
+
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public virtual void SaveToFile(string fileName) {
+            string xml = Serialize();
+            System.IO.FileInfo fileInfo = new System.IO.FileInfo(fileName);
+            using (System.IO.StreamWriter streamWriter = fileInfo.CreateText()) {
+                streamWriter.WriteLine(xml);
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, out OriginDestinationInfo_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, out OriginDestinationInfo_Type obj) {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+
+        public static OriginDestinationInfo_Type LoadFromFile(string fileName) {
+            string xml;
+            using (System.IO.FileStream fileStream = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+            using (System.IO.StreamReader streamReader = new System.IO.StreamReader(fileStream)) {
+                xml = streamReader.ReadToEnd();
+            }
+
+            return Deserialize(xml);
+        }
+    }
+}

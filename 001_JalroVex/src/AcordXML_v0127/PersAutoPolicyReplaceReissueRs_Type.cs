@@ -1,0 +1,353 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Xml;
+using System.Xml.Serialization;
+using System.ComponentModel.DataAnnotations;
+
+
+namespace AcordXML_v0127 {
+   /// <summary>
+   /// A request response for an automobile policy replace or reissue response request.
+   ///<para>ACORD.PersAutoPolicyReplaceReissueRs_Type</para>
+   ///</summary>
+   [System.Serializable()]
+   [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+   [System.Diagnostics.DebuggerStepThroughAttribute()]
+   [System.ComponentModel.DesignerCategoryAttribute("code")]
+   [XmlType(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+   [XmlRoot("PersAutoPolicyReplaceReissueRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+   public class PersAutoPolicyReplaceReissueRs_Type {
+      
+      #region Private Fields
+      
+      #region Shared Fields
+      
+      private static System.Xml.Serialization.XmlSerializer _serializerXml;
+      
+      #endregion
+      
+      #region Instance Fields
+      
+      private bool _shouldSerializeSaveIndicationCd;
+      
+      private bool _shouldSerializeFormsRequestedCd;
+      
+      private bool _shouldSerializeRiskAppetiteCd;
+      
+      private bool _shouldSerializeACORDStandardVersionCd;
+      
+      private System.Collections.Generic.List<CodeList_Type> _codeList;
+      
+      private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+      
+      #endregion
+      
+      #endregion
+      
+      #region Public Properties
+      
+      [XmlElement(Order=0, DataType="token")]
+      public string RqUID {
+         get;
+         set;
+      }
+      
+      [XmlElement(Order=1)]
+      public ItemIdInfo_Type ItemIdInfo {
+         get;
+         set;
+      }
+      
+      [XmlElement(Order=2)]
+      public DateTime TransactionResponseDt {
+         get;
+         set;
+      }
+      
+      [XmlElement(Order=3)]
+      public DateTime TransactionEffectiveDt {
+         get;
+         set;
+      }
+      
+      [XmlElement(Order=4)]
+      public OpenEnum CurCd {
+         get;
+         set;
+      }
+      
+      [XmlElement("CodeList", Order=5)]
+      public System.Collections.Generic.List<CodeList_Type> CodeList {
+         get {
+            if ((this._codeList == null)) {
+               this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+            }
+            return this._codeList;
+         }
+         set {
+            this._codeList = value;
+         }
+      }
+      
+      [XmlElement("ConversionRate", Order=6)]
+      public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+         get {
+            if ((this._conversionRate == null)) {
+               this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+            }
+            return this._conversionRate;
+         }
+         set {
+            this._conversionRate = value;
+         }
+      }
+      
+      [XmlElement(Order=7)]
+      public MsgStatus_Type MsgStatus {
+         get;
+         set;
+      }
+      
+      [XmlElement(Order=8)]
+      public AssignedIdentifier RENTADEXEditVersionApplied {
+         get;
+         set;
+      }
+      
+      [XmlElement(Order=9)]
+      public ACORDStandardVersion ACORDStandardVersionCd {
+         get;
+         set;
+      }
+      
+      [XmlElement(Order=10)]
+      public Boolean AppetiteRequestInd {
+         get;
+         set;
+      }
+      
+      [XmlElement(Order=11)]
+      public AppetiteType RiskAppetiteCd {
+         get;
+         set;
+      }
+      
+      [XmlElement(Order=12)]
+      public FormsRequested FormsRequestedCd {
+         get;
+         set;
+      }
+      
+      [XmlElement(Order=13)]
+      public URLType ResponseURL {
+         get;
+         set;
+      }
+      
+      [XmlElement(Order=14)]
+      public SaveStatus SaveIndicationCd {
+         get;
+         set;
+      }
+      
+      #region XmlSerializer Factory Methods
+      
+      private static System.Xml.Serialization.XmlSerializer SerializerXml {
+         get {
+            if ((PersAutoPolicyReplaceReissueRs_Type._serializerXml == null)) {
+               PersAutoPolicyReplaceReissueRs_Type._serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(PersAutoPolicyReplaceReissueRs_Type));
+            }
+            return PersAutoPolicyReplaceReissueRs_Type._serializerXml;
+         }
+      }
+      
+      #endregion
+      
+      #endregion
+      
+      #region Public ShouldSerialize Methods
+      
+      public virtual bool ShouldSerializeACORDStandardVersionCd() {
+         if (this._shouldSerializeACORDStandardVersionCd) {
+            return true;
+         }
+         return (this.ACORDStandardVersionCd != AcordXML_v0127.ACORDStandardVersion.Item);
+      }
+      
+      public virtual bool ShouldSerializeRiskAppetiteCd() {
+         if (this._shouldSerializeRiskAppetiteCd) {
+            return true;
+         }
+         return (this.RiskAppetiteCd != AcordXML_v0127.AppetiteType.Item);
+      }
+      
+      public virtual bool ShouldSerializeFormsRequestedCd() {
+         if (this._shouldSerializeFormsRequestedCd) {
+            return true;
+         }
+         return (this.FormsRequestedCd != AcordXML_v0127.FormsRequested.Item);
+      }
+      
+      public virtual bool ShouldSerializeSaveIndicationCd() {
+         if (this._shouldSerializeSaveIndicationCd) {
+            return true;
+         }
+         return (this.SaveIndicationCd != AcordXML_v0127.SaveStatus.Item);
+      }
+      
+      #endregion
+      
+      #region Serialize/Deserialize
+      
+      /// <summary>
+      /// Serializes current PersAutoPolicyReplaceReissueRs_Type object into an XML string
+      /// </summary>
+      /// <returns>string XML value</returns>
+      public virtual string Serialize() {
+         System.IO.StreamReader streamReader = null;
+         System.IO.MemoryStream memoryStream = null;
+         try {
+            memoryStream = new System.IO.MemoryStream();
+            System.Xml.XmlWriterSettings xs = new System.Xml.XmlWriterSettings();
+            System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xs);
+            PersAutoPolicyReplaceReissueRs_Type.SerializerXml.Serialize(xmlWriter, this);
+            memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+            streamReader = new System.IO.StreamReader(memoryStream);
+            return streamReader.ReadToEnd();
+         }
+         finally {
+            if ((streamReader != null)) {
+               streamReader.Dispose();
+            }
+            if ((memoryStream != null)) {
+               memoryStream.Dispose();
+            }
+         }
+      }
+
+      /// <summary>
+      /// Deserializes xml markup into an PersAutoPolicyReplaceReissueRs_Type object
+      /// </summary>
+      /// <param name="input">string xml markup to deserialize</param>
+      /// <param name="obj">Output PersAutoPolicyReplaceReissueRs_Type object</param>
+      /// <param name="exception">output Exception value if deserialize failed</param>
+      /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+      public static bool Deserialize(string input, out PersAutoPolicyReplaceReissueRs_Type obj, out System.Exception exception) {
+         exception = null;
+         obj = null;
+         try {
+            obj = PersAutoPolicyReplaceReissueRs_Type.Deserialize(input);
+            return true;
+         }
+         catch (System.Exception ex) {
+            exception = ex;
+            return false;
+         }
+      }
+      
+      public static bool Deserialize(string input, out PersAutoPolicyReplaceReissueRs_Type obj) {
+         System.Exception exception = null;
+         return PersAutoPolicyReplaceReissueRs_Type.Deserialize(input, out obj, out exception);
+      }
+      
+      public static PersAutoPolicyReplaceReissueRs_Type Deserialize(string input) {
+         System.IO.StringReader stringReader = null;
+         try {
+            stringReader = new System.IO.StringReader(input);
+            return ((PersAutoPolicyReplaceReissueRs_Type)(PersAutoPolicyReplaceReissueRs_Type.SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+         }
+         finally {
+            if ((stringReader != null)) {
+               stringReader.Dispose();
+            }
+         }
+      }
+      
+      public static PersAutoPolicyReplaceReissueRs_Type Deserialize(System.IO.Stream s) {
+         return ((PersAutoPolicyReplaceReissueRs_Type)(PersAutoPolicyReplaceReissueRs_Type.SerializerXml.Deserialize(s)));
+      }
+      
+      /// <summary>
+      /// Serializes current PersAutoPolicyReplaceReissueRs_Type object into file
+      /// </summary>
+      /// <param name="fileName">full path of output xml file</param>
+      /// <param name="exception">output Exception value if failed</param>
+      /// <returns>true if can serialize and save into file; otherwise, false</returns>
+      public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+         exception = null;
+         try {
+            this.SaveToFile(fileName);
+            return true;
+         }
+         catch (System.Exception e) {
+            exception = e;
+            return false;
+         }
+      }
+      
+      public virtual void SaveToFile(string fileName) {
+         System.IO.StreamWriter streamWriter = null;
+         try {
+            string xmlString = this.Serialize();
+            System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+            streamWriter = xmlFile.CreateText();
+            streamWriter.WriteLine(xmlString);
+            streamWriter.Close();
+         }
+         finally {
+            if ((streamWriter != null)) {
+               streamWriter.Dispose();
+            }
+         }
+      }
+      
+      /// <summary>
+      /// Deserializes xml markup from file into an PersAutoPolicyReplaceReissueRs_Type object
+      /// </summary>
+      /// <param name="fileName">string xml file to load and deserialize</param>
+      /// <param name="obj">Output PersAutoPolicyReplaceReissueRs_Type object</param>
+      /// <param name="exception">output Exception value if deserialize failed</param>
+      /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+      public static bool LoadFromFile(string fileName, out PersAutoPolicyReplaceReissueRs_Type obj, out System.Exception exception) {
+         exception = null;
+         obj = null;
+         try {
+            obj = PersAutoPolicyReplaceReissueRs_Type.LoadFromFile(fileName);
+            return true;
+         }
+         catch (System.Exception ex) {
+            exception = ex;
+            return false;
+         }
+      }
+      
+      public static bool LoadFromFile(string fileName, out PersAutoPolicyReplaceReissueRs_Type obj) {
+         System.Exception exception = null;
+         return PersAutoPolicyReplaceReissueRs_Type.LoadFromFile(fileName, out obj, out exception);
+      }
+      
+      public static PersAutoPolicyReplaceReissueRs_Type LoadFromFile(string fileName) {
+         System.IO.FileStream file = null;
+         System.IO.StreamReader sr = null;
+         try {
+            file = new System.IO.FileStream(fileName, FileMode.Open, FileAccess.Read);
+            sr = new System.IO.StreamReader(file);
+            string xmlString = sr.ReadToEnd();
+            sr.Close();
+            file.Close();
+            return PersAutoPolicyReplaceReissueRs_Type.Deserialize(xmlString);
+         }
+         finally {
+            if ((file != null)) {
+               file.Dispose();
+            }
+            if ((sr != null)) {
+               sr.Dispose();
+            }
+         }
+      }
+      
+      #endregion
+   }
+}

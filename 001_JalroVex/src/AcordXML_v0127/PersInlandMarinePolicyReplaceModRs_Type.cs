@@ -1,0 +1,282 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using System.Diagnostics;
+using System.IO;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace AcordXML_v0127
+{
+	[Serializable()]
+	[DebuggerStepThrough()]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+	[XmlRoot("PersInlandMarinePolicyReplaceModRs", Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable = false)]
+	[GeneratedCode("System.Xml", "4.8.4084.0")]
+	public class PersInlandMarinePolicyReplaceModRs_Type
+	{
+		private bool _shouldSerializeSaveIndicationCd;
+		private bool _shouldSerializeFormsRequestedCd;
+		private bool _shouldSerializeRiskAppetiteCd;
+		private bool _shouldSerializeACORDStandardVersionCd;
+		private System.Collections.Generic.List<CodeList_Type> _codeList;
+		private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+		private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+		[XmlElement(DataType = "token", Order = 0)]
+		public string RqUID { get; set; }
+
+		[XmlElement(Order = 1)]
+		public ItemIdInfo_Type ItemIdInfo { get; set; }
+
+		[XmlElement(Order = 2)]
+		public DateTime TransactionResponseDt { get; set; }
+
+		[XmlElement(Order = 3)]
+		public DateTime TransactionEffectiveDt { get; set; }
+
+		[XmlElement(Order = 4)]
+		public OpenEnum CurCd { get; set; }
+
+		[XmlElement("CodeList", Order = 5)]
+		public System.Collections.Generic.List<CodeList_Type> CodeList
+		{
+			get { return _codeList ?? (_codeList = new System.Collections.Generic.List<CodeList_Type>()); }
+			set { _codeList = value; }
+		}
+
+		[XmlElement("ConversionRate", Order = 6)]
+		public System.Collections.Generic.List<ConversionRate_Type> ConversionRate
+		{
+			get { return _conversionRate ?? (_conversionRate = new System.Collections.Generic.List<ConversionRate_Type>()); }
+			set { _conversionRate = value; }
+		}
+
+		[XmlElement(Order = 7)]
+		public MsgStatus_Type MsgStatus { get; set; }
+
+		[XmlElement(Order = 8)]
+		public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+
+		[XmlElement(Order = 9)]
+		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+
+		[XmlElement(Order = 10)]
+		public System.Boolean AppetiteRequestInd { get; set; }
+
+		[XmlElement(Order = 11)]
+		public AppetiteType RiskAppetiteCd { get; set; }
+
+		[XmlElement(Order = 12)]
+		public FormsRequested FormsRequestedCd { get; set; }
+
+		[XmlElement(Order = 13)]
+		public URLType ResponseURL { get; set; }
+
+		[XmlElement(Order = 14)]
+		public SaveStatus SaveIndicationCd { get; set; }
+		private static System.Xml.Serialization.XmlSerializer SerializerXml
+		{
+			get
+			{
+				if ((_serializerXml == null))
+				{
+					_serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(PersInlandMarinePolicyReplaceModRs_Type));
+				}
+				return _serializerXml;
+			}
+		}
+
+		public virtual bool ShouldSerializeACORDStandardVersionCd()
+		{
+			if (this._shouldSerializeACORDStandardVersionCd)
+			{
+				return true;
+			}
+			return (ACORDStandardVersionCd != 0);
+		}
+
+		public virtual bool ShouldSerializeRiskAppetiteCd()
+		{
+			if (this._shouldSerializeRiskAppetiteCd)
+			{
+				return true;
+			}
+			return (RiskAppetiteCd != 0);
+		}
+
+		public virtual bool ShouldSerializeFormsRequestedCd()
+		{
+			if (this._shouldSerializeFormsRequestedCd)
+			{
+				return true;
+			}
+			return (FormsRequestedCd != 0);
+		}
+
+		public virtual bool ShouldSerializeSaveIndicationCd()
+		{
+			if (this._shouldSerializeSaveIndicationCd)
+			{
+				return true;
+			}
+			return (SaveIndicationCd != 0);
+		}
+
+		public virtual string Serialize()
+		{
+			System.IO.StreamReader streamReader = null;
+			System.IO.MemoryStream memoryStream = null;
+			try
+			{
+				memoryStream = new System.IO.MemoryStream();
+				System.Xml.XmlWriterSettings write_settings = new System.Xml.XmlWriterSettings();
+				System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, write_settings);
+				SerializerXml.Serialize(xmlWriter, this);
+				memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+				streamReader = new System.IO.StreamReader(memoryStream);
+				return streamReader.ReadToEnd();
+			}
+			finally
+			{
+				if ((streamReader != null))
+				{
+					streamReader.Dispose();
+				}
+				if ((memoryStream != null))
+				{
+					memoryStream.Dispose();
+				}
+			}
+		}
+
+		public static bool Deserialize(string input, out PersInlandMarinePolicyReplaceModRs_Type obj, out System.Exception exception)
+		{
+			exception = null;
+			obj = null;
+			try
+			{
+				obj = Deserialize(input);
+				return true;
+			}
+			catch (System.Exception ex)
+			{
+			exception = ex;
+				return false;
+			}
+		}
+
+		public static bool Deserialize(string input, out PersInlandMarinePolicyReplaceModRs_Type obj)
+		{
+			System.Exception exception = null;
+			return Deserialize(input, out obj, out exception);
+		}
+
+		public static PersInlandMarinePolicyReplaceModRs_Type Deserialize(string input)
+		{
+			System.IO.StringReader stringReader = null;
+			try
+			{
+				stringReader = new System.IO.StringReader(input);
+				return ((PersInlandMarinePolicyReplaceModRs_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+			}
+			finally
+			{
+				if ((stringReader != null))
+				{
+					stringReader.Dispose();
+				}
+			}
+		}
+
+		public static PersInlandMarinePolicyReplaceModRs_Type Deserialize(System.IO.Stream s)
+		{
+			return ((PersInlandMarinePolicyReplaceModRs_Type)(SerializerXml.Deserialize(s)));
+		}
+
+		public virtual bool SaveToFile(string fileName, out System.Exception exception)
+		{
+			exception = null;
+			try
+			{
+				SaveToFile(fileName);
+				return true;
+			}
+			catch (System.Exception e)
+			{
+				exception = e;
+				return false;
+			}
+		}
+
+		public virtual void SaveToFile(string fileName)
+		{
+			System.IO.StreamWriter streamWriter = null;
+			try
+			{
+				string xmlString = Serialize();
+				System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+				streamWriter = xmlFile.CreateText();
+				streamWriter.WriteLine(xmlString);
+				streamWriter.Close();
+			}
+			finally
+			{
+				if ((streamWriter != null))
+				{
+					streamWriter.Dispose();
+				}
+			}
+		}
+
+		public static bool LoadFromFile(string fileName, out PersInlandMarinePolicyReplaceModRs_Type obj, out System.Exception exception)
+		{
+			exception = null;
+			obj = null;
+			try
+			{
+				obj = LoadFromFile(fileName);
+				return true;
+			}
+			catch (System.Exception ex)
+			{
+			exception = ex;
+				return false;
+			}
+		}
+
+		public static bool LoadFromFile(string fileName, out PersInlandMarinePolicyReplaceModRs_Type obj)
+		{
+			System.Exception exception = null;
+			return LoadFromFile(fileName, out obj, out exception);
+		}
+
+		public static PersInlandMarinePolicyReplaceModRs_Type LoadFromFile(string fileName)
+		{
+			System.IO.FileStream file = null;
+			System.IO.StreamReader sr = null;
+			try
+			{
+				file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+				sr = new System.IO.StreamReader(file);
+				string xmlString = sr.ReadToEnd();
+				sr.Close();
+				file.Close();
+				return Deserialize(xmlString);
+			}
+			finally
+			{
+				if ((file != null))
+				{
+					file.Dispose();
+				}
+				if ((sr != null))
+				{
+					sr.Dispose();
+				}
+			}
+		}
+	}
+}

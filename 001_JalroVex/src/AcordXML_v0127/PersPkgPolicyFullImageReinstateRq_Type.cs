@@ -1,0 +1,645 @@
+namespace AcordXML_v0127 {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("PersPkgPolicyFullImageReinstateRq", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class PersPkgPolicyFullImageReinstateRq_Type {
+        
+        private bool _shouldSerializeSaveIndicationCd;
+        
+        private bool _shouldSerializeFormsRequestedCd;
+        
+        private bool _shouldSerializeACORDStandardVersionCd;
+        
+        private bool _shouldSerializeBroadLOBCd;
+        
+        private string _rqUID;
+        
+        private ItemIdInfo_Type _itemIdInfo;
+        
+        private System.DateTime _transactionRequestDt;
+        
+        private System.DateTime _transactionEffectiveDt;
+        
+        private OpenEnum _curCd;
+        
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+        
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+        
+        private AssignedIdentifier _rentaDexEditVersionApplied;
+        
+        private BroadLineBusiness _broadLOBCd;
+        
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+        
+        private Boolean _pendManualProcessingInd;
+        
+        private Boolean _appetiteRequestInd;
+        
+        private FormsRequested _formsRequestedCd;
+        
+        private SaveStatus _saveIndicationCd;
+        
+        private ReinstateInfo_Type _reinstateInfo;
+        
+        private System.Collections.Generic.List<Producer_Type> _producer;
+        
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+        
+        private PersPolicy_Type _persPolicy;
+        
+        private FarmRanchPolicy_Type _farmRanchPolicy;
+        
+        private System.Collections.Generic.List<Location_Type> _location;
+        
+        private System.Collections.Generic.List<Dwell_Type> _dwell;
+        
+        private System.Collections.Generic.List<PersDriver_Type> _persDriver;
+        
+        private System.Collections.Generic.List<PersVeh_Type> _persVeh;
+        
+        private System.Collections.Generic.List<PropertySchedule_Type> _propertySchedule;
+        
+        private System.Collections.Generic.List<Watercraft_Type> _watercraft;
+        
+        private System.Collections.Generic.List<WatercraftAccessory_Type> _watercraftAccessory;
+        
+        private PersPkgDwellFireLineBusiness_Type _persPkgDwellFireLineBusiness;
+        
+        private System.Collections.Generic.List<PersPkgHomeLineBusiness_Type> _persPkgHomeLineBusiness;
+        
+        private PersPkgAutoLineBusiness_Type _persPkgAutoLineBusiness;
+        
+        private PersPkgInlandMarineLineBusiness_Type _persPkgInlandMarineLineBusiness;
+        
+        private PersPkgUmbrellaLineBusiness_Type _persPkgUmbrellaLineBusiness;
+        
+        private PersPkgWatercraftLineBusiness_Type _persPkgWatercraftLineBusiness;
+        
+        private FarmPkgLineBusiness_Type _farmPkgLineBusiness;
+        
+        private System.Collections.Generic.List<RemarkText> _remarkText;
+        
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+        
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID {
+            get {
+                return this._rqUID;
+            }
+            set {
+                this._rqUID = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo {
+            get {
+                return this._itemIdInfo;
+            }
+            set {
+                this._itemIdInfo = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime TransactionRequestDt {
+            get {
+                return this._transactionRequestDt;
+            }
+            set {
+                this._transactionRequestDt = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime TransactionEffectiveDt {
+            get {
+                return this._transactionEffectiveDt;
+            }
+            set {
+                this._transactionEffectiveDt = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList {
+            get {
+                if ((this._codeList == null)) {
+                    this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set {
+                this._codeList = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+            get {
+                if ((this._conversionRate == null)) {
+                    this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set {
+                this._conversionRate = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd {
+            get {
+                return this._curCd;
+            }
+            set {
+                this._curCd = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public AssignedIdentifier RENTADEXEditVersionApplied {
+            get {
+                return this._rentaDexEditVersionApplied;
+            }
+            set {
+                this._rentaDexEditVersionApplied = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public BroadLineBusiness BroadLOBCd {
+            get {
+                return this._broadLOBCd;
+            }
+            set {
+                this._broadLOBCd = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd {
+            get {
+                return this._aCORDStandardVersionCd;
+            }
+            set {
+                this._aCORDStandardVersionCd = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public Boolean PendManualProcessingInd {
+            get {
+                return this._pendManualProcessingInd;
+            }
+            set {
+                this._pendManualProcessingInd = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public Boolean AppetiteRequestInd {
+            get {
+                return this._appetiteRequestInd;
+            }
+            set {
+                this._appetiteRequestInd = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd {
+            get {
+                return this._formsRequestedCd;
+            }
+            set {
+                this._formsRequestedCd = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public SaveStatus SaveIndicationCd {
+            get {
+                return this._saveIndicationCd;
+            }
+            set {
+                this._saveIndicationCd = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public ReinstateInfo_Type ReinstateInfo {
+            get {
+                return this._reinstateInfo;
+            }
+            set {
+                this._reinstateInfo = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Producer", Order=15)]
+        public System.Collections.Generic.List<Producer_Type> Producer {
+            get {
+                if ((this._producer == null)) {
+                    this._producer = new System.Collections.Generic.List<Producer_Type>();
+                }
+                return this._producer;
+            }
+            set {
+                this._producer = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=16)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal {
+            get {
+                if ((this._insuredOrPrincipal == null)) {
+                    this._insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+                }
+                return this._insuredOrPrincipal;
+            }
+            set {
+                this._insuredOrPrincipal = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public PersPolicy_Type PersPolicy {
+            get {
+                return this._persPolicy;
+            }
+            set {
+                this._persPolicy = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public FarmRanchPolicy_Type FarmRanchPolicy {
+            get {
+                return this._farmRanchPolicy;
+            }
+            set {
+                this._farmRanchPolicy = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Location", Order=19)]
+        public System.Collections.Generic.List<Location_Type> Location {
+            get {
+                if ((this._location == null)) {
+                    this._location = new System.Collections.Generic.List<Location_Type>();
+                }
+                return this._location;
+            }
+            set {
+                this._location = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Dwell", Order=20)]
+        public System.Collections.Generic.List<Dwell_Type> Dwell {
+            get {
+                if ((this._dwell == null)) {
+                    this._dwell = new System.Collections.Generic.List<Dwell_Type>();
+                }
+                return this._dwell;
+            }
+            set {
+                this._dwell = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PersDriver", Order=21)]
+        public System.Collections.Generic.List<PersDriver_Type> PersDriver {
+            get {
+                if ((this._persDriver == null)) {
+                    this._persDriver = new System.Collections.Generic.List<PersDriver_Type>();
+                }
+                return this._persDriver;
+            }
+            set {
+                this._persDriver = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PersVeh", Order=22)]
+        public System.Collections.Generic.List<PersVeh_Type> PersVeh {
+            get {
+                if ((this._persVeh == null)) {
+                    this._persVeh = new System.Collections.Generic.List<PersVeh_Type>();
+                }
+                return this._persVeh;
+            }
+            set {
+                this._persVeh = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PropertySchedule", Order=23)]
+        public System.Collections.Generic.List<PropertySchedule_Type> PropertySchedule {
+            get {
+                if ((this._propertySchedule == null)) {
+                    this._propertySchedule = new System.Collections.Generic.List<PropertySchedule_Type>();
+                }
+                return this._propertySchedule;
+            }
+            set {
+                this._propertySchedule = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Watercraft", Order=24)]
+        public System.Collections.Generic.List<Watercraft_Type> Watercraft {
+            get {
+                if ((this._watercraft == null)) {
+                    this._watercraft = new System.Collections.Generic.List<Watercraft_Type>();
+                }
+                return this._watercraft;
+            }
+            set {
+                this._watercraft = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("WatercraftAccessory", Order=25)]
+        public System.Collections.Generic.List<WatercraftAccessory_Type> WatercraftAccessory {
+            get {
+                if ((this._watercraftAccessory == null)) {
+                    this._watercraftAccessory = new System.Collections.Generic.List<WatercraftAccessory_Type>();
+                }
+                return this._watercraftAccessory;
+            }
+            set {
+                this._watercraftAccessory = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=26)]
+        public PersPkgDwellFireLineBusiness_Type PersPkgDwellFireLineBusiness {
+            get {
+                return this._persPkgDwellFireLineBusiness;
+            }
+            set {
+                this._persPkgDwellFireLineBusiness = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PersPkgHomeLineBusiness", Order=27)]
+        public System.Collections.Generic.List<PersPkgHomeLineBusiness_Type> PersPkgHomeLineBusiness {
+            get {
+                if ((this._persPkgHomeLineBusiness == null)) {
+                    this._persPkgHomeLineBusiness = new System.Collections.Generic.List<PersPkgHomeLineBusiness_Type>();
+                }
+                return this._persPkgHomeLineBusiness;
+            }
+            set {
+                this._persPkgHomeLineBusiness = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=28)]
+        public PersPkgAutoLineBusiness_Type PersPkgAutoLineBusiness {
+            get {
+                return this._persPkgAutoLineBusiness;
+            }
+            set {
+                this._persPkgAutoLineBusiness = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=29)]
+        public PersPkgInlandMarineLineBusiness_Type PersPkgInlandMarineLineBusiness {
+            get {
+                return this._persPkgInlandMarineLineBusiness;
+            }
+            set {
+                this._persPkgInlandMarineLineBusiness = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=30)]
+        public PersPkgUmbrellaLineBusiness_Type PersPkgUmbrellaLineBusiness {
+            get {
+                return this._persPkgUmbrellaLineBusiness;
+            }
+            set {
+                this._persPkgUmbrellaLineBusiness = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=31)]
+        public PersPkgWatercraftLineBusiness_Type PersPkgWatercraftLineBusiness {
+            get {
+                return this._persPkgWatercraftLineBusiness;
+            }
+            set {
+                this._persPkgWatercraftLineBusiness = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=32)]
+        public FarmPkgLineBusiness_Type FarmPkgLineBusiness {
+            get {
+                return this._farmPkgLineBusiness;
+            }
+            set {
+                this._farmPkgLineBusiness = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=33)]
+        public System.Collections.Generic.List<RemarkText> RemarkText {
+            get {
+                if ((this._remarkText == null)) {
+                    this._remarkText = new System.Collections.Generic.List<RemarkText>();
+                }
+                return this._remarkText;
+            }
+            set {
+                this._remarkText = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order=34)]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo {
+            get {
+                if ((this._fileAttachmentInfo == null)) {
+                    this._fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+                }
+                return this._fileAttachmentInfo;
+            }
+            set {
+                this._fileAttachmentInfo = value;
+            }
+        }
+        
+        private static System.Xml.Serialization.XmlSerializer SerializerXml {
+            get {
+                if ((_serializerXml == null)) {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(PersPkgPolicyFullImageReinstateRq_Type));
+                }
+                return _serializerXml;
+            }
+        }
+        
+        public virtual bool ShouldSerializeBroadLOBCd() {
+            if (this._shouldSerializeBroadLOBCd) {
+                return true;
+            }
+            return (this.BroadLOBCd != BroadLineBusiness.Item0);
+        }
+        
+        public virtual bool ShouldSerializeACORDStandardVersionCd() {
+            if (this._shouldSerializeACORDStandardVersionCd) {
+                return true;
+            }
+            return (this.ACORDStandardVersionCd != ACORDStandardVersion.Item0);
+        }
+        
+        public virtual bool ShouldSerializeFormsRequestedCd() {
+            if (this._shouldSerializeFormsRequestedCd) {
+                return true;
+            }
+            return (this.FormsRequestedCd != FormsRequested.Item0);
+        }
+        
+        public virtual bool ShouldSerializeSaveIndicationCd() {
+            if (this._shouldSerializeSaveIndicationCd) {
+                return true;
+            }
+            return (this.SaveIndicationCd != SaveStatus.Item1);
+        }
+        
+        public virtual string Serialize() {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings writerSettings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, writerSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally {
+                if ((streamReader != null)) {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null)) {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        
+        public static bool Deserialize(string input, out PersPkgPolicyFullImageReinstateRq_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool Deserialize(string input, out PersPkgPolicyFullImageReinstateRq_Type obj) {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        public static PersPkgPolicyFullImageReinstateRq_Type Deserialize(string input) {
+            System.IO.StringReader stringReader = null;
+            try {
+                stringReader = new System.IO.StringReader(input);
+                return ((PersPkgPolicyFullImageReinstateRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally {
+                if ((stringReader != null)) {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        
+        public static PersPkgPolicyFullImageReinstateRq_Type Deserialize(System.IO.Stream s) {
+            return ((PersPkgPolicyFullImageReinstateRq_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName) {
+            System.IO.StreamWriter streamWriter = null;
+            try {
+                string output = this.Serialize();
+                System.IO.FileInfo file = new System.IO.FileInfo(fileName);
+                streamWriter = file.CreateText();
+                streamWriter.WriteLine(output);
+                streamWriter.Close();
+            }
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out PersPkgPolicyFullImageReinstateRq_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out PersPkgPolicyFullImageReinstateRq_Type obj) {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static PersPkgPolicyFullImageReinstateRq_Type LoadFromFile(string fileName) {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xml = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xml);
+            }
+            finally {
+                if ((file != null)) {
+                    file.Dispose();
+                }
+                if ((sr != null)) {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}

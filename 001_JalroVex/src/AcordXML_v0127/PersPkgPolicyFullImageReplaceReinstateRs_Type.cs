@@ -1,0 +1,311 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Xml;
+namespace AcordXML_v0127{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=true)]
+    public class PersPkgPolicyFullImageReplaceReinstateRs_Type {
+        
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+        
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+        
+        private bool _shouldSerializeSaveIndicationCd;
+        
+        private bool _shouldSerializeFormsRequestedCd;
+        
+        private bool _shouldSerializeRiskAppetiteCd;
+        
+        private bool _shouldSerializeACORDStandardVersionCd;
+        
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID {get; set;}
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo {get; set;}
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime TransactionResponseDt {get; set;}
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime TransactionEffectiveDt {get; set;}
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList {
+            get {
+                if ((this._codeList == null)) {
+                    this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set {
+                this._codeList = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+            get {
+                if ((this._conversionRate == null)) {
+                    this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set {
+                this._conversionRate = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd {get; set;}
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public MsgStatus_Type MsgStatus {get; set;}
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public AssignedIdentifier RENTADEXEditVersionApplied {get; set;}
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd {get; set;}
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public System.Boolean AppetiteRequestInd {get; set;}
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public AppetiteType RiskAppetiteCd {get; set;}
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd {get; set;}
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public URLType ResponseURL {get; set;}
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public SaveStatus SaveIndicationCd {get; set;}
+        
+        private static System.Xml.Serialization.XmlSerializer SerializerXml {
+            get {
+                if ((_serializerXml == null)) {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(PersPkgPolicyFullImageReplaceReinstateRs_Type));
+                }
+                return _serializerXml;
+            }
+        }
+
+        #region Serialize/Deserialize
+
+        public virtual bool ShouldSerializeACORDStandardVersionCd() {
+                if (this._shouldSerializeACORDStandardVersionCd) {
+                    return true;
+                }
+                else {
+                    return (ACORDStandardVersionCd != default(ACORDStandardVersion));
+                }
+        }
+        
+        public virtual bool ShouldSerializeRiskAppetiteCd() {
+                if (this._shouldSerializeRiskAppetiteCd) {
+                    return true;
+                }
+                else {
+                    return (RiskAppetiteCd != default(AppetiteType));
+                }
+        }
+        
+        public virtual bool ShouldSerializeFormsRequestedCd() {
+                if (this._shouldSerializeFormsRequestedCd) {
+                    return true;
+                }
+                else {
+                    return (FormsRequestedCd != default(FormsRequested));
+                }
+        }
+        
+        public virtual bool ShouldSerializeSaveIndicationCd() {
+                if (this._shouldSerializeSaveIndicationCd) {
+                    return true;
+                }
+                else {
+                    return (SaveIndicationCd != default(SaveStatus));
+                }
+        }
+
+        /// <summary>
+        /// Serializes current PersPkgPolicyFullImageReplaceReinstateRs_Type object into an XML document
+        /// </summary>
+        /// <returns>string XML value</returns>
+        public virtual string Serialize() {
+            StreamReader streamReader = null;
+            MemoryStream memoryStream = null;
+            try {
+                memoryStream = new MemoryStream();
+                var xmlWriterSettings = new XmlWriterSettings();
+                var xmlWriter = XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, SeekOrigin.Begin);
+
+                streamReader = new StreamReader(memoryStream);
+                var xmlDocument = streamReader.ReadToEnd();
+                return xmlDocument;
+            }
+            finally {
+                if (streamReader != null) {
+                    streamReader.Dispose();
+                }
+                if (memoryStream != null) {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes workflow markup into an PersPkgPolicyFullImageReplaceReinstateRs_Type object
+        /// </summary>
+        /// <param name="input">string workflow markup to deserialize</param>
+        /// <param name="obj">Output PersPkgPolicyFullImageReplaceReinstateRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool Deserialize(string input, out PersPkgPolicyFullImageReplaceReinstateRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool Deserialize(string input, out PersPkgPolicyFullImageReplaceReinstateRs_Type obj) {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+
+        public static PersPkgPolicyFullImageReplaceReinstateRs_Type Deserialize(string input) {
+            StringReader stringReader = null;
+            try {
+                stringReader = new StringReader(input);
+                return ((PersPkgPolicyFullImageReplaceReinstateRs_Type)(SerializerXml.Deserialize(XmlReader.Create(stringReader))));
+            }
+            finally {
+                if (stringReader != null) {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        
+        public static PersPkgPolicyFullImageReplaceReinstateRs_Type Deserialize(System.IO.Stream s) {
+            return ((PersPkgPolicyFullImageReplaceReinstateRs_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        /// <summary>
+        /// Serializes current PersPkgPolicyFullImageReplaceReinstateRs_Type object into file
+        /// </summary>
+        /// <param name="fileName">full path of outupt xml file</param>
+        /// <param name="exception">output Exception value if failed</param>
+        /// <returns>true if can serialize and save into file; otherwise, false</returns>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e) {
+                exception = e;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName) {
+            StreamWriter streamWriter = null;
+            try {
+                string xmlString = Serialize();
+                FileInfo xmlFile = new FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes xml markup from file into an PersPkgPolicyFullImageReplaceReinstateRs_Type object
+        /// </summary>
+        /// <param name="fileName">string xml file to load and deserialize</param>
+        /// <param name="obj">Output PersPkgPolicyFullImageReplaceReinstateRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool LoadFromFile(string fileName, out PersPkgPolicyFullImageReplaceReinstateRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, out PersPkgPolicyFullImageReplaceReinstateRs_Type obj) {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static PersPkgPolicyFullImageReplaceReinstateRs_Type LoadFromFile(string fileName) {
+            FileStream file = null;
+            StreamReader sr = null;
+            try {
+                file = new FileStream(fileName, FileMode.Open, FileAccess.Read);
+                sr = new StreamReader(file);
+                var xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally {
+                if (file != null) {
+                    file.Dispose();
+                }
+                if (sr != null) {
+                    sr.Dispose();
+                }
+            }
+        }
+        
+        #endregion Serialize/Deserialize
+    }
+}

@@ -1,0 +1,405 @@
+namespace AcordXML_v0127 {
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Schema;
+    using System.Diagnostics;
+
+    /// <summary>
+    /// The main item sent in the response message.
+    /// </summary>
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.4084.0")]
+    [DebuggerStepThrough()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [XmlRootAttribute("PersUmbrellaPolicyReissueRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class PersUmbrellaPolicyReissueRs_Type {
+        
+        [XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID { get; set; }
+        
+        [XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+        
+        [XmlElementAttribute(Order=2)]
+        public System.DateTime TransactionResponseDt { get; set; }
+        
+        [XmlElementAttribute(Order=3)]
+        public System.DateTime TransactionEffectiveDt { get; set; }
+        
+        /// <summary>
+        /// Policy currency code.
+        /// </summary>
+        [XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd { get; set; }
+        
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+        
+        /// <summary>
+        /// List of Code List elements
+        /// </summary>
+        [XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList {
+            get {
+                if ((this._codeList == null)) {
+                    this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set {
+                this._codeList = value;
+            }
+        }
+        
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+        
+        [XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+            get {
+                if ((this._conversionRate == null)) {
+                    this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set {
+                this._conversionRate = value;
+            }
+        }
+        
+        [XmlElementAttribute(Order=7)]
+        public MsgStatus_Type MsgStatus { get; set; }
+        
+        /// <summary>
+        /// This element identifies the edits that were applied to xml
+        /// instance before validating.
+        /// </summary>
+        [XmlElementAttribute(Order=8)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+        
+        /// <summary>
+        /// Standard Version Code.  Qualifier element for specifying the
+        /// ACORD Standard (i.e. DIA, PC or L&H) as well as the ACORD Standard
+        /// Minor Version.
+        /// </summary>
+        [XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        private bool _shouldSerializeACORDStandardVersionCd;
+        
+        [XmlElementAttribute(Order=10)]
+        public bool AppetiteRequestInd { get; set; }
+        
+        [XmlElementAttribute(Order=11)]
+        public AppetiteType RiskAppetiteCd { get; set; }
+        private bool _shouldSerializeRiskAppetiteCd;
+        
+        [XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+        private bool _shouldSerializeFormsRequestedCd;
+        
+        [XmlElementAttribute(Order=13)]
+        public URLType ResponseURL { get; set; }
+        
+        [XmlElementAttribute(Order=14)]
+        public SaveStatus SaveIndicationCd { get; set; }
+        private bool _shouldSerializeSaveIndicationCd;
+        
+        private System.Collections.Generic.List<ModInfo_Type> _modInfo;
+        
+        /// <summary>
+        /// Conditions placed on an entire account, segment, policy, or other
+        /// modified information.
+        /// </summary>
+        [XmlElementAttribute("ModInfo", Order=15)]
+        public System.Collections.Generic.List<ModInfo_Type> ModInfo {
+            get {
+                if ((this._modInfo == null)) {
+                    this._modInfo = new System.Collections.Generic.List<ModInfo_Type>();
+                }
+                return this._modInfo;
+            }
+            set {
+                this._modInfo = value;
+            }
+        }
+        
+        private System.Collections.Generic.List<Producer_Type> _producer;
+        
+        /// <summary>
+        /// Information about the producer (agent) company.
+        /// </summary>
+        [XmlElementAttribute("Producer", Order=16)]
+        public System.Collections.Generic.List<Producer_Type> Producer {
+            get {
+                if ((this._producer == null)) {
+                    this._producer = new System.Collections.Generic.List<Producer_Type>();
+                }
+                return this._producer;
+            }
+            set {
+                this._producer = value;
+            }
+        }
+        
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+        
+        /// <summary>
+        /// The person or organization in which an insurance policy represents
+        /// an insurable interest.
+        /// </summary>
+        [XmlElementAttribute("InsuredOrPrincipal", Order=17)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal {
+            get {
+                if ((this._insuredOrPrincipal == null)) {
+                    this._insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+                }
+                return this._insuredOrPrincipal;
+            }
+            set {
+                this._insuredOrPrincipal = value;
+            }
+        }
+        
+        [XmlElementAttribute(Order=18)]
+        public PersPolicy_Type PersPolicy { get; set; }
+        
+        private System.Collections.Generic.List<Location_Type> _location;
+        
+        /// <summary>
+        /// The mailing or street address of the insurable property.
+        /// </summary>
+        [XmlElementAttribute("Location", Order=19)]
+        public System.Collections.Generic.List<Location_Type> Location {
+            get {
+                if ((this._location == null)) {
+                    this._location = new System.Collections.Generic.List<Location_Type>();
+                }
+                return this._location;
+            }
+            set {
+                this._location = value;
+            }
+        }
+        
+        [XmlElementAttribute(Order=20)]
+        public PersUmbrellaLineBusiness_Type PersUmbrellaLineBusiness { get; set; }
+        
+        private System.Collections.Generic.List<RemarkText> _remarkText;
+        
+        /// <summary>
+        /// General purpose element that can be used to transmit text data.
+        /// </summary>
+        [XmlElementAttribute("RemarkText", Order=21)]
+        public System.Collections.Generic.List<RemarkText> RemarkText {
+            get {
+                if ((this._remarkText == null)) {
+                    this._remarkText = new System.Collections.Generic.List<RemarkText>();
+                }
+                return this._remarkText;
+            }
+            set {
+                this._remarkText = value;
+            }
+        }
+        
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+        
+        [XmlElementAttribute("FileAttachmentInfo", Order=22)]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo {
+            get {
+                if ((this._fileAttachmentInfo == null)) {
+                    this._fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+                }
+                return this._fileAttachmentInfo;
+            }
+            set {
+                this._fileAttachmentInfo = value;
+            }
+        }
+        
+        [XmlElementAttribute(Order=23)]
+        public PolicySummaryInfo_Type PolicySummaryInfo { get; set; }
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+        /// <summary>
+        /// Returns the xml serializer
+        /// </summary>
+        private static System.Xml.Serialization.XmlSerializer SerializerXml {
+            get {
+                if ((_serializerXml == null)) {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(PersUmbrellaPolicyReissueRs_Type));
+                }
+                return _serializerXml;
+            }
+        }
+        public virtual bool ShouldSerializeACORDStandardVersionCd() {
+            if (this._shouldSerializeACORDStandardVersionCd) {
+                return true;
+            }
+            return (0 != ((int)(this.ACORDStandardVersionCd)));
+        }
+        public virtual bool ShouldSerializeRiskAppetiteCd() {
+            if (this._shouldSerializeRiskAppetiteCd) {
+                return true;
+            }
+            return (0 != ((int)(this.RiskAppetiteCd)));
+        }
+        public virtual bool ShouldSerializeFormsRequestedCd() {
+            if (this._shouldSerializeFormsRequestedCd) {
+                return true;
+            }
+            return (0 != ((int)(this.FormsRequestedCd)));
+        }
+        public virtual bool ShouldSerializeSaveIndicationCd() {
+            if (this._shouldSerializeSaveIndicationCd) {
+                return true;
+            }
+            return (0 != ((int)(this.SaveIndicationCd)));
+        }
+        /// <summary>
+        /// Serializes current PersUmbrellaPolicyReissueRs_Type object into an XML document
+        /// </summary>
+        /// <returns>string XML value</returns>
+        public virtual string Serialize() {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally {
+                if ((streamReader != null)) {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null)) {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        /// <summary>
+        /// Deserializes workflow markup into an PersUmbrellaPolicyReissueRs_Type object
+        /// </summary>
+        /// <param name="input">string workflow markup to deserialize</param>
+        /// <param name="obj">Output PersUmbrellaPolicyReissueRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool Deserialize(string input, out PersUmbrellaPolicyReissueRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool Deserialize(string input, out PersUmbrellaPolicyReissueRs_Type obj) {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        public static PersUmbrellaPolicyReissueRs_Type Deserialize(string input) {
+            System.IO.StringReader stringReader = null;
+            try {
+                stringReader = new System.IO.StringReader(input);
+                return ((PersUmbrellaPolicyReissueRs_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally {
+                if ((stringReader != null)) {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        
+        public static PersUmbrellaPolicyReissueRs_Type Deserialize(System.IO.Stream s) {
+            return ((PersUmbrellaPolicyReissueRs_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        /// <summary>
+        /// Serializes current PersUmbrellaPolicyReissueRs_Type object into file
+        /// </summary>
+        /// <param name="fileName">full path of outupt xml file</param>
+        /// <param name="exception">output Exception value if failed</param>
+        /// <returns>true if can serialize and save into file; otherwise, false</returns>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                this.SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e) {
+                exception = e;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName) {
+            System.IO.StreamWriter streamWriter = null;
+            try {
+                string xmlString = this.Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Deserializes xml markup from file into an PersUmbrellaPolicyReissueRs_Type object
+        /// </summary>
+        /// <param name="fileName">string xml file to load and deserialize</param>
+        /// <param name="obj">Output PersUmbrellaPolicyReissueRs_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool LoadFromFile(string fileName, out PersUmbrellaPolicyReissueRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out PersUmbrellaPolicyReissueRs_Type obj) {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static PersUmbrellaPolicyReissueRs_Type LoadFromFile(string fileName) {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally {
+                if ((file != null)) {
+                    file.Dispose();
+                }
+                if ((sr != null)) {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}

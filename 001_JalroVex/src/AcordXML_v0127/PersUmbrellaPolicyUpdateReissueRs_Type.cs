@@ -1,0 +1,298 @@
+#pragma warning disable 1591
+
+namespace AcordXML_v0127 {
+    using System;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.Xml;
+    using System.IO;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("PersUmbrellaPolicyUpdateReissueRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class PersUmbrellaPolicyUpdateReissueRs_Type {
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime TransactionResponseDt {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime TransactionEffectiveDt {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd {
+            get;
+            set;
+        }
+        
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList {
+            get {
+                if ((this._codeList == null)) {
+                    this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set {
+                this._codeList = value;
+            }
+        }
+        
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+            get {
+                if ((this._conversionRate == null)) {
+                    this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set {
+                this._conversionRate = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public MsgStatus_Type MsgStatus {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public AssignedIdentifier RENTADEXEditVersionApplied {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd {
+            get;
+            set;
+        }
+        
+        private bool _shouldSerializeACORDStandardVersionCd;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public Boolean AppetiteRequestInd {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public AppetiteType RiskAppetiteCd {
+            get;
+            set;
+        }
+        
+        private bool _shouldSerializeRiskAppetiteCd;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd {
+            get;
+            set;
+        }
+        
+        private bool _shouldSerializeFormsRequestedCd;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public URLType ResponseURL {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public SaveStatus SaveIndicationCd {
+            get;
+            set;
+        }
+        
+        private bool _shouldSerializeSaveIndicationCd;
+
+        public virtual bool ShouldSerializeACORDStandardVersionCd() {
+            if (this._shouldSerializeACORDStandardVersionCd) {
+                return true;
+            }
+            return (0 != ((int)(this.ACORDStandardVersionCd)));
+        }
+        
+        public virtual bool ShouldSerializeRiskAppetiteCd() {
+            if (this._shouldSerializeRiskAppetiteCd) {
+                return true;
+            }
+            return (0 != ((int)(this.RiskAppetiteCd)));
+        }
+        
+        public virtual bool ShouldSerializeFormsRequestedCd() {
+            if (this._shouldSerializeFormsRequestedCd) {
+                return true;
+            }
+            return (0 != ((int)(this.FormsRequestedCd)));
+        }
+        
+        public virtual bool ShouldSerializeSaveIndicationCd() {
+            if (this._shouldSerializeSaveIndicationCd) {
+                return true;
+            }
+            return (0 != ((int)(this.SaveIndicationCd)));
+        }
+        
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+        
+        private static System.Xml.Serialization.XmlSerializer SerializerXml {
+            get {
+                if ((PersUmbrellaPolicyUpdateReissueRs_Type._serializerXml == null)) {
+                    PersUmbrellaPolicyUpdateReissueRs_Type._serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(PersUmbrellaPolicyUpdateReissueRs_Type));
+                }
+                return PersUmbrellaPolicyUpdateReissueRs_Type._serializerXml;
+            }
+        }
+        
+        public virtual string Serialize() {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings writerSettings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter writer;
+                writer = XmlWriter.Create(memoryStream, writerSettings);
+                SerializerXml.Serialize(writer, this);
+                memoryStream.Seek(0, SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally {
+                if ((streamReader != null)) {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null)) {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+
+        public static bool Deserialize(string input, out PersUmbrellaPolicyUpdateReissueRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = default(PersUmbrellaPolicyUpdateReissueRs_Type);
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool Deserialize(string input, out PersUmbrellaPolicyUpdateReissueRs_Type obj) {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        public static PersUmbrellaPolicyUpdateReissueRs_Type Deserialize(string input) {
+            System.IO.StringReader stringReader = null;
+            try {
+                stringReader = new System.IO.StringReader(input);
+                return ((PersUmbrellaPolicyUpdateReissueRs_Type)(SerializerXml.Deserialize(XmlReader.Create(stringReader))));
+            }
+            finally {
+                if ((stringReader != null)) {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        
+        public static PersUmbrellaPolicyUpdateReissueRs_Type Deserialize(System.IO.Stream s) {
+            return ((PersUmbrellaPolicyUpdateReissueRs_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public virtual void SaveToFile(string fileName) {
+            System.IO.StreamWriter streamWriter = null;
+            try {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out PersUmbrellaPolicyUpdateReissueRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = default(PersUmbrellaPolicyUpdateReissueRs_Type);
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        public static bool LoadFromFile(string fileName, out PersUmbrellaPolicyUpdateReissueRs_Type obj) {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        public static PersUmbrellaPolicyUpdateReissueRs_Type LoadFromFile(string fileName) {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try {
+                file = new System.IO.FileStream(fileName, FileMode.Open, FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally {
+                if ((file != null)) {
+                    file.Dispose();
+                }
+                if ((sr != null)) {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

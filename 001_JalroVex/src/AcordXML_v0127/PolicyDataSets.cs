@@ -1,0 +1,7 @@
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.ComponentModel.DataAnnotations;
+
+
+namespace AcordXML_v0127 {
+}

@@ -1,0 +1,513 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using System.IO;
+using System.Xml;
+using System.Xml.Serialization;
+
+
+namespace AcordXML_v0127
+{
+	/// <summary>
+	/// Products Line of Business Policy Full Image Notification Response
+	/// </summary>
+	[GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+	[SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[DesignerCategoryAttribute("code")]
+	[XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+	[XmlRootAttribute("ProductsLiabilityPolicyFullImageNotifyRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+	public class ProductsLiabilityPolicyFullImageNotifyRs_Type : object
+	{
+		private bool _shouldSerializeBusinessPurposeTypeCd;
+		private bool _shouldSerializeACORDStandardVersionCd;
+		private bool _shouldSerializeBroadLOBCd;
+		private List<CodeList_Type> _codeList;
+		private List<ConversionRate_Type> _conversionRate;
+		private List<MsgStatus_Type> _msgStatus;
+
+		/// <summary>
+		/// Identifier of the request message, echoed in the response so that the response can be associated with the request.
+		/// </summary>
+		[XmlElementAttribute(DataType="token", Order=0)]
+		public string RqUID {get; set; }
+
+		/// <summary>
+		/// Date and time of transaction response.
+		/// </summary>
+		[XmlElementAttribute(Order=1)]
+		public System.DateTime TransactionResponseDt {get; set; }
+
+		/// <summary>
+		/// Date on which last activity was recorded on specific part of XML message. 
+		/// OLife Activity Date, Activity Date, Date Report or Report Date.  Will be used to interface/synchronize several workflow components. 
+		/// </summary>
+		[XmlElementAttribute(Order=2)]
+		public Date ActivityDt {get; set; }
+
+		/// <summary>
+		/// Date and time at which transaction provided by data becomes effective.
+		/// </summary>
+		[XmlElementAttribute(Order=3)]
+		public System.DateTime TransactionEffectiveDt {get; set; }
+
+		/// <summary>
+		/// Code that identifies the national currency (e.g., U.S. Dollar, Canadian Dollar, Mexican Peso, etc.) being represented in various fields in the XML message. 
+		/// See CodeList attribute for various currency decimal place standards. 
+		/// </summary>
+		[XmlElementAttribute(Order=4)]
+		public OpenEnum CurCd {get; set; }
+
+		/// <summary>
+		/// Identifies a line of business like property, casualty, life/health, etc.  
+		/// Property, Casualty, Life and Other are broad lines of business.  
+		/// If Bond or Auto or other detailed lines fully represented in XML, code is overridden by AL3LineBusinessCode data element. Standard ACORD Enumerated list. 
+		/// </summary>
+		[XmlElementAttribute(Order=8)]
+		public BroadLineBusiness BroadLOBCd {get; set; }
+
+		/// <summary>
+		/// Indicates for the normal standard usage from the ISO Code Table entities. 
+		/// The standardization of normal usage does not 		prohibit the usage of locally identified code lists for code patterns that 		do not pertain to standardization. โ 
+		///NOTE โ Applicable 		code table or code lists must appear in the Data Code section 		in order for the normal standard usage of that information to 		be used. 
+		///Enforces the use of the most current standalone standard(s) or more generic standard(s). 
+		///Standards are extended for use by lines of business or for niche uses and are identified with an attribute reference to the standard. This would enable the cross substitution between specfic line of business standards (For example a payment could be sent in personal auto but be defined by general insurance payment standards.)
+		///ACORD Standard Version Code controls the version of XML standard used and providing guarantee of system behavior for strictly validating parsers.
+		/// </summary>
+		[XmlElementAttribute(Order=9)]
+		public ACORDStandardVersion ACORDStandardVersionCd {get; set; }
+
+		/// <summary>
+		/// Data common to all commercial liability policies.
+		/// </summary>
+		[XmlElementAttribute(Order=12)]
+		public CommlPolicy_Type CommlPolicy {get; set; }
+
+		/// <summary>
+		/// Lines of business that include product liability coverage.  Includes manufacturers, 
+		/// farmers, and businesses that repair or market products (other than motor vehicles) that 
+		/// are sold and which may cause bodily injury or property damage because of 
+		/// deficiencies in design, manufacture, or instructions. 
+		/// </summary>
+		[XmlElementAttribute(Order=14)]
+		public ProductsLiabilityLineBusiness_Type ProductsLiabilityLineBusiness {get; set; }
+
+		/// <summary>
+		/// Indicates the life cycle business purpose of the XML transaction.  
+		/// Application, Quote, Policy, Policy Change, Cancellation, Non Renewal, Reinstatement, Rewrite, Audit, Claim, Adjudication, etc. 
+		/// </summary>
+		[XmlElementAttribute(Order=17)]
+		public CycleBusinessPurpose BusinessPurposeTypeCd {get; set; }
+
+		/// <summary>
+		///  Data that describes a previously received Cancellation or NonRenewal.
+		/// </summary>
+		[XmlElementAttribute(Order=18)]
+		public CancelNonRenewInfo_Type CancelNonRenewInfo {get; set; }
+
+		/// <summary>
+		/// Data that describes the reinstatement of a policy.
+		/// </summary>
+		[XmlElementAttribute(Order=19)]
+		public ReinstateInfo_Type ReinstateInfo {get; set; }
+
+		/// <summary>
+		/// Indicates that dozens of standard code list tables from which certain code attribute values shall be drawn.  
+		/// Elaborates common code list reference information identified and common to most all standard ACORD transactions.  Includes the code list name and publication date (in format YYYY-mm-dd).  
+		/// A code list name is required for all code patterns.  The specific list contents are optional since normal standard usage pertains to standard lists to the ACORD XML message specification.  
+		/// Where the normal standard usage does not apply, locally identified codes are present in the code identified in the Code section. โ NOTE โ Applicable code table or code lists must appear in the Data Code section in order for the normal standard usage of that information to be used. 
+		/// For example, Attachment form numbers are not standard by transaction, therefore, locally defined form number codes must be used. 
+		/// NOTE - Mixed lists are not standard in ACORD because they increase the number of codes that must be mapped to Line of Business specific standards for XML. Mixed lists CAN BE valuable in internal systems, so ACORD allows their use. 		However, if two different codes representing the same concept are listed, trading partners should determine which list or code value will be used and then ignore the other. 		Response to an unknown code use can be found in the ACORD best practices for exception handling guidance. 
+		/// </summary>
+		[XmlElementAttribute("CodeList", Order=5)]
+		public List<CodeList_Type> CodeList
+		{
+			get
+			{
+			if (this._codeList == null)
+			{
+				this._codeList = new List<CodeList_Type>();
+			}
+			return this._codeList;
+			}
+			set
+			{
+				this._codeList = value;
+			}
+		}
+
+		/// <summary>
+		/// Indicates a conversion rate between national or currency types (e.g., U.S. Dollar, Canadian Dollar, Mexican Peso, etc.).  Pertains to a particular date.
+		/// </summary>
+		[XmlElementAttribute("ConversionRate", Order=6)]
+		public List<ConversionRate_Type> ConversionRate
+		{
+			get
+			{
+			if (this._conversionRate == null)
+			{
+				this._conversionRate = new List<ConversionRate_Type>();
+			}
+			return this._conversionRate;
+			}
+			set
+			{
+				this._conversionRate = value;
+			}
+		}
+
+		/// <summary>
+		/// Flow-through error/status information from back office to front-end, not specific to any line or information.
+		/// </summary>
+		[XmlElementAttribute("MsgStatus", Order=7)]
+		public List<MsgStatus_Type> MsgStatus
+		{
+			get
+			{
+			if (this._msgStatus == null)
+			{
+				this._msgStatus = new List<MsgStatus_Type>();
+			}
+			return this._msgStatus;
+			}
+			set
+			{
+				this._msgStatus = value;
+			}
+		}
+
+		/// <summary>
+		/// Producer is used to identify the sales person who wrote the policy, not implying any 
+		/// agency structure, but as a basis for policy credit.  Identification of the insurer is 
+		/// specified by the carrier behavior pattern.  A Producer and/or broker should not be 
+		/// portrayed as representing the carrier, except as a legal system-of-record during policy lifecycle.
+		/// </summary>
+		[XmlElementAttribute("Producer", Order=10)]
+		public List<Producer_Type> Producer
+		{
+			get
+			{
+			if (this._producer == null)
+			{
+				this._producer = new List<Producer_Type>();
+			}
+			return this._producer;
+			}
+			set
+			{
+				this._producer = value;
+			}
+		}
+		private List<Producer_Type> _producer;
+
+		/// <summary>
+		/// Information about the insured entity typically named on a policy.
+		/// </summary>
+		[XmlElementAttribute("InsuredOrPrincipal", Order=11)]
+		public List<InsuredOrPrincipal_Type> InsuredOrPrincipal
+		{
+			get
+			{
+			if (this._insuredOrPrincipal == null)
+			{
+				this._insuredOrPrincipal = new List<InsuredOrPrincipal_Type>();
+			}
+			return this._insuredOrPrincipal;
+			}
+			set
+			{
+				this._insuredOrPrincipal = value;
+			}
+		}
+		private List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+
+		/// <summary>
+		/// Provides addresses information applicable to the insured and/or other entities named on the policy.  Items below could all be part of the address structure.
+		/// </summary>
+		[XmlElementAttribute("Location", Order=13)]
+		public List<Location_Type> Location
+		{
+			get
+			{
+			if (this._location == null)
+			{
+				this._location = new List<Location_Type>();
+			}
+			return this._location;
+			}
+			set
+			{
+				this._location = value;
+			}
+		}
+		private List<Location_Type> _location;
+
+		/// <summary>
+		/// Pertains to free form text that is relevant to the business problem being solved at a particular juncture.  Remarks are located throughout the structure so one can precisely use them for specific contexts.
+		/// </summary>
+		[XmlElementAttribute("RemarkText", Order=15)]
+		public List<RemarkText> RemarkText
+		{
+			get
+			{
+			if (this._remarkText == null)
+			{
+				this._remarkText = new List<RemarkText>();
+			}
+			return this._remarkText;
+			}
+			set
+			{
+				this._remarkText = value;
+			}
+		}
+		private List<RemarkText> _remarkText;
+
+		/// <summary>
+		/// Allows information about file attachments such as a .pdf or other file type containing
+		/// information (outside of the XML message) that is needed to complete a message process.
+		/// </summary>
+		[XmlElementAttribute("FileAttachmentInfo", Order=16)]
+		public List<FileAttachmentInfo_Type> FileAttachmentInfo
+		{
+			get
+			{
+			if (this._fileAttachmentInfo == null)
+			{
+				this._fileAttachmentInfo = new List<FileAttachmentInfo_Type>();
+			}
+			return this._fileAttachmentInfo;
+			}
+			set
+			{
+				this._fileAttachmentInfo = value;
+			}
+		}
+		private List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+		private static XmlSerializer _serializerXml;
+
+        private static XmlSerializer SerializerXml {
+			get {
+				if ((_serializerXml == null))
+				{
+					_serializerXml = (new XmlSerializerFactory()).CreateSerializer(typeof(ProductsLiabilityPolicyFullImageNotifyRs_Type));
+				}
+				return _serializerXml;
+			}
+		}
+
+		public virtual bool ShouldSerializeBroadLOBCd()
+		{
+			if ((this._shouldSerializeBroadLOBCd == true))
+			{
+				return true;
+			}
+			if ((this.BroadLOBCd == default(BroadLineBusiness)))
+			{
+				return false;
+			}
+			return true;
+		}
+
+		public virtual bool ShouldSerializeACORDStandardVersionCd()
+		{
+			if ((this._shouldSerializeACORDStandardVersionCd == true))
+			{
+				return true;
+			}
+			if ((this.ACORDStandardVersionCd == default(ACORDStandardVersion)))
+			{
+				return false;
+			}
+			return true;
+		}
+
+		public virtual bool ShouldSerializeBusinessPurposeTypeCd()
+		{
+			if ((this._shouldSerializeBusinessPurposeTypeCd == true))
+			{
+				return true;
+			}
+			if ((this.BusinessPurposeTypeCd == default(CycleBusinessPurpose)))
+			{
+				return false;
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Serializes current ProductsLiabilityPolicyFullImageNotifyRs_Type object into an XML document
+		/// </summary>
+		/// <returns>string XML value</returns>
+		public virtual string Serialize()
+		{
+			StreamReader streamReader = null;
+			MemoryStream memoryStream = null;
+			try
+			{
+				memoryStream = new MemoryStream();
+				XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+				XmlWriter xmlWriter = XmlWriter.Create(memoryStream, xmlWriterSettings);
+				ProductsLiabilityPolicyFullImageNotifyRs_Type.SerializerXml.Serialize(xmlWriter, this);
+				
+				memoryStream.Seek(0, SeekOrigin.Begin);
+				streamReader = new StreamReader(memoryStream);
+				return streamReader.ReadToEnd();
+			}
+			finally
+			{
+				if ((streamReader != null))
+				{
+					streamReader.Dispose();
+				}
+				if ((memoryStream != null))
+				{
+					memoryStream.Dispose();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Deserializes workflow markup into an ProductsLiabilityPolicyFullImageNotifyRs_Type object
+		/// </summary>
+		/// <param name="input">string workflow markup to deserialize</param>
+		/// <param name="obj">Output ProductsLiabilityPolicyFullImageNotifyRs_Type object</param>
+		/// <param name="exception">output Exception value if deserialize failed</param>
+		/// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+		public static  bool Deserialize(string input, out ProductsLiabilityPolicyFullImageNotifyRs_Type obj, out System.Exception exception)
+		{
+			exception = null;
+			obj = null;
+			try
+			{
+				obj = ProductsLiabilityPolicyFullImageNotifyRs_Type.Deserialize(input);
+				return true;
+			}
+			catch (System.Exception ex)
+			{
+				exception = ex;
+				return false;
+			}
+		}
+
+		public static bool Deserialize(string input, out ProductsLiabilityPolicyFullImageNotifyRs_Type obj)
+		{
+			System.Exception exception = null;
+			return ProductsLiabilityPolicyFullImageNotifyRs_Type.Deserialize(input, out obj, out exception);
+		}
+
+		public static ProductsLiabilityPolicyFullImageNotifyRs_Type Deserialize(string input)
+		{
+			StringReader stringReader = null;
+			try
+			{
+				stringReader = new StringReader(input);
+				return ((ProductsLiabilityPolicyFullImageNotifyRs_Type)(SerializerXml.Deserialize(XmlReader.Create(stringReader))));
+			}
+			finally
+			{
+				if ((stringReader != null))
+				{
+					stringReader.Dispose();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Deserializes workflow markup into an ProductsLiabilityPolicyFullImageNotifyRs_Type object
+		/// </summary>
+		/// <param name="s">Stream to read the XML document from for deserialization</param>
+		/// <returns>Output ProductsLiabilityPolicyFullImageNotifyRs_Type object</returns>
+		public static ProductsLiabilityPolicyFullImageNotifyRs_Type Deserialize(System.IO.Stream s)
+		{
+			return ((ProductsLiabilityPolicyFullImageNotifyRs_Type)(SerializerXml.Deserialize(s)));
+		}
+
+
+		public virtual bool SaveToFile(string fileName, out System.Exception exception)
+		{
+			exception = null;
+			try
+			{
+				SaveToFile(fileName);
+				return true;
+			}
+			catch (System.Exception ex)
+			{
+				exception = ex;
+				return false;
+			}
+		}
+
+		public virtual void SaveToFile(string fileName)
+		{
+			StreamWriter streamWriter = null;
+			try
+			{
+				string xmlString = Serialize();
+				FileInfo fileInfo = new FileInfo(fileName);
+				streamWriter = fileInfo.CreateText();
+				streamWriter.WriteLine(xmlString);
+				streamWriter.Close();
+			}
+			finally
+			{
+				if ((streamWriter != null))
+				{
+					streamWriter.Dispose();
+				}
+			}
+		}
+
+		public static bool LoadFromFile(string fileName, out ProductsLiabilityPolicyFullImageNotifyRs_Type obj, out System.Exception exception)
+		{
+			exception = null;
+			obj = null;
+			try
+			{
+				obj = ProductsLiabilityPolicyFullImageNotifyRs_Type.LoadFromFile(fileName);
+				return true;
+			}
+			catch (System.Exception ex)
+			{
+				exception = ex;
+				return false;
+			}
+		}
+
+		public static bool LoadFromFile(string fileName, out ProductsLiabilityPolicyFullImageNotifyRs_Type obj)
+		{
+			System.Exception exception = null;
+			return ProductsLiabilityPolicyFullImageNotifyRs_Type.LoadFromFile(fileName, out obj, out exception);
+		}
+
+		public static ProductsLiabilityPolicyFullImageNotifyRs_Type LoadFromFile(string fileName)
+		{
+			FileStream file = null;
+			StreamReader sr = null;
+			try
+			{
+				file = new FileStream(fileName, FileMode.Open, FileAccess.Read);
+				sr = new StreamReader(file);
+				string xmlString = sr.ReadToEnd();
+				sr.Close();
+				file.Close();
+				return ProductsLiabilityPolicyFullImageNotifyRs_Type.Deserialize(xmlString);
+			}
+			finally
+			{
+				if ((file != null))
+				{
+					file.Dispose();
+				}
+				if ((sr != null))
+				{
+					sr.Dispose();
+				}
+			}
+		}
+	}
+}

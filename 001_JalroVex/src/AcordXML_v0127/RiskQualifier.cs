@@ -1,0 +1,73 @@
+namespace AcordXML_v0127 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("QualifierTypeCd", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public enum RiskQualifier {
+        [System.Xml.Serialization.XmlEnumAttribute("100")]
+        Item100,
+        [System.Xml.Serialization.XmlEnumAttribute("20")]
+        Item20,
+        [System.Xml.Serialization.XmlEnumAttribute("25")]
+        Item25,
+        [System.Xml.Serialization.XmlEnumAttribute("30")]
+        Item30,
+        [System.Xml.Serialization.XmlEnumAttribute("35")]
+        Item35,
+        [System.Xml.Serialization.XmlEnumAttribute("40")]
+        Item40,
+        AGPCM,
+        AGPO,
+        APT,
+        AR,
+        BB,
+        BC,
+        BE,
+        BF,
+        BLDG,
+        BM,
+        BP,
+        BR,
+        BW,
+        CNT,
+        DP,
+        ED,
+        INCL,
+        IPCM,
+        IPO,
+        LE,
+        MT,
+        NA,
+        Nincl,
+        NO,
+        NS,
+        OFFIC,
+        OT,
+        PO,
+        PPOT,
+        RM,
+        RW,
+        SB,
+        SC,
+        SCSP,
+        SHP,
+        SK,
+        SL,
+        SS,
+        SSHP,
+        T1,
+        T2,
+        T3,
+        T4,
+        T5,
+        T6,
+        T7,
+        T8,
+        T9,
+        TE,
+        UA,
+        VC,
+        WOOD,
+    }
+}

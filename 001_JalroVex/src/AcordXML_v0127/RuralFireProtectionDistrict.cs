@@ -1,0 +1,13 @@
+namespace AcordXML_v0127 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("RuralFireProtectionDistrictCd", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public enum RuralFireProtectionDistrict {
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        Item1,
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
+        Item2,
+    }
+}

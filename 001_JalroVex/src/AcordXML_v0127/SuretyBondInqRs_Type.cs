@@ -1,0 +1,525 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.IO;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace AcordXML_v0127
+{
+	[Serializable()]
+	[DesignerCategory("code")]
+	[XmlType(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+	[XmlRoot("SuretyBondInqRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+	[DebuggerStepThrough()]
+	[GeneratedCode("System.Xml", "4.8.4084.0")]
+	public class SuretyBondInqRs_Type {
+		
+		#region Constructors
+
+		public  SuretyBondInqRs_Type () {
+		}
+
+		#endregion
+
+		private System.String _RqUID;
+
+		private ItemIdInfo_Type _ItemIdInfo;
+
+		private DateTime _TransactionResponseDt;
+
+		private DateTime _TransactionEffectiveDt;
+
+		private OpenEnum _CurCd;
+
+		private MsgStatus_Type _MsgStatus;
+
+		private AssignedIdentifier _RENTADEXEditVersionApplied;
+
+		private ACORDStandardVersion _ACORDStandardVersionCd;
+
+		private bool _shouldSerializeACORDStandardVersionCd = false;
+
+		private Boolean _AppetiteRequestInd;
+
+		private AppetiteType _RiskAppetiteCd;
+
+		private bool _shouldSerializeRiskAppetiteCd = false;
+
+		private FormsRequested _FormsRequestedCd;
+
+		private bool _shouldSerializeFormsRequestedCd = false;
+
+		private URLType _ResponseURL;
+
+		private SaveStatus _SaveIndicationCd;
+
+		private bool _shouldSerializeSaveIndicationCd = false;
+
+		private Date _AsOfDt;
+
+		private Requestor_Type _Requestor;
+
+		private PartyInqInfo_Type _PartyInqInfo;
+
+		private SuretyBondInqInfo_Type _SuretyBondInqInfo;
+
+		private SuretyBondTransactionInqInfo_Type _SuretyBondTransactionInqInfo;
+
+		private SuretyBondDetailInqInfo_Type _SuretyBondDetailInqInfo;
+
+		private List<CodeList_Type> _codeList;
+
+		private List<ConversionRate_Type> _conversionRate;
+
+		private List<SuretyBond_Type> _suretyBond;
+
+		private List<RemarkText> _remarkText;
+
+		private List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+
+		private static XmlSerializer _serializerXml;
+
+		[XmlElement(DataType="token", Order=0)]
+		public System.String RqUID {
+			get {
+				return this._RqUID;
+			}
+			set {
+				this._RqUID = value;
+			}
+		}
+
+		[XmlElement(Order=1)]
+		public ItemIdInfo_Type ItemIdInfo {
+			get {
+				return this._ItemIdInfo;
+			}
+			set {
+				this._ItemIdInfo = value;
+			}
+		}
+
+		[XmlElement(Order=2)]
+		public DateTime TransactionResponseDt {
+			get {
+				return this._TransactionResponseDt;
+			}
+			set {
+				this._TransactionResponseDt = value;
+			}
+		}
+
+		[XmlElement(Order=3)]
+		public DateTime TransactionEffectiveDt {
+			get {
+				return this._TransactionEffectiveDt;
+			}
+			set {
+				this._TransactionEffectiveDt = value;
+			}
+		}
+
+		[XmlElement(Order=4)]
+		public OpenEnum CurCd {
+			get {
+				return this._CurCd;
+			}
+			set {
+				this._CurCd = value;
+			}
+		}
+
+		[XmlElement("CodeList", Order=5)]
+		public List<CodeList_Type> CodeList {
+			get {
+				if ((this._codeList == null)) {
+					this._codeList = new List<CodeList_Type>();
+				}
+				return this._codeList;
+			}
+			set {
+				this._codeList = value;
+			}
+		}
+
+		[XmlElement("ConversionRate", Order=6)]
+		public List<ConversionRate_Type> ConversionRate {
+			get {
+				if ((this._conversionRate == null)) {
+					this._conversionRate = new List<ConversionRate_Type>();
+				}
+				return this._conversionRate;
+			}
+			set {
+				this._conversionRate = value;
+			}
+		}
+
+		[XmlElement(Order=7)]
+		public MsgStatus_Type MsgStatus {
+			get {
+				return this._MsgStatus;
+			}
+			set {
+				this._MsgStatus = value;
+			}
+		}
+
+		[XmlElement(Order=8)]
+		public AssignedIdentifier RENTADEXEditVersionApplied {
+			get {
+				return this._RENTADEXEditVersionApplied;
+			}
+			set {
+				this._RENTADEXEditVersionApplied = value;
+			}
+		}
+
+		[XmlElement(Order=9)]
+		public ACORDStandardVersion ACORDStandardVersionCd {
+			get {
+				return this._ACORDStandardVersionCd;
+			}
+			set {
+				this._ACORDStandardVersionCd = value;
+			}
+		}
+
+		[XmlElement(Order=10)]
+		public Boolean AppetiteRequestInd {
+			get {
+				return this._AppetiteRequestInd;
+			}
+			set {
+				this._AppetiteRequestInd = value;
+			}
+		}
+
+		[XmlElement(Order=11)]
+		public AppetiteType RiskAppetiteCd {
+			get {
+				return this._RiskAppetiteCd;
+			}
+			set {
+				this._RiskAppetiteCd = value;
+			}
+		}
+
+		[XmlElement(Order=12)]
+		public FormsRequested FormsRequestedCd {
+			get {
+				return this._FormsRequestedCd;
+			}
+			set {
+				this._FormsRequestedCd = value;
+			}
+		}
+
+		[XmlElement(Order=13)]
+		public URLType ResponseURL {
+			get {
+				return this._ResponseURL;
+			}
+			set {
+				this._ResponseURL = value;
+			}
+		}
+
+		[XmlElement(Order=14)]
+		public SaveStatus SaveIndicationCd {
+			get {
+				return this._SaveIndicationCd;
+			}
+			set {
+				this._SaveIndicationCd = value;
+			}
+		}
+
+		[XmlElement(Order=15)]
+		public Date AsOfDt {
+			get {
+				return this._AsOfDt;
+			}
+			set {
+				this._AsOfDt = value;
+			}
+		}
+
+		[XmlElement(Order=16)]
+		public Requestor_Type Requestor {
+			get {
+				return this._Requestor;
+			}
+			set {
+				this._Requestor = value;
+			}
+		}
+
+		[XmlElement(Order=17)]
+		public PartyInqInfo_Type PartyInqInfo {
+			get {
+				return this._PartyInqInfo;
+			}
+			set {
+				this._PartyInqInfo = value;
+			}
+		}
+
+		[XmlElement(Order=18)]
+		public SuretyBondInqInfo_Type SuretyBondInqInfo {
+			get {
+				return this._SuretyBondInqInfo;
+			}
+			set {
+				this._SuretyBondInqInfo = value;
+			}
+		}
+
+		[XmlElement(Order=19)]
+		public SuretyBondTransactionInqInfo_Type SuretyBondTransactionInqInfo {
+			get {
+				return this._SuretyBondTransactionInqInfo;
+			}
+			set {
+				this._SuretyBondTransactionInqInfo = value;
+			}
+		}
+
+		[XmlElement(Order=20)]
+		public SuretyBondDetailInqInfo_Type SuretyBondDetailInqInfo {
+			get {
+				return this._SuretyBondDetailInqInfo;
+			}
+			set {
+				this._SuretyBondDetailInqInfo = value;
+			}
+		}
+
+		[XmlElement("SuretyBond", Order=21)]
+		public List<SuretyBond_Type> SuretyBond {
+			get {
+				if ((this._suretyBond == null)) {
+					this._suretyBond = new List<SuretyBond_Type>();
+				}
+				return this._suretyBond;
+			}
+			set {
+				this._suretyBond = value;
+			}
+		}
+
+		[XmlElement("RemarkText", Order=22)]
+		public List<RemarkText> RemarkText {
+			get {
+				if ((this._remarkText == null)) {
+					this._remarkText = new List<RemarkText>();
+				}
+				return this._remarkText;
+			}
+			set {
+				this._remarkText = value;
+			}
+		}
+
+		[XmlElement("FileAttachmentInfo", Order=23)]
+		public List<FileAttachmentInfo_Type> FileAttachmentInfo {
+			get {
+				if ((this._fileAttachmentInfo == null)) {
+					this._fileAttachmentInfo = new List<FileAttachmentInfo_Type>();
+				}
+				return this._fileAttachmentInfo;
+			}
+			set {
+				this._fileAttachmentInfo = value;
+			}
+		}
+
+		private static XmlSerializer SerializerXml {
+			get {
+				if ((SuretyBondInqRs_Type._serializerXml == null)) {
+					SuretyBondInqRs_Type._serializerXml = new XmlSerializerFactory().CreateSerializer(typeof(SuretyBondInqRs_Type));
+				}
+				return SuretyBondInqRs_Type._serializerXml;
+			}
+		}
+
+		public virtual bool ShouldSerializeACORDStandardVersionCd() {
+			if (this._shouldSerializeACORDStandardVersionCd) {
+				return true;
+			}
+			return (this.ACORDStandardVersionCd != ACORDStandardVersion.Item10);
+		}
+
+		public virtual bool ShouldSerializeRiskAppetiteCd() {
+			if (this._shouldSerializeRiskAppetiteCd) {
+				return true;
+			}
+			return (this.RiskAppetiteCd != AppetiteType.SIR);
+		}
+
+		public virtual bool ShouldSerializeFormsRequestedCd() {
+			if (this._shouldSerializeFormsRequestedCd) {
+				return true;
+			}
+			return (this.FormsRequestedCd != FormsRequested.Item00);
+		}
+
+		public virtual bool ShouldSerializeSaveIndicationCd() {
+			if (this._shouldSerializeSaveIndicationCd) {
+				return true;
+			}
+			return (this.SaveIndicationCd != SaveStatus.No);
+		}
+
+		/// <summary>
+		/// Serializes current SuretyBondInqRs_Type object into an XML document
+		/// </summary>
+		/// <returns>string XML value</returns>
+		public virtual System.String Serialize() {
+			StreamReader streamReader = null;
+			MemoryStream memoryStream = null;
+			try {
+				memoryStream = new MemoryStream();
+				XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+				XmlWriter xmlWriter = XmlWriter.Create(memoryStream, xmlWriterSettings);
+				SuretyBondInqRs_Type.SerializerXml.Serialize(xmlWriter, this);
+				memoryStream.Seek(0, SeekOrigin.Begin);
+				streamReader = new StreamReader(memoryStream);
+				return streamReader.ReadToEnd();
+			}
+			finally {
+				if ((streamReader != null)) {
+					streamReader.Dispose();
+				}
+				if ((memoryStream != null)) {
+					memoryStream.Dispose();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Deserializes workflow markup into an SuretyBondInqRs_Type object
+		/// </summary>
+		/// <param name="input">string workflow markup to deserialize</param>
+		/// <param name="obj">Output SuretyBondInqRs_Type object</param>
+		/// <param name="exception">output Exception value if deserialize failed</param>
+		/// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+		public static  bool Deserialize(System.String input, out SuretyBondInqRs_Type obj, out System.Exception exception) {
+			exception = null;
+			obj = null;
+			try {
+				obj = SuretyBondInqRs_Type.Deserialize(input);
+				return true;
+			}
+			catch (System.Exception ex) {
+				exception = ex;
+				return false;
+			}
+		}
+		
+		public static  bool Deserialize(System.String input, out SuretyBondInqRs_Type obj) {
+			System.Exception exception = null;
+			return SuretyBondInqRs_Type.Deserialize(input, out obj, out exception);
+		}
+		
+		public static  SuretyBondInqRs_Type Deserialize(System.String input) {
+			StringReader stringReader = null;
+			try {
+				stringReader = new StringReader(input);
+				return ((SuretyBondInqRs_Type)(SuretyBondInqRs_Type.SerializerXml.Deserialize(XmlReader.Create(stringReader))));
+			}
+			finally {
+				if ((stringReader != null)) {
+					stringReader.Dispose();
+				}
+			}
+		}
+		
+		public static  SuretyBondInqRs_Type Deserialize(System.IO.Stream s) {
+			return ((SuretyBondInqRs_Type)(SuretyBondInqRs_Type.SerializerXml.Deserialize(s)));
+		}
+		
+		/// <summary>
+		/// Serializes current SuretyBondInqRs_Type object into file
+		/// </summary>
+		/// <param name="fileName">full path of outupt xml file</param>
+		/// <param name="exception">output Exception value if failed</param>
+		/// <returns>true if can serialize and save into file; otherwise, false</returns>
+		public virtual bool SaveToFile(System.String fileName, out System.Exception exception) {
+			exception = null;
+			try {
+				SaveToFile(fileName);
+				return true;
+			}
+			catch (System.Exception e) {
+				exception = e;
+				return false;
+			}
+		}
+
+		public virtual void SaveToFile(System.String fileName) {
+			StreamWriter streamWriter = null;
+			try {
+				System.String xmlString = Serialize();
+				System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+				streamWriter = xmlFile.CreateText();
+				streamWriter.WriteLine(xmlString);
+				streamWriter.Close();
+			}
+			finally {
+				if ((streamWriter != null)) {
+					streamWriter.Dispose();
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Deserializes xml markup from file into an SuretyBondInqRs_Type object
+		/// </summary>
+		/// <param name="fileName">string xml file to load and deserialize</param>
+		/// <param name="obj">Output SuretyBondInqRs_Type object</param>
+		/// <param name="exception">output Exception value if deserialize failed</param>
+		/// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+		public static  bool LoadFromFile(System.String fileName, out SuretyBondInqRs_Type obj, out System.Exception exception) {
+			exception = null;
+			obj = null;
+			try {
+				obj = SuretyBondInqRs_Type.LoadFromFile(fileName);
+				return true;
+			}
+			catch (System.Exception ex) {
+				exception = ex;
+				return false;
+			}
+		}
+		
+		public static  bool LoadFromFile(System.String fileName, out SuretyBondInqRs_Type obj) {
+			System.Exception exception = null;
+			return SuretyBondInqRs_Type.LoadFromFile(fileName, out obj, out exception);
+		}
+
+		public static  SuretyBondInqRs_Type LoadFromFile(System.String fileName) {
+			FileStream file = null;
+			StreamReader sr = null;
+			try {
+				file = new FileStream(fileName, FileMode.Open, FileAccess.Read);
+				sr = new StreamReader(file);
+				System.String xmlString = sr.ReadToEnd();
+				sr.Close();
+				file.Close();
+				return SuretyBondInqRs_Type.Deserialize(xmlString);
+			}
+			finally {
+				if ((file != null)) {
+					file.Dispose();
+				}
+				if ((sr != null)) {
+					sr.Dispose();
+				}
+			}
+		}
+	}
+}

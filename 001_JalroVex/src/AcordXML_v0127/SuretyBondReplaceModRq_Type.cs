@@ -1,0 +1,433 @@
+namespace AcordXML_v0127
+{
+  using System.Xml.Serialization;
+
+
+  /// <remarks/>
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+  [System.SerializableAttribute()]
+  [System.Diagnostics.DebuggerStepThroughAttribute()]
+  [System.ComponentModel.DesignerCategoryAttribute("code")]
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+  [System.Xml.Serialization.XmlRootAttribute("SuretyBondReplaceModRq", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+  public class SuretyBondReplaceModRq_Type
+  {
+
+    private bool _shouldSerializeSaveIndicationCd;
+
+    private bool _shouldSerializeFormsRequestedCd;
+
+    private bool _shouldSerializeACORDStandardVersionCd;
+
+    private bool _shouldSerializeBroadLOBCd;
+
+    private System.Collections.Generic.List<AcordXML_v0127.CodeList_Type> _codeList;
+
+    private System.Collections.Generic.List<AcordXML_v0127.ConversionRate_Type> _conversionRate;
+
+    private System.Collections.Generic.List<ChangeStatus_Type> _changeStatus;
+
+    private System.Collections.Generic.List<ReplacementInfo_Type> _replacementInfo;
+
+    private System.Collections.Generic.List<Producer_Type> _producer;
+
+    private System.Collections.Generic.List<AcordXML_v0127.InsuredOrPrincipal_Type> _insuredOrPrincipal;
+
+    private System.Collections.Generic.List<AcordXML_v0127.RemarkText> _remarkText;
+
+    private System.Collections.Generic.List<AcordXML_v0127.FileAttachmentInfo_Type> _fileAttachmentInfo;
+
+    private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+    public string RqUID { get; set; }
+
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+    public System.Collections.Generic.List<AcordXML_v0127.CodeList_Type> CodeList
+    {
+      get
+      {
+        if ((this._codeList == null))
+          this._codeList = new System.Collections.Generic.List<AcordXML_v0127.CodeList_Type>();
+        return this._codeList;
+      }
+      set
+      {
+        this._codeList = value;
+      }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+    public System.Collections.Generic.List<AcordXML_v0127.ConversionRate_Type> ConversionRate
+    {
+      get
+      {
+        if ((this._conversionRate == null))
+          this._conversionRate = new System.Collections.Generic.List<AcordXML_v0127.ConversionRate_Type>();
+        return this._conversionRate;
+      }
+      set
+      {
+        this._conversionRate = value;
+      }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+    public AcordXML_v0127.ItemIdInfo_Type ItemIdInfo { get; set; }
+
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+    public DateTime TransactionRequestDt { get; set; }
+
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+    public DateTime TransactionEffectiveDt { get; set; }
+
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+    public AcordXML_v0127.OpenEnum CurCd { get; set; }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("ChangeStatus", Order=14)]
+    public System.Collections.Generic.List<ChangeStatus_Type> ChangeStatus
+    {
+      get
+      {
+        if ((this._changeStatus == null))
+          this._changeStatus = new System.Collections.Generic.List<ChangeStatus_Type>();
+        return this._changeStatus;
+      }
+      set
+      {
+        this._changeStatus = value;
+      }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("ReplacementInfo", Order=15)]
+    public System.Collections.Generic.List<ReplacementInfo_Type> ReplacementInfo
+    {
+      get
+      {
+        if ((this._replacementInfo == null))
+          this._replacementInfo = new System.Collections.Generic.List<ReplacementInfo_Type>();
+        return this._replacementInfo;
+      }
+      set
+      {
+        this._replacementInfo = value;
+      }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("Producer", Order=16)]
+    public System.Collections.Generic.List<Producer_Type> Producer
+    {
+      get
+      {
+        if ((this._producer == null))
+          this._producer = new System.Collections.Generic.List<Producer_Type>();
+        return this._producer;
+      }
+      set
+      {
+        this._producer = value;
+      }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=17)]
+    public System.Collections.Generic.List<AcordXML_v0127.InsuredOrPrincipal_Type> InsuredOrPrincipal
+    {
+      get
+      {
+        if ((this._insuredOrPrincipal == null))
+          this._insuredOrPrincipal = new System.Collections.Generic.List<AcordXML_v0127.InsuredOrPrincipal_Type>();
+        return this._insuredOrPrincipal;
+      }
+      set
+      {
+        this._insuredOrPrincipal = value;
+      }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+    public AcordXML_v0127.AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+    public AcordXML_v0127.BroadLineBusiness BroadLOBCd { get; set; }
+
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+    public AcordXML_v0127.ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+    public AcordXML_v0127.Boolean PendManualProcessingInd { get; set; }
+
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+    public AcordXML_v0127.Boolean AppetiteRequestInd { get; set; }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=20)]
+    public System.Collections.Generic.List<AcordXML_v0127.RemarkText> RemarkText
+    {
+      get
+      {
+        if ((this._remarkText == null))
+          this._remarkText = new System.Collections.Generic.List<AcordXML_v0127.RemarkText>();
+        return this._remarkText;
+      }
+      set
+      {
+        this._remarkText = value;
+      }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+    public AcordXML_v0127.FormsRequested FormsRequestedCd { get; set; }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order=21)]
+    public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo
+    {
+      get
+      {
+        if ((this._fileAttachmentInfo == null))
+          this._fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+        return this._fileAttachmentInfo;
+      }
+      set
+      {
+        this._fileAttachmentInfo = value;
+      }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+    public AcordXML_v0127.SaveStatus SaveIndicationCd { get; set; }
+
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+    public AcordXML_v0127.BasicBondRequest_Type BasicBondRequest { get; set; }
+
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+    public AcordXML_v0127.SuretyLineBusiness_Type SuretyLineBusiness { get; set; }
+
+    private static System.Xml.Serialization.XmlSerializer SerializerXml
+    {
+      get
+      {
+        if ((_serializerXml == null))
+        {
+          _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(SuretyBondReplaceModRq_Type));
+        }
+        return _serializerXml;
+      }
+    }
+
+    /// <remarks/>
+    public virtual bool ShouldSerializeBroadLOBCd()
+    {
+      if (this._shouldSerializeBroadLOBCd)
+        return true;
+      return (BroadLOBCd != default(AcordXML_v0127.BroadLineBusiness));
+    }
+
+    /// <remarks/>
+    public virtual bool ShouldSerializeACORDStandardVersionCd()
+    {
+      if (this._shouldSerializeACORDStandardVersionCd)
+        return true;
+      return (ACORDStandardVersionCd != default(AcordXML_v0127.ACORDStandardVersion));
+    }
+
+    /// <remarks/>
+    public virtual bool ShouldSerializeFormsRequestedCd()
+    {
+      if (this._shouldSerializeFormsRequestedCd)
+        return true;
+      return (FormsRequestedCd != default(AcordXML_v0127.FormsRequested));
+    }
+
+    /// <remarks/>
+    public virtual bool ShouldSerializeSaveIndicationCd()
+    {
+      if (this._shouldSerializeSaveIndicationCd)
+        return true;
+      return (SaveIndicationCd != default(AcordXML_v0127.SaveStatus));
+    }
+
+    /// <remarks/>
+    public virtual string Serialize()
+    {
+      System.IO.StreamReader streamReader = null;
+      System.IO.MemoryStream memoryStream = null;
+      try
+      {
+        memoryStream = new System.IO.MemoryStream();
+        System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+        System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+        SerializerXml.Serialize(xmlWriter, this);
+        memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+        streamReader = new System.IO.StreamReader(memoryStream);
+        return streamReader.ReadToEnd();
+      }
+      finally
+      {
+        if ((streamReader != null))
+          streamReader.Dispose();
+        if ((memoryStream != null))
+          memoryStream.Dispose();
+      }
+    }
+
+    /// <remarks/>
+    public static bool Deserialize(string input, out SuretyBondReplaceModRq_Type obj, out System.Exception exception)
+    {
+      exception = null;
+      obj = null;
+      try
+      {
+        obj = Deserialize(input);
+        return true;
+      }
+      catch (System.Exception ex)
+      {
+        exception = ex;
+        return false;
+      }
+    }
+
+    /// <remarks/>
+    public static bool Deserialize(string input, out SuretyBondReplaceModRq_Type obj)
+    {
+      System.Exception exception = null;
+      return Deserialize(input, out obj, out exception);
+    }
+
+    /// <remarks/>
+    public static SuretyBondReplaceModRq_Type Deserialize(string input)
+    {
+      System.IO.StringReader stringReader = null;
+      try
+      {
+        stringReader = new System.IO.StringReader(input);
+        return ((SuretyBondReplaceModRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+      }
+      finally
+      {
+        if ((stringReader != null))
+          stringReader.Dispose();
+      }
+    }
+
+    /// <remarks/>
+    public static SuretyBondReplaceModRq_Type Deserialize(System.IO.Stream s)
+    {
+      return ((SuretyBondReplaceModRq_Type)(SerializerXml.Deserialize(s)));
+    }
+
+    /// <remarks/>
+    public virtual bool SaveToFile(string fileName, out System.Exception exception)
+    {
+      exception = null;
+      try
+      {
+        SaveToFile(fileName);
+        return true;
+      }
+      catch (System.Exception ex)
+      {
+        exception = ex;
+        return false;
+      }
+    }
+
+    /// <remarks/>
+    public virtual void SaveToFile(string fileName)
+    {
+      System.IO.StreamWriter streamWriter = null;
+      try
+      {
+        string xmlString = Serialize();
+        System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+        streamWriter = xmlFile.CreateText();
+        streamWriter.WriteLine(xmlString);
+        streamWriter.Close();
+      }
+      finally
+      {
+        if ((streamWriter != null))
+          streamWriter.Dispose();
+      }
+    }
+
+    /// <remarks/>
+    public static bool LoadFromFile(string fileName, out SuretyBondReplaceModRq_Type obj, out System.Exception exception)
+    {
+      exception = null;
+      obj = null;
+      try
+      {
+        obj = LoadFromFile(fileName);
+        return true;
+      }
+      catch (System.Exception ex)
+      {
+        exception = ex;
+        return false;
+      }
+    }
+
+    /// <remarks/>
+    public static bool LoadFromFile(string fileName, out SuretyBondReplaceModRq_Type obj)
+    {
+      System.Exception exception = null;
+      return LoadFromFile(fileName, out obj, out exception);
+    }
+
+    /// <remarks/>
+    public static SuretyBondReplaceModRq_Type LoadFromFile(string fileName)
+    {
+      System.IO.FileStream file = null;
+      System.IO.StreamReader sr = null;
+      try
+      {
+        file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+        sr = new System.IO.StreamReader(file);
+        string xmlString = sr.ReadToEnd();
+        sr.Close();
+        file.Close();
+        return Deserialize(xmlString);
+      }
+      finally
+      {
+        if ((file != null))
+            file.Dispose();
+        if ((sr != null))
+            sr.Dispose();
+      }
+    }
+  }
+}

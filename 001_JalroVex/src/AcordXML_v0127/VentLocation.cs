@@ -1,0 +1,20 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace AcordXML_v0127
+{
+    /// <summary>
+    /// VentLocCd types that order for VentLocationCd element in ACORD XML Datatype Documentation.
+    /// </summary>
+    [Serializable]
+    [GeneratedCode("System.Xml", "4.8.4084.0")]
+    [XmlType(Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [XmlRoot("VentLocCd", Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable = false)]
+    public enum VentLocation
+    {
+        A,
+        B,
+        S,
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace AcordXML_v0127
+{
+    /// <summary>
+    /// EnclosureWallCode types that order for EnclosureWallCd element in ACORD XML Datatype Documentation.
+    /// </summary>
+    [Serializable]
+    [GeneratedCode("System.Xml", "4.8.4084.0")]
+    [XmlType(Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [XmlRoot("EnclosureWallCd", Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable = false)]
+    public enum WallType
+    {
+        BKAWY,
+        INSCR,
+        LATTC,
+        MSNBY,
+        MSNRY,
+        OT,
+        SLDPW,
+        SLDWB,
+        SLDWD,
+    }
+}

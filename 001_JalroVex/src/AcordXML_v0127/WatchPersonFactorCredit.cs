@@ -1,0 +1,25 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace AcordXML_v0127
+{
+    /// <summary>
+    /// WatchPersonWatchFactorCreditCode types that order for WatchPersonsFactorCd element in ACORD XML Datatype Documentation.
+    /// </summary>
+    [Serializable]
+    [GeneratedCode("System.Xml", "4.8.4084.0")]
+    [XmlType(Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [XmlRoot("WatchPersonsFactorCd", Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable = false)]
+    public enum WatchPersonFactorCredit
+    {
+        C2,
+        C3,
+        CH,
+        CM,
+        CS,
+        H,
+        N,
+        OT,
+    }
+}

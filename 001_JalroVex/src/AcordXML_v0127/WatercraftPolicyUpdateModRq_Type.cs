@@ -1,0 +1,494 @@
+namespace AcordXML_v0127
+{
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("WatercraftPolicyUpdateModRq", Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable = false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    public class WatercraftPolicyUpdateModRq_Type
+    {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "token", Order = 0)]
+        public string RqUID { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order = 5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList
+        {
+            get
+            {
+                if (_codeList == null)
+                {
+                    _codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return _codeList;
+            }
+            set
+            {
+                _codeList = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order = 6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate
+        {
+            get
+            {
+                if (_conversionRate == null)
+                {
+                    _conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return _conversionRate;
+            }
+            set
+            {
+                _conversionRate = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        public System.DateTime TransactionRequestDt { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
+        public System.DateTime TransactionEffectiveDt { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
+        public OpenEnum CurCd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ChangeStatus", Order = 14)]
+        public System.Collections.Generic.List<ChangeStatus_Type> ChangeStatus
+        {
+            get
+            {
+                if (_changeStatus == null)
+                {
+                    _changeStatus = new System.Collections.Generic.List<ChangeStatus_Type>();
+                }
+                return _changeStatus;
+            }
+            set
+            {
+                _changeStatus = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 7)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
+        public BroadLineBusiness BroadLOBCd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ModInfo", Order = 15)]
+        public System.Collections.Generic.List<ModInfo_Type> ModInfo
+        {
+            get
+            {
+                if (_modInfo == null)
+                {
+                    _modInfo = new System.Collections.Generic.List<ModInfo_Type>();
+                }
+                return _modInfo;
+            }
+            set
+            {
+                _modInfo = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 10)]
+        public bool PendManualProcessingInd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Producer", Order = 16)]
+        public System.Collections.Generic.List<Producer_Type> Producer
+        {
+            get
+            {
+                if (_producer == null)
+                {
+                    _producer = new System.Collections.Generic.List<Producer_Type>();
+                }
+                return _producer;
+            }
+            set
+            {
+                _producer = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 11)]
+        public bool AppetiteRequestInd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order = 17)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal
+        {
+            get
+            {
+                if (_insuredOrPrincipal == null)
+                {
+                    _insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+                }
+                return _insuredOrPrincipal;
+            }
+            set
+            {
+                _insuredOrPrincipal = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 13)]
+        public SaveStatus SaveIndicationCd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 18)]
+        public PersPolicy_Type PersPolicy { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 20)]
+        public WatercraftLineBusiness_Type WatercraftLineBusiness { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Location", Order = 19)]
+        public System.Collections.Generic.List<Location_Type> Location
+        {
+            get
+            {
+                if (_location == null)
+                {
+                    _location = new System.Collections.Generic.List<Location_Type>();
+                }
+                return _location;
+            }
+            set
+            {
+                _location = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order = 21)]
+        public System.Collections.Generic.List<RemarkText> RemarkText
+        {
+            get
+            {
+                if (_remarkText == null)
+                {
+                    _remarkText = new System.Collections.Generic.List<RemarkText>();
+                }
+                return _remarkText;
+            }
+            set
+            {
+                _remarkText = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order = 22)]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo
+        {
+            get
+            {
+                if (_fileAttachmentInfo == null)
+                {
+                    _fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+                }
+                return _fileAttachmentInfo;
+            }
+            set
+            {
+                _fileAttachmentInfo = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CommlSubLocation", Order = 23)]
+        public System.Collections.Generic.List<CommlSubLocation_Type> CommlSubLocation
+        {
+            get
+            {
+                if (_commlSubLocation == null)
+                {
+                    _commlSubLocation = new System.Collections.Generic.List<CommlSubLocation_Type>();
+                }
+                return _commlSubLocation;
+            }
+            set
+            {
+                _commlSubLocation = value;
+            }
+        }
+
+        /// <summary>
+        /// Looks for a 'ShouldSerialize&lt;TheProprtyName&gt;' for each property
+        /// This allows a class to exclude proprties from being serialized.
+        /// </summary>
+        public virtual bool ShouldSerializeBroadLOBCd()
+        {
+            return _shouldSerializeBroadLOBCd || BroadLOBCd != default(BroadLineBusiness); // Enum type must have a zero value
+        }
+
+        /// <summary>
+        /// Looks for a 'ShouldSerialize&lt;TheProprtyName&gt;' for each property
+        /// This allows a class to exclude proprties from being serialized.
+        /// </summary>
+        public virtual bool ShouldSerializeACORDStandardVersionCd()
+        {
+            return _shouldSerializeACORDStandardVersionCd || ACORDStandardVersionCd != default(ACORDStandardVersion); // Enum type must have a zero value
+        }
+
+        /// <summary>
+        /// Looks for a 'ShouldSerialize&lt;TheProprtyName&gt;' for each property
+        /// This allows a class to exclude proprties from being serialized.
+        /// </summary>
+        public virtual bool ShouldSerializeFormsRequestedCd()
+        {
+            return _shouldSerializeFormsRequestedCd || FormsRequestedCd != default(FormsRequested); // Enum type must have a zero value
+        }
+
+        /// <summary>
+        /// Looks for a 'ShouldSerialize&lt;TheProprtyName&gt;' for each property
+        /// This allows a class to exclude proprties from being serialized.
+        /// </summary>
+        public virtual bool ShouldSerializeSaveIndicationCd()
+        {
+            return _shouldSerializeSaveIndicationCd || SaveIndicationCd != default(SaveStatus); // Enum type must have a zero value
+        }
+
+        /// <summary>
+        /// Serializes current WatercraftPolicyUpdateModRq_Type object into an XML document
+        /// </summary>
+        /// <returns>string XML value</returns>
+        public virtual string Serialize()
+        {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try
+            {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally
+            {
+                if (streamReader != null)
+                    streamReader.Dispose();
+                if (memoryStream != null)
+                    memoryStream.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Deserializes workflow markup into an WatercraftPolicyUpdateModRq_Type object
+        /// </summary>
+        /// <param name="input">string workflow markup to deserialize</param>
+        /// <param name="obj">Output WatercraftPolicyUpdateModRq_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool Deserialize(string input, out WatercraftPolicyUpdateModRq_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool Deserialize(string input, out WatercraftPolicyUpdateModRq_Type obj)
+        {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+
+        public static WatercraftPolicyUpdateModRq_Type Deserialize(string input)
+        {
+            System.IO.StringReader stringReader = null;
+            try
+            {
+                stringReader = new System.IO.StringReader(input);
+                return ((WatercraftPolicyUpdateModRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally
+            {
+                if (stringReader != null)
+                    stringReader.Dispose();
+            }
+        }
+
+        public static WatercraftPolicyUpdateModRq_Type Deserialize(System.IO.Stream s)
+        {
+            return ((WatercraftPolicyUpdateModRq_Type)(SerializerXml.Deserialize(s)));
+        }
+
+        /// <summary>
+        /// Serializes current WatercraftPolicyUpdateModRq_Type object into file
+        /// </summary>
+        /// <param name="fileName">full path of outupt xml file</param>
+        /// <param name="exception">output Exception value if failed</param>
+        /// <returns>true if can serialize and save into file; otherwise, false</returns>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            exception = null;
+            try
+            {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e)
+            {
+                exception = e;
+                return false;
+            }
+        }
+
+        public virtual void SaveToFile(string fileName)
+        {
+            System.IO.StreamWriter streamWriter = null;
+            try
+            {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally
+            {
+                if (streamWriter != null)
+                    streamWriter.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Deserializes xml markup from file into an WatercraftPolicyUpdateModRq_Type object
+        /// </summary>
+        /// <param name="fileName">string xml file to load and deserialize</param>
+        /// <param name="obj">Output WatercraftPolicyUpdateModRq_Type object</param>
+        /// <param name="exception">output Exception value if deserialize failed</param>
+        /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+        public static bool LoadFromFile(string fileName, out WatercraftPolicyUpdateModRq_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = null;
+            try
+            {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, out WatercraftPolicyUpdateModRq_Type obj)
+        {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+
+        public static WatercraftPolicyUpdateModRq_Type LoadFromFile(string fileName)
+        {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try
+            {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+
+                return Deserialize(xmlString);
+            }
+            finally
+            {
+                if (file != null)
+                    file.Dispose();
+                if (sr != null)
+                    sr.Dispose();
+            }
+        }
+
+        private bool _shouldSerializeSaveIndicationCd;
+
+        private bool _shouldSerializeFormsRequestedCd;
+
+        private bool _shouldSerializeACORDStandardVersionCd;
+
+        private bool _shouldSerializeBroadLOBCd;
+
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+
+        private System.Collections.Generic.List<ChangeStatus_Type> _changeStatus;
+
+        private System.Collections.Generic.List<ModInfo_Type> _modInfo;
+
+        private System.Collections.Generic.List<Producer_Type> _producer;
+
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+
+        private System.Collections.Generic.List<Location_Type> _location;
+
+        private System.Collections.Generic.List<RemarkText> _remarkText;
+
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+
+        private System.Collections.Generic.List<CommlSubLocation_Type> _commlSubLocation;
+
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+        private static System.Xml.Serialization.XmlSerializer SerializerXml
+        {
+            get
+            {
+                if ((_serializerXml == null))
+                {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(WatercraftPolicyUpdateModRq_Type));
+                }
+                return _serializerXml;
+            }
+        }
+    }
+}

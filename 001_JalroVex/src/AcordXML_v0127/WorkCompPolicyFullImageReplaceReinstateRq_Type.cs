@@ -1,0 +1,519 @@
+namespace AcordXML_v0127 {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=true)]
+    public class WorkCompPolicyFullImageReplaceReinstateRq_Type {
+        
+        private bool _shouldSerializeSaveIndicationCd;
+        
+        private bool _shouldSerializeFormsRequestedCd;
+        
+        private bool _shouldSerializeACORDStandardVersionCd;
+        
+        private bool _shouldSerializeBroadLOBCd;
+
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+
+        private System.Collections.Generic.List<ChangeStatus_Type> _changeStatus;
+
+        private System.Collections.Generic.List<ReplacementInfo_Type> _replacementInfo;
+
+        private System.Collections.Generic.List<Producer_Type> _producer;
+
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+
+        private System.Collections.Generic.List<Location_Type> _location;
+
+        private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+
+        private System.Collections.Generic.List<RemarkText> _remarkText;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime TransactionRequestDt { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime TransactionEffectiveDt { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList { 
+            get {
+                return _codeList ?? (_codeList = new System.Collections.Generic.List<CodeList_Type>());
+            } 
+            set {
+                _codeList = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate { 
+            get {
+                return _conversionRate ?? (_conversionRate = new System.Collections.Generic.List<ConversionRate_Type>());
+            } 
+            set {
+                _conversionRate = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public BroadLineBusiness BroadLOBCd { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public Boolean PendManualProcessingInd { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public Boolean AppetiteRequestInd { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public SaveStatus SaveIndicationCd { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public ReinstateInfo_Type ReinstateInfo { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ChangeStatus", Order=15)]
+        public System.Collections.Generic.List<ChangeStatus_Type> ChangeStatus { 
+            get {
+                return _changeStatus ?? (_changeStatus = new System.Collections.Generic.List<ChangeStatus_Type>());
+            } 
+            set {
+                _changeStatus = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ReplacementInfo", Order=16)]
+        public System.Collections.Generic.List<ReplacementInfo_Type> ReplacementInfo { 
+            get {
+                return _replacementInfo ?? (_replacementInfo = new System.Collections.Generic.List<ReplacementInfo_Type>());
+            } 
+            set {
+                _replacementInfo = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Producer", Order=17)]
+        public System.Collections.Generic.List<Producer_Type> Producer { 
+            get {
+                return _producer ?? (_producer = new System.Collections.Generic.List<Producer_Type>());
+            } 
+            set {
+                _producer = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=18)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal { 
+            get {
+                return _insuredOrPrincipal ?? (_insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>());
+            } 
+            set {
+                _insuredOrPrincipal = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public CommlPolicy_Type CommlPolicy { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Location", Order=20)]
+        public System.Collections.Generic.List<Location_Type> Location { 
+            get {
+                return _location ?? (_location = new System.Collections.Generic.List<Location_Type>());
+            } 
+            set {
+                _location = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
+        public WorkCompLineBusiness_Type WorkCompLineBusiness { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order=22)]
+        public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo { 
+            get {
+                return _fileAttachmentInfo ?? (_fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>());
+            } 
+            set {
+                _fileAttachmentInfo = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=23)]
+        public System.Collections.Generic.List<RemarkText> RemarkText { 
+            get {
+                return _remarkText ?? (_remarkText = new System.Collections.Generic.List<RemarkText>());
+            } 
+            set {
+                _remarkText = value;
+            }
+        }
+
+        public virtual bool ShouldSerializeBroadLOBCd()
+        {
+            if (_shouldSerializeBroadLOBCd) return true;
+            return (BroadLOBCd != default(BroadLineBusiness));
+        }
+
+        public virtual bool ShouldSerializeACORDStandardVersionCd()
+        {
+            if (_shouldSerializeACORDStandardVersionCd) return true;
+            return (ACORDStandardVersionCd != default(ACORDStandardVersion));
+        }
+
+        public virtual bool ShouldSerializeFormsRequestedCd()
+        {
+            if (_shouldSerializeFormsRequestedCd) return true;
+            return (FormsRequestedCd != default(FormsRequested));
+        }
+
+        public virtual bool ShouldSerializeSaveIndicationCd()
+        {
+            if (_shouldSerializeSaveIndicationCd) return true;
+            return (SaveIndicationCd != default(SaveStatus));
+        }
+
+
+
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+
+        public virtual string Serialize()
+        {
+
+
+            System.IO.StreamReader streamReader = null;
+
+
+            System.IO.MemoryStream memoryStream = null;
+
+
+            try
+            {
+
+
+                memoryStream = new System.IO.MemoryStream();
+
+
+                System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+
+
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, settings);
+
+
+                SerializerXml.Serialize(xmlWriter, this);
+
+
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+
+
+                streamReader = new System.IO.StreamReader(memoryStream);
+
+
+                return streamReader.ReadToEnd();
+            }
+
+
+            finally
+            {
+
+
+                if ((streamReader != null))
+                {
+
+                    streamReader.Dispose();
+                }
+
+
+                if ((memoryStream != null))
+                {
+
+                    memoryStream.Dispose();
+                }
+            }
+        }
+
+
+        public static bool Deserialize(string input, out WorkCompPolicyFullImageReplaceReinstateRq_Type obj, out System.Exception exception)
+        {
+
+
+            exception = null;
+
+
+            obj = null;
+
+
+            try
+            {
+
+
+                obj = Deserialize(input);
+
+
+                return true;
+            }
+
+
+            catch (System.Exception ex)
+            {
+
+
+                exception = ex;
+
+
+                return false;
+            }
+        }
+
+
+        public static bool Deserialize(string input, out WorkCompPolicyFullImageReplaceReinstateRq_Type obj)
+        {
+
+
+            System.Exception exception = null;
+
+
+            return Deserialize(input, out obj, out exception);
+        }
+
+
+        public static WorkCompPolicyFullImageReplaceReinstateRq_Type Deserialize(string input)
+        {
+
+
+            System.IO.StringReader stringReader = null;
+
+
+            try
+            {
+
+
+                stringReader = new System.IO.StringReader(input);
+
+
+                return ((WorkCompPolicyFullImageReplaceReinstateRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+
+
+            finally
+            {
+
+
+                if ((stringReader != null))
+                {
+
+                    stringReader.Dispose();
+                }
+            }
+        }
+
+
+        public static WorkCompPolicyFullImageReplaceReinstateRq_Type Deserialize(System.IO.Stream s)
+        {
+
+
+            return ((WorkCompPolicyFullImageReplaceReinstateRq_Type)(SerializerXml.Deserialize(s)));
+        }
+
+
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+
+
+            exception = null;
+
+
+            try
+            {
+
+
+                SaveToFile(fileName);
+
+
+                return true;
+            }
+
+
+            catch (System.Exception ex)
+            {
+
+
+                exception = ex;
+
+
+                return false;
+            }
+        }
+
+
+        public virtual void SaveToFile(string fileName)
+        {
+
+
+            System.IO.StreamWriter streamWriter = null;
+
+
+            try
+            {
+
+
+                string xmlString = Serialize();
+
+
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+
+
+                streamWriter = xmlFile.CreateText();
+
+
+                streamWriter.WriteLine(xmlString);
+
+
+                streamWriter.Close();
+            }
+
+
+            finally
+            {
+
+
+                if ((streamWriter != null))
+                {
+
+                    streamWriter.Dispose();
+                }
+            }
+        }
+
+
+        public static bool LoadFromFile(string fileName, out WorkCompPolicyFullImageReplaceReinstateRq_Type obj, out System.Exception exception)
+        {
+
+
+            exception = null;
+
+
+            obj = null;
+
+
+            try
+            {
+
+
+                obj = LoadFromFile(fileName);
+
+
+                return true;
+            }
+
+
+            catch (System.Exception ex)
+            {
+
+
+                exception = ex;
+
+
+                return false;
+            }
+        }
+
+
+        public static bool LoadFromFile(string fileName, out WorkCompPolicyFullImageReplaceReinstateRq_Type obj)
+        {
+
+
+            System.Exception exception = null;
+
+
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+
+
+        public static WorkCompPolicyFullImageReplaceReinstateRq_Type LoadFromFile(string fileName)
+        {
+
+
+            System.IO.FileStream file = null;
+
+
+            System.IO.StreamReader sr = null;
+
+
+            try
+            {
+
+
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+
+
+                sr = new System.IO.StreamReader(file);
+
+
+                string xmlString = sr.ReadToEnd();
+
+
+                sr.Close();
+
+
+                file.Close();
+
+
+                return Deserialize(xmlString);
+            }
+
+
+            finally
+            {
+
+
+                if ((file != null))
+                {
+
+                    file.Dispose();
+                }
+
+
+                if ((sr != null))
+                {
+
+                    sr.Dispose();
+                }
+            }
+        }
+        
+        private static System.Xml.Serialization.XmlSerializer SerializerXml
+        {
+            get
+            {
+                if ((_serializerXml == null))
+                {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(WorkCompPolicyFullImageReplaceReinstateRq_Type));
+                }
+                return _serializerXml;
+            }
+        }
+    }
+}

@@ -1,0 +1,461 @@
+#pragma warning disable CS1591
+
+namespace AcordXML_v0127
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+	[System.Xml.Serialization.XmlRootAttribute("WorkCompPolicyReplaceReissueRq", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+	public class WorkCompPolicyReplaceReissueRq_Type {
+	
+	    [System.Xml.Serialization.XmlElementAttribute(Order=0, DataType="token")]
+	    public string RqUID {
+	        get;
+	        set;
+	    }
+	    [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+	    public System.Collections.Generic.List<CodeList_Type> CodeList {
+	        get {
+	            if ((this._codeList == null)) {
+	                this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+	            }
+	            return this._codeList;
+	        }
+	        set {
+	            this._codeList = value;
+	        }
+	    }
+	    
+	    [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+	    public ItemIdInfo_Type ItemIdInfo {
+	        get;
+	        set;
+	    }
+	    [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+	    public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+	        get {
+	            if ((this._conversionRate == null)) {
+	                this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+	            }
+	            return this._conversionRate;
+	        }
+	        set {
+	            this._conversionRate = value;
+	        }
+	    }
+	    
+	    [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+	    public System.DateTime TransactionRequestDt {
+	        get;
+	        set;
+	    }
+	    [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+	    public System.DateTime TransactionEffectiveDt {
+	        get;
+	        set;
+	    }
+	    
+	    [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+	    public OpenEnum CurCd {
+	        get;
+	        set;
+	    }
+	    
+	    [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+	    public AssignedIdentifier RENTADEXEditVersionApplied {
+	        get;
+	        set;
+	    }
+	    
+	    [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+	    public BroadLineBusiness BroadLOBCd {
+	        get;
+	        set;
+	    }
+	    
+	    [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+	    public ACORDStandardVersion ACORDStandardVersionCd {
+	        get;
+	        set;
+	    }
+	    
+	    [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+	    public bool PendManualProcessingInd {
+	        get;
+	        set;
+	    }
+	    
+	    [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+	    public bool AppetiteRequestInd {
+	        get;
+	        set;
+	    }
+	    
+	    [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+	    public FormsRequested FormsRequestedCd {
+	        get;
+	        set;
+	    }
+	    
+	    [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+	    public SaveStatus SaveIndicationCd {
+	        get;
+	        set;
+	    }
+	    [System.Xml.Serialization.XmlElementAttribute("ChangeStatus", Order=14)]
+	    public System.Collections.Generic.List<ChangeStatus_Type> ChangeStatus {
+	        get {
+	            if ((this._changeStatus == null)) {
+	                this._changeStatus = new System.Collections.Generic.List<ChangeStatus_Type>();
+	            }
+	            return this._changeStatus;
+	        }
+	        set {
+	            this._changeStatus = value;
+	        }
+	    }
+	    
+	    [System.Xml.Serialization.XmlElementAttribute("ReplacementInfo", Order=15)]
+	    public System.Collections.Generic.List<ReplacementInfo_Type> ReplacementInfo {
+	        get {
+	            if ((this._replacementInfo == null)) {
+	                this._replacementInfo = new System.Collections.Generic.List<ReplacementInfo_Type>();
+	            }
+	            return this._replacementInfo;
+	        }
+	        set {
+	            this._replacementInfo = value;
+	        }
+	    }
+	    
+	    [System.Xml.Serialization.XmlElementAttribute("Producer", Order=16)]
+	    public System.Collections.Generic.List<Producer_Type> Producer {
+	        get {
+	            if ((this._producer == null)) {
+	                this._producer = new System.Collections.Generic.List<Producer_Type>();
+	            }
+	            return this._producer;
+	        }
+	        set {
+	            this._producer = value;
+	        }
+	    }
+	    
+	    [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+	    public CommlPolicy_Type CommlPolicy {
+	        get;
+	        set;
+	    }
+	    [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=17)]
+	    public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal {
+	        get {
+	            if ((this._insuredOrPrincipal == null)) {
+	                this._insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+	            }
+	            return this._insuredOrPrincipal;
+	        }
+	        set {
+	            this._insuredOrPrincipal = value;
+	        }
+	    }
+	    
+	    [System.Xml.Serialization.XmlElementAttribute("Location", Order=19)]
+	    public System.Collections.Generic.List<Location_Type> Location {
+	        get {
+	            if ((this._location == null)) {
+	                this._location = new System.Collections.Generic.List<Location_Type>();
+	            }
+	            return this._location;
+	        }
+	        set {
+	            this._location = value;
+	        }
+	    }
+	    
+	    [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+	    public WorkCompLineBusiness_Type WorkCompLineBusiness {
+	        get;
+	        set;
+	    }
+	    [System.Xml.Serialization.XmlElementAttribute("FileAttachmentInfo", Order=21)]
+	    public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo {
+	        get {
+	            if ((this._fileAttachmentInfo == null)) {
+	                this._fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+	            }
+	            return this._fileAttachmentInfo;
+	        }
+	        set {
+	            this._fileAttachmentInfo = value;
+	        }
+	    }
+	    
+	    [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=22)]
+	    public System.Collections.Generic.List<RemarkText> RemarkText {
+	        get {
+	            if ((this._remarkText == null)) {
+	                this._remarkText = new System.Collections.Generic.List<RemarkText>();
+	            }
+	            return this._remarkText;
+	        }
+	        set {
+	            this._remarkText = value;
+	        }
+	    }
+	    private bool _shouldSerializeSaveIndicationCd = false;
+	    
+	    private bool _shouldSerializeFormsRequestedCd = false;
+	    
+	    private bool _shouldSerializeACORDStandardVersionCd = false;
+	    
+	    private bool _shouldSerializeBroadLOBCd = false;
+	    private System.Collections.Generic.List<CodeList_Type> _codeList;
+	    
+	    private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+	    
+	    private System.Collections.Generic.List<ChangeStatus_Type> _changeStatus;
+	    
+	    private System.Collections.Generic.List<ReplacementInfo_Type> _replacementInfo;
+	    
+	    private System.Collections.Generic.List<Producer_Type> _producer;
+	    
+	    private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+	    
+	    private System.Collections.Generic.List<Location_Type> _location;
+	    
+	    private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+	    
+	    private System.Collections.Generic.List<RemarkText> _remarkText;
+	    
+	    
+	    private static System.Xml.Serialization.XmlSerializer _serializerXml = null;
+	    private static System.Xml.Serialization.XmlSerializer SerializerXml
+	    {
+	        get
+	        {
+	            if ((WorkCompPolicyReplaceReissueRq_Type._serializerXml == null))
+	            {
+	                WorkCompPolicyReplaceReissueRq_Type._serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(WorkCompPolicyReplaceReissueRq_Type));
+	            }
+	            return WorkCompPolicyReplaceReissueRq_Type._serializerXml;
+	        }
+	    }
+	    public virtual bool ShouldSerializeBroadLOBCd()
+	    {
+	        if (this._shouldSerializeBroadLOBCd)
+	        {
+	            return true;
+	        }
+	        return (this.BroadLOBCd != 0);
+	    }
+	    
+	    public virtual bool ShouldSerializeACORDStandardVersionCd()
+	    {
+	        if (this._shouldSerializeACORDStandardVersionCd)
+	        {
+	            return true;
+	        }
+	        return (this.ACORDStandardVersionCd != 0);
+	    }
+	    
+	    public virtual bool ShouldSerializeFormsRequestedCd()
+	    {
+	        if (this._shouldSerializeFormsRequestedCd)
+	        {
+	            return true;
+	        }
+	        return (this.FormsRequestedCd != 0);
+	    }
+	    
+	    public virtual bool ShouldSerializeSaveIndicationCd()
+	    {
+	        if (this._shouldSerializeSaveIndicationCd)
+	        {
+	            return true;
+	        }
+	        return (this.SaveIndicationCd != 0);
+	    }
+	    
+	    /// <summary>
+	    /// Serializes current WorkCompPolicyReplaceReissueRq_Type object into an XML document
+	    /// </summary>
+	    /// <returns>string XML value</returns>
+	    public virtual string Serialize()
+	    {
+	        System.IO.StreamReader streamReader = null;
+	        System.IO.MemoryStream memoryStream = null;
+	        try
+	        {
+	            memoryStream = new System.IO.MemoryStream();
+	            System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+	            System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+	            WorkCompPolicyReplaceReissueRq_Type.SerializerXml.Serialize(xmlWriter, this);
+	            memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+	            streamReader = new System.IO.StreamReader(memoryStream);
+	            return streamReader.ReadToEnd();
+	        }
+	        finally
+	        {
+	            if ((streamReader != null))
+	            {
+	                streamReader.Dispose();
+	            }
+	            if ((memoryStream != null))
+	            {
+	                memoryStream.Dispose();
+	            }
+	        }
+	    }
+	    
+	    /// <summary>
+	    /// Deserializes XML documents into WorkCompPolicyReplaceReissueRq_Type object
+	    /// </summary>
+	    /// <param name="input">string XML value</param>
+	    /// <param name="obj">Output WorkCompPolicyReplaceReissueRq_Type object</param>
+	    /// <param name="exception">output Exception value if deserialize failed</param>
+	    /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+	    public static bool Deserialize(string input, out WorkCompPolicyReplaceReissueRq_Type obj, out System.Exception exception)
+	    {
+	        exception = null;
+	        obj = null;
+	        try
+	        {
+	            obj = WorkCompPolicyReplaceReissueRq_Type.Deserialize(input);
+	            return true;
+	        }
+	        catch (System.Exception ex)
+	        {
+	            exception = ex;
+	            return false;
+	        }
+	    }
+	    
+	    public static bool Deserialize(string input, out WorkCompPolicyReplaceReissueRq_Type obj)
+	    {
+	        System.Exception exception = null;
+	        return WorkCompPolicyReplaceReissueRq_Type.Deserialize(input, out obj, out exception);
+	    }
+	    
+	    public static WorkCompPolicyReplaceReissueRq_Type Deserialize(string input)
+	    {
+	        System.IO.StringReader stringReader = null;
+	        try
+	        {
+	            stringReader = new System.IO.StringReader(input);
+	            return ((WorkCompPolicyReplaceReissueRq_Type)(WorkCompPolicyReplaceReissueRq_Type.SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+	        }
+	        finally
+	        {
+	            if ((stringReader != null))
+	            {
+	                stringReader.Dispose();
+	            }
+	        }
+	    }
+	    
+	    public static WorkCompPolicyReplaceReissueRq_Type Deserialize(System.IO.Stream s)
+	    {
+	        return ((WorkCompPolicyReplaceReissueRq_Type)(WorkCompPolicyReplaceReissueRq_Type.SerializerXml.Deserialize(s)));
+	    }
+	    
+	    /// <summary>
+	    /// Serializes current WorkCompPolicyReplaceReissueRq_Type object into file
+	    /// </summary>
+	    /// <param name="fileName">full path of output xml file</param>
+	    /// <param name="exception">output Exception value if failed</param>
+	    /// <returns>true if can serialize and save into file; otherwise, false</returns>
+	    public virtual bool SaveToFile(string fileName, out System.Exception exception)
+	    {
+	        exception = null;
+	        try
+	        {
+	            this.SaveToFile(fileName);
+	            return true;
+	        }
+	        catch (System.Exception e)
+	        {
+	            exception = e;
+	            return false;
+	        }
+	    }
+	    
+	    public virtual void SaveToFile(string fileName)
+	    {
+	        System.IO.StreamWriter streamWriter = null;
+	        try
+	        {
+	            string xmlString = this.Serialize();
+	            System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+	            streamWriter = xmlFile.CreateText();
+	            streamWriter.WriteLine(xmlString);
+	            streamWriter.Close();
+	        }
+	        finally
+	        {
+	            if ((streamWriter != null))
+	            {
+	                streamWriter.Dispose();
+	            }
+	        }
+	    }
+	    
+	    /// <summary>
+	    /// Deserializes an XML file into an WorkCompPolicyReplaceReissueRq_Type object
+	    /// </summary>
+	    /// <param name="fileName">full path of input xml file</param>
+	    /// <param name="obj">Output WorkCompPolicyReplaceReissueRq_Type object</param>
+	    /// <param name="exception">output Exception value if deserialize failed</param>
+	    /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+	    public static bool LoadFromFile(string fileName, out WorkCompPolicyReplaceReissueRq_Type obj, out System.Exception exception)
+	    {
+	        exception = null;
+	        obj = null;
+	        try
+	        {
+	            obj = WorkCompPolicyReplaceReissueRq_Type.LoadFromFile(fileName);
+	            return true;
+	        }
+	        catch (System.Exception ex)
+	        {
+	            exception = ex;
+	            return false;
+	        }
+	    }
+	    
+	    public static bool LoadFromFile(string fileName, out WorkCompPolicyReplaceReissueRq_Type obj)
+	    {
+	        System.Exception exception = null;
+	        return WorkCompPolicyReplaceReissueRq_Type.LoadFromFile(fileName, out obj, out exception);
+	    }
+	    
+	    public static WorkCompPolicyReplaceReissueRq_Type LoadFromFile(string fileName)
+	    {
+	        System.IO.FileStream file = null;
+	        System.IO.StreamReader sr = null;
+	        try
+	        {
+	            file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+	            sr = new System.IO.StreamReader(file);
+	            string xmlString = sr.ReadToEnd();
+	            sr.Close();
+	            file.Close();
+	            return WorkCompPolicyReplaceReissueRq_Type.Deserialize(xmlString);
+	        }
+	        finally
+	        {
+	            if ((file != null))
+	            {
+	                file.Dispose();
+	            }
+	            if ((sr != null))
+	            {
+	                sr.Dispose();
+	            }
+	        }
+	    }
+	}
+}
+
+#pragma warning restore CS1591

@@ -1,0 +1,284 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Xml.Serialization;
+
+namespace AcordXML_v0127
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("WorkCompPolicyReplaceRenewRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class WorkCompPolicyReplaceRenewRs_Type {
+
+        private bool _shouldSerializeSaveIndicationCd;
+        private bool _shouldSerializeFormsRequestedCd;
+        private bool _shouldSerializeRiskAppetiteCd;
+        private bool _shouldSerializeACORDStandardVersionCd;
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0, DataType="token")]
+        public string RqUID { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList {
+            get {
+                if ((this._codeList == null)) {
+                    this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set {
+                this._codeList = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+            get {
+                if ((this._conversionRate == null)) {
+                    this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set {
+                this._conversionRate = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime TransactionResponseDt { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime TransactionEffectiveDt { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public MsgStatus_Type MsgStatus { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public System.Boolean AppetiteRequestInd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public AppetiteType RiskAppetiteCd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public URLType ResponseURL { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public SaveStatus SaveIndicationCd { get; set; }
+
+
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+        private static System.Xml.Serialization.XmlSerializer SerializerXml {
+            get {
+                if ((_serializerXml == null)) {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(WorkCompPolicyReplaceRenewRs_Type));
+                }
+                return _serializerXml;
+            }
+        }
+
+        public virtual bool ShouldSerializeACORDStandardVersionCd() {
+            if (_shouldSerializeACORDStandardVersionCd)
+                return true;
+            if (ACORDStandardVersionCd != 0)
+                return true;
+
+            return false;
+        }
+
+        public virtual bool ShouldSerializeRiskAppetiteCd() {
+            if (_shouldSerializeRiskAppetiteCd)
+                return true;
+            if (RiskAppetiteCd != 0)
+                return true;
+
+            return false;
+        }
+
+        public virtual bool ShouldSerializeFormsRequestedCd() {
+            if (_shouldSerializeFormsRequestedCd)
+                return true;
+            if (FormsRequestedCd != 0)
+                return true;
+
+            return false;
+        }
+
+        public virtual bool ShouldSerializeSaveIndicationCd() {
+            if (_shouldSerializeSaveIndicationCd)
+                return true;
+            if (SaveIndicationCd != 0)
+                return true;
+
+            return false;
+        }
+
+        public virtual string Serialize() {
+            StreamReader streamReader = null;
+            MemoryStream memoryStream = null;
+            try {
+                memoryStream = new MemoryStream();
+                System.Xml.XmlWriterSettings xws = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xw = System.Xml.XmlWriter.Create(memoryStream, xws);
+                SerializerXml.Serialize(xw, this);
+                memoryStream.Seek(0, SeekOrigin.Begin);
+                streamReader = new StreamReader(memoryStream);
+                return streamReader.ReadToEnd();}
+            finally {
+                if ((streamReader != null)) {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null)) {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+
+        /// <remarks/>
+        public static bool Deserialize(string input, out WorkCompPolicyReplaceRenewRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+
+        /// <remarks/>
+        public static bool Deserialize(string input, out WorkCompPolicyReplaceRenewRs_Type obj) {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+
+        /// <remarks/>
+        public static WorkCompPolicyReplaceRenewRs_Type Deserialize(string input) {
+            System.IO.StringReader stringReader = null;
+            try {
+                stringReader = new System.IO.StringReader(input);
+                return ((WorkCompPolicyReplaceRenewRs_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));}
+            finally {
+                if ((stringReader != null)) {
+                    stringReader.Dispose();
+                }
+            }
+        }
+
+        /// <remarks/>
+        public static WorkCompPolicyReplaceRenewRs_Type Deserialize(System.IO.Stream s) {
+            return ((WorkCompPolicyReplaceRenewRs_Type)(SerializerXml.Deserialize(s)));
+        }
+
+        /// <remarks/>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e) {
+                exception = e;
+                return false;
+            }
+        }
+
+        /// <remarks/>
+        public virtual void SaveToFile(string fileName) {
+            StreamWriter streamWriter = null;
+            try {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();}
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+
+        /// <remarks/>
+        public static bool LoadFromFile(string fileName, out WorkCompPolicyReplaceRenewRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception e) {
+                exception = e;
+                return false;
+            }
+        }
+
+        /// <remarks/>
+        public static bool LoadFromFile(string fileName, out WorkCompPolicyReplaceRenewRs_Type obj) {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+
+        /// <remarks/>
+        public static WorkCompPolicyReplaceRenewRs_Type LoadFromFile(string fileName) {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try {
+                file = new FileStream(fileName, FileMode.Open, FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                var xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+
+                return Deserialize(xmlString);}
+            finally {
+                if ((file != null)) {
+                    file.Dispose();
+                }
+                if ((sr != null)) {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}

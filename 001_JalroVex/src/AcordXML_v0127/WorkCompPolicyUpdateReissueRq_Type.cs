@@ -1,0 +1,305 @@
+#pragma warning disable
+namespace AcordXML_v0127 {
+	using System;
+	using System.Xml.Serialization;
+	using System.ComponentModel;
+	
+
+	[System.Xml.Serialization.XmlType(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+	[System.Xml.Serialization.XmlRootAttribute("WorkCompPolicyUpdateReissueRq", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+	[DesignerCategory("code")]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+	[Serializable]
+	public class WorkCompPolicyUpdateReissueRq_Type {
+		[System.Xml.Serialization.XmlElement(Order=0, DataType="token")]
+		public string RqUID { get; set; }
+		[System.Xml.Serialization.XmlElement(Order=1)]
+		public ItemIdInfo_Type ItemIdInfo { get; set; }
+		[System.Xml.Serialization.XmlElement(Order=2)]
+		public System.DateTime TransactionRequestDt { get; set; }
+		[System.Xml.Serialization.XmlElement(Order=3)]
+		public System.DateTime TransactionEffectiveDt { get; set; }
+		[System.Xml.Serialization.XmlElement(Order=4)]
+		public OpenEnum CurCd { get; set; }
+		[System.Xml.Serialization.XmlElement("CodeList", Order=5)]
+		public System.Collections.Generic.List<CodeList_Type> CodeList { get {
+			if (_codeList == null)
+				_codeList = new System.Collections.Generic.List<CodeList_Type>();
+			return _codeList;
+		} set {
+			_codeList = value;
+		}
+		}
+		[System.Xml.Serialization.XmlElement("ConversionRate", Order=6)]
+		public System.Collections.Generic.List<ConversionRate_Type> ConversionRate { get {
+			if (_conversionRate == null)
+				_conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+			return _conversionRate;
+		} set {
+			_conversionRate = value;
+		}
+		}
+		[System.Xml.Serialization.XmlElement(Order=7)]
+		public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+		[System.Xml.Serialization.XmlElement(Order=8)]
+		public BroadLineBusiness BroadLOBCd { get; set; }
+		[System.Xml.Serialization.XmlElement(Order=9)]
+		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		[System.Xml.Serialization.XmlElement(Order=10)]
+		public Boolean PendManualProcessingInd { get; set; }
+		[System.Xml.Serialization.XmlElement(Order=11)]
+		public Boolean AppetiteRequestInd { get; set; }
+		[System.Xml.Serialization.XmlElement(Order=12)]
+		public FormsRequested FormsRequestedCd { get; set; }
+		[System.Xml.Serialization.XmlElement(Order=13)]
+		public SaveStatus SaveIndicationCd { get; set; }
+		[System.Xml.Serialization.XmlElement("ChangeStatus", Order=14)]
+		public System.Collections.Generic.List<ChangeStatus_Type> ChangeStatus { get {
+			if (_changeStatus == null)
+				_changeStatus = new System.Collections.Generic.List<ChangeStatus_Type>();
+			return _changeStatus;
+		} set {
+			_changeStatus = value;
+		}
+		}
+		[System.Xml.Serialization.XmlElement("ModInfo", Order=15)]
+		public System.Collections.Generic.List<ModInfo_Type> ModInfo { get {
+			if (_modInfo == null)
+				_modInfo = new System.Collections.Generic.List<ModInfo_Type>();
+			return _modInfo;
+		} set {
+			_modInfo = value;
+		}
+		}
+		[System.Xml.Serialization.XmlElement("Producer", Order=16)]
+		public System.Collections.Generic.List<Producer_Type> Producer { get {
+			if (_producer == null)
+				_producer = new System.Collections.Generic.List<Producer_Type>();
+			return _producer;
+		} set {
+			_producer = value;
+		}
+		}
+		[System.Xml.Serialization.XmlElement("InsuredOrPrincipal", Order=17)]
+		public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal { get {
+			if (_insuredOrPrincipal == null)
+				_insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+			return _insuredOrPrincipal;
+		} set {
+			_insuredOrPrincipal = value;
+		}
+		}
+		[System.Xml.Serialization.XmlElement(Order=18)]
+		public CommlPolicy_Type CommlPolicy { get; set; }
+		[System.Xml.Serialization.XmlElement("Location", Order=19)]
+		public System.Collections.Generic.List<Location_Type> Location { get {
+			if (_location == null)
+				_location = new System.Collections.Generic.List<Location_Type>();
+			return _location;
+		} set {
+			_location = value;
+		}
+		}
+		[System.Xml.Serialization.XmlElement(Order=20)]
+		public WorkCompLineBusiness_Type WorkCompLineBusiness { get; set; }
+		[System.Xml.Serialization.XmlElement("FileAttachmentInfo", Order=21)]
+		public System.Collections.Generic.List<FileAttachmentInfo_Type> FileAttachmentInfo { get {
+			if (_fileAttachmentInfo == null)
+				_fileAttachmentInfo = new System.Collections.Generic.List<FileAttachmentInfo_Type>();
+			return _fileAttachmentInfo;
+		} set {
+			_fileAttachmentInfo = value;
+		}
+		}
+		[System.Xml.Serialization.XmlElement("RemarkText", Order=22)]
+		public System.Collections.Generic.List<RemarkText> RemarkText { get {
+			if (_remarkText == null)
+				_remarkText = new System.Collections.Generic.List<RemarkText>();
+			return _remarkText;
+		} set {
+			_remarkText = value;
+		}
+		}
+		public virtual bool ShouldSerializeBroadLOBCd() {
+			if (_shouldSerializeBroadLOBCd) return true;
+			return BroadLOBCd != default(BroadLineBusiness);
+		}
+		public virtual bool ShouldSerializeACORDStandardVersionCd() {
+			if (_shouldSerializeACORDStandardVersionCd) return true;
+			return ACORDStandardVersionCd != default(ACORDStandardVersion);
+		}
+		public virtual bool ShouldSerializeFormsRequestedCd() {
+			if (_shouldSerializeFormsRequestedCd) return true;
+			return FormsRequestedCd != default(FormsRequested);
+		}
+		public virtual bool ShouldSerializeSaveIndicationCd() {
+			if (_shouldSerializeSaveIndicationCd) return true;
+			return SaveIndicationCd != default(SaveStatus);
+		}
+
+		private bool _shouldSerializeSaveIndicationCd;
+		private bool _shouldSerializeFormsRequestedCd;
+		private bool _shouldSerializeACORDStandardVersionCd;
+		private bool _shouldSerializeBroadLOBCd;
+
+		private System.Collections.Generic.List<CodeList_Type> _codeList;
+		private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+		private System.Collections.Generic.List<ChangeStatus_Type> _changeStatus;
+		private System.Collections.Generic.List<ModInfo_Type> _modInfo;
+		private System.Collections.Generic.List<Producer_Type> _producer;
+		private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+		private System.Collections.Generic.List<Location_Type> _location;
+		private System.Collections.Generic.List<FileAttachmentInfo_Type> _fileAttachmentInfo;
+		private System.Collections.Generic.List<RemarkText> _remarkText;
+
+		private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+		private static System.Xml.Serialization.XmlSerializer SerializerXml { get {
+			if (_serializerXml == null)
+				_serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(WorkCompPolicyUpdateReissueRq_Type));
+			return _serializerXml;
+		}
+		}
+
+		#region Serialize/Deserialize
+		/// <summary>
+		/// Serializes current WorkCompPolicyUpdateReissueRq_Type object into an XML document
+		/// </summary>
+		/// <returns>string XML value</returns>
+		public virtual string Serialize() {
+			System.IO.StreamReader streamReader = null;
+			System.IO.MemoryStream memoryStream = null;
+			try {
+				memoryStream = new System.IO.MemoryStream();
+				var xmlWriterSettings = new System.Xml.XmlWriterSettings();
+				var xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+				SerializerXml.Serialize(xmlWriter, this);
+				memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+				streamReader = new System.IO.StreamReader(memoryStream);
+				var xmlString = streamReader.ReadToEnd();
+				return xmlString;
+			}
+			finally {
+				if (streamReader != null) streamReader.Dispose();
+				if (memoryStream != null) memoryStream.Dispose();
+			}
+		}
+
+		/// <summary>
+		/// Deserializes workflow markup into an WorkCompPolicyUpdateReissueRq_Type object
+		/// </summary>
+		/// <param name="input">string workflow markup to deserialize</param>
+		/// <param name="obj">Output WorkCompPolicyUpdateReissueRq_Type object</param>
+		/// <param name="exception">output Exception value if deserialize failed</param>
+		/// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+		public static bool Deserialize(string input, out WorkCompPolicyUpdateReissueRq_Type obj, out System.Exception exception) {
+			exception = null;
+			obj = default(WorkCompPolicyUpdateReissueRq_Type);
+			try {
+				obj = Deserialize(input);
+				return true;
+			}
+			catch (System.Exception ex) {
+				exception = ex;
+				return false;
+			}
+		}
+
+		public static bool Deserialize(string input, out WorkCompPolicyUpdateReissueRq_Type obj) {
+			System.Exception exception = null;
+			return Deserialize(input, out obj, out exception);
+		}
+
+		public static WorkCompPolicyUpdateReissueRq_Type Deserialize(string input) {
+			System.IO.StringReader stringReader = null;
+			try {
+				stringReader = new System.IO.StringReader(input);
+				return ((WorkCompPolicyUpdateReissueRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+			}
+			finally {
+				if (stringReader != null) stringReader.Dispose();
+			}
+		}
+
+		public static WorkCompPolicyUpdateReissueRq_Type Deserialize(System.IO.Stream s) {
+			return ((WorkCompPolicyUpdateReissueRq_Type)(SerializerXml.Deserialize(s)));
+		}
+
+		/// <summary>
+		/// Serializes current WorkCompPolicyUpdateReissueRq_Type object into file
+		/// </summary>
+		/// <param name="fileName">full path of outupt xml file</param>
+		/// <param name="exception">output Exception value if failed</param>
+		/// <returns>true if can serialize and save into file; otherwise, false</returns>
+		public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+			exception = null;
+			try {
+				SaveToFile(fileName);
+				return true;
+			}
+			catch (System.Exception ex) {
+				exception = ex;
+				return false;
+			}
+		}
+
+		public virtual void SaveToFile(string fileName) {
+			System.IO.StreamWriter streamWriter = null;
+			try {
+				string xmlString = Serialize();
+				System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+				streamWriter = xmlFile.CreateText();
+				streamWriter.WriteLine(xmlString);
+				streamWriter.Close();
+			}
+			finally {
+				if (streamWriter != null) streamWriter.Dispose();
+			}
+		}
+
+		/// <summary>
+		/// Deserializes xml markup from file into an WorkCompPolicyUpdateReissueRq_Type object
+		/// </summary>
+		/// <param name="fileName">string xml file to load and deserialize</param>
+		/// <param name="obj">Output WorkCompPolicyUpdateReissueRq_Type object</param>
+		/// <param name="exception">output Exception value if deserialize failed</param>
+		/// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
+		public static bool LoadFromFile(string fileName, out WorkCompPolicyUpdateReissueRq_Type obj, out System.Exception exception) {
+			exception = null;
+			obj = default(WorkCompPolicyUpdateReissueRq_Type);
+			try {
+				obj = LoadFromFile(fileName);
+				return true;
+			}
+			catch (System.Exception ex) {
+				exception = ex;
+				return false;
+			}
+		}
+
+		public static bool LoadFromFile(string fileName, out WorkCompPolicyUpdateReissueRq_Type obj) {
+			System.Exception exception = null;
+			return LoadFromFile(fileName, out obj, out exception);
+		}
+
+		public static WorkCompPolicyUpdateReissueRq_Type LoadFromFile(string fileName) {
+			System.IO.FileStream file = null;
+			System.IO.StreamReader sr = null;
+			try {
+				file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+				sr = new System.IO.StreamReader(file);
+				var xmlString = sr.ReadToEnd();
+				sr.Close();
+				file.Close();
+				return Deserialize(xmlString);
+			}
+			finally {
+				if (file != null) file.Dispose();
+				if (sr != null) sr.Dispose();
+			}
+		}
+		#endregion
+	}
+}
+#pragma warning restore

@@ -1,0 +1,341 @@
+namespace AcordXML_v0127
+{
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.IO;
+    using System.Xml;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [Serializable()]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.4084.0")]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [XmlRootAttribute("WorkCompPolicyUpdateRenewRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class WorkCompPolicyUpdateRenewRs_Type
+    {
+     /// <remarks/>
+     [XmlElement(DataType = "token", Order=0)]
+        public string RqUID { get; set; }
+    
+        /// <remarks/>
+        [XmlElement(Order=1)]
+    public ItemIdInfo_Type ItemIdInfo { get; set; }
+    
+        /// <remarks/>
+        [XmlElement(Order=2)]
+        public System.DateTime TransactionResponseDt { get; set; }
+        
+        /// <remarks/>
+        [XmlElement(Order=3)]
+        public System.DateTime TransactionEffectiveDt { get; set; }
+        
+        /// <remarks/>
+        [XmlElement(Order=4)]
+        public OpenEnum CurCd { get; set; }
+
+        /// <remarks/>
+        [XmlElement("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList
+        {
+            get
+            {
+                if (_codeList == null)
+                {
+                    _codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+        
+                return _codeList;
+            }
+            set
+            {
+                _codeList = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate
+        {
+            get
+            {
+                if (_conversionRate == null)
+                {
+                    _conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+        
+                return _conversionRate;
+            }
+            set
+            {
+                _conversionRate = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=7)]
+        public MsgStatus_Type MsgStatus { get; set; }
+        
+        /// <remarks/>
+        [XmlElement(Order=8)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+        
+        /// <remarks/>
+        [XmlElement(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        
+        /// <remarks/>
+        [XmlElement(Order=10)]
+        public System.Boolean AppetiteRequestInd { get; set; }
+        
+        /// <remarks/>
+        [XmlElement(Order=11)]
+        public AppetiteType RiskAppetiteCd { get; set; }
+        
+        /// <remarks/>
+        [XmlElement(Order=12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+        
+        /// <remarks/>
+        [XmlElement(Order=13)]
+        public URLType ResponseURL { get; set; }
+        
+        /// <remarks/>
+        [XmlElement(Order=14)]
+        public SaveStatus SaveIndicationCd { get; set; }
+        /// <remarks/>
+        public virtual bool ShouldSerializeACORDStandardVersionCd()
+        {
+            if (_shouldSerializeACORDStandardVersionCd)
+            {
+                return true;
+            }
+            return (ACORDStandardVersionCd != default(ACORDStandardVersion));
+        }
+
+        /// <remarks/>
+        public virtual bool ShouldSerializeRiskAppetiteCd()
+        {
+            if (_shouldSerializeRiskAppetiteCd)
+            {
+                return true;
+            }
+            return (RiskAppetiteCd != default(AppetiteType));
+        }
+
+        /// <remarks/>
+        public virtual bool ShouldSerializeFormsRequestedCd()
+        {
+            if (_shouldSerializeFormsRequestedCd)
+            {
+                return true;
+            }
+            return (FormsRequestedCd != default(FormsRequested));
+        }
+
+        /// <remarks/>
+        public virtual bool ShouldSerializeSaveIndicationCd()
+        {
+            if (_shouldSerializeSaveIndicationCd)
+            {
+                return true;
+            }
+            return (SaveIndicationCd != default(SaveStatus));
+        }
+
+        /// <remarks/>
+        public virtual string Serialize()
+        {
+            StreamReader streamReader = null;
+            MemoryStream memoryStream = null;
+            try
+            {
+                memoryStream = new MemoryStream();
+                XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+                XmlWriter xmlWriter = XmlWriter.Create(memoryStream, xmlWriterSettings);
+                WorkCompPolicyUpdateRenewRs_Type.SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, SeekOrigin.Begin);
+                streamReader = new StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally
+            {
+                if ((streamReader != null))
+                {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null))
+                {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+
+        /// <remarks/>
+        public static bool Deserialize(string input, out WorkCompPolicyUpdateRenewRs_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = default(WorkCompPolicyUpdateRenewRs_Type);
+            try
+            {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        /// <remarks/>
+        public static bool Deserialize(string input, out WorkCompPolicyUpdateRenewRs_Type obj)
+        {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        /// <remarks/>
+        public static WorkCompPolicyUpdateRenewRs_Type Deserialize(string input)
+        {
+            StringReader stringReader = null;
+            try
+            {
+                stringReader = new StringReader(input);
+                return ((WorkCompPolicyUpdateRenewRs_Type)(WorkCompPolicyUpdateRenewRs_Type.SerializerXml.Deserialize(XmlReader.Create(stringReader))));
+            }
+            finally
+            {
+                if ((stringReader != null))
+                {
+                    stringReader.Dispose();
+                }
+            }
+        }
+
+        /// <remarks/>
+        public static WorkCompPolicyUpdateRenewRs_Type Deserialize(System.IO.Stream s)
+        {
+            return ((WorkCompPolicyUpdateRenewRs_Type)(WorkCompPolicyUpdateRenewRs_Type.SerializerXml.Deserialize(s)));
+        }
+
+        /// <remarks/>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception)
+        {
+            exception = null;
+            try
+            {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        /// <remarks/>
+        public virtual void SaveToFile(string fileName)
+        {
+            StreamWriter streamWriter = null;
+            try
+            {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally
+            {
+                if ((streamWriter != null))
+                {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+
+        /// <remarks/>
+        public static bool LoadFromFile(string fileName, out WorkCompPolicyUpdateRenewRs_Type obj, out System.Exception exception)
+        {
+            exception = null;
+            obj = default(WorkCompPolicyUpdateRenewRs_Type);
+            try
+            {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                exception = ex;
+                return false;
+            }
+        }
+
+        /// <remarks/>
+        public static bool LoadFromFile(string fileName, out WorkCompPolicyUpdateRenewRs_Type obj)
+        {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        /// <remarks/>
+        public static WorkCompPolicyUpdateRenewRs_Type LoadFromFile(string fileName)
+        {
+            System.IO.FileStream fileStream = null;
+            System.IO.StreamReader streamReader = null;
+            try
+            {
+                fileStream = new System.IO.FileStream(fileName, FileMode.Open, FileAccess.Read);
+                streamReader = new StreamReader(fileStream);
+                string xmlString = streamReader.ReadToEnd();
+                streamReader.Close();
+                fileStream.Close();
+                return Deserialize(xmlString);
+            }
+            finally
+            {
+                if ((fileStream != null))
+                {
+                    fileStream.Dispose();
+                }
+                if ((streamReader != null))
+                {
+                    streamReader.Dispose();
+                }
+            }
+        }
+        
+        private bool _shouldSerializeSaveIndicationCd;
+        
+        private bool _shouldSerializeFormsRequestedCd;
+        
+        private bool _shouldSerializeRiskAppetiteCd;
+        
+        private bool _shouldSerializeACORDStandardVersionCd;
+        
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+        
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+        
+        /// <remarks/>
+        private static System.Xml.Serialization.XmlSerializer SerializerXml
+        {
+            get
+            {
+                if ((_serializerXml == null))
+                {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(WorkCompPolicyUpdateRenewRs_Type));
+                }
+                return _serializerXml;
+            }
+        }
+        
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+    }
+}

@@ -1,0 +1,317 @@
+namespace AcordXML_v0127 {
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("WorkCompProofCoverageAddRq", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class WorkCompProofCoverageAddRq_Type {
+        private bool _shouldSerializeSaveIndicationCd;
+        private bool _shouldSerializeFormsRequestedCd;
+        private bool _shouldSerializeACORDStandardVersionCd;
+        private bool _shouldSerializeBroadLOBCd;
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+        private System.Collections.Generic.List<Producer_Type> _producer;
+        private System.Collections.Generic.List<InsuredOrPrincipal_Type> _insuredOrPrincipal;
+        private System.Collections.Generic.List<Location_Type> _location;
+        private System.Collections.Generic.List<CompanyState_Type> _companyState;
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList {
+            get {
+                if ((this._codeList == null)) {
+                    this._codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return this._codeList;
+            }
+            set {
+                this._codeList = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+            get {
+                if ((this._conversionRate == null)) {
+                    this._conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return this._conversionRate;
+            }
+            set {
+                this._conversionRate = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public DateTime TransactionRequestDt { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public DateTime TransactionEffectiveDt { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("Producer", Order=15)]
+        public System.Collections.Generic.List<Producer_Type> Producer {
+            get {
+                if ((this._producer == null)) {
+                    this._producer = new System.Collections.Generic.List<Producer_Type>();
+                }
+                return this._producer;
+            }
+            set {
+                this._producer = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=17)]
+        public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal {
+            get {
+                if ((this._insuredOrPrincipal == null)) {
+                    this._insuredOrPrincipal = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+                }
+                return this._insuredOrPrincipal;
+            }
+            set {
+                this._insuredOrPrincipal = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("Location", Order=19)]
+        public System.Collections.Generic.List<Location_Type> Location {
+            get {
+                if ((this._location == null)) {
+                    this._location = new System.Collections.Generic.List<Location_Type>();
+                }
+                return this._location;
+            }
+            set {
+                this._location = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("CompanyState", Order=20)]
+        public System.Collections.Generic.List<CompanyState_Type> CompanyState {
+            get {
+                if ((this._companyState == null)) {
+                    this._companyState = new System.Collections.Generic.List<CompanyState_Type>();
+                }
+                return this._companyState;
+            }
+            set {
+                this._companyState = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public BroadLineBusiness BroadLOBCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public Boolean PendManualProcessingInd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public Boolean AppetiteRequestInd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public SaveStatus SaveIndicationCd { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public Date TransactionIssueDt { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
+        public MiscParty_Type MiscParty { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public CommlPolicy_Type CommlPolicy { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
+        public WorkCompLineBusiness_Type WorkCompLineBusiness { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=22)]
+        public Date VendorReceiveDt { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=23)]
+        public AssignedIdentifier VendorDocumentId { get; set; }
+
+        private static System.Xml.Serialization.XmlSerializer SerializerXml {
+            get {
+                if ((_serializerXml == null)) {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(WorkCompProofCoverageAddRq_Type));
+                }
+                return _serializerXml;
+            }
+        }
+
+        public virtual bool ShouldSerializeBroadLOBCd() {
+            if (this._shouldSerializeBroadLOBCd) {
+                return true;
+            }
+            return ((int)(this.BroadLOBCd) != 0);
+        }
+
+        public virtual bool ShouldSerializeACORDStandardVersionCd() {
+            if (this._shouldSerializeACORDStandardVersionCd) {
+                return true;
+            }
+            return ((int)(this.ACORDStandardVersionCd) != 0);
+        }
+
+        public virtual bool ShouldSerializeFormsRequestedCd() {
+            if (this._shouldSerializeFormsRequestedCd) {
+                return true;
+            }
+            return ((int)(this.FormsRequestedCd) != 0);
+        }
+
+        public virtual bool ShouldSerializeSaveIndicationCd() {
+            if (this._shouldSerializeSaveIndicationCd) {
+                return true;
+            }
+            return ((int)(this.SaveIndicationCd) != 0);
+        }
+
+        public virtual string Serialize() {
+            System.IO.StreamReader reader = null;
+            System.IO.MemoryStream stream = null;
+            try {
+                stream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
+                SerializerXml.Serialize(writer, this);
+                stream.Seek(0, System.IO.SeekOrigin.Begin);
+                reader = new System.IO.StreamReader(stream);
+                return reader.ReadToEnd();
+            }
+            finally {
+                if ((reader != null)) {
+                    reader.Dispose();
+                }
+                if ((stream != null)) {
+                    stream.Dispose();
+                }
+            }
+        }
+
+        public static bool Deserialize(string input, out WorkCompProofCoverageAddRq_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = default(WorkCompProofCoverageAddRq_Type);
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool Deserialize(string input, out WorkCompProofCoverageAddRq_Type obj) {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+
+        public static WorkCompProofCoverageAddRq_Type Deserialize(string input) {
+            System.IO.StringReader reader = null;
+            try {
+                reader = new System.IO.StringReader(input);
+                return ((WorkCompProofCoverageAddRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(reader))));
+            }
+            finally {
+                if ((reader != null)) {
+                    reader.Dispose();
+                }
+            }
+        }
+
+        public static WorkCompProofCoverageAddRq_Type Deserialize(System.IO.Stream s) {
+            return ((WorkCompProofCoverageAddRq_Type)(SerializerXml.Deserialize(s)));
+        }
+
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e) {
+                exception = e;
+                return false;
+            }
+        }
+
+        public virtual void SaveToFile(string fileName) {
+            System.IO.StreamWriter streamWriter = null;
+            try {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, out WorkCompProofCoverageAddRq_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = default(WorkCompProofCoverageAddRq_Type);
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public static bool LoadFromFile(string fileName, out WorkCompProofCoverageAddRq_Type obj) {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+
+        public static WorkCompProofCoverageAddRq_Type LoadFromFile(string fileName) {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader sr = null;
+            try {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                sr = new System.IO.StreamReader(file);
+                string xmlString = sr.ReadToEnd();
+                sr.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally {
+                if ((file != null)) {
+                    file.Dispose();
+                }
+                if ((sr != null)) {
+                    sr.Dispose();
+                }
+            }
+        }
+    }
+}

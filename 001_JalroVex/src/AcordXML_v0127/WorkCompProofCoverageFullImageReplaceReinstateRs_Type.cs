@@ -1,0 +1,357 @@
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel.DataAnnotations;
+namespace AcordXML_v0127
+{
+/// <summary>
+/// Response message to the Reinstate and Replace Request message corresponding to a Policy Proof of Coverage Full Image Process. This message is used to return transaction information.
+/// </summary>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=true)]
+public class WorkCompProofCoverageFullImageReplaceReinstateRs_Type
+{
+	/// <summary>Unique ID.</summary>
+	[XmlElementAttribute(DataType="token", Order=0)]
+	public string RqUID { get; set; }
+	[XmlElementAttribute(Order=1)]
+	public ItemIdInfo_Type ItemIdInfo { get; set; }
+	[XmlElementAttribute(Order=2)]
+	public DateTime TransactionResponseDt { get; set; }
+	/// <summary>Effective date of the transaction.</summary>
+	/// <value>Effective date of the transaction.</value>
+	[XmlElementAttribute(Order=3)]
+	public DateTime TransactionEffectiveDt { get; set; }
+	[XmlElementAttribute(Order=4)]
+	public OpenEnum CurCd { get; set; }
+	[XmlElementAttribute("CodeList", Order=5)]
+	public System.Collections.Generic.List<CodeList_Type> CodeList
+	{
+		get { if (_codeList == null) { _codeList = new System.Collections.Generic.List<CodeList_Type>(); } return _codeList; }
+		set { _codeList = value; }
+	}
+	private System.Collections.Generic.List<CodeList_Type> _codeList;
+
+	/// <summary>Conversion rate of the transaction.</summary>
+	/// <value>Conversion rate of the transaction.</value>
+	[XmlElementAttribute("ConversionRate", Order=6)]
+	public System.Collections.Generic.List<ConversionRate_Type> ConversionRate
+	{
+		get { if (_conversionRate == null) { _conversionRate = new System.Collections.Generic.List<ConversionRate_Type>(); } return _conversionRate; }
+		set { _conversionRate = value; }
+	}
+	private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+
+	/// <summary>Status of the transaction.</summary>
+	/// <value>Status of the transaction.</value>
+	[XmlElementAttribute(Order=7)]
+	public MsgStatus_Type MsgStatus { get; set; }
+	[XmlElementAttribute(Order=8)]
+	public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+	[XmlElementAttribute(Order=9)]
+	public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+	[XmlElementAttribute(Order=10)]
+	public Boolean AppetiteRequestInd { get; set; }
+	[XmlElementAttribute(Order=11)]
+	public AppetiteType RiskAppetiteCd { get; set; }
+	[XmlElementAttribute(Order=12)]
+	public FormsRequested FormsRequestedCd { get; set; }
+	[XmlElementAttribute(Order=13)]
+	public URLType ResponseURL { get; set; }
+	/// <summary>Code specifying the action to take regarding the transaction identified by the RqUID element. Valid values are as follows: "SaveOnly" - store on receiving system for later processing; "SaveAndProcess" - store on receiving system and process; "Delete" - delete the request (RqUID) as it was stored on the receiving system.</summary>
+	/// <value>Code specifying the action to take regarding the transaction identified by the RqUID element. Valid values are as follows: "SaveOnly" - store on receiving system for later processing; "SaveAndProcess" - store on receiving system and process; "Delete" - delete the request (RqUID) as it was stored on the receiving system.</value>
+	[XmlElementAttribute(Order=14)]
+	public SaveStatus SaveIndicationCd { get; set; }
+	private bool _shouldSerializeSaveIndicationCd;
+	private bool _shouldSerializeFormsRequestedCd;
+	private bool _shouldSerializeRiskAppetiteCd;
+	private bool _shouldSerializeACORDStandardVersionCd;
+	/// <summary>
+	/// Check if ACORDStandardVersionCd needs to be serialized
+	/// </summary>
+	public virtual bool ShouldSerializeACORDStandardVersionCd()
+	{
+		// default behavior is to serialize non-default values
+		if (_shouldSerializeACORDStandardVersionCd)
+		{
+			return true;
+		}
+	
+		return !(ACORDStandardVersionCd == default(ACORDStandardVersion));
+	}
+
+	/// <summary>
+	/// Check if RiskAppetiteCd needs to be serialized
+	/// </summary>
+	public virtual bool ShouldSerializeRiskAppetiteCd()
+	{
+		// default behavior is to serialize non-default values
+		if (_shouldSerializeRiskAppetiteCd)
+		{
+			return true;
+		}
+	
+		return !(RiskAppetiteCd == default(AppetiteType));
+	}
+
+	/// <summary>
+	/// Check if FormsRequestedCd needs to be serialized
+	/// </summary>
+	public virtual bool ShouldSerializeFormsRequestedCd()
+	{
+		// default behavior is to serialize non-default values
+		if (_shouldSerializeFormsRequestedCd)
+		{
+			return true;
+		}
+	
+		return !(FormsRequestedCd == default(FormsRequested));
+	}
+
+	/// <summary>
+	/// Check if SaveIndicationCd needs to be serialized
+	/// </summary>
+	public virtual bool ShouldSerializeSaveIndicationCd()
+	{
+		// default behavior is to serialize non-default values
+		if (_shouldSerializeSaveIndicationCd)
+		{
+			return true;
+		}
+	
+		return !(SaveIndicationCd == default(SaveStatus));
+	}
+
+	private static System.Xml.Serialization.XmlSerializer _serializerXml;
+	/// <summary>
+	/// XmlSerializer for xml format
+	/// </summary>
+	private static System.Xml.Serialization.XmlSerializer SerializerXml
+	{
+		get	{ if (_serializerXml == null) { _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(WorkCompProofCoverageFullImageReplaceReinstateRs_Type)); } return _serializerXml; }
+	}
+    
+	/// <summary>
+	/// Serialize to string format
+	/// </summary>
+	/// <returns>String data</returns>
+	public virtual string Serialize()
+	{
+		System.IO.StreamReader sr = null;
+		System.IO.MemoryStream ms = null;
+
+		try
+		{
+			ms = new System.IO.MemoryStream();
+			System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(ms, xmlWriterSettings);
+
+			SerializerXml.Serialize(xmlWriter, this);
+
+			ms.Seek(0, System.IO.SeekOrigin.Begin);
+
+			sr = new System.IO.StreamReader(ms);
+
+			string Serialize = sr.ReadToEnd();
+
+			return Serialize;
+		}
+		finally
+		{
+			if (sr != null)
+			{
+				sr.Dispose();
+			}
+			if (ms != null)
+			{
+				ms.Dispose();
+			}
+		}
+
+	}
+
+	/// <summary>
+	/// Deserialize from string containing all the property values
+	/// </summary>
+	/// <param name="input">String containing all the property values</param>
+	/// <param name="exception">
+	/// Will contain an exception if deserialization from string fails.
+	/// Exception will be set to null if deserialization succeeds.
+	/// </param>
+	/// <returns>true if deserialization succeeds, false otherwise</returns>
+	public static bool Deserialize(string input, out WorkCompProofCoverageFullImageReplaceReinstateRs_Type obj, out System.Exception exception)
+	{
+		exception = null;
+		obj = default(WorkCompProofCoverageFullImageReplaceReinstateRs_Type);
+
+		try
+		{
+			obj = Deserialize(input);
+			return true;
+		}
+		catch (System.Exception ex)
+		{
+			exception = ex;
+			return false;
+		}
+	}
+
+	/// <summary>
+	/// Deserialize from string containing all the property values
+	/// </summary>
+	/// <param name="input">String containing all the property values</param>
+	/// <returns>true if deserialization succeeds, false otherwise</returns>
+	public static bool Deserialize(string input, out WorkCompProofCoverageFullImageReplaceReinstateRs_Type obj)
+	{
+		System.Exception exception = null;
+		return Deserialize(input, out obj, out exception);
+	}
+
+	/// <summary>
+	/// Deserialize from string containing all the property values
+	/// </summary>
+	/// <param name="input">String containing all the property values</param>
+	public static WorkCompProofCoverageFullImageReplaceReinstateRs_Type Deserialize(string input)
+	{
+		System.IO.StringReader stringReader = null;
+		try
+		{
+			stringReader = new System.IO.StringReader(input);
+			return ((WorkCompProofCoverageFullImageReplaceReinstateRs_Type) (SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+		}
+		finally
+		{
+			if (stringReader != null)
+			{
+				stringReader.Dispose();
+			}
+		}
+	}
+	/// <summary>
+	/// Deserialize from xml stream
+	/// </summary>
+	/// <param name="s">Stream containing all the property values</param>
+	/// <returns>Deserialized object</returns>
+	public static WorkCompProofCoverageFullImageReplaceReinstateRs_Type Deserialize (System.IO.Stream s)
+	{
+		return ((WorkCompProofCoverageFullImageReplaceReinstateRs_Type) (SerializerXml.Deserialize(s))); }
+
+	/// <summary>
+	/// Serializes current object into an xml file
+	/// </summary>
+	/// <param name="fileName">File name to serialize to</param>
+	/// <param name="exception">
+	///Will contain an exception if serialization into file fails.
+	///Exception will be set to null if serialization succeeds.
+	///</param>
+	/// <returns>Returns true if serialization succeeds, false otherwise.</returns>
+	public virtual bool SaveToFile(string fileName, out System.Exception exception)
+	{
+		exception = null;
+		try
+		{
+			SaveToFile(fileName);
+			return true;
+		}
+		catch (System.Exception e)
+		{
+			exception = e;
+			return false;
+		}
+	}
+
+	/// <summary>
+	/// Serializes current object into an xml file 
+	/// </summary>
+	/// <param name="fileName">File name to serialize to</param>
+	public virtual void SaveToFile(string fileName)
+	{
+		System.IO.StreamWriter streamWriter = null;
+		try
+		{
+			string serialize = Serialize();
+			System.IO.FileInfo fileInfo = new System.IO.FileInfo(fileName);
+			streamWriter = fileInfo.CreateText();
+			streamWriter.WriteLine(serialize);
+			streamWriter.Close();
+		}
+		finally
+		{
+			if (streamWriter != null)
+			{
+				streamWriter.Dispose();
+			}
+		}
+	}
+
+	/// <summary>
+	/// Deserializes xml markup from file into an WorkCompProofCoverageFullImageReplaceReinstateRs object
+	/// </summary>
+	/// <param name="fileName">File name to deserialize from</param>
+	/// <param name="obj">Output WorkCompProofCoverageFullImageReplaceReinstateRs object</param>
+	/// <param name="exception">output Exception value if deserialize fails</param>
+	/// <returns>true if this XmlSerializable object can be deserialized from the specified file, false otherwise</returns>
+	public static bool LoadFromFile(string fileName, out WorkCompProofCoverageFullImageReplaceReinstateRs_Type obj, out System.Exception exception)
+	{
+		exception = null;
+		obj = default(WorkCompProofCoverageFullImageReplaceReinstateRs_Type);
+		try
+		{
+			obj = LoadFromFile(fileName);
+			return true;
+		}
+		catch (System.Exception ex)
+		{
+			exception = ex;
+			return false;
+		}
+	}
+
+	/// <summary>
+	/// Deserializes xml markup from file into an WorkCompProofCoverageFullImageReplaceReinstateRs object
+	/// </summary>
+	/// <param name="fileName">File name to deserialize from</param>
+	/// <param name="obj">Output WorkCompProofCoverageFullImageReplaceReinstateRs object</param>
+	/// <returns>true if this XmlSerializable object can be deserialized from the specified file, false otherwise</returns>
+	public static bool LoadFromFile(string fileName, out WorkCompProofCoverageFullImageReplaceReinstateRs_Type obj)
+	{
+		System.Exception exception = null;
+		return LoadFromFile(fileName, out obj, out exception);
+	}
+
+	/// <summary>
+	/// Deserializes xml markup from file into an WorkCompProofCoverageFullImageReplaceReinstateRs object
+	/// </summary>
+	/// <param name="fileName">File name to deserialize from</param>
+	/// <returns>Output WorkCompProofCoverageFullImageReplaceReinstateRs object</returns>
+	public static WorkCompProofCoverageFullImageReplaceReinstateRs_Type LoadFromFile(string fileName)
+	{
+		System.IO.FileStream file = null;
+		System.IO.StreamReader sr = null;
+		try
+		{
+			file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+			sr = new System.IO.StreamReader(file);
+			string xmlString = sr.ReadToEnd();
+			sr.Close();
+			file.Close();
+
+			return Deserialize(xmlString);
+		}
+		finally
+		{
+		    if (file != null)
+		    {
+		        file.Dispose();
+		    }
+		    if (sr != null)
+		    {
+		        sr.Dispose();
+		    }
+		}
+	}
+}
+}

@@ -1,0 +1,509 @@
+namespace AcordXML_v0127 {
+  using System.Xml.Serialization;
+  
+  
+  /// <remarks/>
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+  [System.SerializableAttribute()]
+  [System.Diagnostics.DebuggerStepThroughAttribute()]
+  [System.ComponentModel.DesignerCategoryAttribute("code")]
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+  [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=true)]
+  public class WorkCompProofCoverageFullImageUpdateReinstateRq_Type {
+    
+    private string rqUIDField;
+    
+    private ItemIdInfo_Type itemIdInfoField;
+    
+    private System.DateTime transactionRequestDtField;
+    
+    private System.DateTime transactionEffectiveDtField;
+    
+    private OpenEnum curCdField;
+    
+    private System.Collections.Generic.List<CodeList_Type> codeListField;
+    
+    private System.Collections.Generic.List<ConversionRate_Type> conversionRateField;
+    
+    private AssignedIdentifier rentaDexEditVersionAppliedField;
+    
+    private BroadLineBusiness broadLOBCdField;
+    
+    private bool shouldSerializeBroadLOBCdField;
+    
+    private ACORDStandardVersion aCORDStandardVersionCdField;
+    
+    private bool shouldSerializeACORDStandardVersionCdField;
+    
+    private bool pendManualProcessingIndField;
+    
+    private bool appetiteRequestIndField;
+    
+    private FormsRequested formsRequestedCdField;
+    
+    private bool shouldSerializeFormsRequestedCdField;
+    
+    private SaveStatus saveIndicationCdField;
+    
+    private bool shouldSerializeSaveIndicationCdField;
+    
+    private ReinstateInfo_Type reinstateInfoField;
+    
+    private System.Collections.Generic.List<ChangeStatus_Type> changeStatusField;
+    
+    private System.Collections.Generic.List<ModInfo_Type> modInfoField;
+    
+    private System.Collections.Generic.List<Producer_Type> producerField;
+    
+    private MiscParty_Type miscPartyField;
+    
+    private System.Collections.Generic.List<InsuredOrPrincipal_Type> insuredOrPrincipalField;
+    
+    private CommlPolicy_Type commlPolicyField;
+    
+    private System.Collections.Generic.List<Location_Type> locationField;
+    
+    private System.Collections.Generic.List<CompanyState_Type> companyStateField;
+    
+    private WorkCompLineBusiness_Type workCompLineBusinessField;
+    
+    private Date vendorReceiveDtField;
+    
+    private AssignedIdentifier vendorDocumentIdField;
+    
+    private static System.Xml.Serialization.XmlSerializer serializerXmlField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+    public string RqUID {
+      get {
+        return this.rqUIDField;
+      }
+      set {
+        this.rqUIDField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+    public ItemIdInfo_Type ItemIdInfo {
+      get {
+        return this.itemIdInfoField;
+      }
+      set {
+        this.itemIdInfoField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+    public System.DateTime TransactionRequestDt {
+      get {
+        return this.transactionRequestDtField;
+      }
+      set {
+        this.transactionRequestDtField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+    public System.DateTime TransactionEffectiveDt {
+      get {
+        return this.transactionEffectiveDtField;
+      }
+      set {
+        this.transactionEffectiveDtField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+    public OpenEnum CurCd {
+      get {
+        return this.curCdField;
+      }
+      set {
+        this.curCdField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+    public System.Collections.Generic.List<CodeList_Type> CodeList {
+      get {
+        if ((this.codeListField == null)) {
+          this.codeListField = new System.Collections.Generic.List<CodeList_Type>();
+        }
+        return this.codeListField;
+      }
+      set {
+        this.codeListField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+    public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+      get {
+        if ((this.conversionRateField == null)) {
+          this.conversionRateField = new System.Collections.Generic.List<ConversionRate_Type>();
+        }
+        return this.conversionRateField;
+      }
+      set {
+        this.conversionRateField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+    public AssignedIdentifier RENTADEXEditVersionApplied {
+      get {
+        return this.rentaDexEditVersionAppliedField;
+      }
+      set {
+        this.rentaDexEditVersionAppliedField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+    public BroadLineBusiness BroadLOBCd {
+      get {
+        return this.broadLOBCdField;
+      }
+      set {
+        this.broadLOBCdField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+    public ACORDStandardVersion ACORDStandardVersionCd {
+      get {
+        return this.aCORDStandardVersionCdField;
+      }
+      set {
+        this.aCORDStandardVersionCdField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+    public bool PendManualProcessingInd {
+      get {
+        return this.pendManualProcessingIndField;
+      }
+      set {
+        this.pendManualProcessingIndField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+    public bool AppetiteRequestInd {
+      get {
+        return this.appetiteRequestIndField;
+      }
+      set {
+        this.appetiteRequestIndField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+    public FormsRequested FormsRequestedCd {
+      get {
+        return this.formsRequestedCdField;
+      }
+      set {
+        this.formsRequestedCdField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+    public SaveStatus SaveIndicationCd {
+      get {
+        return this.saveIndicationCdField;
+      }
+      set {
+        this.saveIndicationCdField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+    public ReinstateInfo_Type ReinstateInfo {
+      get {
+        return this.reinstateInfoField;
+      }
+      set {
+        this.reinstateInfoField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("ChangeStatus", Order=15)]
+    public System.Collections.Generic.List<ChangeStatus_Type> ChangeStatus {
+      get {
+        if ((this.changeStatusField == null)) {
+          this.changeStatusField = new System.Collections.Generic.List<ChangeStatus_Type>();
+        }
+        return this.changeStatusField;
+      }
+      set {
+        this.changeStatusField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("ModInfo", Order=16)]
+    public System.Collections.Generic.List<ModInfo_Type> ModInfo {
+      get {
+        if ((this.modInfoField == null)) {
+          this.modInfoField = new System.Collections.Generic.List<ModInfo_Type>();
+        }
+        return this.modInfoField;
+      }
+      set {
+        this.modInfoField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("Producer", Order=17)]
+    public System.Collections.Generic.List<Producer_Type> Producer {
+      get {
+        if ((this.producerField == null)) {
+          this.producerField = new System.Collections.Generic.List<Producer_Type>();
+        }
+        return this.producerField;
+      }
+      set {
+        this.producerField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+    public MiscParty_Type MiscParty {
+      get {
+        return this.miscPartyField;
+      }
+      set {
+        this.miscPartyField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("InsuredOrPrincipal", Order=19)]
+    public System.Collections.Generic.List<InsuredOrPrincipal_Type> InsuredOrPrincipal {
+      get {
+        if ((this.insuredOrPrincipalField == null)) {
+          this.insuredOrPrincipalField = new System.Collections.Generic.List<InsuredOrPrincipal_Type>();
+        }
+        return this.insuredOrPrincipalField;
+      }
+      set {
+        this.insuredOrPrincipalField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+    public CommlPolicy_Type CommlPolicy {
+      get {
+        return this.commlPolicyField;
+      }
+      set {
+        this.commlPolicyField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("Location", Order=21)]
+    public System.Collections.Generic.List<Location_Type> Location {
+      get {
+        if ((this.locationField == null)) {
+          this.locationField = new System.Collections.Generic.List<Location_Type>();
+        }
+        return this.locationField;
+      }
+      set {
+        this.locationField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("CompanyState", Order=22)]
+    public System.Collections.Generic.List<CompanyState_Type> CompanyState {
+      get {
+        if ((this.companyStateField == null)) {
+          this.companyStateField = new System.Collections.Generic.List<CompanyState_Type>();
+        }
+        return this.companyStateField;
+      }
+      set {
+        this.companyStateField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=23)]
+    public WorkCompLineBusiness_Type WorkCompLineBusiness {
+      get {
+        return this.workCompLineBusinessField;
+      }
+      set {
+        this.workCompLineBusinessField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=24)]
+    public Date VendorReceiveDt {
+      get {
+        return this.vendorReceiveDtField;
+      }
+      set {
+        this.vendorReceiveDtField = value;
+      }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=25)]
+    public AssignedIdentifier VendorDocumentId {
+      get {
+        return this.vendorDocumentIdField;
+      }
+      set {
+        this.vendorDocumentIdField = value;
+      }
+    }
+    
+    private static System.Xml.Serialization.XmlSerializer SerializerXml {
+      get {
+        if ((serializerXmlField == null)) {
+          serializerXmlField = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(WorkCompProofCoverageFullImageUpdateReinstateRq_Type));
+        }
+        return serializerXmlField;
+      }
+    }
+    
+    public virtual bool ShouldSerializeBroadLOBCd() {
+      if (this.shouldSerializeBroadLOBCdField) {
+        return true;
+      }
+      return (this.BroadLOBCd != default(BroadLineBusiness));
+    }
+    
+    public virtual bool ShouldSerializeACORDStandardVersionCd() {
+      if (this.shouldSerializeACORDStandardVersionCdField) {
+        return true;
+      }
+      return (this.ACORDStandardVersionCd != default(ACORDStandardVersion));
+    }
+    
+    public virtual bool ShouldSerializeFormsRequestedCd() {
+      if (this.shouldSerializeFormsRequestedCdField) {
+        return true;
+      }
+      return (this.FormsRequestedCd != default(FormsRequested));
+    }
+    
+    public virtual bool ShouldSerializeSaveIndicationCd() {
+      if (this.shouldSerializeSaveIndicationCdField) {
+        return true;
+      }
+      return (this.SaveIndicationCd != default(SaveStatus));
+    }
+    
+    public virtual string Serialize() {
+      using (System.IO.MemoryStream memoryStream = new System.IO.MemoryStream()) {
+        System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings());
+        SerializerXml.Serialize(xmlWriter, this);
+        memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+        using (System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream)) {
+          return streamReader.ReadToEnd();
+        }
+      }
+    }
+    
+    public static bool Deserialize(string input, out WorkCompProofCoverageFullImageUpdateReinstateRq_Type obj, out System.Exception exception) {
+      exception = null;
+      obj = null;
+      try {
+        obj = Deserialize(input);
+        return true;
+      }
+      catch (System.Exception ex) {
+        exception = ex;
+        return false;
+      }
+    }
+    
+    public static bool Deserialize(string input, out WorkCompProofCoverageFullImageUpdateReinstateRq_Type obj) {
+      System.Exception exception;
+      return Deserialize(input, out obj, out exception);
+    }
+    
+    public static WorkCompProofCoverageFullImageUpdateReinstateRq_Type Deserialize(string input) {
+      using (System.IO.StringReader stringReader = new System.IO.StringReader(input)) {
+        return ((WorkCompProofCoverageFullImageUpdateReinstateRq_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+      }
+    }
+    
+    public static WorkCompProofCoverageFullImageUpdateReinstateRq_Type Deserialize(System.IO.Stream s) {
+      return ((WorkCompProofCoverageFullImageUpdateReinstateRq_Type)(SerializerXml.Deserialize(s)));
+    }
+    
+    public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+      exception = null;
+      try {
+        this.SaveToFile(fileName);
+        return true;
+      }
+      catch (System.Exception ex) {
+        exception = ex;
+        return false;
+      }
+    }
+    
+    public virtual void SaveToFile(string fileName) {
+      string xmlString = this.Serialize();
+      System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+      using (System.IO.StreamWriter streamWriter = xmlFile.CreateText()) {
+        streamWriter.WriteLine(xmlString);
+      }
+    }
+    
+    public static bool LoadFromFile(string fileName, out WorkCompProofCoverageFullImageUpdateReinstateRq_Type obj, out System.Exception exception) {
+      exception = null;
+      obj = null;
+      try {
+        obj = LoadFromFile(fileName);
+        return true;
+      }
+      catch (System.Exception ex) {
+        exception = ex;
+        return false;
+      }
+    }
+    
+    public static bool LoadFromFile(string fileName, out WorkCompProofCoverageFullImageUpdateReinstateRq_Type obj) {
+      System.Exception exception;
+      return LoadFromFile(fileName, out obj, out exception);
+    }
+    
+    public static WorkCompProofCoverageFullImageUpdateReinstateRq_Type LoadFromFile(string fileName) {
+      string xmlString;
+      using (System.IO.FileStream file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+      using (System.IO.StreamReader streamReader = new System.IO.StreamReader(file)) {
+        xmlString = streamReader.ReadToEnd();
+      }
+      return Deserialize(xmlString);
+    }
+  }
+}

@@ -1,0 +1,333 @@
+#pragma warning disable 1591
+
+namespace AcordXML_v0127 {
+    using System;
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [System.Xml.Serialization.XmlRootAttribute("WorkCompProofCoverageReplaceModRs", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class WorkCompProofCoverageReplaceModRs_Type {
+        
+        private bool _shouldSerializeSaveIndicationCd;
+
+        private bool _shouldSerializeFormsRequestedCd;
+
+        private bool _shouldSerializeRiskAppetiteCd;
+
+        private bool _shouldSerializeACORDStandardVersionCd;
+        
+        private System.Collections.Generic.List<CodeList_Type> _codeList;
+        
+        private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
+        public string RqUID {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CodeList", Order=5)]
+        public System.Collections.Generic.List<CodeList_Type> CodeList {
+            get {
+                if (_codeList == null) {
+                    _codeList = new System.Collections.Generic.List<CodeList_Type>();
+                }
+                return _codeList;
+            }
+            set {
+                _codeList = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ConversionRate", Order=6)]
+        public System.Collections.Generic.List<ConversionRate_Type> ConversionRate {
+            get {
+                if (_conversionRate == null) {
+                    _conversionRate = new System.Collections.Generic.List<ConversionRate_Type>();
+                }
+                return _conversionRate;
+            }
+            set {
+                _conversionRate = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ItemIdInfo_Type ItemIdInfo {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public DateTime TransactionResponseDt {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public DateTime TransactionEffectiveDt {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public OpenEnum CurCd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public MsgStatus_Type MsgStatus {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public AssignedIdentifier RENTADEXEditVersionApplied {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public ACORDStandardVersion ACORDStandardVersionCd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public bool AppetiteRequestInd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public AppetiteType RiskAppetiteCd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public FormsRequested FormsRequestedCd {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public URLType ResponseURL {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public SaveStatus SaveIndicationCd {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        public virtual bool ShouldSerializeACORDStandardVersionCd() {
+            
+            if (_shouldSerializeACORDStandardVersionCd) {
+                return true;
+            }
+            return (ACORDStandardVersionCd != 0);
+        }
+
+        /// <remarks/>
+        public virtual bool ShouldSerializeRiskAppetiteCd() {
+            
+            if (_shouldSerializeRiskAppetiteCd) {
+                return true;
+            }
+            return (RiskAppetiteCd != 0);
+        }
+
+        /// <remarks/>
+        public virtual bool ShouldSerializeFormsRequestedCd() {
+            
+            if (_shouldSerializeFormsRequestedCd) {
+                return true;
+            }
+            return (FormsRequestedCd != 0);
+        }
+
+        /// <remarks/>
+        public virtual bool ShouldSerializeSaveIndicationCd() {
+            
+            if (_shouldSerializeSaveIndicationCd) {
+                return true;
+            }
+            return (SaveIndicationCd != 0);
+        }
+                
+        /// <remarks/>
+        private static System.Xml.Serialization.XmlSerializer _serializerXml;
+        
+        /// <remarks/>
+        private static System.Xml.Serialization.XmlSerializer SerializerXml {
+            get {
+                if ((_serializerXml == null)) {
+                    _serializerXml = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(WorkCompProofCoverageReplaceModRs_Type));
+                }
+                return _serializerXml;
+            }
+        }
+
+        /// <remarks/>
+        public virtual string Serialize() {
+            System.IO.StreamReader streamReader = null;
+            System.IO.MemoryStream memoryStream = null;
+            try {
+                memoryStream = new System.IO.MemoryStream();
+                System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+                System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+                SerializerXml.Serialize(xmlWriter, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                streamReader = new System.IO.StreamReader(memoryStream);
+                return streamReader.ReadToEnd();
+            }
+            finally {
+                if ((streamReader != null)) {
+                    streamReader.Dispose();
+                }
+                if ((memoryStream != null)) {
+                    memoryStream.Dispose();
+                }
+            }
+        }
+        
+        /// <remarks/>
+        public static bool Deserialize(string input, out WorkCompProofCoverageReplaceModRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = Deserialize(input);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        /// <remarks/>
+        public static bool Deserialize(string input, out WorkCompProofCoverageReplaceModRs_Type obj) {
+            System.Exception exception = null;
+            return Deserialize(input, out obj, out exception);
+        }
+        
+        /// <remarks/>
+        public static WorkCompProofCoverageReplaceModRs_Type Deserialize(string input) {
+            System.IO.StringReader stringReader = null;
+            try {
+                stringReader = new System.IO.StringReader(input);
+                return ((WorkCompProofCoverageReplaceModRs_Type)(SerializerXml.Deserialize(System.Xml.XmlReader.Create(stringReader))));
+            }
+            finally {
+                if ((stringReader != null)) {
+                    stringReader.Dispose();
+                }
+            }
+        }
+        
+        /// <remarks/>
+        public static WorkCompProofCoverageReplaceModRs_Type Deserialize(System.IO.Stream s) {
+            return ((WorkCompProofCoverageReplaceModRs_Type)(SerializerXml.Deserialize(s)));
+        }
+        
+        /// <remarks/>
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception e) {
+                exception = e;
+                return false;
+            }
+        }
+        
+        /// <remarks/>
+        public virtual void SaveToFile(string fileName) {
+            System.IO.StreamWriter streamWriter = null;
+            try {
+                string xmlString = Serialize();
+                System.IO.FileInfo xmlFile = new System.IO.FileInfo(fileName);
+                streamWriter = xmlFile.CreateText();
+                streamWriter.WriteLine(xmlString);
+                streamWriter.Close();
+            }
+            finally {
+                if ((streamWriter != null)) {
+                    streamWriter.Dispose();
+                }
+            }
+        }
+        
+        /// <remarks/>
+        public static bool LoadFromFile(string fileName, out WorkCompProofCoverageReplaceModRs_Type obj, out System.Exception exception) {
+            exception = null;
+            obj = null;
+            try {
+                obj = LoadFromFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+        
+        /// <remarks/>
+        public static bool LoadFromFile(string fileName, out WorkCompProofCoverageReplaceModRs_Type obj) {
+            System.Exception exception = null;
+            return LoadFromFile(fileName, out obj, out exception);
+        }
+        
+        /// <remarks/>
+        public static WorkCompProofCoverageReplaceModRs_Type LoadFromFile(string fileName) {
+            System.IO.FileStream file = null;
+            System.IO.StreamReader streamFile = null;
+            try {
+                file = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                streamFile = new System.IO.StreamReader(file);
+                string xmlString = streamFile.ReadToEnd();
+                streamFile.Close();
+                file.Close();
+                return Deserialize(xmlString);
+            }
+            finally {
+                if ((file != null)) {
+                    file.Dispose();
+                }
+                if ((streamFile != null)) {
+                    streamFile.Dispose();
+                }
+            }
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,26 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace AcordXML_v0127
+{
+    /// <summary>
+    /// WorkContractedCode types that order for WorkContractedCd element in ACORD XML Datatype Documentation.
+    /// </summary>
+    [Serializable]
+    [GeneratedCode("System.Xml", "4.8.4084.0")]
+    [XmlType(Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [XmlRoot("WorkContractedCd", Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable = false)]
+    public enum WorkContracted
+    {
+        Bridges,
+        CommercialBuilding,
+        MultipleFamily,
+        Other,
+        Overpasses,
+        PipeLines,
+        SingleFamily,
+        Tunnels,
+        Underpasses,
+    }
+}

@@ -1,0 +1,4 @@
+using System.Xml.Schema;
+using System.Runtime.CompilerServices;
+using LiquidTechnologies.Runtime.Net40;
+using LiquidTechnologies.Runtime.Net40.XPath;

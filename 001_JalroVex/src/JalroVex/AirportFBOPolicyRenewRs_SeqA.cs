@@ -1,0 +1,264 @@
+using System;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using LiquidTechnologies.Runtime.Net40;
+
+namespace JalroVex
+{
+#pragma warning disable
+	/// <summary>
+	/// Response section for renewing an airport fixed-base-operator policy: producers, insureds,
+	/// the commercial policy, locations, line of business, remarks and attachments, in that order
+	/// of declaration and copying.
+	/// </summary>
+	public class AirportFBOPolicyRenewRs_SeqA : XmlCommonBase
+	{
+		//
+		// Public constructors
+		//
+
+		/// <summary>
+		/// Default Constructor
+		/// </summary>
+		public AirportFBOPolicyRenewRs_SeqA()
+		{
+			// The default element name is the class name; use the other constructor when the
+			// element must appear under a different tag.
+			this._elementName = "AirportFBOPolicyRenewRs_SeqA";
+			Init();
+		}
+
+		/// <summary>
+		/// Construct an element
+		/// </summary>
+		/// <param name="elementName">Element name</param>
+        public AirportFBOPolicyRenewRs_SeqA(string elementName)
+		{
+			// The name is stored before Init runs, so any child setup in Init already sees the
+			// chosen element name.
+			this._elementName = elementName;
+			Init();
+		}
+
+		//
+		// Element initialization
+		//
+
+        /// <summary>
+        /// Initializes the AirportFBOPolicyRenewRs_SeqA element and all its children.
+        /// </summary>
+		protected override void Init()
+		{
+			Registration.iRegistrationIndicator = 0;
+    		// Every child is created here, so a fresh instance never has null collections or null
+    		// single children.
+    		m_Producer = new XmlObjectCollection<Producer>("Producer", "", 0, -1, false);
+	    	// InsuredOrPrincipal differs from the other collections only in passing 1 where they
+	    	// pass 0.
+	    	m_InsuredOrPrincipal = new XmlObjectCollection<InsuredOrPrincipal>("InsuredOrPrincipal", "", 1, -1, false);
+		    // The two single children start as empty instances rather than null.
+		    m_CommlPolicy = new CommlPolicy("CommlPolicy");
+    		m_Location = new XmlObjectCollection<Location>("Location", "", 0, -1, false);
+	    	m_AirportFBOLineBusiness = new AirportFBOLineBusiness("AirportFBOLineBusiness");
+		    m_RemarkText = new XmlObjectCollection<RemarkText>("RemarkText", "", 0, -1, false);
+    		m_FileAttachmentInfo = new XmlObjectCollection<FileAttachmentInfo>("FileAttachmentInfo", "", 0, -1, false);
+		}
+
+		//
+		// Cloning
+		//
+
+        /// <summary>
+        /// Returns a new object as a deep copy of this instance.
+        /// </summary>
+        public override object Clone()
+        {
+            // construct new copy
+            AirportFBOPolicyRenewRs_SeqA newObject = new AirportFBOPolicyRenewRs_SeqA(_elementName);
+
+            // Producer
+            foreach (Producer item in m_Producer)
+            {
+                // The copy's collections are empty after its own Init, so each loop rebuilds them
+                // in source order with cloned items rather than shared references.
+                newObject.m_Producer.Add((Producer)item.Clone());
+            }
+
+            // InsuredOrPrincipal
+            foreach (InsuredOrPrincipal item in m_InsuredOrPrincipal)
+            {
+                newObject.m_InsuredOrPrincipal.Add((InsuredOrPrincipal)item.Clone());
+            }
+
+            // CommlPolicy
+            newObject.m_CommlPolicy = null;
+            // The fresh CommlPolicy built by the copy's Init is dropped. The copy holds null only
+            // if this instance's field is null, which the public setter does not allow.
+            if (this.m_CommlPolicy != null)
+            {
+                newObject.m_CommlPolicy = (CommlPolicy)m_CommlPolicy.Clone();
+            }
+
+            // Location
+            foreach (Location item in m_Location)
+            {
+                newObject.m_Location.Add((Location)item.Clone());
+            }
+
+            // AirportFBOLineBusiness
+            newObject.m_AirportFBOLineBusiness = null;
+            // Same rule as CommlPolicy: the copy's own default child is replaced by a clone, or
+            // left null when the source is null.
+            if (this.m_AirportFBOLineBusiness != null)
+            {
+                newObject.m_AirportFBOLineBusiness = (AirportFBOLineBusiness)m_AirportFBOLineBusiness.Clone();
+            }
+
+            // RemarkText
+            foreach (RemarkText item in m_RemarkText)
+            {
+                newObject.m_RemarkText.Add((RemarkText)item.Clone());
+            }
+
+            // FileAttachmentInfo
+            foreach (FileAttachmentInfo item in m_FileAttachmentInfo)
+            {
+                newObject.m_FileAttachmentInfo.Add((FileAttachmentInfo)item.Clone());
+            }
+
+            // return the new object
+            return (newObject);
+        }
+
+		//
+		// Target namespace
+		//
+
+        /// <summary>
+        /// Target Namespace of this element
+        /// </summary>
+		protected override string TargetNamespace
+		{
+            // An empty string places this element in no namespace; Namespace below returns the
+            // same value and the two should stay in step.
+            get { return ""; }
+		}
+
+		//
+		// Public properties
+		//
+        /// <summary>
+        /// The collection of Producer children.
+        /// </summary>
+        /// <value>XmlObjectCollection of type Producer.</value>
+      	[ElementInfoSeqClsColAttribute("Producer", "", XmlObjectBase.XmlElementType.Default)]
+		public XmlObjectCollection<Producer> Producer
+		{
+   			// Read-only: callers add and remove items on this collection, but the collection
+   			// itself is never replaced.
+   			get { return m_Producer; }
+		}
+                
+        /// <summary>
+        /// The collection of InsuredOrPrincipal children.
+        /// </summary>
+        /// <value>XmlObjectCollection of type InsuredOrPrincipal.</value>
+      	[ElementInfoSeqClsColAttribute("InsuredOrPrincipal", "", XmlObjectBase.XmlElementType.Default)]
+		public XmlObjectCollection<InsuredOrPrincipal> InsuredOrPrincipal
+		{
+   			get { return m_InsuredOrPrincipal; }
+		}
+                
+        /// <summary>
+        /// Specifies machine generated comment documentation.
+        /// </summary>
+        /// <value>Type CommlPolicy.</value>
+        [ElementInfoSeqClsMndAttribute("CommlPolicy", "", XmlObjectBase.XmlElementType.Default, typeof(CommlPolicy), true)]
+		public CommlPolicy CommlPolicy
+		{
+			get { return m_CommlPolicy; }
+			set 
+            {
+                // A null value goes through Throw_IfPropertyIsNull before it is stored.
+                Throw_IfPropertyIsNull(value, "CommlPolicy");
+                m_CommlPolicy = value; 
+			}
+		}
+                
+        /// <summary>
+        /// The collection of Location children.
+        /// </summary>
+        /// <value>XmlObjectCollection of type Location.</value>
+      	[ElementInfoSeqClsColAttribute("Location", "", XmlObjectBase.XmlElementType.Default)]
+		public XmlObjectCollection<Location> Location
+		{
+   			get { return m_Location; }
+		}
+                
+        /// <summary>
+        /// Specifies machine generated comment documentation.
+        /// </summary>
+        /// <value>Type AirportFBOLineBusiness.</value>
+		public AirportFBOLineBusiness AirportFBOLineBusiness
+		{
+			get { return m_AirportFBOLineBusiness; }
+			set 
+            {
+                // Same null check as CommlPolicy.
+                Throw_IfPropertyIsNull(value, "AirportFBOLineBusiness");
+                m_AirportFBOLineBusiness = value; 
+			}
+		}
+                
+        /// <summary>
+        /// The collection of RemarkText children.
+        /// </summary>
+        /// <value>XmlObjectCollection of type RemarkText.</value>
+      	[ElementInfoSeqClsColAttribute("RemarkText", "", XmlObjectBase.XmlElementType.Default)]
+		public XmlObjectCollection<RemarkText> RemarkText
+		{
+   			get { return m_RemarkText; }
+		}
+                
+        /// <summary>
+        /// The collection of FileAttachmentInfo children.
+        /// </summary>
+        /// <value>XmlObjectCollection of type FileAttachmentInfo.</value>
+      	[ElementInfoSeqClsColAttribute("FileAttachmentInfo", "", XmlObjectBase.XmlElementType.Default)]
+		public XmlObjectCollection<FileAttachmentInfo> FileAttachmentInfo
+		{
+   			get { return m_FileAttachmentInfo; }
+		}
+        /// <summary>
+        /// Gets the Namespace of this element.
+        /// </summary>
+        /// <value>String that contains the Namespace.</value>
+        public override string Namespace
+        {
+            get { return ""; }
+        }
+
+        /// <summary>
+        /// Gets the XmlObjectBase of this element.
+        /// </summary>
+        /// <returns>XmlObjectBase of this element.</returns>
+        public override XmlObjectBase GetBase()
+        {
+            // The object is its own base, so no wrapper sits between it and the runtime.
+            return this;
+        }
+		//
+		// Member variables
+		//
+
+
+    	protected XmlObjectCollection<Producer> m_Producer;
+	    protected XmlObjectCollection<InsuredOrPrincipal> m_InsuredOrPrincipal;
+	    protected CommlPolicy m_CommlPolicy;
+    	protected XmlObjectCollection<Location> m_Location;
+	    protected AirportFBOLineBusiness m_AirportFBOLineBusiness;
+	    protected XmlObjectCollection<RemarkText> m_RemarkText;
+    	protected XmlObjectCollection<FileAttachmentInfo> m_FileAttachmentInfo;
+
+    }
+}

@@ -1,0 +1,186 @@
+namespace JalroVex {
+#region Using Directives
+
+using System;
+using LiquidTechnologies.Runtime.Net40;
+using LiquidTechnologies.Runtime.Net40.Conversions;
+
+#endregion
+#pragma warning disable //disables warnings for public property field names
+#region CodeDefaultInd
+
+
+/// <summary>
+/// Maps CodeDefaultInd as an element whose text content is a boolean, plus an optional id
+/// attribute.
+/// </summary>
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
+	 "CodeDefaultInd", "", true, false, ConversionType.type_boolean, null, false)]
+public class CodeDefaultInd: XmlCommonBase
+{
+
+	#region Data Members
+	protected bool m_IsValidId;
+	protected string m_Id;
+	
+	/// <summary>
+	/// The boolean content defaults to false and is copied by value in Clone.
+	/// </summary>
+	protected bool _primitiveValue;
+
+	#endregion
+	
+	#region Constructors and Initializers
+
+	/// <summary>
+	/// Constructor. Use this to create the object from scrtach
+	/// </summary>
+	public CodeDefaultInd() 
+	{
+		_elementName = "CodeDefaultInd"; 
+		Init();      
+	}
+
+
+
+	/// <summary>
+	/// Constructor. Use this to create the object from scrtach with a custom element name
+	/// </summary>
+	public CodeDefaultInd(string elementName)
+	{
+		_elementName = elementName;
+		Init();
+	}
+
+	/// Initializes the CodeDefaultInd class and all its members to their default values
+	protected override void Init() 
+	{
+		Registration.iRegistrationIndicator = 0;	
+		
+		m_Id = "";
+		m_IsValidId = false;
+		
+		_primitiveValue = false;
+	}
+	#endregion
+	
+
+
+	#region Clone
+
+	/// <summary>
+	/// Returns a deep copy of this object
+	/// </summary>
+	public override object Clone()
+	{
+		CodeDefaultInd o = new CodeDefaultInd(_elementName);
+		
+		o.m_Id = m_Id;
+		o.m_IsValidId = m_IsValidId;
+		
+		o._primitiveValue = _primitiveValue;
+
+		return o;
+	}
+	#endregion
+
+
+
+
+	#region Attribute Properties
+	 
+
+	/// <summary>
+	/// Returns the target namespace of the object
+	/// </summary>
+	protected override string TargetNamespace
+	{
+		get { return ""; }
+	}
+	
+	
+	// An  [ string or none ]
+	// We store the IsValid setting in a private variable. Note: the getter throws an exception if
+	// you get the property when isValid = false.  You can make it return the variable value if you dont want this behaviour
+	[AttributeInfoPrimitive("id", "", "IsValidId", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+	public string Id
+	{
+		get {
+			if(!m_IsValidId)
+			{
+				throw new LtInvalidStateException("The Property id is not valid. Set idValid = true");
+			}
+			return m_Id;
+		}
+		set {
+			// The restriction is checked before collapsing, so it sees the text exactly as passed
+			// in.
+			CheckAttributeRestriction(0, value);
+			value = WhitespaceUtils.Collapse(value);
+			m_IsValidId = true;
+			m_Id = value;
+		}
+	}
+	public bool IsValidId
+	{	
+		get {
+			return m_IsValidId;
+		}
+		set {
+			if (value != m_IsValidId)
+			{
+				// Resets the stored id to empty; the flag is overwritten on the next line.
+				Id = "";
+				m_IsValidId = value;
+			}
+		}
+	}
+	#endregion
+	
+
+
+	#region Import/Export
+
+
+	/// <summary>
+	/// The atomic value of this instance (if IsPrimitive is true)
+	/// </summary>
+	public bool PrimitiveValue
+	{
+		get
+		{
+			return _primitiveValue;
+		}
+		set
+		{
+			_primitiveValue = value;
+		}
+	}
+	#endregion
+	
+
+
+	#region Properties
+	public override string Namespace
+	{
+		get 
+		{
+			return "";
+		}
+	}
+
+
+	
+	#endregion
+	
+	#region Methods
+
+	public override XmlObjectBase GetBase()
+	{
+		return this;
+	}
+	
+	#endregion
+}
+#endregion
+}

@@ -1,0 +1,381 @@
+using System;
+using LiquidTechnologies.Runtime.Net40;
+
+namespace JalroVex
+{
+    /// <summary>
+    /// Maps this class to the DwellFirePolicyReplaceRenewRs element, whose children form an ordered
+    /// sequence. The fields below are declared in that sequence order, so keep them in it when
+    /// adding or moving one.
+    /// </summary>
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"DwellFirePolicyReplaceRenewRs","",true,false,default(Conversions.ConversionType),null,false)]
+    public class DwellFirePolicyReplaceRenewRs : XmlCommonBase
+    {
+    #region Declarations
+        /// <summary>
+        /// RqUID has no element attribute, so it is handled apart from the child elements. Init
+        /// sets it to an empty string rather than null.
+        /// </summary>
+        protected string m_RqUID;
+		protected ItemIdInfo m_ItemIdInfo;					// "" maxOccurs=1 minOccurs=0
+		protected TransactionResponseDt m_TransactionResponseDt;// "" maxOccurs=1 minOccurs=1
+		protected TransactionEffectiveDt m_TransactionEffectiveDt;// "" maxOccurs=1 minOccurs=0
+		protected IOpenEnum m_CurCd;						// "" maxOccurs=1 minOccurs=0
+		protected XmlObjectCollection<CodeList> m_CodeList;	// "" maxOccurs=unbounded minOccurs=0
+		protected XmlObjectCollection<ConversionRate> m_ConversionRate;// "" maxOccurs=unbounded minOccurs=0
+		protected MsgStatus m_MsgStatus;					// "" maxOccurs=1 minOccurs=1
+		protected RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;// "" maxOccurs=1 minOccurs=0
+		protected ACORDStandardVersionCd m_ACORDStandardVersionCd;// "" maxOccurs=1 minOccurs=0
+		protected AppetiteRequestInd m_AppetiteRequestInd;	// "" maxOccurs=1 minOccurs=0
+		protected RiskAppetiteCd m_RiskAppetiteCd;			// "" maxOccurs=1 minOccurs=0
+		protected FormsRequestedCd m_FormsRequestedCd;		// "" maxOccurs=1 minOccurs=0
+		protected ResponseURL m_ResponseURL;				// "" maxOccurs=1 minOccurs=0
+		protected SaveIndicationCd m_SaveIndicationCd;		// "" maxOccurs=1 minOccurs=0
+    #endregion
+    #region Constructors
+	    /// <summary>
+	    /// Builds an empty response under the default element name. Only the two mandatory children
+	    /// are created; every optional child starts as null.
+	    /// </summary>
+	    public DwellFirePolicyReplaceRenewRs()
+	    {
+            _elementName = "DwellFirePolicyReplaceRenewRs";
+	        Init();
+	    }
+
+	    /// <summary>
+	    /// Lets the same type be written under another element name when it is embedded in a parent
+	    /// element.
+	    /// </summary>
+	    public DwellFirePolicyReplaceRenewRs(string elementName)
+	    {
+            _elementName = elementName;
+	        Init();
+	    }
+
+	    /// <summary>
+	    /// Resets every field. Mandatory single children (TransactionResponseDt, MsgStatus) get
+	    /// fresh objects so a new instance already holds them, and repeating children get empty
+	    /// collections (minimum 0, maximum -1), so callers add to them and never null-check them.
+	    /// </summary>
+	    protected override void Init()
+	    {
+            Registration.iRegistrationIndicator = 0;
+			m_RqUID = "";
+			m_ItemIdInfo = null;
+			m_TransactionResponseDt = new TransactionResponseDt("TransactionResponseDt");
+			m_TransactionEffectiveDt = null;
+			m_CurCd = null;
+			m_CodeList = new XmlObjectCollection<CodeList>("CodeList","",0,-1,false);
+			m_ConversionRate = new XmlObjectCollection<ConversionRate>("ConversionRate","",0,-1,false);
+			m_MsgStatus = new MsgStatus("MsgStatus");
+			m_RENTADEXEditVersionApplied = null;
+			m_ACORDStandardVersionCd = null;
+			m_AppetiteRequestInd = null;
+			m_RiskAppetiteCd = null;
+			m_FormsRequestedCd = null;
+			m_ResponseURL = null;
+			m_SaveIndicationCd = null;
+	    }
+	
+	    /// <summary>
+	    /// Deep copy: every child object and every collection item is cloned, so editing the copy
+	    /// never touches this instance. The copy keeps this instance's element name.
+	    /// </summary>
+	    public override object Clone()
+	    {
+            DwellFirePolicyReplaceRenewRs o = new DwellFirePolicyReplaceRenewRs(_elementName);
+			o.m_RqUID = this.m_RqUID;
+			o.m_ItemIdInfo = null;
+			if (m_ItemIdInfo != null) o.m_ItemIdInfo = (ItemIdInfo)m_ItemIdInfo.Clone();
+			// Nulled first so a null source leaves a null copy. The setter would throw here, but
+			// the field is written directly.
+			o.m_TransactionResponseDt = null;
+			if (m_TransactionResponseDt != null) o.m_TransactionResponseDt = (TransactionResponseDt)m_TransactionResponseDt.Clone();
+			o.m_TransactionEffectiveDt = null;
+			if (m_TransactionEffectiveDt != null) o.m_TransactionEffectiveDt = (TransactionEffectiveDt)m_TransactionEffectiveDt.Clone();
+			o.m_CurCd = null;
+			if (m_CurCd != null) o.m_CurCd = (IOpenEnum)m_CurCd.Clone();
+			// The copy's collections come from its constructor's Init already empty, so items are
+			// only appended and never duplicated.
+			foreach (CodeList oCodeList in m_CodeList) o.m_CodeList.Add((CodeList)oCodeList.Clone());
+			foreach (ConversionRate oConversionRate in m_ConversionRate) o.m_ConversionRate.Add((ConversionRate)oConversionRate.Clone());
+			o.m_MsgStatus = null;
+			if (m_MsgStatus != null) o.m_MsgStatus = (MsgStatus)m_MsgStatus.Clone();
+			o.m_RENTADEXEditVersionApplied = null;
+			if (m_RENTADEXEditVersionApplied != null) o.m_RENTADEXEditVersionApplied = (RENTADEXEditVersionApplied)m_RENTADEXEditVersionApplied.Clone();
+			o.m_ACORDStandardVersionCd = null;
+			if (m_ACORDStandardVersionCd != null) o.m_ACORDStandardVersionCd = (ACORDStandardVersionCd)m_ACORDStandardVersionCd.Clone();
+			o.m_AppetiteRequestInd = null;
+			if (m_AppetiteRequestInd != null) o.m_AppetiteRequestInd = (AppetiteRequestInd)m_AppetiteRequestInd.Clone();
+			o.m_RiskAppetiteCd = null;
+			if (m_RiskAppetiteCd != null) o.m_RiskAppetiteCd = (RiskAppetiteCd)m_RiskAppetiteCd.Clone();
+			o.m_FormsRequestedCd = null;
+			if (m_FormsRequestedCd != null) o.m_FormsRequestedCd = (FormsRequestedCd)m_FormsRequestedCd.Clone();
+			o.m_ResponseURL = null;
+			if (m_ResponseURL != null) o.m_ResponseURL = (ResponseURL)m_ResponseURL.Clone();
+			o.m_SaveIndicationCd = null;
+			if (m_SaveIndicationCd != null) o.m_SaveIndicationCd = (SaveIndicationCd)m_SaveIndicationCd.Clone();
+		    return o;
+	    }
+
+    #endregion
+    #region Properties
+        /// <summary>
+        /// Empty namespace: the element and its children are written unqualified.
+        /// </summary>
+        protected override string TargetNamespace
+        {
+		    get { 
+			    return ""; 
+		    }
+        }
+
+		/// <summary>
+		/// Whitespace in the value is collapsed first, then checked against the string type's
+		/// restriction, before it is stored.
+		/// </summary>
+		public string RqUID
+		{
+			get { return m_RqUID; }
+			set {
+			    value = TypeManager.Collapse(value);
+                CheckElementRestriction((int)TypeManager.TypeIndex.String, value);
+				m_RqUID = value; 
+			}
+		}
+
+		
+		/// <summary>
+		/// Optional child. Setting null removes the element from output.
+		/// </summary>
+		[ElementInfoSeqClsOpt("ItemIdInfo","",XmlObjectBase.XmlElementType.Element,typeof(ItemIdInfo))]
+		public ItemIdInfo ItemIdInfo
+		{
+			get { return  m_ItemIdInfo; }
+			set { 
+			    if (value == null) 
+			    {
+			        m_ItemIdInfo = null;
+			        return;
+			    }
+				m_ItemIdInfo = value; 
+			}
+		}
+
+		
+		/// <summary>
+		/// Mandatory child, so null is rejected and the element is always present.
+		/// </summary>
+		[ElementInfoSeqClsMnd("TransactionResponseDt","",XmlObjectBase.XmlElementType.Element,typeof(TransactionResponseDt),false)]
+		public TransactionResponseDt TransactionResponseDt
+		{
+			get { return  m_TransactionResponseDt; }
+			set {
+				Throw_IfPropertyIsNull(value, "TransactionResponseDt");
+				m_TransactionResponseDt = value; 
+			}
+		}
+
+		
+		[ElementInfoSeqClsOpt("TransactionEffectiveDt","",XmlObjectBase.XmlElementType.Element,typeof(TransactionEffectiveDt))]
+		public TransactionEffectiveDt TransactionEffectiveDt
+		{
+			get { return  m_TransactionEffectiveDt; }
+			set { 
+			    if (value == null) 
+			    {
+			        m_TransactionEffectiveDt = null;
+			        return;
+			    }
+				m_TransactionEffectiveDt = value; 
+			}
+		}
+
+		
+		/// <summary>
+		/// Typed as an interface. When reading, ClassFactory.IOpenEnumCreateObject builds the
+		/// concrete object.
+		/// </summary>
+		[ElementInfoSeqAbsClsOpt("CurCd","",XmlObjectBase.XmlElementType.Element,typeof(ClassFactory),"IOpenEnumCreateObject")]
+		public IOpenEnum CurCd
+		{
+			get { return m_CurCd; }
+			set
+			{
+			    if (value == null)
+			    {
+			        m_CurCd = null;
+			        return;
+			    }
+				m_CurCd = value;
+				// Forces whatever object is assigned to be written as CurCd, whatever element name
+				// it carried before.
+				base.SetElementName(value.GetBase(), "CurCd");
+			}
+		}
+		
+		
+		/// <summary>
+		/// Read-only: callers change the contents, and the collection itself is never replaced.
+		/// </summary>
+		[ElementInfoSeqClsCol("CodeList","",XmlObjectBase.XmlElementType.Element)]
+		public XmlObjectCollection<CodeList> CodeList
+		{
+			get { return m_CodeList; }
+		}
+
+		
+		[ElementInfoSeqClsCol("ConversionRate","",XmlObjectBase.XmlElementType.Element)]
+		public XmlObjectCollection<ConversionRate> ConversionRate
+		{
+			get { return m_ConversionRate; }
+		}
+
+		
+		/// <summary>
+		/// Mandatory, as with TransactionResponseDt. Setting null throws rather than dropping the
+		/// element.
+		/// </summary>
+		[ElementInfoSeqClsMnd("MsgStatus","",XmlObjectBase.XmlElementType.Element,typeof(MsgStatus),true)]
+		public MsgStatus MsgStatus
+		{
+			get { return  m_MsgStatus; }
+			set {
+				Throw_IfPropertyIsNull(value, "MsgStatus");
+				m_MsgStatus = value; 
+			}
+		}
+
+		
+		[ElementInfoSeqClsOpt("RENTADEXEditVersionApplied","",XmlObjectBase.XmlElementType.Element,typeof(RENTADEXEditVersionApplied))]
+		public RENTADEXEditVersionApplied RENTADEXEditVersionApplied
+		{
+			get { return  m_RENTADEXEditVersionApplied; }
+			set { 
+			    if (value == null) 
+			    {
+			        m_RENTADEXEditVersionApplied = null;
+			        return;
+			    }
+				m_RENTADEXEditVersionApplied = value; 
+			}
+		}
+
+		
+		[ElementInfoSeqClsOpt("ACORDStandardVersionCd","",XmlObjectBase.XmlElementType.Element,typeof(ACORDStandardVersionCd))]
+		public ACORDStandardVersionCd ACORDStandardVersionCd
+		{
+			get { return  m_ACORDStandardVersionCd; }
+			set { 
+			    if (value == null) 
+			    {
+			        m_ACORDStandardVersionCd = null;
+			        return;
+			    }
+				m_ACORDStandardVersionCd = value; 
+			}
+		}
+
+		
+		[ElementInfoSeqClsOpt("AppetiteRequestInd","",XmlObjectBase.XmlElementType.Element,typeof(AppetiteRequestInd))]
+		public AppetiteRequestInd AppetiteRequestInd
+		{
+			get { return  m_AppetiteRequestInd; }
+			set { 
+			    if (value == null) 
+			    {
+			        m_AppetiteRequestInd = null;
+			        return;
+			    }
+				m_AppetiteRequestInd = value; 
+			}
+		}
+
+		
+		[ElementInfoSeqClsOpt("RiskAppetiteCd","",XmlObjectBase.XmlElementType.Element,typeof(RiskAppetiteCd))]
+		public RiskAppetiteCd RiskAppetiteCd
+		{
+			get { return  m_RiskAppetiteCd; }
+			set { 
+			    if (value == null) 
+			    {
+			        m_RiskAppetiteCd = null;
+			        return;
+			    }
+				m_RiskAppetiteCd = value; 
+			}
+		}
+
+		
+		[ElementInfoSeqClsOpt("FormsRequestedCd","",XmlObjectBase.XmlElementType.Element,typeof(FormsRequestedCd))]
+		public FormsRequestedCd FormsRequestedCd
+		{
+			get { return  m_FormsRequestedCd; }
+			set { 
+			    if (value == null) 
+			    {
+			        m_FormsRequestedCd = null;
+			        return;
+			    }
+				m_FormsRequestedCd = value; 
+			}
+		}
+
+		
+		[ElementInfoSeqClsOpt("ResponseURL","",XmlObjectBase.XmlElementType.Element,typeof(ResponseURL))]
+		public ResponseURL ResponseURL
+		{
+			get { return  m_ResponseURL; }
+			set { 
+			    if (value == null) 
+			    {
+			        m_ResponseURL = null;
+			        return;
+			    }
+				m_ResponseURL = value; 
+			}
+		}
+
+		
+		[ElementInfoSeqClsOpt("SaveIndicationCd","",XmlObjectBase.XmlElementType.Element,typeof(SaveIndicationCd))]
+		public SaveIndicationCd SaveIndicationCd
+		{
+			get { return  m_SaveIndicationCd; }
+			set { 
+			    if (value == null) 
+			    {
+			        m_SaveIndicationCd = null;
+			        return;
+			    }
+				m_SaveIndicationCd = value; 
+			}
+		}
+
+        /// <summary>
+        /// Gets the Namespace for this XML object
+        /// Microsoft .NET: corresponds to the Target Namespace for this schema/object
+        /// </summary>
+        public override string Namespace
+        {
+            get
+            {
+                return "";
+            }
+        }
+
+        #region IGetBase Members
+
+		/// <summary>
+		/// This object is its own base for the runtime's IGetBase lookups.
+		/// </summary>
+		public override XmlObjectBase GetBase()
+		{
+			return this;
+		}
+
+        #endregion
+
+    #endregion
+    }
+}

@@ -1,0 +1,1337 @@
+namespace JalroVex
+{
+    public partial class Enumerations
+    {
+		/// <summary>
+		/// Members take implicit int values in declaration order, starting at 0. Adding, removing
+		/// or reordering a member shifts every later value, so any stored or compared integer form
+		/// of these enums changes. default(T) is always the first member listed.
+		/// </summary>
+		public enum NatureOfBusinessA
+		{
+			ACA,
+			ACM,
+			ACPM,
+			ACPS,
+			ACR,
+			ACS,
+			AG,
+			AGA,
+			AIRL,
+			AP,
+			APH,
+			AR,
+			AV,
+			BB,
+			BH,
+			BL,
+			BU,
+			CC,
+			CH,
+			CN,
+			CO,
+			COP,
+			CR,
+			CT,
+			DC,
+			DEALR,
+			DIST,
+			DN,
+			FA,
+			FBO,
+			FF,
+			FH,
+			FR,
+			FS,
+			GA,
+			GV,
+			HB,
+			HC,
+			HE,
+			HM,
+			HO,
+			/// <summary>
+			/// The trailing underscore is needed because "in" is a C# keyword and cannot be used as
+			/// an identifier.
+			/// </summary>
+			in_,
+			IND,
+			INE,
+			ING,
+			INH,
+			LC,
+			LT,
+			MDLR,
+			MDSTR,
+			ME,
+			MI,
+			MN,
+			MO,
+			MODS,
+			NA,
+			NC,
+			NM,
+			NP,
+			OEDM,
+			OF,
+			OM,
+			OT,
+			PH,
+			PI,
+			PU,
+			REPS,
+			RL,
+			RMA,
+			RN,
+			RS,
+			SERND,
+			SUBC,
+			SV,
+			TA,
+			TC,
+			TV,
+			WL,
+		}
+		public enum NatureOperationsA
+		{
+			Boring,
+			Brazing,
+			Construction,
+			Drilling,
+			Excavation,
+			Fabrication,
+			Framing,
+			Painting,
+			Paving,
+			Remodeling,
+			Renovations,
+			Roofing,
+			Surveying,
+			Welding,
+		}
+		public enum NonOwnedAutoCategoryA
+		{
+			E,
+			PRT,
+			V,
+		}
+		public enum NonTaxIdTypeA
+		{
+			AMBest,
+			CISP,
+			Duns,
+			Employer,
+			EPA,
+			Equifax,
+			Experian,
+			Fiscal,
+			GreenCard,
+			Passport,
+			ProfLicense,
+			StateBureau,
+			TransUnion,
+			TRW,
+			Visa,
+			WorkPermit,
+		}
+		public enum NumberOfStoriesA
+		{
+			/// <summary>
+			/// A C# identifier cannot start with a digit, so numeric codes carry a leading n. Note
+			/// that n1H and n2H fall between the plain numbers, so the int values do not follow
+			/// story counts.
+			/// </summary>
+			n1,
+			n1H,
+			n2,
+			n2H,
+			n3,
+			n4,
+			BILEVEL,
+			SPTLV,
+			THREE,
+			TRILEVEL,
+		}
+		public enum ObstructionA
+		{
+			F,
+			O,
+		}
+		public enum OccupancyA
+		{
+			MULFM,
+			NORES,
+			OTRES,
+			SGLFM,
+		}
+		public enum OccupancyTypeA
+		{
+			COC,
+			OCC,
+			OT,
+			OWNER,
+			OWNTEN,
+			TENAN,
+			UNOCC,
+			VACAN,
+		}
+		public enum OccupationClassA
+		{
+			ACT,
+			ADD,
+			ADJ,
+			ADM,
+			AGR,
+			AIR,
+			ALLOT,
+			APR,
+			AR,
+			ART,
+			ATH,
+			ATY,
+			AUD,
+			AUM,
+			AUS,
+			BAD,
+			BFI,
+			BKP,
+			BMG,
+			BRB,
+			BUY,
+			CA,
+			CAN,
+			CAS,
+			CCE,
+			CCL,
+			CFT,
+			CHF,
+			Chiropractor,
+			CHM,
+			CHR,
+			CL,
+			CMP,
+			CMT,
+			COL,
+			COT,
+			CPA,
+			CRP,
+			CRT,
+			CS,
+			CST,
+			CTR,
+			DAY,
+			DELY,
+			DEN,
+			DHY,
+			DIE,
+			DIET,
+			DIS,
+			DMO,
+			DRI,
+			DRL,
+			DRM,
+			DRP,
+			DRT,
+			ELE,
+			ENG,
+			ENT,
+			EXE,
+			FAC,
+			FF,
+			FIN,
+			FIT,
+			FL,
+			FLA,
+			FOD,
+			FOI,
+			/// <summary>
+			/// The trailing underscore is needed because "for" is a C# keyword.
+			/// </summary>
+			for_,
+			FRM,
+			FSH,
+			GC,
+			GDP,
+			HO,
+			HOT,
+			HRT,
+			IAB,
+			IAD,
+			INS,
+			IUW,
+			JAN,
+			LAB,
+			LAW,
+			LIB,
+			/// <summary>
+			/// The trailing underscore is needed because "lock" is a C# keyword.
+			/// </summary>
+			lock_,
+			MAITR,
+			MDR,
+			MGR,
+			MI,
+			MIN,
+			MKT,
+			MNT,
+			MSG,
+			MSP,
+			NRS,
+			NTR,
+			OF,
+			OPI,
+			OPT,
+			OT,
+			PAD,
+			PAY,
+			PCD,
+			PHO,
+			PHR,
+			PHY,
+			PLT,
+			PNT,
+			PO,
+			POL,
+			PRO,
+			PST,
+			PTO,
+			PUR,
+			REA,
+			REC,
+			RET,
+			RGO,
+			RSB,
+			RSC,
+			RTS,
+			SA,
+			SAL,
+			SC,
+			SCT,
+			SE,
+			SEC,
+			SHP,
+			SK,
+			SMS,
+			SPR,
+			SPS,
+			SSAT,
+			ST,
+			STK,
+			STO,
+			STR,
+			SUP,
+			TEC,
+			TES,
+			THR,
+			TMK,
+			TMSEC,
+			TRD,
+			TRK,
+			UN,
+			UNEM,
+			US,
+			VET,
+			WH,
+			WNC,
+			WNS,
+			WRT,
+		}
+		public enum OccurredPremisesA
+		{
+			Employer,
+			Lessee,
+			Other,
+		}
+		public enum OnPremisesLocationA
+		{
+			CRoom,
+			OT,
+			Safe,
+			Vault,
+		}
+		public enum OperationsTypeA
+		{
+			CHART,
+			ENGOVH,
+			FUEL,
+			HELR,
+			OT,
+			PAINT,
+			PARK,
+			PART,
+			PROP,
+			RENT,
+			REPSVC,
+			REST,
+			SALEN,
+			SALEU,
+			TIED,
+		}
+		public enum OperatorA
+		{
+			Insured,
+			OtherThanInsured,
+		}
+		public enum OperatorExperienceRestrictionA
+		{
+			NOLL,
+			NONE,
+			NPLL,
+			POLL,
+		}
+		public enum OptionBenefitA
+		{
+			Bene1,
+			Bene2,
+			Bene3,
+			Ind1,
+			Ind2,
+			Ind3,
+			Misc1,
+			Misc2,
+			Misc3,
+			Num1,
+			Num2,
+			Num3,
+			NumV1,
+			NumV2,
+			NumV3,
+			Opt1,
+			Opt2,
+			Opt3,
+			Perc1,
+			Perc2,
+			Perc3,
+			SOI1,
+			SOI2,
+			SOI3,
+			Type1,
+			Type2,
+			Type3,
+			YNInd1,
+			YNInd2,
+		}
+		public enum OptionDescA
+		{
+			EquipPermInst,
+			GdsStoredBeyond,
+			MasonVeneer,
+			MedPayments,
+			MixConst,
+			RefrigMaintAgree,
+			Rented,
+			StatLimitsApply,
+			TheftIncl,
+		}
+		public enum OrganizationIdentifierA
+		{
+			AgcyEnter,
+			AgcyResp,
+			AgcySvc,
+			AGY,
+			CO,
+			CompEnter,
+			CompResp,
+			CompSvc,
+			OT,
+			T,
+		}
+		public enum OtherDriverTypeA
+		{
+			DD,
+			E,
+			N,
+			U,
+		}
+		/// <summary>
+		/// There are three values here, so this does not map onto a bool. YesNo is a separate
+		/// member from Yes and No.
+		/// </summary>
+		public enum OtherInsuranceWithCompanyA
+		{
+			No,
+			Yes,
+			YesNo,
+		}
+		public enum OtherPolicyTypeA
+		{
+			Other,
+			Prior,
+			Underly,
+		}
+		public enum OwnershipA
+		{
+			Leased,
+			OWNED,
+			RENTD,
+		}
+		public enum PackingA
+		{
+			CommonCarrier,
+			ContractCarrier,
+			Other,
+			ShipperOwnedProperty,
+		}
+		public enum PaintTypeA
+		{
+			Latex,
+			Oil,
+			WhiteWash,
+		}
+		public enum PaintedPlatesA
+		{
+			COMP,
+			NONE,
+			PART,
+		}
+		public enum PassengerTypeA
+		{
+			EMPL,
+			FAML,
+			GUEST,
+			OT,
+		}
+		public enum PayDeterminationA
+		{
+			ACT,
+			EST,
+			MAX,
+			MIN,
+		}
+		public enum PayKindA
+		{
+			GROSS,
+			MEALS,
+			OT,
+			OTIME,
+			OTWAGES,
+			PI,
+			POSTINJ,
+			ROOM,
+			TIPS,
+			WAGES,
+			WRATE,
+		}
+		public enum PaymentTypeA
+		{
+			AdjExp,
+			Adjustment,
+			ClosingExpenseReserve,
+			ClosingLossDeductibleReserve,
+			ClosingLossReserve,
+			ClosingSalvageReserve,
+			ClosingSubrogationReserve,
+			Counter,
+			DeductRecovery,
+			ExpenseAdjuster,
+			ExpenseAdjusterPaid,
+			ExpenseAdjusterResv,
+			ExpenseAppraiser,
+			ExpenseDefencePaid,
+			ExpenseDefenceResv,
+			ExpenseExpert,
+			ExpenseLegal,
+			ExpenseLegalPaid,
+			ExpenseLegalResv,
+			ExpenseManagementFee,
+			ExpensePaid,
+			ExpensePrivateInvestSecurityGuard,
+			ExpenseReserveChange,
+			ExpenseResv,
+			ExpenseTPAPaid,
+			ExpenseTPAResv,
+			FeesPaid,
+			FeesResv,
+			Final,
+			IndPaid,
+			InitialExpenseReserve,
+			InitialLossDeductibleReserve,
+			InitialLossReserve,
+			InitialSalvageReserve,
+			InitialSubrogationReserve,
+			LossDeductibleReserveChange,
+			LossReserveChange,
+			LossResv,
+			Payment,
+			PrevExpense,
+			PrevExpenseAdjuster,
+			PrevExpenseDefence,
+			PrevExpenseLegal,
+			PrevExpenseTPA,
+			PrevFees,
+			PrevInd,
+			Recovery,
+			ReOpeningExpenseReserve,
+			ReOpeningLossReserve,
+			ReturnOfOverPaidExpensePayment,
+			ReturnOfOverPaidLossPayment,
+			SalvageReserveChange,
+			SalvRecovery,
+			SRecov,
+			StopPay,
+			SubrogationReserveChange,
+			SubrRecovery,
+			TotalFeesIncurred,
+			TotalIncurred,
+			TotalIndIncurred,
+			Transfer,
+			/// <summary>
+			/// The trailing underscore is needed because "void" is a C# keyword.
+			/// </summary>
+			void_,
+		}
+		public enum PayorA
+		{
+			ADDIN,
+			AGT,
+			AIF,
+			AL,
+			CRTH,
+			EMP,
+			ESCROW,
+			EXEC,
+			FINCO,
+			IC,
+			/// <summary>
+			/// The trailing underscore is needed because "in" is a C# keyword.
+			/// </summary>
+			in_,
+			LIEN,
+			LOSSP,
+			LPAI,
+			MORTG,
+			MORTG2,
+			MORTG3,
+			MUNI,
+			OT,
+			SECLP,
+		}
+		public enum PerformedForA
+		{
+			Neighbor,
+			Other4Remun,
+			OtherNot4Remun,
+			Self,
+		}
+		/// <summary>
+		/// None is an ordinary member here, not the default. An unset PhoneTypeA field reads as
+		/// Cell, which is value 0.
+		/// </summary>
+		public enum PhoneTypeA
+		{
+			Cell,
+			Fax,
+			Marine,
+			None,
+			Pager,
+			Phone,
+			TTY,
+		}
+		public enum PilotProfPhaseA
+		{
+			/// <summary>
+			/// Members are ordered as text, not by number. n10 to n19 sit between n1 and n2, so
+			/// (int)n1 is 0, (int)n10 is 1, (int)n2 is 11 and (int)NA is 20. Casts and comparisons
+			/// therefore do not follow the phase number.
+			/// </summary>
+			n1,
+			n10,
+			n11,
+			n12,
+			n13,
+			n14,
+			n15,
+			n16,
+			n17,
+			n18,
+			n19,
+			n2,
+			n20,
+			n3,
+			n4,
+			n5,
+			n6,
+			n7,
+			n8,
+			n9,
+			NA,
+		}
+		public enum PilotRatingA
+		{
+			CFI,
+			CFII,
+			GLIDE,
+			INSTR,
+			LTAIR,
+			MEI,
+			MEL,
+			MES,
+			OT,
+			ROTOR,
+			SEL,
+			SES,
+		}
+		public enum PilotTrainingFacilityA
+		{
+			AAAAA,
+			AMERF,
+			ARTRO,
+			ASIAS,
+			ATMRC,
+			ATSTD,
+			AVIEN,
+			BPPPI,
+			CENFA,
+			CIRFS,
+			DWAVI,
+			FAAWI,
+			FLSII,
+			FLVLA,
+			GATTS,
+			HOFTC,
+			IMAGE,
+			JOHNM,
+			MAPAI,
+			OT,
+			PINSCI,
+			PROAS,
+			PROFF,
+			RETCI,
+			RICHK,
+			ROGER,
+			SIMCI,
+			SIMFI,
+			TFLAC,
+			TRADE,
+		}
+		public enum PilotTypeA
+		{
+			CHART,
+			CHIEF,
+			COMML,
+			INSFL,
+			OT,
+		}
+		public enum PipeVentStyleA
+		{
+			CatConverter,
+			CirculatingFan,
+			HeatExtractor,
+			HeatReclaimer,
+			OT,
+			WHeatCollCirc,
+		}
+		public enum PlacementA
+		{
+			AttachedGarage,
+			Basement,
+			DetachedGarage,
+			Exterior,
+			MainArea,
+			MainFloor,
+			Other,
+			Workshop,
+		}
+		public enum PlayingSurfaceA
+		{
+			Asph,
+			ClayCourt,
+			Grass,
+		}
+		public enum PlumbingTypeA
+		{
+			CastIron,
+			Copper,
+			Other,
+			PVC,
+		}
+		public enum PolicyStatusA
+		{
+			Audit,
+			Issued,
+			NBS,
+			NotQuotedNotBound,
+			PCH,
+			QuotedAwaitingIssue,
+			QuotedBound,
+			QuotedNotBound,
+			REI,
+			REW,
+			REX,
+			RIX,
+			RNR,
+			RWL,
+			XLC,
+		}
+		public enum PolicyTypeA
+		{
+			/// <summary>
+			/// The leading n is needed because identifiers cannot start with a digit. n4A and n6A
+			/// come after n06 in declaration order, not next to n04 and n06.
+			/// </summary>
+			n01,
+			n02,
+			n03,
+			n04,
+			n05,
+			n06,
+			n4A,
+			n6A,
+			AIRCCO,
+			AIRCIA,
+			AIRCNO,
+			AIRCPB,
+			AIRPFB,
+			APROD,
+			BA,
+			BASIC,
+			BR,
+			BRD,
+			CGM,
+			Client,
+			ClientPEO,
+			DELUX,
+			EC,
+			EQ,
+			F1,
+			F2,
+			F3,
+			F4,
+			F5,
+			FL,
+			FP,
+			FP1,
+			FP2,
+			FP3,
+			FST,
+			HP1,
+			HP2,
+			HR,
+			MH,
+			MP,
+			NONE,
+			OCCUR,
+			OT,
+			PEO,
+			PRP,
+			RC,
+			SB,
+			SE,
+			SP,
+			SPC,
+			STD,
+			T2,
+			T3,
+			T4,
+			T6,
+			T7,
+			VM,
+		}
+		public enum PoolConstructionA
+		{
+			Fiberglass,
+			ReinforcedConcrete,
+			VinylLiner,
+		}
+		public enum PorchBreezewayTypeA
+		{
+			CovStoop,
+			E,
+			O,
+			OW1,
+			OW1Deck,
+			OW2,
+			Screen,
+		}
+		public enum PremiumAccountingTypeA
+		{
+			Earned,
+			Unearned,
+			Written,
+		}
+		public enum PremiumBaseA
+		{
+			/// <summary>
+			/// The leading n is needed because these names start with a digit.
+			/// </summary>
+			n1000CubicMeters,
+			n1000Liters,
+			ADMIS,
+			Alley,
+			Animal,
+			AREA,
+			BA,
+			Basic,
+			Boat,
+			Building,
+			C,
+			CabinRentSpace,
+			Cam,
+			CompletedValue,
+			ContractVehs,
+			COST,
+			Court,
+			CP,
+			Device,
+			Display,
+			Dwelling,
+			E,
+			Each,
+			EachJob,
+			/// <summary>
+			/// The trailing underscore is needed because "event" is a C# keyword.
+			/// </summary>
+			event_,
+			Expenditures,
+			Flat,
+			FRONT,
+			GrSales,
+			Hectare,
+			Home,
+			Horse,
+			Inmate,
+			Item,
+			Job,
+			Kennel,
+			Kilometer,
+			Location,
+			LocForSeasYr,
+			Locker,
+			Machine,
+			Member,
+			MeterFrontage,
+			Min,
+			NUMCM,
+			NUMCT,
+			NUMLA,
+			NumSe,
+			NumStudents,
+			Office,
+			OT,
+			P,
+			PAYRL,
+			PersonMonths,
+			Premise,
+			Pupil,
+			R,
+			Raft,
+			Range,
+			RECEI,
+			RECEILIQ,
+			Revenue,
+			Rink,
+			Seat,
+			Shipment,
+			Sliding,
+			Studio,
+			Subscriber,
+			Suite,
+			Table,
+			Team,
+			Tool,
+			TotCost,
+			Unit,
+			UnitOverSix,
+			UpsetPayroll,
+			ValuesAtRisk,
+			Vehicle,
+			Volunteer,
+		}
+		public enum PremiumCalculationMethodA
+		{
+			Actual,
+			Advance,
+			Estimated,
+			Flat,
+			Minimum,
+			Prorata,
+			ShortRate,
+		}
+		public enum PremiumCategoryA
+		{
+			Assumed,
+			Ceded,
+			Direct,
+		}
+		public enum PremiumTypeA
+		{
+			AUDIT,
+			EST,
+		}
+		public enum PreviousWCCoverageSourceA
+		{
+			E,
+			NBS,
+			SIGRP,
+			SIIND,
+		}
+		public enum ProducerRoleA
+		{
+			Agency,
+			AgencyAndProducer,
+			Broker,
+			Coverholder,
+			GeneralAgent,
+			Intermediary,
+			IssuingProducer,
+			ManagingGeneralAgent,
+			MarketCorrespondent,
+			Producer,
+			ProducingBroker,
+			ReportingEntity,
+			SLBroker,
+		}
+		public enum ProductTypeA
+		{
+			AVION,
+			BLIMP,
+			CSOT,
+			CSSAT,
+			FORGN,
+			FWPA,
+			FWPE,
+			FWPP,
+			FWTA,
+			FWTE,
+			FWTP,
+			HANG,
+			HELA,
+			HELE,
+			HELR,
+			HOME,
+			HOTAB,
+			MFWA,
+			MFWE,
+			MFWP,
+			MHELA,
+			MHELE,
+			MHELR,
+			MMISSL,
+			MRPVA,
+			MRPVE,
+			MSPACE,
+			MUSAIR,
+			OT,
+			PFLUB,
+			REPAIR,
+			RPVA,
+			RPVE,
+			TOTAL,
+			ULTRA,
+		}
+		public enum PropulsionTypeA
+		{
+			INBRD,
+			IO,
+			NONE,
+			OT,
+			/// <summary>
+			/// The trailing underscore is needed because "out" is a C# keyword.
+			/// </summary>
+			out_,
+			SAIL,
+			SAILNOMOTOR,
+			WJET,
+		}
+		public enum ProtectionDeviceA
+		{
+			BLC,
+			BT,
+			BU,
+			CEK,
+			CEN,
+			CK,
+			CN,
+			CSNK,
+			CSWK,
+			DE,
+			DR,
+			FC,
+			FIRE,
+			FU,
+			HM,
+			HU,
+			HVAC,
+			LO,
+			NC,
+			NO,
+			OI,
+			OT,
+			PC,
+			PREM,
+			PT,
+			SA,
+			SMOKE,
+			SP,
+			STANDPIPES,
+			TM,
+			WR,
+		}
+		public enum ProtectionExtentA
+		{
+			AF,
+			AG,
+			AOP,
+			BG,
+			CSV,
+			FCP,
+			FCW,
+			PR1,
+			PR2,
+			PR3,
+			PSV,
+		}
+		public enum ProtectiveMaterialA
+		{
+			Brick,
+			CeramicTile,
+			Concrete,
+			Fire,
+			NONE,
+			OT,
+			SheetMetal,
+			StainlessSteel,
+			Stone,
+		}
+		public enum RadiusUseTypeA
+		{
+			/// <summary>
+			/// The trailing underscore is needed because "in" is a C# keyword.
+			/// </summary>
+			in_,
+			LC,
+			LD,
+		}
+		public enum RateScaleTypeA
+		{
+			/// <summary>
+			/// The trailing underscore is needed because "fixed" is a C# keyword.
+			/// </summary>
+			fixed_,
+			Flat,
+			Sliding,
+		}
+		public enum RatingMethodA
+		{
+			CLR,
+			S,
+		}
+		public enum RatingTypeA
+		{
+			/// <summary>
+			/// The leading n is needed because these codes start with a digit. n1A is placed
+			/// between n1 and n2, so (int)n2 is 2, not 1.
+			/// </summary>
+			n1,
+			n1A,
+			n2,
+			n3,
+			n4,
+			A,
+			BH,
+			L,
+			M,
+			MH,
+			N,
+			P,
+			S,
+			V,
+		}
+		public enum RealEstateTypeA
+		{
+			Apt,
+			Build,
+			Condo,
+			Farms,
+			Hotels,
+			Motels,
+			Resi,
+			VacLot,
+		}
+		public enum ReasonForTransferA
+		{
+			BrokerageAcquisition,
+			CompanyAcquisition,
+			NewBusinessToTheBroker,
+			Other,
+			PortfolioTransfer,
+			Remarketed,
+			ReplacementOfPolicy,
+		}
+		public enum ReasonLiabilityRefusedA
+		{
+			PG,
+			RGL,
+			RGP,
+			SRGL,
+			TG,
+			WG,
+		}
+		public enum ReasonTerminatedA
+		{
+			AC,
+			AD,
+			BC,
+			BR,
+			DR,
+			FP,
+			IR,
+			IV,
+			LL,
+			MA,
+			MC,
+			MR,
+			NO,
+			NP,
+			NT,
+			OB,
+			OT,
+			PH,
+			PI,
+			PL,
+			PR,
+			PS,
+			RW,
+			SO,
+			SR,
+			UE,
+			UR,
+			VI,
+			VU,
+			WC,
+			YS,
+		}
+		public enum ReasonUnconfirmedA
+		{
+			IDF,
+			OBVEREL1,
+			OBVEREL2,
+			PKEY1,
+			PKEY2,
+			PKEY3,
+			PKEY4,
+			POL1,
+			SYSU,
+			UREQ,
+			VDT1,
+			VDT2,
+			VIN1,
+			VIN2,
+			VIN3,
+			VIN4,
+		}
+		public enum ReasonVacantA
+		{
+			EstateSettlement,
+			Foreclosure,
+			ForSaleLease,
+			Other,
+			StructureDamaged,
+			UnderRenovation,
+		}
+		public enum ReceiptsTypeA
+		{
+			Food,
+			Liquor,
+			OT,
+		}
+		public enum RefNameA
+		{
+			AffiliationRefs,
+			AggregateRef,
+			AircraftRef,
+			AirportRef,
+			AppraiserRef,
+			AssignmentRef,
+			AssignmentRefs,
+			AuditorRef,
+			AuthorizedRepRef,
+			AutoLossInfoRef,
+			BaseTerminalRef,
+			BuyerRef,
+			CarrierRef,
+			CertifyingPartyRef,
+			ClaimsParty1Ref,
+			ClaimsParty2Ref,
+			ClaimsPartyRef,
+			ClaimsPartyRefs,
+			CodeListRef,
+			CommlIMLocationRef,
+			CondoManagerRef,
+			ContainedInSafeVaultRef,
+			ConversionRateRef,
+			CoverageRefs,
+			DeviceRefs,
+			DockLocationRef,
+			DriverNameRef,
+			DriverRef,
+			DriverRefs,
+			DriverVehRefs,
+			DwellRefs,
+			EmployeeRef,
+			ErrorRefs,
+			EventRef,
+			FarmLiabilityRefs,
+			FleetRef,
+			FlightSchoolRef,
+			FormerNameRefs,
+			IdRef,
+			IdRefs,
+			ImpoundAgencyRef,
+			ImpoundFacilityRef,
+			InjuredTakenRef,
+			InspectionContactRef,
+			InspectionPartyRefs,
+			InspectorRef,
+			InstallingPartyRef,
+			InstructorRef,
+			InsuredNameRef,
+			InsuredOrPrincipalRef,
+			InvestigatorRef,
+			ItemRef,
+			LocationRef,
+			LossPayeeRef,
+			MiscPartyRefs,
+			NameInfoRef,
+			NameInfoRefs,
+			OperatorRef,
+			OtherOrPriorPolicyRef,
+			OwnerRef,
+			PayorRef,
+			PlaintiffRefs,
+			PortOriginRef,
+			PreferredContactRef,
+			PreviousRefs,
+			PrincipalAddrRef,
+			PrincipalCustRef,
+			PropScheduleRefs,
+			PropSummaryRef,
+			RatedDriverRef,
+			RecoveryAgencyRef,
+			RegisteredOwnerRef,
+			RelatedToLocationRefs,
+			RelatedToSubLocationRefs,
+			ReportedByRef,
+			ReportedToRef,
+			SalvageAgencyRef,
+			SecondaryStorageLocationRef,
+			SecondInjuryFundRef,
+			SPFieldEditRefs,
+			SPRelationalEditRefs,
+			StorageLocationRef,
+			StructureRefs,
+			SubcontractorRef,
+			SubLocationRef,
+			TerminalRef,
+			TowerErectorRef,
+			TraineeRef,
+			VehPrincipallyDrivenRef,
+			VehRef,
+			VehRefs,
+			ViewItemRef,
+			WatercraftAccessoryRefs,
+			WatercraftRef,
+			WatercraftRefs,
+		}
+	}
+}

@@ -1,0 +1,173 @@
+namespace JalroVex
+{
+	using System.Xml.Serialization;
+	using LiquidTechnologies.Runtime.Net40;
+	using LiquidTechnologies.Runtime.Net40.Conversions;
+	using Schema = LiquidTechnologies.Runtime.Net40.Schemas.Schema;
+
+	/// <summary>
+	/// Coded value from an open code list: any string is accepted, and the optional CodeListRef
+	/// attribute names the list.
+	/// </summary>
+	public class FloodRating : XmlCommonBase, JalroVex.IOpenEnum
+	{
+		protected bool m_IsValidId;
+		protected string m_Id;
+		protected bool m_IsValidCodeListRef;
+		protected string m_CodeListRef;
+		protected string _primitiveValue;
+		public  FloodRating()
+		{
+			_elementName = "FloodRating";
+			Init();
+		}
+
+		public  FloodRating(string elementName)
+		{
+			_elementName = elementName;
+			Init();
+		}
+
+		/// <summary>
+		/// Both attributes start absent with empty strings, and the code starts empty.
+		/// </summary>
+		protected override void Init()
+		{
+			Registration.iRegistrationIndicator = 0;
+			m_Id = "";
+			m_IsValidId = false;
+			m_CodeListRef = "";
+			m_IsValidCodeListRef = false;
+			this._primitiveValue = "";
+		}
+
+		/// <summary>
+		/// The copy carries both attributes together with their present flags, so absent attributes
+		/// stay absent.
+		/// </summary>
+		public override object Clone()
+		{
+			FloodRating o = new FloodRating(_elementName);
+			o.m_Id =  m_Id;
+			o.m_IsValidId = m_IsValidId;
+			o.m_CodeListRef =  m_CodeListRef;
+			o.m_IsValidCodeListRef = m_IsValidCodeListRef;
+			o._primitiveValue = _primitiveValue;
+			return o;
+		}
+
+		protected override string TargetNamespace
+		{
+			get
+			{
+				return "";
+			}
+		}
+
+		[AttributeInfoPrimitive("id", "", "IsValidId", ConversionType.TokenConversion, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		public string Id
+		{
+			get
+			{
+				if (!( m_IsValidId ))
+				{
+					throw new LtInvalidStateException("The Property id is not valid. Set idValid = true");
+				}
+				return m_Id;
+			}
+			set
+			{
+				// Restriction index 0 is the id and index 1 is CodeListRef, matching the order the
+				// attributes are declared in.
+				CheckAttributeRestriction(0, value);
+				value =  WhitespaceUtils.Collapse(value);
+				m_IsValidId = true;
+				m_Id = (string) value;
+			}
+
+		}
+
+		public bool IsValidId
+		{
+			get
+			{
+				return m_IsValidId;
+			}
+			set
+			{
+				if (value != m_IsValidId)
+				{
+					// The Id setter turns the flag on, so the flag is assigned again after it;
+					// turning it off leaves an empty id.
+					this.Id = ""; // For cleanup
+					m_IsValidId = value;
+				}
+			}
+		}
+		[AttributeInfoPrimitive("CodeListRef", "", "IsValidCodeListRef", ConversionType.TokenConversion, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		public string CodeListRef
+		{
+			get
+			{
+				if (!( m_IsValidCodeListRef ))
+				{
+					throw new LtInvalidStateException("The Property CodeListRef is not valid. Set CodeListRefValid = true");
+				}
+				return m_CodeListRef;
+			}
+			set
+			{
+				// The raw value is checked and then collapsed; an empty string still marks the
+				// attribute present.
+				CheckAttributeRestriction(1, value);
+				value =  WhitespaceUtils.Collapse(value);
+				m_IsValidCodeListRef = true;
+				m_CodeListRef = (string) value;
+			}
+
+		}
+
+		public bool IsValidCodeListRef
+		{
+			get
+			{
+				return m_IsValidCodeListRef;
+			}
+			set
+			{
+				if (value != m_IsValidCodeListRef)
+				{
+					// The CodeListRef setter turns the flag on, so the flag is assigned after it;
+					// an unchanged flag is a no-op.
+					this.CodeListRef = ""; // For cleanup
+					m_IsValidCodeListRef = value;
+				}
+			}
+		}
+		public string PrimitiveValue
+		{
+			get
+			{
+				return this._primitiveValue;
+			}
+			set
+			{
+				// The code is whitespace-collapsed, so values that differ only in spacing are
+				// stored the same.
+				this._primitiveValue = WhitespaceUtils.Collapse(value);
+			}
+		}
+		public override string Namespace
+		{
+			get
+			{
+				return "";
+			}
+		}
+
+		public override XmlObjectBase GetBase()
+		{
+			return this;
+		}
+	}
+}

@@ -1,0 +1,138 @@
+using System;
+using System.Runtime.ConstrainedExecution;
+using LiquidTechnologies.Runtime.Net40;
+using LiquidTechnologies.Runtime.Net40.Conversions;
+using LiquidTechnologies.Runtime.Net40.Messages;
+using LiquidTechnologies.Runtime.Net40.MessageHandler;
+using LiquidTechnologies.Runtime.Net40.Schema;
+using LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
+using LiquidTechnologies.Runtime.Net40.XmlStreaming;
+
+namespace JalroVex {
+//  
+// XmlObject class for  global Element Type 
+// 
+//  <?xml version="1.0" encoding="utf-16"?><br/>
+//  &lt;xsd:complexType name="FutureEffDateNumDays"&gt;<br/>
+//  &lt;xsd:annotation&gt;<br/>
+//  &lt;xsd:documentation&gt;A number of days added to future effective date for the express purpose of deriving most current date for generating billing statement&lt;/xsd:documentation&gt;<br/>
+//  &lt;/xsd:annotation&gt;<br/>
+//  &lt;xsd:simpleContent msprop:CppName=""&gt;<br/>
+//  &lt;xsd:extension base="xsd:int" msprop:CppName=""&gt;<br/>
+//  &lt;xsd:attribute name="id" type="xsd:ID" form="unqualified"/&gt;<br/>
+//  &lt;/xsd:extension&gt;<br/>
+//  &lt;/xsd:simpleContent&gt;<br/>
+//  &lt;/xsd:complexType&gt;<br/>
+//  
+//  
+///<summary>XmlObject class for  global Element Type </summary>
+public class FutureEffDateNumDays : XmlCommonBase {
+  /// <summary>
+  /// Both constructors run Init, so a new instance starts with no id and a value of 0.
+  /// </summary>
+  protected bool m_IsValidId;
+  protected string m_Id;
+  protected int _primitiveValue;
+  public FutureEffDateNumDays() : base() 
+  {
+    _elementName = "FutureEffDateNumDays";
+    Init();
+  }
+
+  public FutureEffDateNumDays(string elementName)
+  {
+    _elementName = elementName;
+    Init();
+  }
+
+  /// <summary>
+  /// Puts the instance back to its unset state: the id is empty and marked not present, and the
+  /// value is the int default, 0.
+  /// </summary>
+  protected override void Init()
+  {
+    Registration.iRegistrationIndicator = 0;
+    m_Id = "";
+    m_IsValidId = false;
+    _primitiveValue = default(int);
+  }
+
+  /// <summary>
+  /// Builds the copy with the same element name, so a renamed element keeps its name when cloned.
+  /// It copies the present flag along with the id, so reading Id on the copy throws exactly when it
+  /// would on the original.
+  /// </summary>
+  public override object Clone()
+  {
+    FutureEffDateNumDays theClone = new FutureEffDateNumDays(_elementName);
+    theClone.m_Id = m_Id;
+    theClone.m_IsValidId = m_IsValidId;
+    theClone._primitiveValue = _primitiveValue;
+    return theClone;
+  }
+  protected override string TargetNamespace { 
+    get {
+      return "";
+    }
+  }
+
+  [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.XmlID, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+  /// <summary>'id' is an attribute</summary>
+  public string Id { 
+    get {
+      // Reading an id that was never set, or that was cleared through IsValidId, throws instead of
+      // returning the empty string.
+      if (!m_IsValidId) {
+        throw new LtInvalidStateException("The Property id is not valid. Set idValid = true");
+      }
+      return m_Id;
+    } 
+    set {
+      // The restriction check at index 0 sees the raw value, before whitespace is collapsed.
+      CheckAttributeRestriction(0, value);
+      value = WhitespaceUtils.Collapse(value);
+      m_IsValidId = true;
+      m_Id = value;
+    }
+  }
+
+  public bool IsValidId { 
+    get {
+      return m_IsValidId;
+    }
+    set {
+      // Assigning Id runs its setter, which always sets the flag to true. The flag is written
+      // afterwards, so turning it off leaves the id empty and not present. Setting the same value
+      // again does nothing.
+      if (value != m_IsValidId){
+      Id = "" ;
+        m_IsValidId = value;
+        
+       }
+    }
+  }
+
+    ///<summary>Get/Set the primitive Value in the Element</summary>
+    public int PrimitiveValue {
+      // An int has no whitespace handling; any value, including 0 and negatives, is stored as
+      // given.
+      get { return _primitiveValue; }
+      set { _primitiveValue = value;}
+    }
+
+  public override string Namespace{
+    get{
+      {
+        return "" ;
+      }
+    }
+  }
+
+  public override XmlObjectBase GetBase()
+  {
+    return this ;
+  }
+// end of class FutureEffDateNumDays
+
+}
+}

@@ -1,0 +1,154 @@
+using LiquidTechnologies.Runtime.Net40;
+using System.Diagnostics.CodeAnalysis;
+using System.Xml.Schema;
+
+namespace JalroVex
+{
+/// <summary>
+/// Boolean element. The value defaults to false, and the element has an optional "id" attribute.
+/// </summary>
+[XmlObjectInfo(XmlElementGroupType.None, XmlElementType.None, "GlassOrSignsHaveDefectsInd", "", true, false, Conversions.ConversionType.type_boolean, null, false)]
+
+public class GlassOrSignsHaveDefectsInd : XmlCommonBase
+{
+
+
+    /// <summary>
+    /// Tracks whether "id" is present, apart from m_Id's text.
+    /// </summary>
+    protected bool m_IsValidId;
+    protected string m_Id;
+
+
+    protected bool _primitiveValue;
+
+
+
+
+    public GlassOrSignsHaveDefectsInd()
+    {
+       _elementName = "GlassOrSignsHaveDefectsInd";
+       Init();
+    }
+
+
+    public GlassOrSignsHaveDefectsInd(string elementName)
+    {
+       _elementName = elementName;
+       Init();
+    }
+
+
+    protected override void Init()
+    {
+        Registration.iRegistrationIndicator = 0;
+        m_Id = "";
+        m_IsValidId = false;
+        _primitiveValue = false;
+
+
+	}
+
+
+
+
+    /// <summary>
+    /// Copies the value, the id and the presence flag, so an absent id stays absent in the copy.
+    /// </summary>
+    public override object Clone()
+    {
+        GlassOrSignsHaveDefectsInd o = new GlassOrSignsHaveDefectsInd(_elementName); 
+        o.m_Id = m_Id;
+        o.m_IsValidId = m_IsValidId;
+        o._primitiveValue = _primitiveValue;
+        return o;
+	}
+
+
+    protected override string TargetNamespace
+    {
+ 		get 
+        {
+            return "";
+		}
+    }
+
+
+    /// <summary>
+    /// Reading the id while it is absent throws. Check IsValidId before reading.
+    /// </summary>
+    [AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+    public string Id
+    {
+        get
+        {
+            if (!m_IsValidId)
+            {
+                throw new LtInvalidStateException("The Property id is not valid. Set idValid = true");
+            }
+            return m_Id;
+        }
+
+        set
+        {
+            // The restriction is checked on the raw value, then whitespace is collapsed. Any
+            // assignment makes the id present.
+            CheckAttributeRestriction(0, value);
+            value = WhitespaceUtils.Collapse(value);
+            m_IsValidId = true;
+            m_Id = value;
+        }
+    }
+
+
+    /// <summary>
+    /// A real change resets the id to empty. False removes it; true leaves an empty id present.
+    /// </summary>
+    public bool IsValidId 
+    {
+ 		get { return m_IsValidId; }
+        set 
+        {
+            if (value != m_IsValidId)
+            {
+                // This sets the flag to true first; the next line stores the requested value.
+                Id = "";
+                m_IsValidId = value;
+            }
+        }
+    }
+
+
+	/// <summary>
+	/// Stored as given, with no check or conversion. A new element reads false until assigned.
+	/// </summary>
+	public bool PrimitiveValue
+	{
+		get 
+		{
+			return _primitiveValue;
+		}
+		set
+		{
+            _primitiveValue = value;
+		}
+	}
+
+
+    public override string Namespace
+    {
+        get
+        {
+            return "";
+        }
+    }
+
+    public override XmlObjectBase GetBase()
+    {
+        return this;
+    }
+
+
+}
+
+}

@@ -1,0 +1,348 @@
+namespace JalroVex
+{
+/// <summary>
+/// Response message for replacing a hangar liability policy when adding it. Same children, order
+/// and rules as the renewal response; only the root element name differs.
+/// </summary>
+[LiquidTechnologies.Runtime.Net40.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, "HangarLiabilityPolicyReplaceAddRs", "", true, false, LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.type_none, null, false)] public class HangarLiabilityPolicyReplaceAddRs: LiquidTechnologies.Runtime.Net40.XmlCommonBase
+{
+protected string m_RqUID;
+protected ItemIdInfo m_ItemIdInfo;
+protected TransactionResponseDt m_TransactionResponseDt;
+protected TransactionEffectiveDt m_TransactionEffectiveDt;
+protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<CodeList> m_CodeList;
+protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<ConversionRate> m_ConversionRate;
+protected MsgStatus m_MsgStatus;
+protected RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
+protected ACORDStandardVersionCd m_ACORDStandardVersionCd;
+protected AppetiteRequestInd m_AppetiteRequestInd;
+protected RiskAppetiteCd m_RiskAppetiteCd;
+protected FormsRequestedCd m_FormsRequestedCd;
+protected ResponseURL m_ResponseURL;
+protected SaveIndicationCd m_SaveIndicationCd;
+
+public HangarLiabilityPolicyReplaceAddRs() {
+_elementName = "HangarLiabilityPolicyReplaceAddRs";
+Init();
+}
+
+public HangarLiabilityPolicyReplaceAddRs(string elementName) {
+_elementName = elementName;
+Init();
+}
+
+
+/// <summary>
+/// Resets every field; mandatory children get fresh instances, optional ones null so they are left
+/// out until set.
+/// </summary>
+protected override void Init() {
+// Reset on every construction, since both constructors call Init.
+Registration.iRegistrationIndicator = 0;
+// Empty string, not null, so RqUID never reads null on a new object.
+m_RqUID = "";
+m_ItemIdInfo = null;
+m_TransactionResponseDt = new TransactionResponseDt("TransactionResponseDt");
+m_TransactionEffectiveDt = null;
+m_CurCd = null;
+// 0 and -1 allow any number of items, including none.
+m_CodeList = new LiquidTechnologies.Runtime.Net40.XmlObjectCollection<CodeList>("CodeList", "", 0, -1, false);
+m_ConversionRate = new LiquidTechnologies.Runtime.Net40.XmlObjectCollection<ConversionRate>("ConversionRate", "", 0, -1, false);
+// Created up front because the MsgStatus setter rejects null.
+m_MsgStatus = new MsgStatus("MsgStatus");
+m_RENTADEXEditVersionApplied = null;
+m_ACORDStandardVersionCd = null;
+m_AppetiteRequestInd = null;
+m_RiskAppetiteCd = null;
+m_FormsRequestedCd = null;
+m_ResponseURL = null;
+m_SaveIndicationCd = null;
+}
+
+
+/// <summary>
+/// Deep copy under the same element name; children and collection items are cloned so the copy
+/// shares no mutable state with this instance.
+/// </summary>
+public override object Clone() {
+HangarLiabilityPolicyReplaceAddRs o = new HangarLiabilityPolicyReplaceAddRs(_elementName);
+o.m_RqUID = m_RqUID;
+o.m_ItemIdInfo = null;
+if (m_ItemIdInfo != null) {
+ o.m_ItemIdInfo = (ItemIdInfo)m_ItemIdInfo.Clone();
+}
+// Replaces the instance Init created with a clone, or null if the source is null.
+o.m_TransactionResponseDt = null;
+if (m_TransactionResponseDt != null) {
+ o.m_TransactionResponseDt = (TransactionResponseDt)m_TransactionResponseDt.Clone();
+}
+o.m_TransactionEffectiveDt = null;
+if (m_TransactionEffectiveDt != null) {
+ o.m_TransactionEffectiveDt = (TransactionEffectiveDt)m_TransactionEffectiveDt.Clone();
+}
+o.m_CurCd = null;
+if (m_CurCd != null) {
+ o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)m_CurCd.Clone();
+}
+// The copy's collections start empty after Init, so appending clones gives an exact copy.
+foreach (CodeList __item in m_CodeList)
+{
+ o.m_CodeList.Add((CodeList)__item.Clone());
+}
+foreach (ConversionRate __item in m_ConversionRate)
+{
+ o.m_ConversionRate.Add((ConversionRate)__item.Clone());
+}
+o.m_MsgStatus = null;
+if (m_MsgStatus != null) {
+ o.m_MsgStatus = (MsgStatus)m_MsgStatus.Clone();
+}
+o.m_RENTADEXEditVersionApplied = null;
+if (m_RENTADEXEditVersionApplied != null) {
+ o.m_RENTADEXEditVersionApplied = (RENTADEXEditVersionApplied)m_RENTADEXEditVersionApplied.Clone();
+}
+o.m_ACORDStandardVersionCd = null;
+if (m_ACORDStandardVersionCd != null) {
+ o.m_ACORDStandardVersionCd = (ACORDStandardVersionCd)m_ACORDStandardVersionCd.Clone();
+}
+o.m_AppetiteRequestInd = null;
+if (m_AppetiteRequestInd != null) {
+ o.m_AppetiteRequestInd = (AppetiteRequestInd)m_AppetiteRequestInd.Clone();
+}
+o.m_RiskAppetiteCd = null;
+if (m_RiskAppetiteCd != null) {
+ o.m_RiskAppetiteCd = (RiskAppetiteCd)m_RiskAppetiteCd.Clone();
+}
+o.m_FormsRequestedCd = null;
+if (m_FormsRequestedCd != null) {
+ o.m_FormsRequestedCd = (FormsRequestedCd)m_FormsRequestedCd.Clone();
+}
+o.m_ResponseURL = null;
+if (m_ResponseURL != null) {
+ o.m_ResponseURL = (ResponseURL)m_ResponseURL.Clone();
+}
+o.m_SaveIndicationCd = null;
+if (m_SaveIndicationCd != null) {
+ o.m_SaveIndicationCd = (SaveIndicationCd)m_SaveIndicationCd.Clone();
+}
+return o;
+}
+
+
+protected override string TargetNamespace { get { return "";} }
+
+public string RqUID { 
+get {
+ return m_RqUID;
+}
+set {
+ // Collapse runs first so the restriction check sees the normalized text.
+ value = LiquidTechnologies.Runtime.Net40.WhitespaceUtils.Collapse(value);
+ // Throws on a value outside the restriction at index 0; m_RqUID keeps its old value in that case.
+ CheckElementRestriction(0, (object)value);
+ m_RqUID = value;
+}
+}
+
+
+[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOpt("ItemIdInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(ItemIdInfo))] public ItemIdInfo ItemIdInfo
+{
+get {
+ return m_ItemIdInfo;
+}
+set {
+ if (value == null) {
+ m_ItemIdInfo = null;
+ } else {
+ m_ItemIdInfo = value;
+ }
+}
+}
+
+
+[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMnd("TransactionResponseDt", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(TransactionResponseDt), false)] public TransactionResponseDt TransactionResponseDt
+{ 
+get {
+ return m_TransactionResponseDt;
+}
+set {
+ // Null is refused because the element is mandatory.
+ Throw_IfPropertyIsNull(value, "TransactionResponseDt");
+ m_TransactionResponseDt = value;
+}
+}
+
+
+[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOpt("TransactionEffectiveDt", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(TransactionEffectiveDt))] public TransactionEffectiveDt TransactionEffectiveDt
+{
+get {
+ return m_TransactionEffectiveDt;
+}
+set {
+ if (value == null) {
+ m_TransactionEffectiveDt = null;
+ } else {
+ m_TransactionEffectiveDt = value;
+ }
+}
+}
+
+
+[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOpt("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(ClassFactory), "IOpenEnumCreateObject" )] public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+{
+get {
+ return m_CurCd;
+}
+set {
+ if (value == null) {
+ m_CurCd = null;
+ } else {
+ m_CurCd = value;
+ // Gives the supplied open enum the element name CurCd so it is written under that name.
+ SetElementName(value.GetBase(), "CurCd");
+ }
+}
+}
+
+
+[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("CodeList", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)] public LiquidTechnologies.Runtime.Net40.XmlObjectCollection<CodeList> CodeList
+{ 
+// Read-only reference so the collection built in Init, with its limits, is never replaced.
+get {
+ return m_CodeList;
+}
+}
+
+
+[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("ConversionRate", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)] public LiquidTechnologies.Runtime.Net40.XmlObjectCollection<ConversionRate> ConversionRate
+{ 
+get {
+ return m_ConversionRate;
+}
+}
+
+
+[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMnd("MsgStatus", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(MsgStatus), true)] public MsgStatus MsgStatus
+{ 
+get {
+ return m_MsgStatus;
+}
+set {
+ // Null is refused because MsgStatus is mandatory.
+ Throw_IfPropertyIsNull(value, "MsgStatus");
+ m_MsgStatus = value;
+}
+}
+
+
+[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOpt("RENTADEXEditVersionApplied", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(RENTADEXEditVersionApplied))] public RENTADEXEditVersionApplied RENTADEXEditVersionApplied
+{
+get {
+ return m_RENTADEXEditVersionApplied;
+}
+set {
+ if (value == null) {
+ m_RENTADEXEditVersionApplied = null;
+ } else {
+ m_RENTADEXEditVersionApplied = value;
+ }
+}
+}
+
+
+[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOpt("ACORDStandardVersionCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(ACORDStandardVersionCd))] public ACORDStandardVersionCd ACORDStandardVersionCd
+{
+get {
+ return m_ACORDStandardVersionCd;
+}
+set {
+ if (value == null) {
+ m_ACORDStandardVersionCd = null;
+ } else {
+ m_ACORDStandardVersionCd = value;
+ }
+}
+}
+
+
+[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOpt("AppetiteRequestInd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(AppetiteRequestInd))] public AppetiteRequestInd AppetiteRequestInd
+{
+get {
+ return m_AppetiteRequestInd;
+}
+set {
+ if (value == null) {
+ m_AppetiteRequestInd = null;
+ } else {
+ m_AppetiteRequestInd = value;
+ }
+}
+}
+
+
+[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOpt("RiskAppetiteCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(RiskAppetiteCd))] public RiskAppetiteCd RiskAppetiteCd
+{
+get {
+ return m_RiskAppetiteCd;
+}
+set {
+ if (value == null) {
+ m_RiskAppetiteCd = null;
+ } else {
+ m_RiskAppetiteCd = value;
+ }
+}
+}
+
+
+[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOpt("FormsRequestedCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(FormsRequestedCd))] public FormsRequestedCd FormsRequestedCd
+{
+get {
+ return m_FormsRequestedCd;
+}
+set {
+ if (value == null) {
+ m_FormsRequestedCd = null;
+ } else {
+ m_FormsRequestedCd = value;
+ }
+}
+}
+
+
+[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOpt("ResponseURL", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(ResponseURL))] public ResponseURL ResponseURL
+{
+get {
+ return m_ResponseURL;
+}
+set {
+ if (value == null) {
+ m_ResponseURL = null;
+ } else {
+ m_ResponseURL = value;
+ }
+}
+}
+
+
+[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOpt("SaveIndicationCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(SaveIndicationCd))] public SaveIndicationCd SaveIndicationCd
+{
+get {
+ return m_SaveIndicationCd;
+}
+set {
+ if (value == null) {
+ m_SaveIndicationCd = null;
+ } else {
+ m_SaveIndicationCd = value;
+ }
+}
+}
+
+
+public override string Namespace { get { return "";} }
+
+public override LiquidTechnologies.Runtime.Net40.XmlObjectBase GetBase() {return this;}
+
+}}

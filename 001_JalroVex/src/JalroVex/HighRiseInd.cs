@@ -1,0 +1,87 @@
+using LiquidTechnologies.Runtime.Net40;
+using LiquidTechnologies.Runtime.Net40.Conversions;
+
+namespace JalroVex 
+{
+	/// <summary>
+	/// Binds a boolean element with an optional id attribute; the value defaults to false after
+	/// Init.
+	/// </summary>
+	public class HighRiseInd : XmlCommonBase
+	{
+		public HighRiseInd() 
+		{
+			_elementName = "HighRiseInd";
+			Init() ;																
+		}			
+		
+		public HighRiseInd(string elementName) 
+		{
+			_elementName = elementName;
+			Init() ;																
+		}			
+		
+		protected override void Init()
+		{
+			Registration.iRegistrationIndicator = 0 ;
+			m_Id  = "" ;
+			m_IsValidId  = false ;
+			_primitiveValue  = false ;
+		}
+
+		public override object Clone() 
+		{
+			// The clone keeps this element name, id state and value; nothing here is shared by
+			// reference except the immutable id string.
+			HighRiseInd o = new HighRiseInd(_elementName);
+			o.m_Id  = m_Id ;
+			o.m_IsValidId  = m_IsValidId ;
+			o._primitiveValue  = _primitiveValue ;
+			return o;												
+		}
+
+		protected override string TargetNamespace { get {return "";}}
+
+		protected bool m_IsValidId ;
+		protected string m_Id ;
+		
+		[AttributeInfoPrimitive("id", "", "IsValidId", ConversionType.type_token, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		public string Id
+		{
+			get 
+			{ 
+				if (m_IsValidId == false) throw new LtInvalidStateException("The Property id is not valid. Set idValid = true");
+				return m_Id; 
+			}
+			set		
+			{ 
+				CheckAttributeRestriction(0,(object)value); 
+				value = WhitespaceUtils.Collapse(value);  m_IsValidId = true;  m_Id = value;  
+			}
+		} 
+		public bool IsValidId
+		{
+			get { return m_IsValidId; }
+			set
+			{
+				// Id is cleared via its setter, which sets the flag true, and only then is the
+				// flag set to the requested value; a repeat of the current value is ignored.
+				if (value != m_IsValidId)
+				{
+					Id = "";
+					m_IsValidId = value;
+				}
+			}
+		}
+
+		protected bool _primitiveValue ;
+		public bool PrimitiveValue
+		{
+			get { return _primitiveValue ; }
+			set { _primitiveValue = value; }
+		}
+
+		public override string Namespace { get { return "";}}
+		public override XmlObjectBase GetBase() {return this;}
+	}
+}

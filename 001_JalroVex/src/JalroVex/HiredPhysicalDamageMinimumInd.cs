@@ -1,0 +1,170 @@
+using System;
+using System.Xml.Schema;
+using LiquidTechnologies.Runtime.Net40;
+
+namespace JalroVex
+{
+	/// <summary>
+	/// <para>Class which represents the HiredPhysicalDamageMinimumInd element defined by:
+	///     <code>
+	/// &lt;xsd:element xmlns:xsd="http://www.w3.org/2001/XMLSchema" name="HiredPhysicalDamageMinimumInd" type="xsd:boolean">
+	///   &lt;xsd:annotation>
+	///     &lt;xsd:appinfo>
+	///       &lt;il8:il8_annotation_uiID>HiredPhysicalDamageMinimumIndindID_N2264451A3&lt;/il8:il8_annotation_uiID>
+	///     &lt;/xsd:appinfo>
+	///   &lt;/xsd:annotation>
+	/// &lt;/xsd:element>
+ 	///     </code>
+	/// </para>
+	/// </summary>
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Global, "HiredPhysicalDamageMinimumInd", "", true, false, LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.Boolean, null, false)]
+	public class HiredPhysicalDamageMinimumInd : XmlCommonBase
+	{
+		/// <summary>
+		/// Creates an instance of the HiredPhysicalDamageMinimumInd class with the default element name - HiredPhysicalDamageMinimumInd
+		/// </summary>
+		public HiredPhysicalDamageMinimumInd() 
+		{
+			_elementName = "HiredPhysicalDamageMinimumInd";
+			Init();
+		}
+
+		/// <summary>
+		/// Creates an instance of the HiredPhysicalDamageMinimumInd class with the specified element name
+		/// </summary>
+		/// <param name = "elementName">The element name to use when saving the HiredPhysicalDamageMinimumInd object</param>
+		public HiredPhysicalDamageMinimumInd(string elementName) 
+		{
+			_elementName = elementName;
+			Init();
+		}
+
+		/// <summary>
+		/// Create member variables and register children - internal method not intended to be called by user code
+		/// </summary>
+		protected override void Init()
+		{
+			Registration.iRegistrationIndicator = 0;
+			m_Id = "";
+			m_IsValidId = false;
+			// The flag starts false and the id starts unset until a caller sets one.
+			_primitiveValue = false;
+		}
+
+		/// <summary>
+		/// Clone this HiredPhysicalDamageMinimumInd
+		/// </summary>
+		/// <remarks>The .Net Framework does not support covariant return types so this member actually returns a 
+		/// HiredPhysicalDamageMinimumInd.</remarks>
+		/// <returns>Returns a clone (deep copy) of this HiredPhysicalDamageMinimumInd</returns>
+		public override object Clone()
+		{
+			// The clone keeps the element name and copies id, its validity flag and the value, so
+			// an unset id stays unset.
+			HiredPhysicalDamageMinimumInd o = new HiredPhysicalDamageMinimumInd(_elementName);
+			o.m_Id = m_Id;
+			o.m_IsValidId = m_IsValidId;
+			o._primitiveValue = _primitiveValue;
+			return o;
+		}
+			
+		/**********************/
+		/* Public accessors   */
+		/**********************/
+		/// <summary>
+		/// Returns the expected target namespace for serialization
+		/// </summary>
+		protected override string TargetNamespace 
+		{
+			get { return "";}
+		}
+
+		/// <summary>
+		/// <para>Gets or sets the id attribute.</para>
+		///	<para>Default value = "". set IsValidId = false to reset to default value</para>
+		/// <para>This property is mandatory</para>
+		/// </summary>
+		[AttributeInfoPrimitive("id", "", "IsValidId", LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		public string Id 
+		{
+			get 
+			{
+				// Reading an id that was never set, or was reset, throws; test IsValidId first.
+				if (m_IsValidId == false)
+				{
+					throw new LtInvalidStateException("The Property " + "id" + " is not valid. Set " + "idValid" + " = true");
+				}
+				else
+				{
+					return m_Id;
+				}
+			}
+
+			set 
+			{
+				// The attribute restriction sees the value as given, before the collapse below.
+				CheckAttributeRestriction(0, value);
+				// Whitespace is collapsed and trimmed, e.g. "M  2 " is stored as "M 2".
+				value = WhitespaceUtils.Collapse(value);
+				m_IsValidId = true;
+				m_Id = value;
+			}
+		}
+		/// <summary>
+		/// <para>Controls getter for the "id" attribute.</para>
+		/// <para>"false" - the Id property has not been set; reading Id throws.</para>
+		/// <para>"true" - Gets or sets the id attribute.</para>
+		/// </summary>
+		public bool IsValidId
+		{
+			get {return m_IsValidId;}
+			set
+			{
+				// Assigning the same flag value is ignored, so it cannot wipe a set id.
+				if (value != m_IsValidId)
+				{
+					// Any flag change first writes "" through the Id setter, then applies the
+					// requested flag; false therefore leaves an empty, unreadable id.
+					Id = "";  // This sets m_isValidId to true
+					m_IsValidId = value;
+				}
+			}
+		}
+		/// <summary>
+		/// <para>Gets or sets the value of the HiredPhysicalDamageMinimumInd element.</para>
+		/// <para>This is a primitive C# <c>bool</c> type.</para>
+		/// </summary>
+		public bool PrimitiveValue 
+		{
+			get {return _primitiveValue;}
+			set { _primitiveValue = value;}
+		}
+
+		/// <summary>
+		/// Gets the namespace part of the XML name that will be used by the HiredPhysicalDamageMinimumInd object
+		/// </summary>
+		public override string Namespace 
+		{
+			get { return "";}
+		}
+
+		/// <summary>
+		/// Gets base object required for certain framework methods - not intended for general use
+		/// </summary>
+		/// <returns> Returns base object required for certain framework methods - not intended for general use</returns>
+		public override XmlObjectBase GetBase() 
+		{
+			return this;
+		}
+
+		/******************/
+		/* Private fields */
+		/******************/
+		/// <summary>The contents of the attribute - internal use only</summary>
+		protected string m_Id;
+		/// <summary>If the id is valid - internal use only</summary>
+		protected bool m_IsValidId;
+		/// <summary>The contents of the element - internal use only</summary>
+		protected bool _primitiveValue;
+	}
+}

@@ -1,0 +1,272 @@
+using System;
+using System.Xml.Serialization;
+using LiquidTechnologies.Runtime.Net40;
+
+namespace JalroVex
+{
+	// A class which represents the <ItemAppraisedValueAmt> element.
+	public class ItemAppraisedValueAmt : XmlCommonBase, ICURRENCY_NoID, XmlObjectInterface, ICloneable
+	{
+
+		// True if the attribute ConversionRateRef is valid (i.e. AttributeValueIsValid)
+		protected bool m_IsValidConversionRateRef;
+
+		// The attribute ConversionRateRef.
+		protected string m_ConversionRateRef;
+
+		// The mandatory child element <Amt>.
+		protected Amt m_Amt;
+
+		// An optional child element <CurCd>.
+		protected IOpenEnum m_CurCd;
+
+		// Child element <Precision>
+		protected Precision m_Precision;
+
+		// True if the attribute id is valid (i.e. AttributeValueIsValid)
+		protected bool m_IsValidId;
+
+		// The attribute id.
+		protected string m_Id;
+
+		
+		// Construct a new instance of the <ItemAppraisedValueAmt> element.
+		public ItemAppraisedValueAmt():base()
+		{
+			// Default the element name.
+			this._elementName = "ItemAppraisedValueAmt";
+			Init();
+		}
+
+		// Construct a new instance of the <ItemAppraisedValueAmt> element using a specified element name. 
+		public ItemAppraisedValueAmt(string elementName):base()
+		{
+			this._elementName = elementName;
+			Init();
+		}
+		
+		// Called when either a new instance is created or when the classTypeIndicator is updated via UpgradeTo, Create or CreateFrom.
+		// Initialize all fields to their defaults
+		protected override void Init()
+		{
+			Registration.iRegistrationIndicator = 0;
+			this.m_ConversionRateRef = "";
+			this.m_IsValidConversionRateRef = false;
+			// Amt is mandatory, so every new instance starts with an empty one.
+			this.m_Amt = new Amt("Amt");			
+			this.m_CurCd = null;
+			this.m_Precision = null;
+			this.m_Id = "";
+			this.m_IsValidId = false;
+		}
+
+		public override object Clone()
+		{
+			ItemAppraisedValueAmt copy = new ItemAppraisedValueAmt(this._elementName);
+			
+
+			copy.m_ConversionRateRef = this.m_ConversionRateRef;
+			copy.m_IsValidConversionRateRef = this.m_IsValidConversionRateRef;
+			
+			// The Amt made by the constructor is dropped first, so a missing Amt in the source
+			// stays missing in the copy.
+			copy.m_Amt = null;
+			if (this.m_Amt != null)
+			{
+				// Only assign child's if not null.
+				copy.m_Amt = (Amt)this.m_Amt.Clone();
+			}
+
+			// The interface-typed child is cast to ICloneable to clone it; the cast throws if the
+			// object does not implement ICloneable.
+			if (this.m_CurCd != null)
+			{
+				// Only assign child's if not null.
+				copy.m_CurCd = (IOpenEnum)((ICloneable)m_CurCd).Clone();
+			}
+
+			if (this.m_Precision != null)
+			{
+				// Only assign child's if not null.
+				copy.m_Precision = (Precision)this.m_Precision.Clone();
+			}
+
+			copy.m_Id = this.m_Id;
+			copy.m_IsValidId = this.m_IsValidId;
+			
+			return copy;
+		}
+
+		protected override string TargetNamespace
+		{
+			get
+			{
+				return "";
+			}
+		}
+
+		// Property to access the optional attribute ConversionRateRef. This will throw if IsValidConversionRateRef is false. 
+		// To make this attribute valid call ConversionRateRefValid = true
+		
+		[AttributeInfoPrimitiveAttribute("ConversionRateRef", "", "IsValidConversionRateRef", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "","-1", "-1","","", "", "", "-1")]
+		public System.String ConversionRateRef
+		{
+			get
+			{
+				if (!this.m_IsValidConversionRateRef)
+				{
+					throw new LtInvalidStateException("The Property ConversionRateRef is not valid. Set ConversionRateRefValid = true");
+				}
+				return this.m_ConversionRateRef;
+			}
+			set
+			{
+				// Slot 0 belongs to ConversionRateRef and slot 1 to id, in the order the
+				// attributes are declared.
+				CheckAttributeRestriction(0,value);
+				value=WhitespaceUtils.Collapse(value);
+				this.m_IsValidConversionRateRef = true;
+				this.m_ConversionRateRef = value;
+			}
+		}
+
+		public bool IsValidConversionRateRef
+		{
+			get
+			{
+				return m_IsValidConversionRateRef; 
+			}
+			set
+			{
+				// The reset goes through the setter, which sets the flag to true, and then the
+				// flag takes the requested value, so enabling it gives a valid "".
+				if (value != m_IsValidConversionRateRef)
+				{
+					// Invalidating the attribute - default it.
+					this.ConversionRateRef = "";
+					this.m_IsValidConversionRateRef = value; 
+				}
+			}
+		}
+
+		// Property to access the required child element <Amt>.
+		
+		[ElementInfoSeqClsMndAttribute("Amt","", XmlObjectBase.XmlElementType.Normal, typeof(Amt), false)]
+		public Amt Amt
+		{
+			get
+			{
+				return this.m_Amt;
+			}
+			set
+			{
+				// Null is refused because the element must always contain an Amt.
+				Throw_IfPropertyIsNull(value, "Amt");
+				this.m_Amt = value;
+			}
+		}
+
+		
+		[ElementInfoSeqAbsClsOpt("CurCd","", XmlObjectBase.XmlElementType.Normal, typeof(ClassFactory), "IOpenEnumCreateObject")]
+		public IOpenEnum CurCd
+		{
+			get
+			{
+				return this.m_CurCd;
+			}
+			set
+			{
+				if (null == value)
+				{
+					this.m_CurCd = null;
+				}
+				else
+				{
+					this.m_CurCd = value;
+					// The assigned enum is renamed so that it is written out as <CurCd>; the
+					// object passed in is changed, not a copy of it.
+					SetElementName(value.GetBase(), "CurCd");
+				}
+			}
+		}
+
+		
+		// Property to access the child element <Precision>.
+		
+		[ElementInfoSeqClsOptAttribute("Precision","", XmlObjectBase.XmlElementType.Normal, typeof(Precision))]
+		public Precision Precision
+		{
+			get
+			{
+				return this.m_Precision;
+			}
+			set
+			{
+				if (null == value)
+				{
+					this.m_Precision = null;
+				}
+				else
+				{
+					this.m_Precision = value;
+				}
+			}
+		}
+
+		// Property to access the required attribute id. This will raise an exception if IsValidId is false. 
+		// To make this attribute valid call idValid = true
+		
+		[AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "","-1", "-1","","", "", "", "-1")]
+		public System.String Id
+		{
+			get
+			{
+				if (!this.m_IsValidId)
+				{
+					throw new LtInvalidStateException("The Property id is not valid. Set idValid = true");
+				}
+				return this.m_Id;
+			}
+			set
+			{
+				// id is checked with slot 1 because ConversionRateRef comes first.
+				CheckAttributeRestriction(1,value);
+				value = WhitespaceUtils.Collapse(value);
+				this.m_IsValidId = true;
+				this.m_Id = value;
+			}
+		}
+
+		public bool IsValidId
+		{
+			get
+			{
+				return m_IsValidId; 
+			}
+			set
+			{
+				if (value != m_IsValidId)
+				{
+					// Invalidating the attribute - default it.
+					this.Id = "";
+					this.m_IsValidId = value; 
+				}
+			}
+		}
+
+		public override string Namespace
+		{
+			get
+			{
+				return ""; 
+			}
+		}
+ 		
+		public override XmlObjectBase GetBase()
+		{
+			return this;
+		}
+		
+	} // End Class
+	
+} // End Namespace

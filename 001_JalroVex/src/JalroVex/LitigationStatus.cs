@@ -1,0 +1,149 @@
+using Registration = LiquidTechnologies.Runtime.Net40.Registration;
+using XmlObjectInfoAttribute = LiquidTechnologies.Runtime.Net40.XmlObjectInfoAttribute;
+using XmlObjectBase = LiquidTechnologies.Runtime.Net40.XmlObjectBase;
+using XmlObjectInterface = LiquidTechnologies.Runtime.Net40.XmlObjectInterface;
+using LtInvalidStateException = LiquidTechnologies.Runtime.Net40.LtInvalidStateException;
+using WhitespaceUtils = LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
+using ConversionType = LiquidTechnologies.Runtime.Net40.Conversions.ConversionType;
+using AttributeInfoPrimitiveAttribute = LiquidTechnologies.Runtime.Net40.AttributeInfoPrimitiveAttribute;
+using ElementInfoSeqAbsClsOptAttribute = LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute;
+using SortedList = System.Collections.SortedList;
+
+namespace JalroVex {
+	// Element 'LitigationStatus', namespace ''
+	[XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "LitigationStatus", @"", 
+		true, true, (ConversionType)23, null, false)]
+	public class LitigationStatus : XmlCommonBase, IOpenEnum {
+
+		protected bool m_IsValidId;
+		protected string m_Id;
+		protected bool m_IsValidCodeListRef;
+		protected string m_CodeListRef;
+		protected string _primitiveValue;
+
+		/// <summary>
+		/// Open code element with free text content and the optional id and CodeListRef attributes.
+		/// It implements IOpenEnum so it can fill any open code slot.
+		/// </summary>
+		public LitigationStatus() {
+			_elementName = "LitigationStatus";
+			Init();
+		}
+
+		public LitigationStatus(string elementName) {
+			_elementName = elementName;
+			Init();
+		}
+
+		/// <summary>
+		/// Attributes start absent, and the content starts empty.
+		/// </summary>
+		protected override void Init() {
+			Registration.iRegistrationIndicator = 0;
+			m_Id = "";
+			m_IsValidId = false;
+			m_CodeListRef = "";
+			m_IsValidCodeListRef = false;
+			_primitiveValue = "";
+		}
+
+		/// <summary>
+		/// The copy shares no mutable state, because only strings and flags are copied.
+		/// </summary>
+		public override object Clone() {
+			var o = new LitigationStatus(_elementName);
+			o.m_Id = m_Id;
+			o.m_IsValidId = m_IsValidId;
+			o.m_CodeListRef = m_CodeListRef;
+			o.m_IsValidCodeListRef = m_IsValidCodeListRef;
+			o._primitiveValue = _primitiveValue;
+			return o;
+		}
+
+		protected override string TargetNamespace {
+			get { return "";}
+		}
+
+		[AttributeInfoPrimitive("id", @"", "IsValidId", (ConversionType)23, null, 
+				(WhitespaceUtils.WhitespaceRule)3, null, "", "-1", "-1", "", "", "", "", "-1")]
+		public string Id {
+			// Reading while the attribute is absent throws instead of returning a default.
+			get { 
+				if (!m_IsValidId) {
+					throw new LtInvalidStateException("The Property id is not valid. Set idValid = true");
+				}
+				return m_Id;
+			}
+			set {
+				// Index 0 selects the id restriction. The raw value is checked before collapsing.
+				CheckAttributeRestriction(0, value);
+				value = WhitespaceUtils.Collapse(value);
+				m_IsValidId = true;
+				m_Id = value;
+			}
+		}
+
+		public bool IsValidId {
+			get {
+				return m_IsValidId;
+			}
+			set {
+				// Toggling resets Id to "". The setter forces the flag on, and it is then
+				// overwritten with the requested value.
+				if (value != m_IsValidId) {
+					Id = "";
+					m_IsValidId = value;
+				}
+			}
+		}
+
+		[AttributeInfoPrimitive("CodeListRef", @"", "IsValidCodeListRef", (ConversionType)23, null, 
+				(WhitespaceUtils.WhitespaceRule)3, null, "", "-1", "-1", "", "", "", "", "-1")]
+		public string CodeListRef {
+			get { 
+				// Throws unless IsValidCodeListRef is true.
+				if (!m_IsValidCodeListRef) {
+					throw new LtInvalidStateException("The Property CodeListRef is not valid. Set CodeListRefValid = true");
+				}
+				return m_CodeListRef;
+			}
+			set {
+				// Index 1 selects the CodeListRef restriction, checked before whitespace is
+				// collapsed.
+				CheckAttributeRestriction(1, value);
+				value = WhitespaceUtils.Collapse(value);
+				m_IsValidCodeListRef = true;
+				m_CodeListRef = value;
+			}
+		}
+
+		public bool IsValidCodeListRef {
+			get {
+				return m_IsValidCodeListRef;
+			}
+			set {
+				// Either direction ends with CodeListRef as "". Turning the flag on gives a
+				// present empty attribute.
+				if (value != m_IsValidCodeListRef) {
+					CodeListRef = "";
+					m_IsValidCodeListRef = value;
+				}
+			}
+		}
+
+		public string PrimitiveValue {
+			get { return _primitiveValue; }
+			// Collapsing makes "  x\t y " stored as "x y". Leading and trailing whitespace never
+			// survives.
+			set { _primitiveValue = WhitespaceUtils.Collapse(value); }
+		}
+
+		public override string Namespace {
+			get { return "";}
+		}
+
+		public override XmlObjectBase GetBase() {
+			return this;
+		}
+	}
+}

@@ -1,0 +1,160 @@
+using System.Xml.Schema;
+using System.Xml.XPath;
+using LiquidTechnologies.Runtime.Net40;
+using LiquidTechnologies.Runtime.Net40.Conversions;
+
+
+
+
+namespace JalroVex
+{
+	/// <summary>Class representing element {}NonStandardConditionsInd</summary>
+	public class NonStandardConditionsInd : XmlCommonBase
+	{
+		/// <summary>
+		/// Id is only readable while this flag is true; Init leaves it false.
+		/// </summary>
+		protected bool m_IsValidId;
+		protected string m_Id;
+
+
+
+
+		/// <summary>
+		/// Defaults to false, so an unset indicator reads the same as an explicit false.
+		/// </summary>
+		protected bool _primitiveValue;
+
+
+		/// <summary>Default constructor</summary>
+		public NonStandardConditionsInd() 
+		{
+			_elementName = "NonStandardConditionsInd";
+			Init();
+		}
+
+
+
+
+		/// <summary>Constructor that takes an element name</summary>
+		public NonStandardConditionsInd(string elementName) 
+		{
+			_elementName = elementName;
+			Init();
+		}
+
+
+		/// <summary>Initialization function that sets default values</summary>
+		protected override void Init()
+		{
+			Registration.iRegistrationIndicator = (int) LoadFlags.None;
+
+			m_Id = "";
+			m_IsValidId = false;
+
+			_primitiveValue = false;
+		}
+
+
+		/// <summary>Creates a deep copy of the object.</summary>
+		public override object Clone() 
+		{
+			// Using this element name keeps a renamed element's name on the copy.
+			NonStandardConditionsInd o = new NonStandardConditionsInd(this._elementName);
+
+			o.m_Id = m_Id;
+			o.m_IsValidId = m_IsValidId;
+
+			o._primitiveValue = _primitiveValue;
+
+			return o;
+		}
+
+
+
+
+		/// <summary>Returns the actual namespace of the element being wrapped, otherwise returns an empty string.</summary>
+		protected override string TargetNamespace
+		{
+			get 
+			{
+				return("");
+			}
+		}
+
+
+		/// <summary>Gets or sets the id attribute</summary>
+        [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", ConversionType.ST_ID, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		public string Id 
+		{
+			get 
+			{
+				// Throws when the id is unset, rather than returning the empty placeholder.
+				if (!m_IsValidId) throw new LtInvalidStateException("The Property id is not valid. Set idValid = true");
+				return m_Id;
+			}
+			set 
+			{
+				// check that this value does not break any facets
+				CheckAttributeRestriction(0, value);
+				// The restriction check sees the raw value; whitespace is collapsed only
+				// afterwards.
+				value = WhitespaceUtils.Collapse(value);
+				m_IsValidId = true;
+				m_Id = value;
+			}
+		}
+		/// <summary>Gets or sets the IsValidid property. This property indicates if the id holds a valid value.</summary>
+		public bool IsValidId
+		{
+			get
+			{
+				return m_IsValidId;
+			}
+			set
+			{
+				if (value != m_IsValidId)
+				{
+					// Toggling the flag stores an empty id through the setter first, so the old id
+					// is lost on any toggle.
+					Id = "";
+					m_IsValidId = value;
+				}
+			}
+		}
+
+
+		/// <summary>Gets the primitive content</summary>
+		public bool PrimitiveValue
+		{
+			get 
+			{
+                return _primitiveValue;
+			}
+
+			set 
+			{
+                _primitiveValue = value;
+			}
+		}
+		/// <summary>Returns the namespace of the element being wrapped, otherwise returns an empty string.</summary>
+		public override string Namespace
+		{
+			get 
+			{
+				string ns = "";
+
+
+				return ns; 
+			}
+		}
+
+
+		/// <summary> GetBase method.</summary>
+		public override XmlObjectBase GetBase()
+		{
+			return this;
+		}
+
+	}
+}

@@ -1,0 +1,116 @@
+using LiquidTechnologies.Runtime.Net40;
+using LiquidTechnologies.Runtime.Net40.Conversions;
+
+namespace JalroVex {
+/// <summary>
+/// Yes/no indicator element holding a bool text value and an optional id attribute.
+/// </summary>
+public class PreviouslyReportedInd : XmlCommonBase
+{
+  protected bool m_IsValidId;
+  protected string m_Id;
+  protected bool _primitiveValue;
+  public PreviouslyReportedInd()
+  {
+    _elementName = "PreviouslyReportedInd";
+    Init();
+  }
+
+  public PreviouslyReportedInd(string elementName)
+  {
+    _elementName = elementName;
+    Init();
+  }
+
+  protected override void Init()
+  {
+    Registration.iRegistrationIndicator = 0;
+    m_Id = "";
+    m_IsValidId = false;
+    // Defaults to false, so an unset indicator is indistinguishable from an explicit "no".
+    _primitiveValue = false;
+  }
+
+  public override object Clone()
+  {
+    PreviouslyReportedInd o = new PreviouslyReportedInd(_elementName);
+    o.m_Id = m_Id;
+    o.m_IsValidId = m_IsValidId;
+    o._primitiveValue = _primitiveValue;
+    return o;
+  }
+
+  protected override string TargetNamespace
+  {
+    get
+    {
+      return "";
+    }
+  }
+
+  [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", ConversionType.XML_IDREF, null, WhitespaceUtils.WhitespaceRule.collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+  public string Id
+  {
+    get
+    {
+      if(!m_IsValidId)
+      {
+        // The getter throws rather than returning "" when the attribute is absent; test IsValidId
+        // before reading.
+        throw new LtInvalidStateException("The Property id is not valid. Set idValid = true");
+      }
+      return m_Id;
+    }
+    set
+    {
+      CheckAttributeRestriction(0, value);
+      value = WhitespaceUtils.Collapse(value);
+      m_IsValidId = true;
+      m_Id = value;
+    }
+  }
+
+  public bool IsValidId
+  {
+    get
+    {
+      return m_IsValidId;
+    }
+    set
+    {
+      if(value != m_IsValidId)
+      {
+        // Only a real change of the flag resets id to empty; setting the same value keeps the
+        // current id.
+        Id = "";
+        m_IsValidId = value;
+      }
+    }
+  }
+
+  public bool PrimitiveValue
+  {
+    get
+    {
+      return _primitiveValue;
+    }
+    set
+    {
+      _primitiveValue = value;
+    }
+  }
+
+  public override string Namespace
+  {
+    get
+    {
+      return "";
+    }
+  }
+
+  public override XmlObjectBase GetBase()
+  {
+    return this;
+  }
+}
+} // end of namespace JalroVex

@@ -1,0 +1,165 @@
+#pragma warning disable 649
+
+using System;
+using LiquidTechnologies.Runtime.Net40;
+
+namespace JalroVex
+{
+  /// <summary>
+  /// Maps a coded value with optional id and CodeListRef attributes. IOpenEnum allows values
+  /// outside a fixed list.
+  /// </summary>
+  [XmlObjectInfo(XmlElementGroupType.SequenceGroup, XmlElementType.Child, "PropertyProtectionCoverageSymbolCd", "", true, true, Conversions.ConversionType.String, null, false)]
+  public class PropertyProtectionCoverageSymbolCd : XmlCommonBase, IOpenEnum
+  {
+    public PropertyProtectionCoverageSymbolCd()
+    {
+      _elementName = "PropertyProtectionCoverageSymbolCd";
+      Init();
+    }
+    public PropertyProtectionCoverageSymbolCd(string elementName)
+    {
+      _elementName = elementName;
+      Init();
+    }
+    protected override void Init()
+    {
+      Registration.iRegistrationIndicator = 0;
+
+      m_Id = "";
+      m_IsValidId = false;
+      m_CodeListRef = "";
+      m_IsValidCodeListRef = false;
+      _primitiveValue = "";
+    }
+    /// <summary>
+    /// Copies all fields. All of them are strings or bools, so the copy shares nothing mutable with
+    /// the source.
+    /// </summary>
+    public override Object Clone()
+    {
+      PropertyProtectionCoverageSymbolCd o = new PropertyProtectionCoverageSymbolCd(_elementName);
+      o.m_Id = m_Id;
+      o.m_IsValidId = m_IsValidId;
+      o.m_CodeListRef = m_CodeListRef;
+      o.m_IsValidCodeListRef = m_IsValidCodeListRef;
+      o._primitiveValue = _primitiveValue;
+      return o;
+    }
+    protected override string TargetNamespace
+    {
+      get
+      {
+        return "";
+      }
+    }
+    protected bool m_IsValidId; 
+    protected string m_Id; 
+
+    [AttributeInfoPrimitive("id","","IsValidId",Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Collapse,null,"","-1","-1","","","","","-1")]
+    public string Id
+    {
+      get
+      { 
+        // Throws while the attribute is absent. Check IsValidId first.
+        if (!m_IsValidId)
+        {
+          throw new LtInvalidStateException("The Property id is not valid. Set idValid = true"); 
+        }
+        return m_Id; 
+      }
+      set
+      { 
+        CheckAttributeRestriction(0, value);    
+        value = WhitespaceUtils.Collapse(value);
+        m_IsValidId = true;
+        m_Id = value; 
+      }  
+    }
+
+    public bool IsValidId
+    {
+      get
+      { 
+        return m_IsValidId; 
+      }
+      set
+      { 
+        // Empties the id. That step sets the flag to true, so the requested value is then stored.
+        if (value != m_IsValidId)
+        {
+          Id = "";
+          m_IsValidId = value; 
+        }
+      } 
+    }
+    protected bool m_IsValidCodeListRef; 
+    protected string m_CodeListRef; 
+
+    [AttributeInfoPrimitive("CodeListRef","","IsValidCodeListRef",Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Collapse,null,"","-1","-1","","","","","-1")]
+    public string CodeListRef
+    {
+      get
+      { 
+        // Throws while CodeListRef is absent. Check IsValidCodeListRef first.
+        if (!m_IsValidCodeListRef)
+        {
+          throw new LtInvalidStateException("The Property CodeListRef is not valid. Set CodeListRefValid = true"); 
+        }
+        return m_CodeListRef; 
+      }
+      set
+      { 
+        CheckAttributeRestriction(1, value);    
+        value = WhitespaceUtils.Collapse(value);
+        m_IsValidCodeListRef = true;
+        m_CodeListRef = value; 
+      }  
+    }
+
+    public bool IsValidCodeListRef
+    {
+      get
+      { 
+        return m_IsValidCodeListRef; 
+      }
+      set
+      { 
+        // Empties CodeListRef, then records whether the attribute is present.
+        if (value != m_IsValidCodeListRef)
+        {
+          CodeListRef = "";
+          m_IsValidCodeListRef = value; 
+        }
+      } 
+    }
+
+    protected string _primitiveValue = "";
+
+    public string PrimitiveValue
+    {
+      get
+      {
+        return _primitiveValue;  
+      }
+      // Collapses whitespace on every assignment. For example, "  X  Y" becomes "X Y".
+      set
+      {
+        _primitiveValue = WhitespaceUtils.Collapse(value);  
+      }
+    }
+
+    public override String Namespace
+    {
+      get
+      {
+        return "";
+      }
+    }
+
+    public override XmlObjectBase GetBase()
+    {
+      return this;
+    }
+  }
+}

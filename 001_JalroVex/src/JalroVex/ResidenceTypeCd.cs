@@ -1,0 +1,179 @@
+using LiquidTechnologies.Runtime.Net40;
+
+namespace JalroVex
+{
+    /// <summary>
+    /// Open code-list value held as a string, with optional id and CodeListRef attributes. Each
+    /// attribute has its own presence flag.
+    /// </summary>
+    public class ResidenceTypeCd : XmlCommonBase, IOpenEnum
+    {
+        protected bool m_IsValidId;
+
+        protected string m_Id;
+
+        protected bool m_IsValidCodeListRef;
+
+        protected string m_CodeListRef;
+
+        protected string _primitiveValue;
+
+        /// <summary>
+        /// empty constructor 
+        /// </summary>
+        public ResidenceTypeCd()
+        {
+            _elementName = "ResidenceTypeCd";
+            Init();
+        }
+
+        public ResidenceTypeCd(string elementName)
+        {
+            _elementName = elementName;
+            Init();
+        }
+
+        /// <summary>
+        /// Both attributes start absent and the text starts empty. Both constructors run this after
+        /// setting the element name.
+        /// </summary>
+        protected override void Init()
+        {
+
+            this.Registration.iRegistrationIndicator = 0;
+
+            m_Id = "";
+            m_IsValidId = false;
+            m_CodeListRef = "";
+            m_IsValidCodeListRef = false;
+            _primitiveValue = "";
+        }
+
+        /// <summary>
+        /// deep copy clone, object graph copied 
+        /// </summary>
+        public override object Clone()
+        {
+            // Copies the element name and both attribute/flag pairs, so presence state carries
+            // over unchanged.
+            ResidenceTypeCd o = new ResidenceTypeCd(this._elementName);
+
+            o.m_Id = this.m_Id;
+            o.m_IsValidId = this.m_IsValidId;
+            o.m_CodeListRef = this.m_CodeListRef;
+            o.m_IsValidCodeListRef = this.m_IsValidCodeListRef;
+            o._primitiveValue = this._primitiveValue;
+            return o;
+        }
+
+        protected override string TargetNamespace { get { return "";} }
+
+        [AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+        public string Id
+        {
+            get
+            {
+                // Throws while the id is absent. Check IsValidId before reading.
+                if (m_IsValidId == false)
+                {
+                    throw new LtInvalidStateException("The Property id is not valid. Set idValid = true");
+
+                }
+                return m_Id;
+
+            }
+            set
+            {
+                // Index 0 is used for the id attribute and index 1 for CodeListRef. The check runs
+                // on the raw value before whitespace is collapsed.
+                CheckAttributeRestriction(0, value);
+                value = WhitespaceUtils.Collapse(value);
+                this.m_IsValidId = true;
+                m_Id = value;
+            }
+        }
+
+        public bool IsValidId
+        {
+            get { return this.m_IsValidId; }
+
+            set
+            {
+                if (value != m_IsValidId)
+                {
+                    // Ordering matters: the Id setter sets the flag to true, so the flag is stored
+                    // afterwards. Turning it on yields an empty id.
+                    Id = "";
+                    this.m_IsValidId = value;
+                }
+            }
+        }
+
+        [AttributeInfoPrimitive("CodeListRef", "", "IsValidCodeListRef", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+        public string CodeListRef
+        {
+            get
+            {
+                // Throws while CodeListRef is absent, even though an empty string is stored.
+                if (m_IsValidCodeListRef == false)
+                {
+                    throw new LtInvalidStateException("The Property CodeListRef is not valid. Set CodeListRefValid = true");
+
+                }
+                return m_CodeListRef;
+
+            }
+            set
+            {
+                CheckAttributeRestriction(1, value);
+                value = WhitespaceUtils.Collapse(value);
+                // Any assignment, including an empty string, makes the attribute present.
+                this.m_IsValidCodeListRef = true;
+                m_CodeListRef = value;
+            }
+        }
+
+        public bool IsValidCodeListRef
+        {
+            get { return this.m_IsValidCodeListRef; }
+
+            set
+            {
+                if (value != m_IsValidCodeListRef)
+                {
+                    // Clears the text before storing the flag, because the setter above forces the
+                    // flag to true.
+                    CodeListRef = "";
+                    this.m_IsValidCodeListRef = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the primitive value of the element 
+        /// </summary>
+        public string PrimitiveValue
+        {
+            get { return _primitiveValue; }
+            // Whitespace is collapsed on assignment.
+            set { _primitiveValue = WhitespaceUtils.Collapse(value); }
+        }
+
+        public override string Namespace
+        {
+            get
+            {
+                return "";
+            }
+        }
+
+        /// <summary>
+        /// Gets the XmlObject base. 
+        /// </summary>
+        public override XmlObjectBase GetBase()
+        {
+            return this;
+        }
+    }
+
+}

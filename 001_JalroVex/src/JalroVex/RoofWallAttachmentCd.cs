@@ -1,0 +1,170 @@
+using LiquidTechnologies.Runtime.Net40;
+using JalroVex;
+using JalroVex.ValidationRules;
+using System.Xml.Schema;
+
+
+namespace JalroVex
+{
+/// <summary>
+/// Holds a code value as collapsed text, with optional id and CodeListRef attributes.
+/// </summary>
+public class RoofWallAttachmentCd : XmlCommonBase, IOpenEnum
+{
+	protected bool m_IsValidId;
+ 	protected string m_Id; 
+
+	protected bool m_IsValidCodeListRef;
+ 	protected string m_CodeListRef; 
+
+	protected string _primitiveValue;
+	public RoofWallAttachmentCd() 
+	{
+		_elementName = "RoofWallAttachmentCd";
+		Init();
+	}
+
+	public RoofWallAttachmentCd(string elementName) 
+	{
+		_elementName = elementName;
+		Init();
+	}
+
+	protected override void Init()
+	{
+		Registration.iRegistrationIndicator = 0;
+		m_Id = "";
+		m_IsValidId = false;
+		m_CodeListRef = "";
+		m_IsValidCodeListRef = false;
+		// The code starts as an empty string, never null.
+		_primitiveValue = ""; 
+	}
+	public override object Clone()
+	{
+		RoofWallAttachmentCd theClone;
+		theClone = new RoofWallAttachmentCd(_elementName);
+///<summary>
+/// Copy all fields into the new clone
+///</summary>
+		theClone.m_Id = m_Id;
+		theClone.m_IsValidId = m_IsValidId;
+		theClone.m_CodeListRef = m_CodeListRef;
+		theClone.m_IsValidCodeListRef = m_IsValidCodeListRef;
+		// Only strings and flags are copied, so the whole copy is independent of this instance.
+		theClone._primitiveValue = _primitiveValue;
+
+		return theClone;
+	}
+
+
+	protected override string TargetNamespace
+	{
+		get
+		{
+		  return  "";
+		}
+	}
+
+	[AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.CT_STRING, (string) null, (WhitespaceUtils.WhitespaceRule) WhitespaceUtils.WhitespaceRule.WS_COLLAPSE, (string) null, "", "-1", "-1", "", "", "", "", "-1" )]
+	public string Id
+	{
+		get 
+		{
+			if (!m_IsValidId)
+			{
+ 				throw new LtInvalidStateException("The Property id is not valid. Set idValid = true");
+			}
+
+			return m_Id; 
+		}
+
+		set 
+		{
+			// The restriction check runs before collapsing, and a failed check leaves the stored
+			// value and flag unchanged.
+			CheckAttributeRestriction(0, value);
+			value = WhitespaceUtils.Collapse(value);
+			m_IsValidId = true;
+			m_Id = value;
+		}
+
+	}
+
+	public bool IsValidId
+	{
+		get { return m_IsValidId; }
+		set
+		{
+            // A real change stores an empty id first, then the flag takes the requested value.
+            if (value != m_IsValidId)
+			{
+				Id= "";
+				m_IsValidId = value;
+			}
+		}
+	}
+
+
+	[AttributeInfoPrimitive("CodeListRef", "", "IsValidCodeListRef", Conversions.ConversionType.CT_STRING, (string) null, (WhitespaceUtils.WhitespaceRule) WhitespaceUtils.WhitespaceRule.WS_COLLAPSE, (string) null, "", "-1", "-1", "", "", "", "", "-1" )]
+	public string CodeListRef
+	{
+		get 
+		{
+			if (!m_IsValidCodeListRef)
+			{
+ 				throw new LtInvalidStateException("The Property CodeListRef is not valid. Set CodeListRefValid = true");
+			}
+
+			return m_CodeListRef; 
+		}
+
+		set 
+		{
+			// CodeListRef uses restriction index 1, after id at index 0.
+			CheckAttributeRestriction(1, value);
+			value = WhitespaceUtils.Collapse(value);
+			m_IsValidCodeListRef = true;
+			m_CodeListRef = value;
+		}
+
+	}
+
+	public bool IsValidCodeListRef
+	{
+		get { return m_IsValidCodeListRef; }
+		set
+		{
+            if (value != m_IsValidCodeListRef)
+			{
+				CodeListRef= "";
+				m_IsValidCodeListRef = value;
+			}
+		}
+	}
+
+
+
+	public string PrimitiveValue
+	{ 
+		get { return  _primitiveValue; }
+		// Leading and trailing whitespace is trimmed and inner runs become single spaces. For
+		// example, "  a   b " becomes "a b".
+		set { _primitiveValue= WhitespaceUtils.Collapse(value);} 
+	} 
+
+
+    public override string Namespace
+	{
+		get
+		{
+		  return "";
+		}
+	}
+
+    public override XmlObjectBase GetBase()
+    {
+        return this;
+     } 
+}
+}

@@ -1,0 +1,183 @@
+using LiquidTechnologies.Runtime.Net40;
+using LiquidTechnologies.Runtime.Net40.Conversions;
+
+namespace JalroVex
+{
+	/// <summary>
+	/// Maps the ShorelineDistance element, a string value from an open code list, with optional id
+	/// and CodeListRef attributes.
+	/// </summary>
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ShorelineDistance", "", true, true, ConversionType.type_string, null, false)]
+	public class ShorelineDistance : XmlCommonBase, IOpenEnum
+	{
+ 
+		public ShorelineDistance() : base()
+		{
+			_elementName = "ShorelineDistance";
+			Init();
+		}
+
+		public ShorelineDistance(string elementName) : base()
+		{
+			_elementName = elementName;
+			Init();
+		}
+
+
+		/// <summary>
+		/// Puts both attributes in the unset state and the value to an empty string.
+		/// </summary>
+		protected override void Init()
+		{
+			Registration.iRegistrationIndicator = 0;
+			this.m_Id = "";
+			this.m_IsValidId = false;
+			this.m_CodeListRef = "";
+			this.m_IsValidCodeListRef = false;
+			this._primitiveValue = "";
+		}
+
+		/// <summary>
+		/// Copies both attributes with their set flags and the value under the same element name.
+		/// </summary>
+		public override object Clone()
+		{
+			ShorelineDistance x = new ShorelineDistance(this._elementName);
+			x.m_Id = this.m_Id;
+			x.m_IsValidId = this.m_IsValidId;
+			x.m_CodeListRef = this.m_CodeListRef;
+			x.m_IsValidCodeListRef = this.m_IsValidCodeListRef;
+			x._primitiveValue = this._primitiveValue;
+			return x;
+		}
+
+		protected override string TargetNamespace
+		{
+			get
+			{
+				string retStr = "";
+				return retStr;
+			}
+		}
+
+		#region Public 'Property' methods that maintain validation state and enforce constraints
+
+		[AttributeInfoPrimitive("id", "", "IsValidId", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		public string Id
+		{
+			get
+			{
+				// Reading an unset id throws, so check IsValidId first.
+				if (m_IsValidId == false)
+				{
+					throw new LtInvalidStateException("The Property id is not valid. Set idValid = true");
+				}
+				return m_Id;
+			}
+			set
+			{
+				// Restriction 0 applies to id and is checked on the value as passed in, before
+				// collapsing.
+				CheckAttributeRestriction(0, value);
+				value = WhitespaceUtils.Collapse(value);
+				m_IsValidId = true;
+				m_Id = value;
+			}
+		}
+		public bool IsValidId
+		{
+			get
+			{
+				return m_IsValidId;
+			}
+			set
+			{
+				// Setting the flag to its present value keeps the stored id.
+				if (value != m_IsValidId)
+				{
+					// The Id setter sets the flag to true, so the flag must be assigned
+					// afterwards.
+					Id = "";
+					m_IsValidId = value;
+				}
+			}
+		}
+
+		[AttributeInfoPrimitive("CodeListRef", "", "IsValidCodeListRef", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		public string CodeListRef
+		{
+			get
+			{
+				if (m_IsValidCodeListRef == false)
+				{
+					// Reading an unset CodeListRef throws.
+					throw new LtInvalidStateException("The Property CodeListRef is not valid. Set CodeListRefValid = true");
+				}
+				return m_CodeListRef;
+			}
+			set
+			{
+				// Restriction 1 applies to CodeListRef; a throw leaves the old value and flag in
+				// place.
+				CheckAttributeRestriction(1, value);
+				value = WhitespaceUtils.Collapse(value);
+				m_IsValidCodeListRef = true;
+				m_CodeListRef = value;
+			}
+		}
+		public bool IsValidCodeListRef
+		{
+			get
+			{
+				return m_IsValidCodeListRef;
+			}
+			set
+			{
+				if (value != m_IsValidCodeListRef)
+				{
+					// Clears through the setter, which sets the flag; the next line restores the
+					// requested state.
+					CodeListRef = "";
+					m_IsValidCodeListRef = value;
+				}
+			}
+		}
+
+
+		public string PrimitiveValue
+		{
+			get
+			{
+				return _primitiveValue;
+			}
+			set
+			{
+				// Collapses whitespace, so " 1   mile " is stored as "1 mile".
+				_primitiveValue = WhitespaceUtils.Collapse(value);
+			}
+		}
+		#endregion
+
+
+		#region Private 'Field' storage (controlled by 'Property' methods)
+		protected bool m_IsValidId = false;
+		protected string m_Id;
+		protected bool m_IsValidCodeListRef = false;
+		protected string m_CodeListRef;
+		protected string _primitiveValue;
+		#endregion
+
+		public override string Namespace
+		{
+			get { return "";}
+		}
+
+		public override XmlObjectBase GetBase()
+		{
+			return this;
+		}
+		
+	}
+
+
+}

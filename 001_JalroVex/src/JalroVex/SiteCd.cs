@@ -1,0 +1,168 @@
+using System;
+
+using LiquidTechnologies.Runtime.Net40;
+
+namespace JalroVex
+{
+/// <summary>
+/// Element with text content plus optional "id" and "CodeListRef" attributes; each attribute is
+/// only readable once its IsValid flag is true.
+/// </summary>
+public class SiteCd : XmlCommonBase, IOpenEnum
+{
+// Default Constructor
+
+    public SiteCd()
+        : base()
+    {
+        _elementName = "SiteCd";
+        Init();
+    }
+// Constructor with element name
+
+    public SiteCd(string elementName)
+        : base()
+    {
+        _elementName = elementName;
+        Init();
+    }
+// Optional Arguments
+
+    protected bool             m_IsValidId;
+    protected string       m_Id;
+    protected bool             m_IsValidCodeListRef;
+    protected string       m_CodeListRef;
+// Select member, if it exists
+    protected string _primitiveValue;
+
+
+//Initisalise 
+    protected override void Init()
+    {
+        // Resets the registration indicator on every construction, so it runs before any property
+        // is set.
+        Registration.iRegistrationIndicator = (0);
+        m_Id = "";
+        m_IsValidId = false;
+        m_CodeListRef = "";
+        m_IsValidCodeListRef = false;
+        _primitiveValue = "";
+
+    }//Init 
+
+//Clone 
+    public override Object Clone()
+    {
+        // The element name is carried over, so a copy made under a different name keeps that name.
+        SiteCd o = new SiteCd(_elementName);
+        o.m_Id = m_Id;
+        o.m_IsValidId = m_IsValidId;
+        o.m_CodeListRef = m_CodeListRef;
+        o.m_IsValidCodeListRef = m_IsValidCodeListRef;
+        o._primitiveValue = _primitiveValue;
+
+        return o;
+
+    }//Clone 
+
+    protected override string TargetNamespace
+    {
+     get { return "" ; } 
+    }
+
+
+// Class members and functions 
+
+[AttributeInfoPrimitive("id","","IsValidId",LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.XmlString,null,WhitespaceUtils.WhitespaceRule.Collapse,null,"","-1","-1","","","","","-1")]
+public string Id
+{
+    get   
+    { 
+        // An unset attribute throws instead of returning "", so callers must check IsValidId
+        // first.
+        if (m_IsValidId == false)        {
+            throw new LtInvalidStateException("The Property id is not valid. Set idValid = true");
+        }
+    
+         return m_Id;     
+    } // get
+    
+    
+    
+    set   
+    {
+        // Index 0 is the position of "id" in this class's attribute order; it runs before the
+        // collapse, so the raw value is what gets checked.
+        CheckAttributeRestriction (0, value);
+             
+        // Collapse turns "  a \t b " into "a b", matching the Collapse rule in the attribute
+        // metadata.
+        value = LiquidTechnologies.Runtime.Net40.WhitespaceUtils.Collapse(value);
+                  
+        m_IsValidId = true;
+        m_Id =  value;
+   
+    } // set
+}      
+       
+public bool IsValidId
+{
+    get {return m_IsValidId;}
+    set
+       {if (value != m_IsValidId)
+           {Id = "";   // Clear the string
+            m_IsValidId = value;}}
+}
+[AttributeInfoPrimitive("CodeListRef","","IsValidCodeListRef",LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.XmlString,null,WhitespaceUtils.WhitespaceRule.Collapse,null,"","-1","-1","","","","","-1")]
+public string CodeListRef
+{
+    get   
+    { 
+        if (m_IsValidCodeListRef == false)        {
+            throw new LtInvalidStateException("The Property CodeListRef is not valid. Set CodeListRefValid = true");
+        }
+    
+         return m_CodeListRef;     
+    } // get
+    
+    
+    
+    set   
+    {
+        // Index 1 because CodeListRef is the second attribute declared.
+        CheckAttributeRestriction (1, value);
+             
+        value = LiquidTechnologies.Runtime.Net40.WhitespaceUtils.Collapse(value);
+                  
+        m_IsValidCodeListRef = true;
+        m_CodeListRef =  value;
+   
+    } // set
+}      
+       
+public bool IsValidCodeListRef
+{
+    get {return m_IsValidCodeListRef;}
+    set
+       {if (value != m_IsValidCodeListRef)
+           {CodeListRef = "";   // Clear the string
+            m_IsValidCodeListRef = value;}}
+}
+public string PrimitiveValue
+{
+   get { return _primitiveValue; } 
+   set 
+     { _primitiveValue = LiquidTechnologies.Runtime.Net40.WhitespaceUtils.Collapse (value); }
+}
+
+public override string Namespace
+{
+    get { return "" ; }
+}
+
+public override XmlObjectBase GetBase()
+{
+  return this;
+}
+} // SiteCd_class
+} // namespace

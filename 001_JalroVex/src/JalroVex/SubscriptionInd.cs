@@ -1,0 +1,125 @@
+using LiquidTechnologies.Runtime.Net40;
+using LiquidTechnologies.Runtime.Net40.Conversions;
+using System;
+namespace JalroVex
+{
+	// "1" indicates that subscriptions are desired; "0" indicates that subscriptions are not desired.
+	public class SubscriptionInd : XmlCommonBase
+	{
+		/// <summary>
+		/// Yes/no indicator. Its value is a bool, and the id attribute is optional.
+		/// </summary>
+		public SubscriptionInd() 
+		{
+			_elementName = "SubscriptionInd";
+			Init();
+		}
+		public SubscriptionInd(string elementName) 
+		{
+			_elementName = elementName;
+			Init();
+		}
+		
+		/// <summary>
+		/// The value defaults to false, and the id starts as absent.
+		/// </summary>
+		protected override void Init()
+		{
+			Registration.iRegistrationIndicator = 0;
+			m_Id = "";
+			m_IsValidId = false;
+			_primitiveValue = false;
+		}
+
+		/// <summary>
+		/// Copies the id, its validity flag and the bool value. There are no child objects to
+		/// clone.
+		/// </summary>
+		public override Object Clone() 
+		{
+			SubscriptionInd o = new SubscriptionInd(_elementName);
+			o.m_Id = this.m_Id;
+			o.m_IsValidId = this.m_IsValidId;
+			o._primitiveValue = this._primitiveValue;
+			return o;
+		}
+
+		// Implementation part
+		protected override string TargetNamespace
+		{ 
+			get	{ return "";} 
+		}
+
+
+		[AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType._String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, 
+			"", "-1", "-1", "", "", "", "", "-1")]
+		public string Id 
+		{ 
+			set 
+			{ 
+				// Checks the raw value, then stores it collapsed and marks the id present.
+				CheckAttributeRestriction(0, value);
+				value = WhitespaceUtils.Collapse(value);
+				m_IsValidId = true;
+				m_Id = value;
+			} 
+
+			get 
+			{ 
+				// Reading an id that was never set throws, so test IsValidId first.
+				if (!m_IsValidId) 
+				{ 
+					throw new LiquidTechnologies.Runtime.Net40.LtInvalidStateException("The Property id is not valid. Set idValid = true"); 
+				} 
+				return m_Id;
+			}
+		}
+
+		public bool IsValidId 
+		{ 
+			set 
+			{ 
+				// Only a change does anything. The id is reset to "" before the flag takes the
+				// requested value, so turning the flag on yields an empty id.
+				if (value != m_IsValidId)
+				{
+					Id = "";
+					m_IsValidId = value;
+				}
+			} 
+
+			get 
+			{ 
+				return m_IsValidId; 
+			}
+		}
+
+		protected string m_Id;
+
+		protected bool m_IsValidId;
+		
+		public bool PrimitiveValue
+		{
+			set
+			{
+				_primitiveValue = value;
+			}
+			get
+			{
+				return _primitiveValue;
+			}
+		}
+
+		protected bool _primitiveValue;
+
+		public override string Namespace
+		{ 
+			get	{ return "";}
+		}
+
+		public override XmlObjectBase GetBase()
+		{
+			return this;
+		}
+	}
+}

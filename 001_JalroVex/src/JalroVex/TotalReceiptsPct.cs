@@ -1,0 +1,121 @@
+using LiquidTechnologies.Runtime.Net40;
+
+namespace JalroVex
+{
+    /// <summary>
+    /// Holds a percentage as a decimal plus an optional id attribute. The value defaults to 0, so
+    /// an unset value cannot be told apart from zero.
+    /// </summary>
+    public class TotalReceiptsPct : XmlCommonBase
+    {
+        protected bool m_IsValidId;
+        protected string m_Id;
+        protected decimal _primitiveValue;
+
+        public TotalReceiptsPct()
+        {
+            _elementName = "TotalReceiptsPct";
+            Init();
+        }
+
+        public TotalReceiptsPct(string elementName)
+        {
+            _elementName = elementName;
+            Init();
+        }
+
+        protected override void Init()
+        {
+            // Shared registration flag reset on every construction. Any instance created resets it
+            // to zero.
+            Registration.iRegistrationIndicator = 0;
+            m_Id = "";
+            m_IsValidId = false;
+            _primitiveValue = 0;
+        }
+
+        public override object Clone()
+        {
+            TotalReceiptsPct clone = new TotalReceiptsPct(_elementName);
+            clone.m_Id = this.m_Id;
+            clone.m_IsValidId = this.m_IsValidId;
+            clone._primitiveValue = _primitiveValue;
+            return (object)clone;
+        }
+
+        protected override string TargetNamespace
+        {
+            get
+            {
+                return ("");
+            }
+        }
+
+        [AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.XSDSTRING, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, null, "", "-1", "-1", "", "", "", "", "-1")]
+        public string Id
+        {
+            get
+            {
+                // An unset id is a state error rather than an empty string, so callers must check
+                // IsValidId before reading Id.
+                if (!m_IsValidId)
+                    throw new LtInvalidStateException("The Property id is not valid. Set idValid = true");
+                return (m_Id);
+            }
+            set
+            {
+                // Validates the raw value against attribute restriction 0 before whitespace is
+                // collapsed, so the check sees the uncollapsed text.
+                CheckAttributeRestriction(0, value);
+                value = WhitespaceUtils.Collapse(value);
+                m_IsValidId = true;
+                m_Id = value;
+            }
+        }
+
+        public bool IsValidId
+        {
+            get
+            {
+                return (m_IsValidId);
+            }
+            set
+            {
+                if (value != m_IsValidId)
+                {
+                    // Goes through the Id setter, which forces the flag to true, and the next line
+                    // then overwrites it. Both directions leave the stored id empty.
+                    Id = "";
+                    m_IsValidId = value;
+                }
+            }
+        }
+
+        public decimal PrimitiveValue
+        {
+            get
+            {
+                return (_primitiveValue);
+            }
+            set
+            {
+                // Stored as given, with no range check, so values below 0 or above 100 are
+                // accepted here.
+                _primitiveValue = value;
+            }
+        }
+
+        public override string Namespace
+        {
+            get
+            {
+                return ("");
+            }
+        }
+
+        public override XmlObjectBase GetBase()
+        {
+            return this;
+        }
+    }
+}
