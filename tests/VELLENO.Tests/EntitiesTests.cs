@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using Entities;
-using Entities.Classes;
+
 using Xunit;
 
 namespace VELLENO.Tests

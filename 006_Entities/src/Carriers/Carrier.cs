@@ -18,6 +18,9 @@ namespace Entities
 
         #region Navigation Properties
 
+        [DataMember]
+        public TSVendor TSVendor { get; set; }
+
         private TrackableCollection<WritingCompany> _writingCompanies;
 
         [DataMember]

@@ -15,7 +15,7 @@ namespace Entities
         public Guid CustomerUID { get; set; }
 
         [DataMember]
-        public Guid? CarrierUID { get; set; }
+        public Guid CarrierUID { get; set; }
 
         [DataMember]
         public Guid? WritingCompanyUID { get; set; }
@@ -24,7 +24,25 @@ namespace Entities
         public string PolicyNumber { get; set; }
 
         [DataMember]
-        public DateTime? OriginalEffectiveDate { get; set; }
+        public DateTime OriginalEffectiveDate { get; set; }
+
+        [DataMember]
+        public Guid AgencyUID { get; set; }
+
+        [DataMember]
+        public Guid CSRUID { get; set; }
+
+        [DataMember]
+        public Guid PolicyLineUID { get; set; }
+
+        [DataMember]
+        public string OBVERELFromDownload { get; set; }
+
+        /// <summary>
+        /// The UID of the policy's latest term.
+        /// </summary>
+        [DataMember]
+        public Guid? LatestTerm { get; set; }
 
         #endregion
 
@@ -32,6 +50,15 @@ namespace Entities
 
         [DataMember]
         public WritingCompany WritingCompany { get; set; }
+
+        private TrackableCollection<PolicyTerm> _policyTerms;
+
+        [DataMember]
+        public TrackableCollection<PolicyTerm> PolicyTerms
+        {
+            get { return _policyTerms ?? (_policyTerms = new TrackableCollection<PolicyTerm>()); }
+            set { _policyTerms = value; }
+        }
 
         #endregion
 

@@ -16,7 +16,19 @@ namespace Entities.Quotes
         public Guid UserUID { get; set; }
 
         [DataMember]
+        public string RaterCode { get; set; }
+
+        [DataMember]
+        public string UserName { get; set; }
+
+        [DataMember]
+        public string ExternalEXEPath { get; set; }
+
+        [DataMember]
         public User User { get; set; }
+
+        [DataMember]
+        public Rater Rater { get; set; }
 
         /// <summary>
         /// Takes the owning user when one is handed in.

@@ -1,6 +1,6 @@
 using System;
 
-namespace Entities.Classes
+namespace Entities
 {
     /// <summary>
     /// A user's program settings, kept as XML text in User.Settings.
@@ -9,5 +9,9 @@ namespace Entities.Classes
     public class UserSettings
     {
         public string NYIDCardPath { get; set; }
+
+        public bool ActiveIMUsersOnly { get; set; }
+
+        public bool PlayIMSound { get; set; }
     }
 }

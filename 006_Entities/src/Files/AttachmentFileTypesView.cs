@@ -1,0 +1,10 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Entities
+{
+    [DataContract(IsReference = true)]
+    public class AttachmentFileTypesView
+    {
+    }
+}

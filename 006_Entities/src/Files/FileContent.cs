@@ -1,0 +1,26 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Entities
+{
+    /// <summary>
+    /// The stored document of a file header.
+    /// </summary>
+    [DataContract(IsReference = true)]
+    public class FileContent
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public string FileType { get; set; }
+
+        #endregion
+
+        #region Navigation Properties
+
+        [DataMember]
+        public FileHeader FileHeader { get; set; }
+
+        #endregion
+    }
+}

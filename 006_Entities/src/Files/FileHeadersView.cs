@@ -1,0 +1,25 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Entities
+{
+    [DataContract(IsReference = true)]
+    public class FileHeadersView
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public Guid UID { get; set; }
+
+        [DataMember]
+        public Guid FileFolderUID { get; set; }
+
+        [DataMember]
+        public bool IsDocument { get; set; }
+
+        [DataMember]
+        public bool Locked { get; set; }
+
+        #endregion
+    }
+}

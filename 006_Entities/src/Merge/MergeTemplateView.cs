@@ -1,0 +1,40 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Entities.Merge
+{
+    [DataContract(IsReference = true)]
+    public class MergeTemplateView
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public Guid UID { get; set; }
+
+        [DataMember]
+        public string DisplayName { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public Guid? DataCategoryUID { get; set; }
+
+        [DataMember]
+        public Guid? MergeTemplateCategoryUID { get; set; }
+
+        [DataMember]
+        public bool Hidden { get; set; }
+
+        [DataMember]
+        public bool IsWordDoc { get; set; }
+
+        [DataMember]
+        public string Sections { get; set; }
+
+        [DataMember]
+        public string RtfContent { get; set; }
+
+        #endregion
+    }
+}

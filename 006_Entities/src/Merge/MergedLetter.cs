@@ -1,0 +1,40 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Entities.Merge
+{
+    [DataContract(IsReference = true)]
+    public class MergedLetter
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public Guid UID { get; set; }
+
+        [DataMember]
+        public Guid? EntityUID { get; set; }
+
+        [DataMember]
+        public Guid TemplateUID { get; set; }
+
+        [DataMember]
+        public Guid UserUID { get; set; }
+
+        [DataMember]
+        public string DisplayName { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public DateTime DateRan { get; set; }
+
+        [DataMember]
+        public bool Locked { get; set; }
+
+        [DataMember]
+        public string RTF { get; set; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Entities.Merge
+{
+    [DataContract(IsReference = true)]
+    public class MergedLetterView
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public Guid UID { get; set; }
+
+        [DataMember]
+        public bool Locked { get; set; }
+
+        #endregion
+    }
+}

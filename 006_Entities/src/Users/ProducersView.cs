@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Entities
+{
+    [DataContract(IsReference = true)]
+    public class ProducersView
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public Guid UID { get; set; }
+
+        [DataMember]
+        public string DisplayName { get; set; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Runtime.Serialization;
+using Entities;
+
+namespace ReportEntities.Reports
+{
+    [DataContract(IsReference = true)]
+    public class Report
+    {
+        #region Primitive Properties
+
+        [DataMember]
+        public string DisplayName { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public Guid? CategoryUID { get; set; }
+
+        [DataMember]
+        public Guid? LayoutUID { get; set; }
+
+        [DataMember]
+        public Guid? LetterUID { get; set; }
+
+        [DataMember]
+        public bool? Locked { get; set; }
+
+        [DataMember]
+        public bool IsComplete { get; set; }
+
+        [DataMember]
+        public string SqlQueryText { get; set; }
+
+        /// <summary>
+        /// The report's parameter list (a List of ParameterItem) in binary form.
+        /// </summary>
+        [DataMember]
+        public byte[] Parameters { get; set; }
+
+        /// <summary>
+        /// The saved filter values (a List of ParameterItem) in binary form.
+        /// </summary>
+        [DataMember]
+        public byte[] FilterRoot { get; set; }
+
+        #endregion
+
+        #region Navigation Properties
+
+        private TrackableCollection<ReportDisplayField> _reportDisplayFields;
+
+        [DataMember]
+        public TrackableCollection<ReportDisplayField> ReportDisplayFields
+        {
+            get { return _reportDisplayFields ?? (_reportDisplayFields = new TrackableCollection<ReportDisplayField>()); }
+            set { _reportDisplayFields = value; }
+        }
+
+        #endregion
+    }
+}

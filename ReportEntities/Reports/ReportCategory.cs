@@ -1,0 +1,10 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace ReportEntities.Reports
+{
+    [DataContract(IsReference = true)]
+    public class ReportCategory
+    {
+    }
+}
