@@ -1,0 +1,10 @@
+// Stand-in for DevExpress (DevExpress.Data.ColumnSortOrder): the sort order of a grid column.
+namespace DevExpress.Data
+{
+    public enum ColumnSortOrder
+    {
+        None,
+        Ascending,
+        Descending
+    }
+}

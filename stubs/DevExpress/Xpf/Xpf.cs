@@ -1,0 +1,86 @@
+// Stand-in for DevExpress (DevExpress.Xpf WPF printing): WPF does not run here, so these are plain
+// WinForms stand-ins - a window (DXWindow), a printable link to a rich edit document, a preview model
+// holding the link, and the ribbon preview window showing the linked document's text.
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraRichEdit;
+
+namespace DevExpress.Xpf.Core
+{
+    public class DXWindow : Form
+    {
+    }
+}
+
+namespace DevExpress.Xpf.Printing
+{
+    public class LegacyPrintableComponentLink : IDisposable
+    {
+        public LegacyPrintableComponentLink(InnerRichEditControl component)
+        {
+            Component = component;
+        }
+
+        public InnerRichEditControl Component { get; private set; }
+
+        internal string DocumentRtf { get; private set; }
+
+        /// <summary>Takes the document's current content for the preview.</summary>
+        public void CreateDocument(bool buildPagesInBackground)
+        {
+            DocumentRtf = Component.Owner.Document.RtfText;
+        }
+
+        public void Dispose()
+        {
+        }
+    }
+
+    public class LinkPreviewModel : IDisposable
+    {
+        public LinkPreviewModel(LegacyPrintableComponentLink link)
+        {
+            Link = link;
+        }
+
+        public LegacyPrintableComponentLink Link { get; private set; }
+
+        public virtual void Dispose()
+        {
+        }
+    }
+
+    public class RibbonDocumentPreviewWindow : Core.DXWindow
+    {
+        private readonly RichEditControl _view = new RichEditControl { Dock = DockStyle.Fill, ReadOnly = true };
+        private LinkPreviewModel _model;
+
+        public RibbonDocumentPreviewWindow()
+        {
+            Text = "Print Preview";
+            Width = 850;
+            Height = 1000;
+            Controls.Add(_view);
+        }
+
+        public LinkPreviewModel Model
+        {
+            get { return _model; }
+            set
+            {
+                _model = value;
+                Shown += (s, e) =>
+                {
+                    if (_model != null && _model.Link != null)
+                    {
+                        if (_model.Link.DocumentRtf == null)
+                        {
+                            _model.Link.CreateDocument(false);
+                        }
+                        _view.RtfText = _model.Link.DocumentRtf;
+                    }
+                };
+            }
+        }
+    }
+}
