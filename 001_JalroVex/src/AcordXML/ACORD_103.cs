@@ -767,6 +767,8 @@ namespace AcordXML
 
         /// <remarks/>
         Reinusred,
+
+        APPL,
     }
 
     [XmlRoot(Namespace = "", IsNullable = false)]
@@ -1905,6 +1907,8 @@ namespace AcordXML
 
         /// <remarks/>
         VALID,
+
+        Full,
     }
 
     [XmlRoot(Namespace = "", IsNullable = false)]
@@ -1982,6 +1986,8 @@ namespace AcordXML
 
         /// <remarks/>
         SurplusLines,
+
+        Operators,
     }
 
     [XmlRoot(Namespace = "", IsNullable = false)]
@@ -2409,5 +2415,17 @@ namespace AcordXML
 
         /// <remarks/>
         YourPremises,
+
+        ACVIS,
+
+        AF,
+
+        BI,
+
+        DedCOLL,
+
+        DedCOMP,
+
+        _,
     }
 }

@@ -677,7 +677,7 @@ namespace AcordXML
 			}
 		}
 		
-		public static Boolean Deserialize(String input, out CommlInlandMarinePolicyRs_Type obj, out System.Exception exception) {
+		public static System.Boolean Deserialize(String input, out CommlInlandMarinePolicyRs_Type obj, out System.Exception exception) {
 			exception = null;
 			obj = default(CommlInlandMarinePolicyRs_Type);
 			try {
@@ -689,7 +689,7 @@ namespace AcordXML
 			}
 		}
 		
-		public static Boolean Deserialize(String input, out CommlInlandMarinePolicyRs_Type obj) {
+		public static System.Boolean Deserialize(String input, out CommlInlandMarinePolicyRs_Type obj) {
 			System.Exception exception = null;
 			return Deserialize(input, out obj, out exception);
 		}
@@ -710,7 +710,7 @@ namespace AcordXML
 			return ((CommlInlandMarinePolicyRs_Type)(SerializerXml.Deserialize(s)));
 		}
 		
-		public virtual Boolean SaveToFile(String fileName, out System.Exception exception) {
+		public virtual System.Boolean SaveToFile(String fileName, out System.Exception exception) {
 			exception = null;
 			try {
 				SaveToFile(fileName);
@@ -736,7 +736,7 @@ namespace AcordXML
 			}
 		}
 		
-		public static Boolean LoadFromFile(String fileName, out CommlInlandMarinePolicyRs_Type obj, out System.Exception exception) {
+		public static System.Boolean LoadFromFile(String fileName, out CommlInlandMarinePolicyRs_Type obj, out System.Exception exception) {
 			exception = null;
 			obj = default(CommlInlandMarinePolicyRs_Type);
 			try {
@@ -748,7 +748,7 @@ namespace AcordXML
 			}
 		}
 
-		public static Boolean LoadFromFile(String fileName, out CommlInlandMarinePolicyRs_Type obj) {
+		public static System.Boolean LoadFromFile(String fileName, out CommlInlandMarinePolicyRs_Type obj) {
 			System.Exception exception = null;
 			return LoadFromFile(fileName, out obj, out exception);
 		}

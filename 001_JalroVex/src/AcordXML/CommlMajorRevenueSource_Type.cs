@@ -152,7 +152,7 @@ namespace AcordXML
 			}
 		}
 		
-		public static Boolean Deserialize(String input, out CommlMajorRevenueSource_Type obj, out System.Exception exception) {
+		public static System.Boolean Deserialize(String input, out CommlMajorRevenueSource_Type obj, out System.Exception exception) {
 			exception = null;
 			obj = default(CommlMajorRevenueSource_Type);
 			try {
@@ -164,7 +164,7 @@ namespace AcordXML
 			}
 		}
 		
-		public static Boolean Deserialize(String input, out CommlMajorRevenueSource_Type obj) {
+		public static System.Boolean Deserialize(String input, out CommlMajorRevenueSource_Type obj) {
 			System.Exception exception = null;
 			return Deserialize(input, out obj, out exception);
 		}
@@ -185,7 +185,7 @@ namespace AcordXML
 			return ((CommlMajorRevenueSource_Type)(SerializerXml.Deserialize(s)));
 		}
 		
-		public virtual Boolean SaveToFile(String fileName, out System.Exception exception) {
+		public virtual System.Boolean SaveToFile(String fileName, out System.Exception exception) {
 			exception = null;
 			try {
 				SaveToFile(fileName);
@@ -211,7 +211,7 @@ namespace AcordXML
 			}
 		}
 		
-		public static Boolean LoadFromFile(String fileName, out CommlMajorRevenueSource_Type obj, out System.Exception exception) {
+		public static System.Boolean LoadFromFile(String fileName, out CommlMajorRevenueSource_Type obj, out System.Exception exception) {
 			exception = null;
 			obj = default(CommlMajorRevenueSource_Type);
 			try {
@@ -223,7 +223,7 @@ namespace AcordXML
 			}
 		}
 
-		public static Boolean LoadFromFile(String fileName, out CommlMajorRevenueSource_Type obj) {
+		public static System.Boolean LoadFromFile(String fileName, out CommlMajorRevenueSource_Type obj) {
 			System.Exception exception = null;
 			return LoadFromFile(fileName, out obj, out exception);
 		}

@@ -553,273 +553,273 @@ namespace AcordXML
         /// <summary>
         /// Serializes the APIPSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeAPIPSymbolCd() {
+        public virtual System.Boolean ShouldSerializeAPIPSymbolCd() {
             return (APIPSymbolCd != null && APIPSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the AutoMedicalPaymentsSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeAutoMedicalPaymentsSymbolCd() {
+        public virtual System.Boolean ShouldSerializeAutoMedicalPaymentsSymbolCd() {
             return (AutoMedicalPaymentsSymbolCd != null && AutoMedicalPaymentsSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the CollisionSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeCollisionSymbolCd() {
+        public virtual System.Boolean ShouldSerializeCollisionSymbolCd() {
             return (CollisionSymbolCd != null && CollisionSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the CombinedPhysicalDamageSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeCombinedPhysicalDamageSymbolCd() {
+        public virtual System.Boolean ShouldSerializeCombinedPhysicalDamageSymbolCd() {
             return (CombinedPhysicalDamageSymbolCd != null && CombinedPhysicalDamageSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the ComprehensiveSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeComprehensiveSymbolCd() {
+        public virtual System.Boolean ShouldSerializeComprehensiveSymbolCd() {
             return (ComprehensiveSymbolCd != null && ComprehensiveSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the LiabilitySymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeLiabilitySymbolCd() {
+        public virtual System.Boolean ShouldSerializeLiabilitySymbolCd() {
             return (LiabilitySymbolCd != null && LiabilitySymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the PIPNoFaultSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializePIPNoFaultSymbolCd() {
+        public virtual System.Boolean ShouldSerializePIPNoFaultSymbolCd() {
             return (PIPNoFaultSymbolCd != null && PIPNoFaultSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the PropertyProtectionCoverageSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializePropertyProtectionCoverageSymbolCd() {
+        public virtual System.Boolean ShouldSerializePropertyProtectionCoverageSymbolCd() {
             return (PropertyProtectionCoverageSymbolCd != null && PropertyProtectionCoverageSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the SpecifiedPerilsSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeSpecifiedPerilsSymbolCd() {
+        public virtual System.Boolean ShouldSerializeSpecifiedPerilsSymbolCd() {
             return (SpecifiedPerilsSymbolCd != null && SpecifiedPerilsSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the TowingAndLaborSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeTowingAndLaborSymbolCd() {
+        public virtual System.Boolean ShouldSerializeTowingAndLaborSymbolCd() {
             return (TowingAndLaborSymbolCd != null && TowingAndLaborSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the TrailerInterchangeCollisionSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeTrailerInterchangeCollisionSymbolCd() {
+        public virtual System.Boolean ShouldSerializeTrailerInterchangeCollisionSymbolCd() {
             return (TrailerInterchangeCollisionSymbolCd != null && TrailerInterchangeCollisionSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the TrailerInterchangeComprehensiveSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeTrailerInterchangeComprehensiveSymbolCd() {
+        public virtual System.Boolean ShouldSerializeTrailerInterchangeComprehensiveSymbolCd() {
             return (TrailerInterchangeComprehensiveSymbolCd != null && TrailerInterchangeComprehensiveSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the TrailerInterchangeSpecifiedPerilsSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeTrailerInterchangeSpecifiedPerilsSymbolCd() {
+        public virtual System.Boolean ShouldSerializeTrailerInterchangeSpecifiedPerilsSymbolCd() {
             return (TrailerInterchangeSpecifiedPerilsSymbolCd != null && TrailerInterchangeSpecifiedPerilsSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the UnderinsuredMotoristSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeUnderinsuredMotoristSymbolCd() {
+        public virtual System.Boolean ShouldSerializeUnderinsuredMotoristSymbolCd() {
             return (UnderinsuredMotoristSymbolCd != null && UnderinsuredMotoristSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the UninsuredMotoristSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeUninsuredMotoristSymbolCd() {
+        public virtual System.Boolean ShouldSerializeUninsuredMotoristSymbolCd() {
             return (UninsuredMotoristSymbolCd != null && UninsuredMotoristSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the EPIPSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeEPIPSymbolCd() {
+        public virtual System.Boolean ShouldSerializeEPIPSymbolCd() {
             return (EPIPSymbolCd != null && EPIPSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the DamageToSomeoneElsesPropertySymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeDamageToSomeoneElsesPropertySymbolCd() {
+        public virtual System.Boolean ShouldSerializeDamageToSomeoneElsesPropertySymbolCd() {
             return (DamageToSomeoneElsesPropertySymbolCd != null && DamageToSomeoneElsesPropertySymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the OptionalBodilyInjuryToOthersSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeOptionalBodilyInjuryToOthersSymbolCd() {
+        public virtual System.Boolean ShouldSerializeOptionalBodilyInjuryToOthersSymbolCd() {
             return (OptionalBodilyInjuryToOthersSymbolCd != null && OptionalBodilyInjuryToOthersSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the CombinedUninsuredUnderinsuredMotoristSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeCombinedUninsuredUnderinsuredMotoristSymbolCd() {
+        public virtual System.Boolean ShouldSerializeCombinedUninsuredUnderinsuredMotoristSymbolCd() {
             return (CombinedUninsuredUnderinsuredMotoristSymbolCd != null && CombinedUninsuredUnderinsuredMotoristSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the UninsuredMotoristPropertyDamageSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeUninsuredMotoristPropertyDamageSymbolCd() {
+        public virtual System.Boolean ShouldSerializeUninsuredMotoristPropertyDamageSymbolCd() {
             return (UninsuredMotoristPropertyDamageSymbolCd != null && UninsuredMotoristPropertyDamageSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the BasicReparationsBenefitsSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeBasicReparationsBenefitsSymbolCd() {
+        public virtual System.Boolean ShouldSerializeBasicReparationsBenefitsSymbolCd() {
             return (BasicReparationsBenefitsSymbolCd != null && BasicReparationsBenefitsSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the AddedReparationsBenefitsSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeAddedReparationsBenefitsSymbolCd() {
+        public virtual System.Boolean ShouldSerializeAddedReparationsBenefitsSymbolCd() {
             return (AddedReparationsBenefitsSymbolCd != null && AddedReparationsBenefitsSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the MotorcyclePIPSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeMotorcyclePIPSymbolCd() {
+        public virtual System.Boolean ShouldSerializeMotorcyclePIPSymbolCd() {
             return (MotorcyclePIPSymbolCd != null && MotorcyclePIPSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the NamedIndividualBroadenedPIPSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeNamedIndividualBroadenedPIPSymbolCd() {
+        public virtual System.Boolean ShouldSerializeNamedIndividualBroadenedPIPSymbolCd() {
             return (NamedIndividualBroadenedPIPSymbolCd != null && NamedIndividualBroadenedPIPSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the LimitedPropertyDamageLiabilitySymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeLimitedPropertyDamageLiabilitySymbolCd() {
+        public virtual System.Boolean ShouldSerializeLimitedPropertyDamageLiabilitySymbolCd() {
             return (LimitedPropertyDamageLiabilitySymbolCd != null && LimitedPropertyDamageLiabilitySymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the OBELSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeOBELSymbolCd() {
+        public virtual System.Boolean ShouldSerializeOBELSymbolCd() {
             return (OBELSymbolCd != null && OBELSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the WorkLossCoordinationSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeWorkLossCoordinationSymbolCd() {
+        public virtual System.Boolean ShouldSerializeWorkLossCoordinationSymbolCd() {
             return (WorkLossCoordinationSymbolCd != null && WorkLossCoordinationSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the MedicalExpenseEliminationSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeMedicalExpenseEliminationSymbolCd() {
+        public virtual System.Boolean ShouldSerializeMedicalExpenseEliminationSymbolCd() {
             return (MedicalExpenseEliminationSymbolCd != null && MedicalExpenseEliminationSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the FirstPartyBenefitsSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeFirstPartyBenefitsSymbolCd() {
+        public virtual System.Boolean ShouldSerializeFirstPartyBenefitsSymbolCd() {
             return (FirstPartyBenefitsSymbolCd != null && FirstPartyBenefitsSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the TortOptionSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeTortOptionSymbolCd() {
+        public virtual System.Boolean ShouldSerializeTortOptionSymbolCd() {
             return (TortOptionSymbolCd != null && TortOptionSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the CombinationFirstPartyBenefitsSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeCombinationFirstPartyBenefitsSymbolCd() {
+        public virtual System.Boolean ShouldSerializeCombinationFirstPartyBenefitsSymbolCd() {
             return (CombinationFirstPartyBenefitsSymbolCd != null && CombinationFirstPartyBenefitsSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the ExtraordinaryMedicalBenefitsSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeExtraordinaryMedicalBenefitsSymbolCd() {
+        public virtual System.Boolean ShouldSerializeExtraordinaryMedicalBenefitsSymbolCd() {
             return (ExtraordinaryMedicalBenefitsSymbolCd != null && ExtraordinaryMedicalBenefitsSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the SupplementalAutoCoveragesSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeSupplementalAutoCoveragesSymbolCd() {
+        public virtual System.Boolean ShouldSerializeSupplementalAutoCoveragesSymbolCd() {
             return (SupplementalAutoCoveragesSymbolCd != null && SupplementalAutoCoveragesSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the IncomeLossSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeIncomeLossSymbolCd() {
+        public virtual System.Boolean ShouldSerializeIncomeLossSymbolCd() {
             return (IncomeLossSymbolCd != null && IncomeLossSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the AutoLoanSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeAutoLoanSymbolCd() {
+        public virtual System.Boolean ShouldSerializeAutoLoanSymbolCd() {
             return (AutoLoanSymbolCd != null && AutoLoanSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the GarageKeepersComprehensiveSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeGarageKeepersComprehensiveSymbolCd() {
+        public virtual System.Boolean ShouldSerializeGarageKeepersComprehensiveSymbolCd() {
             return (GarageKeepersComprehensiveSymbolCd != null && GarageKeepersComprehensiveSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the GarageKeepersSpecifiedPerilsSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeGarageKeepersSpecifiedPerilsSymbolCd() {
+        public virtual System.Boolean ShouldSerializeGarageKeepersSpecifiedPerilsSymbolCd() {
             return (GarageKeepersSpecifiedPerilsSymbolCd != null && GarageKeepersSpecifiedPerilsSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the GarageKeepersCollisionSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeGarageKeepersCollisionSymbolCd() {
+        public virtual System.Boolean ShouldSerializeGarageKeepersCollisionSymbolCd() {
             return (GarageKeepersCollisionSymbolCd != null && GarageKeepersCollisionSymbolCd.Count > 0);
         }
         
         /// <summary>
         /// Serializes the ExcessAttendantCareSymbolCd collection.
         /// </summary>
-        public virtual Boolean ShouldSerializeExcessAttendantCareSymbolCd() {
+        public virtual System.Boolean ShouldSerializeExcessAttendantCareSymbolCd() {
             return (ExcessAttendantCareSymbolCd != null && ExcessAttendantCareSymbolCd.Count > 0);
         }
         
@@ -829,7 +829,7 @@ namespace AcordXML
         /// <returns>
         /// true if should serialize; otherwise, false.
         /// </returns>
-        public virtual Boolean ShouldSerializeEffectiveDt() {
+        public virtual System.Boolean ShouldSerializeEffectiveDt() {
             return this.EffectiveDt != null;
         }
         
@@ -839,7 +839,7 @@ namespace AcordXML
         /// <returns>
         /// true if should serialize; otherwise, false.
         /// </returns>
-        public virtual Boolean ShouldSerializeCoveredAutoSymbolExt() {
+        public virtual System.Boolean ShouldSerializeCoveredAutoSymbolExt() {
             return this.CoveredAutoSymbolExt != null;
         }
         
@@ -1024,7 +1024,7 @@ namespace AcordXML
         /// <returns>
         /// true if should serialize; otherwise, false.
         /// </returns>
-        public virtual Boolean ShouldSerializeId() {
+        public virtual System.Boolean ShouldSerializeId() {
             return !string.IsNullOrEmpty(Id);
         }
     }

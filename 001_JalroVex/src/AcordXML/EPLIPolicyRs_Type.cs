@@ -445,315 +445,270 @@ namespace AcordXML
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeCodeList()
         {
             return this.CodeList != null && this.CodeList.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeConversionRate()
         {
             return this.ConversionRate != null && this.ConversionRate.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeSourceSystem()
         {
             return this.SourceSystem != null && this.SourceSystem.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeModInfo()
         {
             return this.ModInfo != null && this.ModInfo.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeAdditionalQuotedScenario()
         {
             return this.AdditionalQuotedScenario != null && this.AdditionalQuotedScenario.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeProducer()
         {
             return this.Producer != null && this.Producer.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeInsuredOrPrincipal()
         {
             return this.InsuredOrPrincipal != null && this.InsuredOrPrincipal.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeLocation()
         {
             return this.Location != null && this.Location.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeLocationUWInfo()
         {
             return this.LocationUWInfo != null && this.LocationUWInfo.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeCommlSubLocation()
         {
             return this.CommlSubLocation != null && this.CommlSubLocation.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeFarmSubLocation()
         {
             return this.FarmSubLocation != null && this.FarmSubLocation.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeEPLIPolicy()
         {
             return this.EPLIPolicy != null && this.EPLIPolicy.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeRemarkText()
         {
             return this.RemarkText != null && this.RemarkText.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeFileAttachmentInfo()
         {
             return this.FileAttachmentInfo != null && this.FileAttachmentInfo.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeBusinessPurposeTypeCd()
         {
             return this.BusinessPurposeTypeCd != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeItemIdInfo()
         {
             return this.ItemIdInfo != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeTransactionResponseDt()
         {
             return this.TransactionResponseDt != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeActivityDt()
         {
             return this.ActivityDt != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeTransactionEffectiveDt()
         {
             return this.TransactionEffectiveDt != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeTransactionEffectiveDt1()
         {
             return this.TransactionEffectiveDt1 != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeCurCd()
         {
             return this.CurCd != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeBroadLOBCd()
         {
             return this.BroadLOBCd != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeLOBCd()
         {
             return this.LOBCd != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeMsgStatus()
         {
             return this.MsgStatus != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeACORDStandardVersionCd()
         {
             return this.ACORDStandardVersionCd != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeAppetiteRequestInd()
         {
             return this.AppetiteRequestInd != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeRiskAppetiteCd()
         {
             return this.RiskAppetiteCd != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeFormsRequestedCd()
         {
             return this.FormsRequestedCd != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeResponseURL()
         {
             return this.ResponseURL != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeSaveIndicationCd()
         {
             return this.SaveIndicationCd != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeNotifySenderRoleCd()
         {
             return this.NotifySenderRoleCd != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeNotifySender()
         {
             return this.NotifySender != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeNotifyReceiver()
         {
             return this.NotifyReceiver != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeMsgSeqNumber()
         {
             return this.MsgSeqNumber != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeTransactionSeqNumber()
         {
             return this.TransactionSeqNumber != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeCancelNonRenewInfo()
         {
             return this.CancelNonRenewInfo != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeReinstateInfo()
         {
             return this.ReinstateInfo != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializePolicySummaryInfo()
         {
             return this.PolicySummaryInfo != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializePolicy()
         {
             return this.Policy != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeCommlPolicy()
         {
             return this.CommlPolicy != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeFarmRanchPolicy()
         {
             return this.FarmRanchPolicy != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializePersPolicy()
         {
             return this.PersPolicy != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeEPLILineBusiness()
         {
             return this.EPLILineBusiness != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeExtension()
         {
             return this.Extension != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeRqUID()
         {
             return !string.IsNullOrEmpty(this.RqUID);

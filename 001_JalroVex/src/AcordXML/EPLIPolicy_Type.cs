@@ -228,112 +228,96 @@ namespace AcordXML
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeProducer()
         {
             return this.Producer != null && this.Producer.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeInsuredOrPrincipal()
         {
             return this.InsuredOrPrincipal != null && this.InsuredOrPrincipal.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeLocation()
         {
             return this.Location != null && this.Location.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeLocationUWInfo()
         {
             return this.LocationUWInfo != null && this.LocationUWInfo.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeCommlSubLocation()
         {
             return this.CommlSubLocation != null && this.CommlSubLocation.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeFarmSubLocation()
         {
             return this.FarmSubLocation != null && this.FarmSubLocation.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeRemarkText()
         {
             return this.RemarkText != null && this.RemarkText.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeFileAttachmentInfo()
         {
             return this.FileAttachmentInfo != null && this.FileAttachmentInfo.Count > 0;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializePolicy()
         {
             return this.Policy != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeCommlPolicy()
         {
             return this.CommlPolicy != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeFarmRanchPolicy()
         {
             return this.FarmRanchPolicy != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializePersPolicy()
         {
             return this.PersPolicy != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeEPLILineBusiness()
         {
             return this.EPLILineBusiness != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeExtension()
         {
             return this.Extension != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeEPLIPolicyExt()
         {
             return this.EPLIPolicyExt != null;
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public virtual bool ShouldSerializeId()
         {
             return !string.IsNullOrEmpty(this.Id);

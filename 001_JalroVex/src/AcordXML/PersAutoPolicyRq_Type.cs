@@ -390,207 +390,207 @@ namespace AcordXML
 		
 		#region ShouldSerialize methods
 
-		public virtual Boolean ShouldSerializeCodeList()
+		public virtual System.Boolean ShouldSerializeCodeList()
 		{
 			return (this.CodeList != null && this.CodeList.Count > 0);
 		}
 		
-		public virtual Boolean ShouldSerializeConversionRate()
+		public virtual System.Boolean ShouldSerializeConversionRate()
 		{
 			return (this.ConversionRate != null && this.ConversionRate.Count > 0);
 		}
 		
-		public virtual Boolean ShouldSerializeSourceSystem()
+		public virtual System.Boolean ShouldSerializeSourceSystem()
 		{
 			return (this.SourceSystem != null && this.SourceSystem.Count > 0);
 		}
 		
-		public virtual Boolean ShouldSerializeModInfo()
+		public virtual System.Boolean ShouldSerializeModInfo()
 		{
 			return (this.ModInfo != null && this.ModInfo.Count > 0);
 		}
 		
-		public virtual Boolean ShouldSerializeProducer()
+		public virtual System.Boolean ShouldSerializeProducer()
 		{
 			return (this.Producer != null && this.Producer.Count > 0);
 		}
 		
-		public virtual Boolean ShouldSerializeInsuredOrPrincipal()
+		public virtual System.Boolean ShouldSerializeInsuredOrPrincipal()
 		{
 			return (this.InsuredOrPrincipal != null && this.InsuredOrPrincipal.Count > 0);
 		}
 		
-		public virtual Boolean ShouldSerializeLocation()
+		public virtual System.Boolean ShouldSerializeLocation()
 		{
 			return (this.Location != null && this.Location.Count > 0);
 		}
 		
-		public virtual Boolean ShouldSerializeLocationUWInfo()
+		public virtual System.Boolean ShouldSerializeLocationUWInfo()
 		{
 			return (this.LocationUWInfo != null && this.LocationUWInfo.Count > 0);
 		}
 		
-		public virtual Boolean ShouldSerializeCommlSubLocation()
+		public virtual System.Boolean ShouldSerializeCommlSubLocation()
 		{
 			return (this.CommlSubLocation != null && this.CommlSubLocation.Count > 0);
 		}
 		
-		public virtual Boolean ShouldSerializeFarmSubLocation()
+		public virtual System.Boolean ShouldSerializeFarmSubLocation()
 		{
 			return (this.FarmSubLocation != null && this.FarmSubLocation.Count > 0);
 		}
 		
-		public virtual Boolean ShouldSerializeRemarkText()
+		public virtual System.Boolean ShouldSerializeRemarkText()
 		{
 			return (RemarkText != null && this.RemarkText.Count > 0);
 		}
 		
-		public virtual Boolean ShouldSerializeFileAttachmentInfo()
+		public virtual System.Boolean ShouldSerializeFileAttachmentInfo()
 		{
 			return (this.FileAttachmentInfo != null && this.FileAttachmentInfo.Count > 0);
 		}
 		
-		public virtual Boolean ShouldSerializeBusinessPurposeTypeCd()
+		public virtual System.Boolean ShouldSerializeBusinessPurposeTypeCd()
 		{
 			return (this.BusinessPurposeTypeCd != null);
 		}
 		
-		public virtual Boolean ShouldSerializeItemIdInfo()
+		public virtual System.Boolean ShouldSerializeItemIdInfo()
 		{
 			return (this.ItemIdInfo != null);
 		}
 		
-		public virtual Boolean ShouldSerializeTransactionRequestDt()
+		public virtual System.Boolean ShouldSerializeTransactionRequestDt()
 		{
 			return (this.TransactionRequestDt != null);
 		}
 		
-		public virtual Boolean ShouldSerializeActivityDt()
+		public virtual System.Boolean ShouldSerializeActivityDt()
 		{
 			return (this.ActivityDt != null);
 		}
 		
-		public virtual Boolean ShouldSerializeTransactionEffectiveDt()
+		public virtual System.Boolean ShouldSerializeTransactionEffectiveDt()
 		{
 			return (this.TransactionEffectiveDt != null);
 		}
 		
-		public virtual Boolean ShouldSerializeTransactionEffectiveDt1()
+		public virtual System.Boolean ShouldSerializeTransactionEffectiveDt1()
 		{
 			return (this.TransactionEffectiveDt1 != null);
 		}
 		
-		public virtual Boolean ShouldSerializeCurCd()
+		public virtual System.Boolean ShouldSerializeCurCd()
 		{
 			return (this.CurCd != null);
 		}
 		
-		public virtual Boolean ShouldSerializeBroadLOBCd()
+		public virtual System.Boolean ShouldSerializeBroadLOBCd()
 		{
 			return (this.BroadLOBCd != null);
 		}
 		
-		public virtual Boolean ShouldSerializeLOBCd()
+		public virtual System.Boolean ShouldSerializeLOBCd()
 		{
 			return (this.LOBCd != null);
 		}
 		
-		public virtual Boolean ShouldSerializeACORDStandardVersionCd()
+		public virtual System.Boolean ShouldSerializeACORDStandardVersionCd()
 		{
 			return (this.ACORDStandardVersionCd != null);
 		}
 		
-		public virtual Boolean ShouldSerializePendManualProcessingInd()
+		public virtual System.Boolean ShouldSerializePendManualProcessingInd()
 		{
 			return (this.PendManualProcessingInd != null);
 		}
 		
-		public virtual Boolean ShouldSerializeAppetiteRequestInd()
+		public virtual System.Boolean ShouldSerializeAppetiteRequestInd()
 		{
 			return (this.AppetiteRequestInd != null);
 		}
 		
-		public virtual Boolean ShouldSerializeFormsRequestedCd()
+		public virtual System.Boolean ShouldSerializeFormsRequestedCd()
 		{
 			return (this.FormsRequestedCd != null);
 		}
 		
-		public virtual Boolean ShouldSerializeSaveIndicationCd()
+		public virtual System.Boolean ShouldSerializeSaveIndicationCd()
 		{
 			return (this.SaveIndicationCd != null);
 		}
 		
-		public virtual Boolean ShouldSerializeNotifySenderRoleCd()
+		public virtual System.Boolean ShouldSerializeNotifySenderRoleCd()
 		{
 			return (this.NotifySenderRoleCd != null);
 		}
 		
-		public virtual Boolean ShouldSerializeNotifySender()
+		public virtual System.Boolean ShouldSerializeNotifySender()
 		{
 			return (this.NotifySender != null);
 		}
 		
-		public virtual Boolean ShouldSerializeNotifyReceiver()
+		public virtual System.Boolean ShouldSerializeNotifyReceiver()
 		{
 			return (this.NotifyReceiver != null);
 		}
 		
-		public virtual Boolean ShouldSerializeMsgSeqNumber()
+		public virtual System.Boolean ShouldSerializeMsgSeqNumber()
 		{
 			return (this.MsgSeqNumber != null);
 		}
 		
-		public virtual Boolean ShouldSerializeTransactionSeqNumber()
+		public virtual System.Boolean ShouldSerializeTransactionSeqNumber()
 		{
 			return (this.TransactionSeqNumber != null);
 		}
 		
-		public virtual Boolean ShouldSerializeCancelNonRenewInfo()
+		public virtual System.Boolean ShouldSerializeCancelNonRenewInfo()
 		{
 			return (this.CancelNonRenewInfo != null);
 		}
 		
-		public virtual Boolean ShouldSerializeReinstateInfo()
+		public virtual System.Boolean ShouldSerializeReinstateInfo()
 		{
 			return (this.ReinstateInfo != null);
 		}
 		
-		public virtual Boolean ShouldSerializeReplacementInfo()
+		public virtual System.Boolean ShouldSerializeReplacementInfo()
 		{
 			return (this.ReplacementInfo != null);
 		}
 
-		public virtual Boolean ShouldSerializePolicy()
+		public virtual System.Boolean ShouldSerializePolicy()
 		{
 			return (this.Policy != null);
 		}
 		
-		public virtual Boolean ShouldSerializeCommlPolicy()
+		public virtual System.Boolean ShouldSerializeCommlPolicy()
 		{
 			return (this.CommlPolicy != null);
 		}
 		
-		public virtual Boolean ShouldSerializeFarmRanchPolicy()
+		public virtual System.Boolean ShouldSerializeFarmRanchPolicy()
 		{
 			return (this.FarmRanchPolicy != null);
 		}
 		
-		public virtual Boolean ShouldSerializePersPolicy()
+		public virtual System.Boolean ShouldSerializePersPolicy()
 		{
 			return (this.PersPolicy != null);
 		}
 		
-		public virtual Boolean ShouldSerializePersAutoLineBusiness()
+		public virtual System.Boolean ShouldSerializePersAutoLineBusiness()
 		{
 			return (this.PersAutoLineBusiness != null);
 		}
 		
-		public virtual Boolean ShouldSerializeExtension()
+		public virtual System.Boolean ShouldSerializeExtension()
 		{
 			return (this.Extension != null);
 		}
 		
-		public virtual Boolean ShouldSerializeRqUID()
+		public virtual System.Boolean ShouldSerializeRqUID()
 		{
 			return (! string.IsNullOrEmpty(RqUID));
 		}
@@ -626,9 +626,9 @@ namespace AcordXML
 			}
 		}
 		
-		public static Boolean Deserialize(string input, out PersAutoPolicyRq_Type obj, out System.Exception exception)
+		public static System.Boolean Deserialize(string input, out PersAutoPolicyRq_Type obj, out System.Exception exception)
 		{
-			Boolean objectIsValid = false;
+			System.Boolean objectIsValid = false;
 			exception = null;
 			obj = null;
 			try
@@ -644,7 +644,7 @@ namespace AcordXML
 			return objectIsValid;
 		}
 
-		public static Boolean Deserialize(string input, out PersAutoPolicyRq_Type obj)
+		public static System.Boolean Deserialize(string input, out PersAutoPolicyRq_Type obj)
 		{
 			System.Exception exception = null;
 			return Deserialize(input, out obj, out exception);
@@ -676,7 +676,7 @@ namespace AcordXML
 		/// <param name="fileName">full file name</param>
 		/// <param name="exception">out parameter</param>
 		/// <returns>true if success</returns>
-		public virtual Boolean SaveToFile(string fileName, out System.Exception exception)
+		public virtual System.Boolean SaveToFile(string fileName, out System.Exception exception)
 		{
 			exception = null;
 			try
@@ -720,7 +720,7 @@ namespace AcordXML
 		/// <param name="obj">Output PersAutoPolicyRq_Type object.</param>
 		/// <param name="exception">output Exception value if deserialize failed</param>
 		/// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
-		public static Boolean LoadFromFile(string fileName, out PersAutoPolicyRq_Type obj, out System.Exception exception)
+		public static System.Boolean LoadFromFile(string fileName, out PersAutoPolicyRq_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = null;
@@ -736,7 +736,7 @@ namespace AcordXML
 			}
 		}
 		
-		public static Boolean LoadFromFile(string fileName, out PersAutoPolicyRq_Type obj)
+		public static System.Boolean LoadFromFile(string fileName, out PersAutoPolicyRq_Type obj)
 		{
 			System.Exception exception = null;
 			return LoadFromFile(fileName, out obj, out exception);

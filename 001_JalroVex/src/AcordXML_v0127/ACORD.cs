@@ -165,6 +165,17 @@ namespace AcordXML_v0127
         
         /// <remarks/>
         XLP,
+
+        // Names the ShouldSerialize methods compare against: each is the unset default.
+        INVALIDVALUE = ACR,
+
+        Item = ACR,
+
+        Item0 = ACR,
+
+        Item_0 = ACR,
+
+        None = ACR,
     }
     
     /// <remarks/>
@@ -3498,6 +3509,19 @@ namespace AcordXML_v0127
         
         /// <remarks/>
         YDDRV,
+
+        // Names the rater builders use: each is the code member it stands for.
+        [System.Xml.Serialization.XmlEnumAttribute("BI")]
+        Code109 = BI,
+
+        [System.Xml.Serialization.XmlEnumAttribute("OPTBI")]
+        Code744 = OPTBI,
+
+        [System.Xml.Serialization.XmlEnumAttribute("RREIM")]
+        Code877 = RREIM,
+
+        [System.Xml.Serialization.XmlEnumAttribute("UNDUM")]
+        Code1021 = UNDUM,
     }
     
     /// <remarks/>

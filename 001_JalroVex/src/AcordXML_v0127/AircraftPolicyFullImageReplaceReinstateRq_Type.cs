@@ -41,7 +41,7 @@ namespace AcordXML_v0127
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 
         /// <summary><para xml:lang="en">BroadLOB classification for property and casualty Policy.</para></summary>
-        public virtual Boolean ShouldSerializeBroadLOBCd()
+        public virtual System.Boolean ShouldSerializeBroadLOBCd()
         {
             if (_shouldSerializeBroadLOBCd)
             {
@@ -56,7 +56,7 @@ namespace AcordXML_v0127
         public BroadLineBusiness BroadLOBCd { get; set; }
 
         /// <summary><para xml:lang="en">Version of ACORD wich that particpant in the transaction has conformed to.</para></summary>
-        public virtual Boolean ShouldSerializeACORDStandardVersionCd()
+        public virtual System.Boolean ShouldSerializeACORDStandardVersionCd()
         {
             if (_shouldSerializeACORDStandardVersionCd)
             {
@@ -79,7 +79,7 @@ namespace AcordXML_v0127
         public Boolean AppetiteRequestInd { get; set; }
 
         /// <summary><para xml:lang="en">As an input to this transaction, FormsRequested would represent forms requested from the insurance system (as an attachment to the Message). As a message response, FormsRequested would represent forms required from the submitter/requester, as defined/directed/requested by the responding party.</para></summary>
-        public virtual Boolean ShouldSerializeFormsRequestedCd()
+        public virtual System.Boolean ShouldSerializeFormsRequestedCd()
         {
             if (_shouldSerializeFormsRequestedCd)
             {
@@ -94,7 +94,7 @@ namespace AcordXML_v0127
         public FormsRequested FormsRequestedCd { get; set; }
 
         /// <summary><para xml:lang="en">Coded indication of the status of the record in the transaction.   Note: This code conveys the disposition of the record in the transaction, excluding reference to insurer assets.  Although assignment of an identifier may or may not have occurred in the associated database, it should not be considered as specifically attached to the record at this point, unless otherwise stated in an explicit expression of the transaction   </para></summary>
-        public virtual Boolean ShouldSerializeSaveIndicationCd()
+        public virtual System.Boolean ShouldSerializeSaveIndicationCd()
         {
             if (_shouldSerializeSaveIndicationCd)
             {
@@ -200,10 +200,10 @@ namespace AcordXML_v0127
             set { _fileAttachmentInfo = value; }
         }
         private List<FileAttachmentInfo_Type> _fileAttachmentInfo;
-        private Boolean _shouldSerializeSaveIndicationCd;
-        private Boolean _shouldSerializeFormsRequestedCd;
-        private Boolean _shouldSerializeACORDStandardVersionCd;
-        private Boolean _shouldSerializeBroadLOBCd;
+        private System.Boolean _shouldSerializeSaveIndicationCd;
+        private System.Boolean _shouldSerializeFormsRequestedCd;
+        private System.Boolean _shouldSerializeACORDStandardVersionCd;
+        private System.Boolean _shouldSerializeBroadLOBCd;
 
         ///<summary />
         private static XmlSerializer SerializerXml
@@ -245,7 +245,7 @@ namespace AcordXML_v0127
         /// <param name="obj">Output AircraftPolicyFullImageReplaceReinstateRq_Type object</param>
         /// <param name="exception">output Exception value if deserialize failed</param>
         /// <exception cref="InvalidOperationException">An error occurred during serialization. The original exception is available using the System.Exception.InnerException property.</exception>
-        public static Boolean Deserialize(String input, out AircraftPolicyFullImageReplaceReinstateRq_Type obj, out System.Exception exception)
+        public static System.Boolean Deserialize(String input, out AircraftPolicyFullImageReplaceReinstateRq_Type obj, out System.Exception exception)
         {
             exception = null;
             obj = null;
@@ -261,7 +261,7 @@ namespace AcordXML_v0127
             }
         }
 
-        public static Boolean Deserialize(String input, out AircraftPolicyFullImageReplaceReinstateRq_Type obj)
+        public static System.Boolean Deserialize(String input, out AircraftPolicyFullImageReplaceReinstateRq_Type obj)
         {
             System.Exception exception = null;
             return Deserialize(input, out obj, out exception);
@@ -297,7 +297,7 @@ namespace AcordXML_v0127
         /// <param name="fileName">full path of outupt xml file</param>
         /// <param name="exception">output Exception value if failed</param>
         /// <exception cref="InvalidOperationException">An error occurred during serialization. The original exception is available using the System.Exception.InnerException property.</exception>
-        public virtual Boolean SaveToFile(String fileName, out System.Exception exception)
+        public virtual System.Boolean SaveToFile(String fileName, out System.Exception exception)
         {
             exception = null;
             try
@@ -338,7 +338,7 @@ namespace AcordXML_v0127
         /// <param name="obj">Output AircraftPolicyFullImageReplaceReinstateRq_Type object</param>
         /// <param name="exception">output Exception value if deserialize failed</param>
         /// <exception cref="InvalidOperationException">An error occurred during serialization. The original exception is available using the System.Exception.InnerException property.</exception>
-        public static Boolean LoadFromFile(String fileName, out AircraftPolicyFullImageReplaceReinstateRq_Type obj, out System.Exception exception)
+        public static System.Boolean LoadFromFile(String fileName, out AircraftPolicyFullImageReplaceReinstateRq_Type obj, out System.Exception exception)
         {
             exception = null;
             obj = null;
@@ -354,7 +354,7 @@ namespace AcordXML_v0127
             }
         }
 
-        public static Boolean LoadFromFile(String fileName, out AircraftPolicyFullImageReplaceReinstateRq_Type obj)
+        public static System.Boolean LoadFromFile(String fileName, out AircraftPolicyFullImageReplaceReinstateRq_Type obj)
         {
             System.Exception exception = null;
             return LoadFromFile(fileName, out obj, out exception);

@@ -45,7 +45,7 @@ namespace AcordXML_v0127
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 
         /// <summary><para xml:lang="en">Version of ACORD wich that particpant in the transaction has conformed to.</para></summary>
-        public virtual Boolean ShouldSerializeACORDStandardVersionCd()
+        public virtual System.Boolean ShouldSerializeACORDStandardVersionCd()
         {
             if (_shouldSerializeACORDStandardVersionCd)
             {
@@ -64,7 +64,7 @@ namespace AcordXML_v0127
         public Boolean AppetiteRequestInd { get; set; }
 
         /// <summary><para xml:lang="en">Intended (or indicated) appetite for the insurer.  Renamed from "RiskDecisionCd" in v1.3.4 (08/18/2016)</para></summary>
-        public virtual Boolean ShouldSerializeRiskAppetiteCd()
+        public virtual System.Boolean ShouldSerializeRiskAppetiteCd()
         {
             if (_shouldSerializeRiskAppetiteCd)
             {
@@ -79,7 +79,7 @@ namespace AcordXML_v0127
         public AppetiteType RiskAppetiteCd { get; set; }
 
         /// <summary><para xml:lang="en">If conditional or counter, forms that may be required for issue are listed here.   FormsRequested code may include amounts to be supported by specific form(s). </para></summary>
-        public virtual Boolean ShouldSerializeFormsRequestedCd()
+        public virtual System.Boolean ShouldSerializeFormsRequestedCd()
         {
             if (_shouldSerializeFormsRequestedCd)
             {
@@ -98,7 +98,7 @@ namespace AcordXML_v0127
         public URLType ResponseURL { get; set; }
 
         /// <summary><para xml:lang="en">Coded indication of the status of the record in the transaction. Note: This code conveys the disposition of the record in the transaction, excluding reference to insurer assets.   Although assignment of an identifier may or may not have occurred in the associated database, it should not be considered as specifically attached to the record at this point, unless otherwise stated in an explicit expression of the transaction</para></summary>
-        public virtual Boolean ShouldSerializeSaveIndicationCd()
+        public virtual System.Boolean ShouldSerializeSaveIndicationCd()
         {
             if (_shouldSerializeSaveIndicationCd)
             {
@@ -129,10 +129,10 @@ namespace AcordXML_v0127
             set { _conversionRate = value; }
         }
         private List<ConversionRate_Type> _conversionRate;
-        private Boolean _shouldSerializeSaveIndicationCd;
-        private Boolean _shouldSerializeFormsRequestedCd;
-        private Boolean _shouldSerializeRiskAppetiteCd;
-        private Boolean _shouldSerializeACORDStandardVersionCd;
+        private System.Boolean _shouldSerializeSaveIndicationCd;
+        private System.Boolean _shouldSerializeFormsRequestedCd;
+        private System.Boolean _shouldSerializeRiskAppetiteCd;
+        private System.Boolean _shouldSerializeACORDStandardVersionCd;
 
         ///<summary />
         private static XmlSerializer SerializerXml
@@ -174,7 +174,7 @@ namespace AcordXML_v0127
         /// <param name="obj">Output AircraftPolicyFullImageReplaceReinstateRs_Type object</param>
         /// <param name="exception">output Exception value if deserialize failed</param>
         /// <exception cref="InvalidOperationException">An error occurred during serialization. The original exception is available using the System.Exception.InnerException property.</exception>
-        public static Boolean Deserialize(String input, out AircraftPolicyFullImageReplaceReinstateRs_Type obj, out System.Exception exception)
+        public static System.Boolean Deserialize(String input, out AircraftPolicyFullImageReplaceReinstateRs_Type obj, out System.Exception exception)
         {
             exception = null;
             obj = null;
@@ -190,7 +190,7 @@ namespace AcordXML_v0127
             }
         }
 
-        public static Boolean Deserialize(String input, out AircraftPolicyFullImageReplaceReinstateRs_Type obj)
+        public static System.Boolean Deserialize(String input, out AircraftPolicyFullImageReplaceReinstateRs_Type obj)
         {
             System.Exception exception = null;
             return Deserialize(input, out obj, out exception);
@@ -226,7 +226,7 @@ namespace AcordXML_v0127
         /// <param name="fileName">full path of outupt xml file</param>
         /// <param name="exception">output Exception value if failed</param>
         /// <exception cref="InvalidOperationException">An error occurred during serialization. The original exception is available using the System.Exception.InnerException property.</exception>
-        public virtual Boolean SaveToFile(String fileName, out System.Exception exception)
+        public virtual System.Boolean SaveToFile(String fileName, out System.Exception exception)
         {
             exception = null;
             try
@@ -267,7 +267,7 @@ namespace AcordXML_v0127
         /// <param name="obj">Output AircraftPolicyFullImageReplaceReinstateRs_Type object</param>
         /// <param name="exception">output Exception value if deserialize failed</param>
         /// <exception cref="InvalidOperationException">An error occurred during serialization. The original exception is available using the System.Exception.InnerException property.</exception>
-        public static Boolean LoadFromFile(String fileName, out AircraftPolicyFullImageReplaceReinstateRs_Type obj, out System.Exception exception)
+        public static System.Boolean LoadFromFile(String fileName, out AircraftPolicyFullImageReplaceReinstateRs_Type obj, out System.Exception exception)
         {
             exception = null;
             obj = null;
@@ -283,7 +283,7 @@ namespace AcordXML_v0127
             }
         }
 
-        public static Boolean LoadFromFile(String fileName, out AircraftPolicyFullImageReplaceReinstateRs_Type obj)
+        public static System.Boolean LoadFromFile(String fileName, out AircraftPolicyFullImageReplaceReinstateRs_Type obj)
         {
             System.Exception exception = null;
             return LoadFromFile(fileName, out obj, out exception);

@@ -339,7 +339,7 @@ namespace AcordXML_v0127
 			}	 
 		}
 
-		public virtual Boolean ShouldSerializeBroadLOBCd() 
+		public virtual System.Boolean ShouldSerializeBroadLOBCd() 
 		{
 			if (_shouldSerializeBroadLOBCd)
 			{
@@ -348,7 +348,7 @@ namespace AcordXML_v0127
 			return BroadLOBCd != default(BroadLineBusiness); ;
 		}
 
-		public virtual Boolean ShouldSerializeACORDStandardVersionCd() 
+		public virtual System.Boolean ShouldSerializeACORDStandardVersionCd() 
 		{
 			if (_shouldSerializeACORDStandardVersionCd)
 			{
@@ -357,7 +357,7 @@ namespace AcordXML_v0127
 			return ACORDStandardVersionCd != default(ACORDStandardVersion); ;
 		}
 
-		public virtual Boolean ShouldSerializeFormsRequestedCd() 
+		public virtual System.Boolean ShouldSerializeFormsRequestedCd() 
 		{
 			if (_shouldSerializeFormsRequestedCd)
 			{
@@ -366,7 +366,7 @@ namespace AcordXML_v0127
 			return FormsRequestedCd != default(FormsRequested); ;
 		}
 
-		public virtual Boolean ShouldSerializeSaveIndicationCd() 
+		public virtual System.Boolean ShouldSerializeSaveIndicationCd() 
 		{
 			if (_shouldSerializeSaveIndicationCd)
 			{
@@ -442,7 +442,7 @@ namespace AcordXML_v0127
 			return ((AviationPkgPolicyUpdateRenewRq_Type) SerializerXml.Deserialize(s));
 		}
 
-		public virtual Boolean SaveToFile(string fileName, out System.Exception exception)
+		public virtual System.Boolean SaveToFile(string fileName, out System.Exception exception)
 		{
 			exception = null;
 			try

@@ -148,7 +148,7 @@ namespace AcordXML_v0127
 			}	 
 		}
 
-		public virtual Boolean ShouldSerializeACORDStandardVersionCd() 
+		public virtual System.Boolean ShouldSerializeACORDStandardVersionCd() 
 		{
 			if (_shouldSerializeACORDStandardVersionCd)
 			{
@@ -157,7 +157,7 @@ namespace AcordXML_v0127
 			return ACORDStandardVersionCd != default(ACORDStandardVersion); ;
 		}
 
-		public virtual Boolean ShouldSerializeRiskAppetiteCd() 
+		public virtual System.Boolean ShouldSerializeRiskAppetiteCd() 
 		{
 			if (_shouldSerializeRiskAppetiteCd)
 			{
@@ -166,7 +166,7 @@ namespace AcordXML_v0127
 			return RiskAppetiteCd != default(AppetiteType); ;
 		}
 
-		public virtual Boolean ShouldSerializeFormsRequestedCd() 
+		public virtual System.Boolean ShouldSerializeFormsRequestedCd() 
 		{
 			if (_shouldSerializeFormsRequestedCd)
 			{
@@ -175,7 +175,7 @@ namespace AcordXML_v0127
 			return FormsRequestedCd != default(FormsRequested); ;
 		}
 
-		public virtual Boolean ShouldSerializeSaveIndicationCd() 
+		public virtual System.Boolean ShouldSerializeSaveIndicationCd() 
 		{
 			if (_shouldSerializeSaveIndicationCd)
 			{
@@ -251,7 +251,7 @@ namespace AcordXML_v0127
 			return ((AviationPkgPolicyUpdateRenewRs_Type) SerializerXml.Deserialize(s));
 		}
 
-		public virtual Boolean SaveToFile(string fileName, out System.Exception exception)
+		public virtual System.Boolean SaveToFile(string fileName, out System.Exception exception)
 		{
 			exception = null;
 			try

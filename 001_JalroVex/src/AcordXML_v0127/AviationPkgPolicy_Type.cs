@@ -259,7 +259,7 @@ namespace AcordXML_v0127
 			return ((AviationPkgPolicy_Type) SerializerXml.Deserialize(s));
 		}
 
-		public virtual Boolean SaveToFile(string fileName, out System.Exception exception)
+		public virtual System.Boolean SaveToFile(string fileName, out System.Exception exception)
 		{
 			exception = null;
 			try

@@ -1,6 +1,3 @@
-using AcordXML_v0127.Converters;
-using AcordXML_v0127.Enums;
-using AcordXML_v0127.Validation;
 using System;
 using System.IO;
 using System.Linq;
@@ -34,11 +31,11 @@ namespace AcordXML_v0127
         
         private List<MsgStatus_Type> _msgStatus;
         
-        private AcordXML_v0127.Enums.BroadLineBusiness broadLOBCdField;
+        private BroadLineBusiness broadLOBCdField;
 
         private bool _shouldSerializeBroadLOBCd;
 
-        private AcordXML_v0127.Enums.ACORDStandardVersion aCORDStandardVersionCdField;
+        private ACORDStandardVersion aCORDStandardVersionCdField;
 
         private bool _shouldSerializeACORDStandardVersionCd;
 
@@ -58,7 +55,7 @@ namespace AcordXML_v0127
         
         private List<FileAttachmentInfo_Type> _fileAttachmentInfo;
 
-        private AcordXML_v0127.Enums.CycleBusinessPurpose businessPurposeTypeCdField;
+        private CycleBusinessPurpose businessPurposeTypeCdField;
 
         private bool _shouldSerializeBusinessPurposeTypeCd;
 
@@ -158,7 +155,7 @@ namespace AcordXML_v0127
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public AcordXML_v0127.Enums.BroadLineBusiness BroadLOBCd {
+        public BroadLineBusiness BroadLOBCd {
             get {
                 return this.broadLOBCdField;
             }
@@ -168,7 +165,7 @@ namespace AcordXML_v0127
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public AcordXML_v0127.Enums.ACORDStandardVersion ACORDStandardVersionCd {
+        public ACORDStandardVersion ACORDStandardVersionCd {
             get {
                 return this.aCORDStandardVersionCdField;
             }
@@ -276,7 +273,7 @@ namespace AcordXML_v0127
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=18)]
-        public AcordXML_v0127.Enums.CycleBusinessPurpose BusinessPurposeTypeCd {
+        public CycleBusinessPurpose BusinessPurposeTypeCd {
             get {
                 return this.businessPurposeTypeCdField;
             }

@@ -1,6 +1,3 @@
-using AcordXML_v0127.Converters;
-using AcordXML_v0127.Enums;
-using AcordXML_v0127.Validation;
 using System;
 using System.IO;
 using System.Linq;
@@ -32,11 +29,11 @@ namespace AcordXML_v0127
         
         private List<ConversionRate_Type> _conversionRate;
         
-        private AcordXML_v0127.Enums.BroadLineBusiness broadLOBCdField;
+        private BroadLineBusiness broadLOBCdField;
 
         private bool _shouldSerializeBroadLOBCd;
 
-        private AcordXML_v0127.Enums.ACORDStandardVersion aCORDStandardVersionCdField;
+        private ACORDStandardVersion aCORDStandardVersionCdField;
 
         private bool _shouldSerializeACORDStandardVersionCd;
 
@@ -64,7 +61,7 @@ namespace AcordXML_v0127
         
         private List<FileAttachmentInfo_Type> _fileAttachmentInfo;
 
-        private AcordXML_v0127.Enums.CycleBusinessPurpose businessPurposeTypeCdField;
+        private CycleBusinessPurpose businessPurposeTypeCdField;
 
         private bool _shouldSerializeBusinessPurposeTypeCd;
 
@@ -151,7 +148,7 @@ namespace AcordXML_v0127
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
-        public AcordXML_v0127.Enums.BroadLineBusiness BroadLOBCd {
+        public BroadLineBusiness BroadLOBCd {
             get {
                 return this.broadLOBCdField;
             }
@@ -161,7 +158,7 @@ namespace AcordXML_v0127
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public AcordXML_v0127.Enums.ACORDStandardVersion ACORDStandardVersionCd {
+        public ACORDStandardVersion ACORDStandardVersionCd {
             get {
                 return this.aCORDStandardVersionCdField;
             }
@@ -309,7 +306,7 @@ namespace AcordXML_v0127
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=21)]
-        public AcordXML_v0127.Enums.CycleBusinessPurpose BusinessPurposeTypeCd {
+        public CycleBusinessPurpose BusinessPurposeTypeCd {
             get {
                 return this.businessPurposeTypeCdField;
             }

@@ -86,24 +86,24 @@ namespace AcordXML_v0127
 			get;
 			set;
 		}
-		public virtual Boolean ShouldSerializeBroadLOBCd()
+		public virtual System.Boolean ShouldSerializeBroadLOBCd()
 		{
 			if (_shouldSerializeBroadLOBCd) return true;
 			return this.BroadLOBCd != default(BroadLineBusiness);
 		}
-		private Boolean _shouldSerializeBroadLOBCd = false;
+		private System.Boolean _shouldSerializeBroadLOBCd = false;
 		[ XmlElement( Order=9) ]
 		public ACORDStandardVersion ACORDStandardVersionCd
 		{
 			get;
 			set;
 		}
-		public virtual Boolean ShouldSerializeACORDStandardVersionCd()
+		public virtual System.Boolean ShouldSerializeACORDStandardVersionCd()
 		{
 			if (_shouldSerializeACORDStandardVersionCd) return true;
 			return this.ACORDStandardVersionCd != default(ACORDStandardVersion);
 		}
-		private Boolean _shouldSerializeACORDStandardVersionCd = false;
+		private System.Boolean _shouldSerializeACORDStandardVersionCd = false;
 		[ XmlElement( Order=10) ]
 		public System.Boolean PendManualProcessingInd
 		{
@@ -122,24 +122,24 @@ namespace AcordXML_v0127
 			get;
 			set;
 		}
-		public virtual Boolean ShouldSerializeFormsRequestedCd()
+		public virtual System.Boolean ShouldSerializeFormsRequestedCd()
 		{
 			if (_shouldSerializeFormsRequestedCd) return true;
 			return this.FormsRequestedCd != default(FormsRequested);
 		}
-		private Boolean _shouldSerializeFormsRequestedCd = false;
+		private System.Boolean _shouldSerializeFormsRequestedCd = false;
 		[ XmlElement( Order=13) ]
 		public SaveStatus SaveIndicationCd
 		{
 			get;
 			set;
 		}
-		public virtual Boolean ShouldSerializeSaveIndicationCd()
+		public virtual System.Boolean ShouldSerializeSaveIndicationCd()
 		{
 			if (_shouldSerializeSaveIndicationCd) return true;
 			return this.SaveIndicationCd != default(SaveStatus);
 		}
-		private Boolean _shouldSerializeSaveIndicationCd = false;
+		private System.Boolean _shouldSerializeSaveIndicationCd = false;
 		[ XmlElement( Order=14) ]
 		public ReinstateInfo_Type ReinstateInfo
 		{
@@ -325,7 +325,7 @@ namespace AcordXML_v0127
 		/// <param name="obj">Output BoilerMachineryPolicyFullImageUpdateReinstateRq_Type object</param>
 		/// <param name="exception">output Exception value if deserialize failed</param>
 		/// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
-		public static Boolean Deserialize(String input, out BoilerMachineryPolicyFullImageUpdateReinstateRq_Type obj, out System.Exception exception)
+		public static System.Boolean Deserialize(String input, out BoilerMachineryPolicyFullImageUpdateReinstateRq_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = default(BoilerMachineryPolicyFullImageUpdateReinstateRq_Type);
@@ -340,7 +340,7 @@ namespace AcordXML_v0127
 				return false;
 			}
 		}
-		public static Boolean Deserialize(String input, out BoilerMachineryPolicyFullImageUpdateReinstateRq_Type obj)
+		public static System.Boolean Deserialize(String input, out BoilerMachineryPolicyFullImageUpdateReinstateRq_Type obj)
 		{
 			System.Exception exception = null;
 			return Deserialize(input, out obj, out exception);
@@ -369,7 +369,7 @@ namespace AcordXML_v0127
 		/// <param name="fileName">full path of outupt xml file</param>
 		/// <param name="exception">output Exception value if failed</param>
 		/// <returns>true if can serialize and save into file; otherwise, false</returns>
-		public virtual Boolean SaveToFile(String fileName, out System.Exception exception)
+		public virtual System.Boolean SaveToFile(String fileName, out System.Exception exception)
 		{
 			exception = null;
 			try
@@ -407,7 +407,7 @@ namespace AcordXML_v0127
 		/// <param name="obj">Output BoilerMachineryPolicyFullImageUpdateReinstateRq_Type object</param>
 		/// <param name="exception">output Exception value if deserialize failed</param>
 		/// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
-		public static Boolean LoadFromFile(String fileName, out BoilerMachineryPolicyFullImageUpdateReinstateRq_Type obj, out System.Exception exception)
+		public static System.Boolean LoadFromFile(String fileName, out BoilerMachineryPolicyFullImageUpdateReinstateRq_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = default(BoilerMachineryPolicyFullImageUpdateReinstateRq_Type);
@@ -422,7 +422,7 @@ namespace AcordXML_v0127
 				return false;
 			}
 		}
-		public static Boolean LoadFromFile(String fileName, out BoilerMachineryPolicyFullImageUpdateReinstateRq_Type obj)
+		public static System.Boolean LoadFromFile(String fileName, out BoilerMachineryPolicyFullImageUpdateReinstateRq_Type obj)
 		{
 			System.Exception exception = null;
 			return LoadFromFile(fileName, out obj, out exception);

@@ -92,12 +92,12 @@ namespace AcordXML_v0127
 			get;
 			set;
 		}
-		public virtual Boolean ShouldSerializeACORDStandardVersionCd()
+		public virtual System.Boolean ShouldSerializeACORDStandardVersionCd()
 		{
 			if (_shouldSerializeACORDStandardVersionCd) return true;
 			return this.ACORDStandardVersionCd != default(ACORDStandardVersion);
 		}
-		private Boolean _shouldSerializeACORDStandardVersionCd = false;
+		private System.Boolean _shouldSerializeACORDStandardVersionCd = false;
 		[ XmlElement( Order=10) ]
 		public System.Boolean AppetiteRequestInd
 		{
@@ -110,24 +110,24 @@ namespace AcordXML_v0127
 			get;
 			set;
 		}
-		public virtual Boolean ShouldSerializeRiskAppetiteCd()
+		public virtual System.Boolean ShouldSerializeRiskAppetiteCd()
 		{
 			if (_shouldSerializeRiskAppetiteCd) return true;
 			return this.RiskAppetiteCd != default(AppetiteType);
 		}
-		private Boolean _shouldSerializeRiskAppetiteCd = false;
+		private System.Boolean _shouldSerializeRiskAppetiteCd = false;
 		[ XmlElement( Order=12) ]
 		public FormsRequested FormsRequestedCd
 		{
 			get;
 			set;
 		}
-		public virtual Boolean ShouldSerializeFormsRequestedCd()
+		public virtual System.Boolean ShouldSerializeFormsRequestedCd()
 		{
 			if (_shouldSerializeFormsRequestedCd) return true;
 			return this.FormsRequestedCd != default(FormsRequested);
 		}
-		private Boolean _shouldSerializeFormsRequestedCd = false;
+		private System.Boolean _shouldSerializeFormsRequestedCd = false;
 		[ XmlElement( Order=13) ]
 		public URLType ResponseURL
 		{
@@ -140,12 +140,12 @@ namespace AcordXML_v0127
 			get;
 			set;
 		}
-		public virtual Boolean ShouldSerializeSaveIndicationCd()
+		public virtual System.Boolean ShouldSerializeSaveIndicationCd()
 		{
 			if (_shouldSerializeSaveIndicationCd) return true;
 			return this.SaveIndicationCd != default(SaveStatus);
 		}
-		private Boolean _shouldSerializeSaveIndicationCd = false;
+		private System.Boolean _shouldSerializeSaveIndicationCd = false;
 		private List<CodeList_Type> _codeList;
 		private List<ConversionRate_Type> _conversionRate;
 		private static XmlSerializer _serializerXml;
@@ -193,7 +193,7 @@ namespace AcordXML_v0127
 		/// <param name="obj">Output BoilerMachineryPolicyFullImageUpdateReinstateRs_Type object</param>
 		/// <param name="exception">output Exception value if deserialize failed</param>
 		/// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
-		public static Boolean Deserialize(String input, out BoilerMachineryPolicyFullImageUpdateReinstateRs_Type obj, out System.Exception exception)
+		public static System.Boolean Deserialize(String input, out BoilerMachineryPolicyFullImageUpdateReinstateRs_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = default(BoilerMachineryPolicyFullImageUpdateReinstateRs_Type);
@@ -208,7 +208,7 @@ namespace AcordXML_v0127
 				return false;
 			}
 		}
-		public static Boolean Deserialize(String input, out BoilerMachineryPolicyFullImageUpdateReinstateRs_Type obj)
+		public static System.Boolean Deserialize(String input, out BoilerMachineryPolicyFullImageUpdateReinstateRs_Type obj)
 		{
 			System.Exception exception = null;
 			return Deserialize(input, out obj, out exception);
@@ -237,7 +237,7 @@ namespace AcordXML_v0127
 		/// <param name="fileName">full path of outupt xml file</param>
 		/// <param name="exception">output Exception value if failed</param>
 		/// <returns>true if can serialize and save into file; otherwise, false</returns>
-		public virtual Boolean SaveToFile(String fileName, out System.Exception exception)
+		public virtual System.Boolean SaveToFile(String fileName, out System.Exception exception)
 		{
 			exception = null;
 			try
@@ -275,7 +275,7 @@ namespace AcordXML_v0127
 		/// <param name="obj">Output BoilerMachineryPolicyFullImageUpdateReinstateRs_Type object</param>
 		/// <param name="exception">output Exception value if deserialize failed</param>
 		/// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
-		public static Boolean LoadFromFile(String fileName, out BoilerMachineryPolicyFullImageUpdateReinstateRs_Type obj, out System.Exception exception)
+		public static System.Boolean LoadFromFile(String fileName, out BoilerMachineryPolicyFullImageUpdateReinstateRs_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = default(BoilerMachineryPolicyFullImageUpdateReinstateRs_Type);
@@ -290,7 +290,7 @@ namespace AcordXML_v0127
 				return false;
 			}
 		}
-		public static Boolean LoadFromFile(String fileName, out BoilerMachineryPolicyFullImageUpdateReinstateRs_Type obj)
+		public static System.Boolean LoadFromFile(String fileName, out BoilerMachineryPolicyFullImageUpdateReinstateRs_Type obj)
 		{
 			System.Exception exception = null;
 			return LoadFromFile(fileName, out obj, out exception);

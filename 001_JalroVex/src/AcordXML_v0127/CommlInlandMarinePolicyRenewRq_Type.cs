@@ -498,7 +498,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static Boolean Deserialize(String input, out CommlInlandMarinePolicyRenewRq_Type obj, out System.Exception exception)
+		public static System.Boolean Deserialize(String input, out CommlInlandMarinePolicyRenewRq_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = null;
@@ -514,7 +514,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static Boolean Deserialize(String input, out CommlInlandMarinePolicyRenewRq_Type obj)
+		public static System.Boolean Deserialize(String input, out CommlInlandMarinePolicyRenewRq_Type obj)
 		{
 			System.Exception exception = null;
 			return Deserialize(input, out obj, out exception);
@@ -542,7 +542,7 @@ namespace AcordXML_v0127
 			return ((CommlInlandMarinePolicyRenewRq_Type)(SerializerXml.Deserialize(s)));
 		}
 
-		public virtual Boolean SaveToFile(string fileName, out System.Exception exception)
+		public virtual System.Boolean SaveToFile(string fileName, out System.Exception exception)
 		{
 			exception = null;
 			try
@@ -577,7 +577,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static Boolean LoadFromFile(string fileName, out CommlInlandMarinePolicyRenewRq_Type obj, out System.Exception exception)
+		public static System.Boolean LoadFromFile(string fileName, out CommlInlandMarinePolicyRenewRq_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = null;
@@ -593,7 +593,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static Boolean LoadFromFile(string fileName, out CommlInlandMarinePolicyRenewRq_Type obj)
+		public static System.Boolean LoadFromFile(string fileName, out CommlInlandMarinePolicyRenewRq_Type obj)
 		{
 			System.Exception exception = null;
 			return LoadFromFile(fileName, out obj, out exception);

@@ -528,7 +528,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static Boolean Deserialize(String input, out CommlInlandMarinePolicyRenewRs_Type obj, out System.Exception exception)
+		public static System.Boolean Deserialize(String input, out CommlInlandMarinePolicyRenewRs_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = null;
@@ -544,7 +544,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static Boolean Deserialize(String input, out CommlInlandMarinePolicyRenewRs_Type obj)
+		public static System.Boolean Deserialize(String input, out CommlInlandMarinePolicyRenewRs_Type obj)
 		{
 			System.Exception exception = null;
 			return Deserialize(input, out obj, out exception);
@@ -572,7 +572,7 @@ namespace AcordXML_v0127
 			return ((CommlInlandMarinePolicyRenewRs_Type)(SerializerXml.Deserialize(s)));
 		}
 
-		public virtual Boolean SaveToFile(string fileName, out System.Exception exception)
+		public virtual System.Boolean SaveToFile(string fileName, out System.Exception exception)
 		{
 			exception = null;
 			try
@@ -607,7 +607,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static Boolean LoadFromFile(string fileName, out CommlInlandMarinePolicyRenewRs_Type obj, out System.Exception exception)
+		public static System.Boolean LoadFromFile(string fileName, out CommlInlandMarinePolicyRenewRs_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = null;
@@ -623,7 +623,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static Boolean LoadFromFile(string fileName, out CommlInlandMarinePolicyRenewRs_Type obj)
+		public static System.Boolean LoadFromFile(string fileName, out CommlInlandMarinePolicyRenewRs_Type obj)
 		{
 			System.Exception exception = null;
 			return LoadFromFile(fileName, out obj, out exception);

@@ -280,7 +280,7 @@ namespace AcordXML_v0127
 			}
 		}
 		
-		public virtual Boolean ShouldSerializeBroadLOBCd()
+		public virtual System.Boolean ShouldSerializeBroadLOBCd()
 		{
 			if ((_shouldSerializeBroadLOBCd == true))
 			{
@@ -289,7 +289,7 @@ namespace AcordXML_v0127
 			return ((this.BroadLOBCd) != (BroadLineBusiness.EmptyEnum));
 		}
 		
-		public virtual Boolean ShouldSerializeACORDStandardVersionCd()
+		public virtual System.Boolean ShouldSerializeACORDStandardVersionCd()
 		{
 			if ((_shouldSerializeACORDStandardVersionCd == true))
 			{
@@ -298,7 +298,7 @@ namespace AcordXML_v0127
 			return ((this.ACORDStandardVersionCd) != (ACORDStandardVersion.EmptyEnum));
 		}
 		
-		public virtual Boolean ShouldSerializeFormsRequestedCd()
+		public virtual System.Boolean ShouldSerializeFormsRequestedCd()
 		{
 			if ((_shouldSerializeFormsRequestedCd == true))
 			{
@@ -307,7 +307,7 @@ namespace AcordXML_v0127
 			return ((this.FormsRequestedCd) != (FormsRequested.EmptyEnum));
 		}
 		
-		public virtual Boolean ShouldSerializeSaveIndicationCd()
+		public virtual System.Boolean ShouldSerializeSaveIndicationCd()
 		{
 			if ((_shouldSerializeSaveIndicationCd == true))
 			{
@@ -339,7 +339,7 @@ namespace AcordXML_v0127
 			}
 		}
 		
-		public static Boolean Deserialize(string input, out CommlPkgPolicyRenewRq_Type obj, out System.Exception exception)
+		public static System.Boolean Deserialize(string input, out CommlPkgPolicyRenewRq_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = default(CommlPkgPolicyRenewRq_Type);
@@ -353,7 +353,7 @@ namespace AcordXML_v0127
 			}
 		}
 		
-		public static Boolean Deserialize(string input, out CommlPkgPolicyRenewRq_Type obj)
+		public static System.Boolean Deserialize(string input, out CommlPkgPolicyRenewRq_Type obj)
 		{
 			System.Exception exception = null;
 			return Deserialize(input, out obj, out exception);
@@ -378,7 +378,7 @@ namespace AcordXML_v0127
 			return ((CommlPkgPolicyRenewRq_Type)(SerializerXml.Deserialize(s)));
 		}
 		
-		public virtual Boolean SaveToFile(string fileName, out System.Exception exception)
+		public virtual System.Boolean SaveToFile(string fileName, out System.Exception exception)
 		{
 			exception = null;
 			try {
@@ -408,7 +408,7 @@ namespace AcordXML_v0127
 			}
 		}
 		
-		public static Boolean LoadFromFile(string fileName, out CommlPkgPolicyRenewRq_Type obj, out System.Exception exception)
+		public static System.Boolean LoadFromFile(string fileName, out CommlPkgPolicyRenewRq_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = default(CommlPkgPolicyRenewRq_Type);
@@ -422,7 +422,7 @@ namespace AcordXML_v0127
 			}
 		}
 		
-		public static Boolean LoadFromFile(string fileName, out CommlPkgPolicyRenewRq_Type obj)
+		public static System.Boolean LoadFromFile(string fileName, out CommlPkgPolicyRenewRq_Type obj)
 		{
 			System.Exception exception = null;
 			return LoadFromFile(fileName, out obj, out exception);

@@ -294,7 +294,7 @@ namespace AcordXML_v0127
 			}
 		}
 		
-		public virtual Boolean ShouldSerializeACORDStandardVersionCd()
+		public virtual System.Boolean ShouldSerializeACORDStandardVersionCd()
 		{
 			if ((_shouldSerializeACORDStandardVersionCd == true))
 			{
@@ -303,7 +303,7 @@ namespace AcordXML_v0127
 			return ((this.ACORDStandardVersionCd) != (ACORDStandardVersion.EmptyEnum));
 		}
 		
-		public virtual Boolean ShouldSerializeRiskAppetiteCd()
+		public virtual System.Boolean ShouldSerializeRiskAppetiteCd()
 		{
 			if ((_shouldSerializeRiskAppetiteCd == true))
 			{
@@ -312,7 +312,7 @@ namespace AcordXML_v0127
 			return ((this.RiskAppetiteCd) != (AppetiteType.EmptyEnum));
 		}
 		
-		public virtual Boolean ShouldSerializeFormsRequestedCd()
+		public virtual System.Boolean ShouldSerializeFormsRequestedCd()
 		{
 			if ((_shouldSerializeFormsRequestedCd == true))
 			{
@@ -321,7 +321,7 @@ namespace AcordXML_v0127
 			return ((this.FormsRequestedCd) != (FormsRequested.EmptyEnum));
 		}
 		
-		public virtual Boolean ShouldSerializeSaveIndicationCd()
+		public virtual System.Boolean ShouldSerializeSaveIndicationCd()
 		{
 			if ((_shouldSerializeSaveIndicationCd == true))
 			{
@@ -353,7 +353,7 @@ namespace AcordXML_v0127
 			}
 		}
 		
-		public static Boolean Deserialize(string input, out CommlPkgPolicyRenewRs_Type obj, out System.Exception exception)
+		public static System.Boolean Deserialize(string input, out CommlPkgPolicyRenewRs_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = default(CommlPkgPolicyRenewRs_Type);
@@ -367,7 +367,7 @@ namespace AcordXML_v0127
 			}
 		}
 		
-		public static Boolean Deserialize(string input, out CommlPkgPolicyRenewRs_Type obj)
+		public static System.Boolean Deserialize(string input, out CommlPkgPolicyRenewRs_Type obj)
 		{
 			System.Exception exception = null;
 			return Deserialize(input, out obj, out exception);
@@ -392,7 +392,7 @@ namespace AcordXML_v0127
 			return ((CommlPkgPolicyRenewRs_Type)(SerializerXml.Deserialize(s)));
 		}
 		
-		public virtual Boolean SaveToFile(string fileName, out System.Exception exception)
+		public virtual System.Boolean SaveToFile(string fileName, out System.Exception exception)
 		{
 			exception = null;
 			try {
@@ -422,7 +422,7 @@ namespace AcordXML_v0127
 			}
 		}
 		
-		public static Boolean LoadFromFile(string fileName, out CommlPkgPolicyRenewRs_Type obj, out System.Exception exception)
+		public static System.Boolean LoadFromFile(string fileName, out CommlPkgPolicyRenewRs_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = default(CommlPkgPolicyRenewRs_Type);
@@ -436,7 +436,7 @@ namespace AcordXML_v0127
 			}
 		}
 		
-		public static Boolean LoadFromFile(string fileName, out CommlPkgPolicyRenewRs_Type obj)
+		public static System.Boolean LoadFromFile(string fileName, out CommlPkgPolicyRenewRs_Type obj)
 		{
 			System.Exception exception = null;
 			return LoadFromFile(fileName, out obj, out exception);

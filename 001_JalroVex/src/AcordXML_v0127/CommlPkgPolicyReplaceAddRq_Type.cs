@@ -494,7 +494,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public virtual Boolean ShouldSerializeBroadLOBCd()
+		public virtual System.Boolean ShouldSerializeBroadLOBCd()
 		{
 			if (_shouldSerializeBroadLOBCd) {
 				return true;
@@ -502,7 +502,7 @@ namespace AcordXML_v0127
 			return (BroadLOBCd != default(BroadLineBusiness));
 		}
 
-		public virtual Boolean ShouldSerializeACORDStandardVersionCd()
+		public virtual System.Boolean ShouldSerializeACORDStandardVersionCd()
 		{
 			if (_shouldSerializeACORDStandardVersionCd) {
 				return true;
@@ -510,7 +510,7 @@ namespace AcordXML_v0127
 			return (ACORDStandardVersionCd != default(ACORDStandardVersion));
 		}
 
-		public virtual Boolean ShouldSerializeFormsRequestedCd()
+		public virtual System.Boolean ShouldSerializeFormsRequestedCd()
 		{
 			if (_shouldSerializeFormsRequestedCd) {
 				return true;
@@ -518,7 +518,7 @@ namespace AcordXML_v0127
 			return (FormsRequestedCd != default(FormsRequested));
 		}
 
-		public virtual Boolean ShouldSerializeSaveIndicationCd()
+		public virtual System.Boolean ShouldSerializeSaveIndicationCd()
 		{
 			if (_shouldSerializeSaveIndicationCd) {
 				return true;
@@ -572,7 +572,7 @@ namespace AcordXML_v0127
 		/// <param name="input">string workflow markup to deserialize</param>
 		/// <param name="obj">Output CommlPkgPolicyReplaceAddRq_Type object</param>
 		/// <param name="exception">output Exception value if deserialize failed</param>
-		public static  Boolean Deserialize(string input, out CommlPkgPolicyReplaceAddRq_Type obj, out System.Exception exception)
+		public static  System.Boolean Deserialize(string input, out CommlPkgPolicyReplaceAddRq_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = null;
@@ -586,7 +586,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static  Boolean Deserialize(string input, out CommlPkgPolicyReplaceAddRq_Type obj)
+		public static  System.Boolean Deserialize(string input, out CommlPkgPolicyReplaceAddRq_Type obj)
 		{
 			System.Exception exception = null;
 			return Deserialize(input, out obj, out exception);
@@ -616,7 +616,7 @@ namespace AcordXML_v0127
 		/// <param name="fileName">full path of outupt xml file</param>
 		/// <param name="exception">output Exception value if failed</param>
 		/// <returns>true if can serialize and save into file; otherwise, false</returns>
-		public virtual Boolean SaveToFile(string fileName, out System.Exception exception)
+		public virtual System.Boolean SaveToFile(string fileName, out System.Exception exception)
 		{
 			exception = null;
 			try {
@@ -652,7 +652,7 @@ namespace AcordXML_v0127
 		/// <param name="obj">Output CommlPkgPolicyReplaceAddRq_Type object</param>
 		/// <param name="exception">output Exception value if deserialize failed</param>
 		/// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
-		public static  Boolean LoadFromFile(string fileName, out CommlPkgPolicyReplaceAddRq_Type obj, out System.Exception exception)
+		public static  System.Boolean LoadFromFile(string fileName, out CommlPkgPolicyReplaceAddRq_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = null;
@@ -666,7 +666,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static  Boolean LoadFromFile(string fileName, out CommlPkgPolicyReplaceAddRq_Type obj)
+		public static  System.Boolean LoadFromFile(string fileName, out CommlPkgPolicyReplaceAddRq_Type obj)
 		{
 			System.Exception exception = null;
 			return LoadFromFile(fileName, out obj, out exception);

@@ -165,7 +165,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public virtual Boolean ShouldSerializeACORDStandardVersionCd()
+		public virtual System.Boolean ShouldSerializeACORDStandardVersionCd()
 		{
 			if (_shouldSerializeACORDStandardVersionCd) {
 				return true;
@@ -173,7 +173,7 @@ namespace AcordXML_v0127
 			return (ACORDStandardVersionCd != default(ACORDStandardVersion));
 		}
 
-		public virtual Boolean ShouldSerializeRiskAppetiteCd()
+		public virtual System.Boolean ShouldSerializeRiskAppetiteCd()
 		{
 			if (_shouldSerializeRiskAppetiteCd) {
 				return true;
@@ -181,7 +181,7 @@ namespace AcordXML_v0127
 			return (RiskAppetiteCd != default(AppetiteType));
 		}
 
-		public virtual Boolean ShouldSerializeFormsRequestedCd()
+		public virtual System.Boolean ShouldSerializeFormsRequestedCd()
 		{
 			if (_shouldSerializeFormsRequestedCd) {
 				return true;
@@ -189,7 +189,7 @@ namespace AcordXML_v0127
 			return (FormsRequestedCd != default(FormsRequested));
 		}
 
-		public virtual Boolean ShouldSerializeSaveIndicationCd()
+		public virtual System.Boolean ShouldSerializeSaveIndicationCd()
 		{
 			if (_shouldSerializeSaveIndicationCd) {
 				return true;
@@ -243,7 +243,7 @@ namespace AcordXML_v0127
 		/// <param name="input">string workflow markup to deserialize</param>
 		/// <param name="obj">Output CommlPkgPolicyReplaceAddRs_Type object</param>
 		/// <param name="exception">output Exception value if deserialize failed</param>
-		public static  Boolean Deserialize(string input, out CommlPkgPolicyReplaceAddRs_Type obj, out System.Exception exception)
+		public static  System.Boolean Deserialize(string input, out CommlPkgPolicyReplaceAddRs_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = null;
@@ -257,7 +257,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static  Boolean Deserialize(string input, out CommlPkgPolicyReplaceAddRs_Type obj)
+		public static  System.Boolean Deserialize(string input, out CommlPkgPolicyReplaceAddRs_Type obj)
 		{
 			System.Exception exception = null;
 			return Deserialize(input, out obj, out exception);
@@ -287,7 +287,7 @@ namespace AcordXML_v0127
 		/// <param name="fileName">full path of outupt xml file</param>
 		/// <param name="exception">output Exception value if failed</param>
 		/// <returns>true if can serialize and save into file; otherwise, false</returns>
-		public virtual Boolean SaveToFile(string fileName, out System.Exception exception)
+		public virtual System.Boolean SaveToFile(string fileName, out System.Exception exception)
 		{
 			exception = null;
 			try {
@@ -323,7 +323,7 @@ namespace AcordXML_v0127
 		/// <param name="obj">Output CommlPkgPolicyReplaceAddRs_Type object</param>
 		/// <param name="exception">output Exception value if deserialize failed</param>
 		/// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
-		public static  Boolean LoadFromFile(string fileName, out CommlPkgPolicyReplaceAddRs_Type obj, out System.Exception exception)
+		public static  System.Boolean LoadFromFile(string fileName, out CommlPkgPolicyReplaceAddRs_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = null;
@@ -337,7 +337,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static  Boolean LoadFromFile(string fileName, out CommlPkgPolicyReplaceAddRs_Type obj)
+		public static  System.Boolean LoadFromFile(string fileName, out CommlPkgPolicyReplaceAddRs_Type obj)
 		{
 			System.Exception exception = null;
 			return LoadFromFile(fileName, out obj, out exception);

@@ -1,4 +1,3 @@
-using Acord;
 
 namespace AcordXML_v0127 {
 

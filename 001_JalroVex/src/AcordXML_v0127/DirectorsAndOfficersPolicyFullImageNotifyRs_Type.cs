@@ -97,14 +97,14 @@ namespace AcordXML_v0127
     [XmlElement(Order = 9)]
     public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
 
-    public virtual Boolean ShouldSerializeBroadLOBCd()
+    public virtual System.Boolean ShouldSerializeBroadLOBCd()
     {
       if (_shouldSerializeBroadLOBCd)
         return true;
       return BroadLOBCd != 0;
     }
 
-    public virtual Boolean ShouldSerializeACORDStandardVersionCd()
+    public virtual System.Boolean ShouldSerializeACORDStandardVersionCd()
     {
       if (_shouldSerializeACORDStandardVersionCd)
         return true;
@@ -214,7 +214,7 @@ namespace AcordXML_v0127
     [XmlElement(Order = 18)]
     public CycleBusinessPurpose BusinessPurposeTypeCd { get; set; }
 
-    public virtual Boolean ShouldSerializeBusinessPurposeTypeCd()
+    public virtual System.Boolean ShouldSerializeBusinessPurposeTypeCd()
     {
       if (_shouldSerializeBusinessPurposeTypeCd)
         return true;
@@ -262,7 +262,7 @@ namespace AcordXML_v0127
       }
     }
 
-    public static Boolean Deserialize(string input, out DirectorsAndOfficersPolicyFullImageNotifyRs_Type obj, out System.Exception exception)
+    public static System.Boolean Deserialize(string input, out DirectorsAndOfficersPolicyFullImageNotifyRs_Type obj, out System.Exception exception)
     {
       exception = null;
       obj = null;
@@ -278,7 +278,7 @@ namespace AcordXML_v0127
       }
     }
 
-    public static Boolean Deserialize(string input, out DirectorsAndOfficersPolicyFullImageNotifyRs_Type obj)
+    public static System.Boolean Deserialize(string input, out DirectorsAndOfficersPolicyFullImageNotifyRs_Type obj)
     {
       System.Exception exception = null;
       return Deserialize(input, out obj, out exception);
@@ -304,7 +304,7 @@ namespace AcordXML_v0127
       return ((DirectorsAndOfficersPolicyFullImageNotifyRs_Type)(SerializerXml.Deserialize(s)));
     }
 
-    public virtual Boolean SaveToFile(string fileName, out System.Exception exception)
+    public virtual System.Boolean SaveToFile(string fileName, out System.Exception exception)
     {
       exception = null;
       try
@@ -343,7 +343,7 @@ namespace AcordXML_v0127
     ///<param name="fileName">path of the XML file to deserialize</param>
     ///<param name="obj">Output DirectorsAndOfficersPolicyFullImageNotifyRs_Type object</param>
     ///<param name="exception">output Exception value if deserialize failed</param>
-    public static Boolean LoadFromFile(string fileName, out DirectorsAndOfficersPolicyFullImageNotifyRs_Type obj, out System.Exception exception)
+    public static System.Boolean LoadFromFile(string fileName, out DirectorsAndOfficersPolicyFullImageNotifyRs_Type obj, out System.Exception exception)
     {
       exception = null;
       obj = null;
@@ -359,7 +359,7 @@ namespace AcordXML_v0127
       }
     }
 
-    public static Boolean LoadFromFile(string fileName, out DirectorsAndOfficersPolicyFullImageNotifyRs_Type obj)
+    public static System.Boolean LoadFromFile(string fileName, out DirectorsAndOfficersPolicyFullImageNotifyRs_Type obj)
     {
       System.Exception exception = null;
       return LoadFromFile(fileName, out obj, out exception);

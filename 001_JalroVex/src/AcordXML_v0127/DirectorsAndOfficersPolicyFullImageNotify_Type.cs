@@ -80,14 +80,14 @@ namespace AcordXML_v0127
     [XmlElement(Order = 8)]
     public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
 
-    public virtual Boolean ShouldSerializeBroadLOBCd()
+    public virtual System.Boolean ShouldSerializeBroadLOBCd()
     {
       if (_shouldSerializeBroadLOBCd)
         return true;
       return BroadLOBCd != 0;
     }
 
-    public virtual Boolean ShouldSerializeACORDStandardVersionCd()
+    public virtual System.Boolean ShouldSerializeACORDStandardVersionCd()
     {
       if (_shouldSerializeACORDStandardVersionCd)
         return true;
@@ -205,7 +205,7 @@ namespace AcordXML_v0127
     [XmlElement(Order = 21)]
     public CycleBusinessPurpose BusinessPurposeTypeCd { get; set; }
 
-    public virtual Boolean ShouldSerializeBusinessPurposeTypeCd()
+    public virtual System.Boolean ShouldSerializeBusinessPurposeTypeCd()
     {
       if (_shouldSerializeBusinessPurposeTypeCd)
         return true;
@@ -253,7 +253,7 @@ namespace AcordXML_v0127
       }
     }
 
-    public static Boolean Deserialize(string input, out DirectorsAndOfficersPolicyFullImageNotify_Type obj, out System.Exception exception)
+    public static System.Boolean Deserialize(string input, out DirectorsAndOfficersPolicyFullImageNotify_Type obj, out System.Exception exception)
     {
       exception = null;
       obj = null;
@@ -269,7 +269,7 @@ namespace AcordXML_v0127
       }
     }
 
-    public static Boolean Deserialize(string input, out DirectorsAndOfficersPolicyFullImageNotify_Type obj)
+    public static System.Boolean Deserialize(string input, out DirectorsAndOfficersPolicyFullImageNotify_Type obj)
     {
       System.Exception exception = null;
       return Deserialize(input, out obj, out exception);
@@ -295,7 +295,7 @@ namespace AcordXML_v0127
       return ((DirectorsAndOfficersPolicyFullImageNotify_Type)(SerializerXml.Deserialize(s)));
     }
 
-    public virtual Boolean SaveToFile(string fileName, out System.Exception exception)
+    public virtual System.Boolean SaveToFile(string fileName, out System.Exception exception)
     {
       exception = null;
       try
@@ -334,7 +334,7 @@ namespace AcordXML_v0127
     ///<param name="fileName">path of the XML file to deserialize</param>
     ///<param name="obj">Output DirectorsAndOfficersPolicyFullImageNotify_Type object</param>
     ///<param name="exception">output Exception value if deserialize failed</param>
-    public static Boolean LoadFromFile(string fileName, out DirectorsAndOfficersPolicyFullImageNotify_Type obj, out System.Exception exception)
+    public static System.Boolean LoadFromFile(string fileName, out DirectorsAndOfficersPolicyFullImageNotify_Type obj, out System.Exception exception)
     {
       exception = null;
       obj = null;
@@ -350,7 +350,7 @@ namespace AcordXML_v0127
       }
     }
 
-    public static Boolean LoadFromFile(string fileName, out DirectorsAndOfficersPolicyFullImageNotify_Type obj)
+    public static System.Boolean LoadFromFile(string fileName, out DirectorsAndOfficersPolicyFullImageNotify_Type obj)
     {
       System.Exception exception = null;
       return LoadFromFile(fileName, out obj, out exception);

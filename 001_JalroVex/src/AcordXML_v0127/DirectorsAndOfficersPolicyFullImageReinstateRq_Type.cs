@@ -29,12 +29,12 @@ namespace AcordXML_v0127
 
 		private bool _shouldSerializeBroadLOBCd;
 
-		public virtual Boolean ShouldSerializeBroadLOBCd () {
+		public virtual System.Boolean ShouldSerializeBroadLOBCd () {
 			if (_shouldSerializeBroadLOBCd) return true;
 		    return BroadLOBCd != default(BroadLineBusiness);
 		}
 
-		public virtual Boolean ShouldSerializeACORDStandardVersionCd () {
+		public virtual System.Boolean ShouldSerializeACORDStandardVersionCd () {
 			if (_shouldSerializeACORDStandardVersionCd) return true;
 		    return ACORDStandardVersionCd != default(ACORDStandardVersion);
 		}

@@ -3,11 +3,7 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel;
-using FrameworkObject;
-using CustomLookupUtils;
 using System.Collections.Generic;
-using CommonUtilities;
-using KeyUtils;
 
 namespace AcordXML_v0127 {
 	/// <remarks/>

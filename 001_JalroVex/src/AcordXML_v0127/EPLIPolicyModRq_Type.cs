@@ -1,5 +1,4 @@
 using System;
-using Validation;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -8,7 +7,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Xml.Schema;
-using Common;
 
 namespace AcordXML_v0127
 {

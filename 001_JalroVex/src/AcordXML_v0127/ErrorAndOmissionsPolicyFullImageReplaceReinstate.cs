@@ -138,7 +138,7 @@ namespace AcordXML_v0127
         [XmlElement(Order = 8)]
         public BroadLineBusiness BroadLOBCd { get; set; }
 
-        public virtual Boolean ShouldSerializeBroadLOBCd() {
+        public virtual System.Boolean ShouldSerializeBroadLOBCd() {
 
             if (this._shouldSerializeBroadLOBCd) {
                 return true;
@@ -153,7 +153,7 @@ namespace AcordXML_v0127
         [XmlElement(Order = 9)]
         public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
 
-        public virtual Boolean ShouldSerializeACORDStandardVersionCd() {
+        public virtual System.Boolean ShouldSerializeACORDStandardVersionCd() {
 
             if (this._shouldSerializeACORDStandardVersionCd) {
                 return true;
@@ -182,7 +182,7 @@ namespace AcordXML_v0127
         [XmlElement(Order = 12)]
         public FormsRequested FormsRequestedCd { get; set; }
 
-        public virtual Boolean ShouldSerializeFormsRequestedCd() {
+        public virtual System.Boolean ShouldSerializeFormsRequestedCd() {
 
             if (this._shouldSerializeFormsRequestedCd) {
                 return true;
@@ -197,7 +197,7 @@ namespace AcordXML_v0127
         [XmlElement(Order = 13)]
         public SaveStatus SaveIndicationCd { get; set; }
 
-        public virtual Boolean ShouldSerializeSaveIndicationCd() {
+        public virtual System.Boolean ShouldSerializeSaveIndicationCd() {
 
             if (this._shouldSerializeSaveIndicationCd) {
                 return true;
@@ -403,7 +403,7 @@ namespace AcordXML_v0127
         /// <param name="obj">Output ErrorsAndOmissionsPolicyFullImageReplaceReinstateRq_Type object</param>
         /// <param name="exception">output Exception value if deserialize failed</param>
         /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
-        public static Boolean Deserialize(String input, out ErrorsAndOmissionsPolicyFullImageReplaceReinstateRq_Type obj, out System.Exception exception) {
+        public static System.Boolean Deserialize(String input, out ErrorsAndOmissionsPolicyFullImageReplaceReinstateRq_Type obj, out System.Exception exception) {
             exception = null;
             obj = null;
             try {
@@ -416,7 +416,7 @@ namespace AcordXML_v0127
             }
         }
 
-        public static Boolean Deserialize(String input, out ErrorsAndOmissionsPolicyFullImageReplaceReinstateRq_Type obj) {
+        public static System.Boolean Deserialize(String input, out ErrorsAndOmissionsPolicyFullImageReplaceReinstateRq_Type obj) {
             System.Exception exception = null;
             return Deserialize(input, out obj, out exception);
         }
@@ -444,7 +444,7 @@ namespace AcordXML_v0127
         /// <param name="fileName">full path of outupt xml file</param>
         /// <param name="exception">output Exception value if failed</param>
         /// <returns>true if can serialize and save into file; otherwise, false</returns>
-        public virtual Boolean SaveToFile(String fileName, out System.Exception exception) {
+        public virtual System.Boolean SaveToFile(String fileName, out System.Exception exception) {
             exception = null;
             try {
                 SaveToFile(fileName);
@@ -479,7 +479,7 @@ namespace AcordXML_v0127
         /// <param name="obj">Output ErrorsAndOmissionsPolicyFullImageReplaceReinstateRq_Type object</param>
         /// <param name="exception">output Exception value if deserialize failed</param>
         /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
-        public static Boolean LoadFromFile(String fileName, out ErrorsAndOmissionsPolicyFullImageReplaceReinstateRq_Type obj, out System.Exception exception) {
+        public static System.Boolean LoadFromFile(String fileName, out ErrorsAndOmissionsPolicyFullImageReplaceReinstateRq_Type obj, out System.Exception exception) {
             exception = null;
             obj = null;
             try {
@@ -492,7 +492,7 @@ namespace AcordXML_v0127
             }
         }
 
-        public static Boolean LoadFromFile(String fileName, out ErrorsAndOmissionsPolicyFullImageReplaceReinstateRq_Type obj) {
+        public static System.Boolean LoadFromFile(String fileName, out ErrorsAndOmissionsPolicyFullImageReplaceReinstateRq_Type obj) {
             System.Exception exception = null;
             return LoadFromFile(fileName, out obj, out exception);
         }
@@ -667,7 +667,7 @@ namespace AcordXML_v0127
         [XmlElement(Order = 9)]
         public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
 
-        public virtual Boolean ShouldSerializeACORDStandardVersionCd() {
+        public virtual System.Boolean ShouldSerializeACORDStandardVersionCd() {
 
             if (this._shouldSerializeACORDStandardVersionCd) {
                 return true;
@@ -689,7 +689,7 @@ namespace AcordXML_v0127
         [XmlElement(Order = 11)]
         public AppetiteType RiskAppetiteCd { get; set; }
 
-        public virtual Boolean ShouldSerializeRiskAppetiteCd() {
+        public virtual System.Boolean ShouldSerializeRiskAppetiteCd() {
 
             if (this._shouldSerializeRiskAppetiteCd) {
                 return true;
@@ -704,7 +704,7 @@ namespace AcordXML_v0127
         [XmlElement(Order = 12)]
         public FormsRequested FormsRequestedCd { get; set; }
 
-        public virtual Boolean ShouldSerializeFormsRequestedCd() {
+        public virtual System.Boolean ShouldSerializeFormsRequestedCd() {
 
             if (this._shouldSerializeFormsRequestedCd) {
                 return true;
@@ -727,7 +727,7 @@ namespace AcordXML_v0127
         [XmlElement(Order = 14)]
         public SaveStatus SaveIndicationCd { get; set; }
 
-        public virtual Boolean ShouldSerializeSaveIndicationCd() {
+        public virtual System.Boolean ShouldSerializeSaveIndicationCd() {
 
             if (this._shouldSerializeSaveIndicationCd) {
                 return true;
@@ -773,7 +773,7 @@ namespace AcordXML_v0127
         /// <param name="obj">Output ErrorsAndOmissionsPolicyFullImageReplaceReinstateRs_Type object</param>
         /// <param name="exception">output Exception value if deserialize failed</param>
         /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
-        public static Boolean Deserialize(String input, out ErrorsAndOmissionsPolicyFullImageReplaceReinstateRs_Type obj, out System.Exception exception) {
+        public static System.Boolean Deserialize(String input, out ErrorsAndOmissionsPolicyFullImageReplaceReinstateRs_Type obj, out System.Exception exception) {
             exception = null;
             obj = null;
             try {
@@ -786,7 +786,7 @@ namespace AcordXML_v0127
             }
         }
 
-        public static Boolean Deserialize(String input, out ErrorsAndOmissionsPolicyFullImageReplaceReinstateRs_Type obj) {
+        public static System.Boolean Deserialize(String input, out ErrorsAndOmissionsPolicyFullImageReplaceReinstateRs_Type obj) {
             System.Exception exception = null;
             return Deserialize(input, out obj, out exception);
         }
@@ -814,7 +814,7 @@ namespace AcordXML_v0127
         /// <param name="fileName">full path of outupt xml file</param>
         /// <param name="exception">output Exception value if failed</param>
         /// <returns>true if can serialize and save into file; otherwise, false</returns>
-        public virtual Boolean SaveToFile(String fileName, out System.Exception exception) {
+        public virtual System.Boolean SaveToFile(String fileName, out System.Exception exception) {
             exception = null;
             try {
                 SaveToFile(fileName);
@@ -849,7 +849,7 @@ namespace AcordXML_v0127
         /// <param name="obj">Output ErrorsAndOmissionsPolicyFullImageReplaceReinstateRs_Type object</param>
         /// <param name="exception">output Exception value if deserialize failed</param>
         /// <returns>true if this XmlSerializer can deserialize the object; otherwise, false</returns>
-        public static Boolean LoadFromFile(String fileName, out ErrorsAndOmissionsPolicyFullImageReplaceReinstateRs_Type obj, out System.Exception exception) {
+        public static System.Boolean LoadFromFile(String fileName, out ErrorsAndOmissionsPolicyFullImageReplaceReinstateRs_Type obj, out System.Exception exception) {
             exception = null;
             obj = null;
             try {
@@ -862,7 +862,7 @@ namespace AcordXML_v0127
             }
         }
 
-        public static Boolean LoadFromFile(String fileName, out ErrorsAndOmissionsPolicyFullImageReplaceReinstateRs_Type obj) {
+        public static System.Boolean LoadFromFile(String fileName, out ErrorsAndOmissionsPolicyFullImageReplaceReinstateRs_Type obj) {
             System.Exception exception = null;
             return LoadFromFile(fileName, out obj, out exception);
         }

@@ -34,9 +34,9 @@ namespace AcordXML_v0127
         
         private bool _shouldSerializeACORDStandardVersionCd = false;
         
-        private bool? pendManualProcessingIndField;
+        private Boolean pendManualProcessingIndField;
         
-        private bool? appetiteRequestIndField;
+        private Boolean appetiteRequestIndField;
         
         private FormsRequested? formsRequestedCdField;
         

@@ -31,7 +31,7 @@ namespace AcordXML_v0127
         
         private bool _shouldSerializeACORDStandardVersionCd = false;
         
-        private bool? appetiteRequestIndField;
+        private Boolean appetiteRequestIndField;
         
         private AppetiteType? riskAppetiteCdField;
         

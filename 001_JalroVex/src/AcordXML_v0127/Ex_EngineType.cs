@@ -15,6 +15,17 @@ public enum EngineType {
     N,
     TD,
     TG,
+    // Names the rater builders use: each is the code member it stands for.
+    [System.Xml.Serialization.XmlEnumAttribute("D")]
+    Diesel = D,
+    [System.Xml.Serialization.XmlEnumAttribute("E")]
+    Electric = E,
+    [System.Xml.Serialization.XmlEnumAttribute("G")]
+    Gasoline = G,
+    [System.Xml.Serialization.XmlEnumAttribute("H")]
+    Hybrid = H,
+    [System.Xml.Serialization.XmlEnumAttribute("N")]
+    Natural = N,
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]

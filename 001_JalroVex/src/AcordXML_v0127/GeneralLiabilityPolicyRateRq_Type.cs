@@ -32,8 +32,8 @@ namespace AcordXML_v0127
 		private AssignedIdentifier rentaDexEditVersionAppliedField;
 		private BroadLineBusiness broadLOBCdField;
 		private ACORDStandardVersion aCORDStandardVersionCdField;
-		private bool pendManualProcessingIndField;
-		private bool appetiteRequestIndField;
+		private Boolean pendManualProcessingIndField;
+		private Boolean appetiteRequestIndField;
 		private FormsRequested formsRequestedCdField;
 		private SaveStatus saveIndicationCdField;
 		private URLType responseURLField;

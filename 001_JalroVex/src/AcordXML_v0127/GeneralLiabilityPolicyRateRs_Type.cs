@@ -32,7 +32,7 @@ namespace AcordXML_v0127
 		private MsgStatus_Type msgStatusField;
 		private AssignedIdentifier rentaDexEditVersionAppliedField;
 		private ACORDStandardVersion aCORDStandardVersionCdField;
-		private bool appetiteRequestIndField;
+		private Boolean appetiteRequestIndField;
 		private AppetiteType riskAppetiteCdField;
 		private FormsRequested formsRequestedCdField;
 		private URLType responseURLField;

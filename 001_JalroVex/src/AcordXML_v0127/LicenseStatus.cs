@@ -33,5 +33,9 @@ namespace AcordXML_v0127
 
         /// <remarks/>
         Temporary,
+
+        // Names the rater builders use: each is the code member it stands for.
+        [System.Xml.Serialization.XmlEnumAttribute("Active")]
+        Valid = Active,
     }
 }

@@ -399,5 +399,21 @@ namespace AcordXML_v0127
 
         /// <remarks/>
         YourPremises,
+
+        // Names the rater builders use: each is the code member it stands for.
+        [System.Xml.Serialization.XmlEnumAttribute("PerAcc")]
+        Code76 = PerAcc,
+
+        [System.Xml.Serialization.XmlEnumAttribute("PerDay")]
+        Code79 = PerDay,
+
+        [System.Xml.Serialization.XmlEnumAttribute("PerOcc")]
+        Code83 = PerOcc,
+
+        [System.Xml.Serialization.XmlEnumAttribute("PerPerson")]
+        Code86 = PerPerson,
+
+        [System.Xml.Serialization.XmlEnumAttribute("TotalCov")]
+        Code120 = TotalCov,
     }
 }

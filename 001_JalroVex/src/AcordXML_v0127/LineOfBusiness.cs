@@ -330,5 +330,12 @@ namespace AcordXML_v0127
 
         /// <remarks/>
         YACHT,
+
+        // Names the rater builders use: each is the code member it stands for.
+        [System.Xml.Serialization.XmlEnumAttribute("AUTOP")]
+        PersNonOwnerPolicyType = AUTOP,
+
+        [System.Xml.Serialization.XmlEnumAttribute("AUTOB")]
+        PersAutoGenericPolicyType = AUTOB,
     }
 }

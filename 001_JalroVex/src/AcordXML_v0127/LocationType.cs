@@ -84,5 +84,8 @@ namespace AcordXML_v0127
 
         /// <remarks/>
         UI,
+
+        // Names the ShouldSerialize methods compare against: each is the unset default.
+        NA = CM,
     }
 }

@@ -35,5 +35,8 @@ namespace AcordXML_v0127
         THREE,
 
         TRILEVEL,
+
+        // Names the ShouldSerialize methods compare against: each is the unset default.
+        NoEntry = Item1,
     }
 }

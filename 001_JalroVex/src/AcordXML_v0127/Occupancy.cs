@@ -17,5 +17,8 @@ namespace AcordXML_v0127
         OTRES,
 
         SGLFM,
+
+        // Names the ShouldSerialize methods compare against: each is the unset default.
+        NoEntry = MULFM,
     }
 }

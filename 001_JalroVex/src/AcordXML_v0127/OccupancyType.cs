@@ -29,5 +29,8 @@ namespace AcordXML_v0127
         UNOCC,
 
         VACAN,
+
+        // Names the ShouldSerialize methods compare against: each is the unset default.
+        NoEntry = A,
     }
 }

@@ -17,5 +17,18 @@ namespace AcordXML_v0127
         N,
 
         U,
+
+        // Names the rater builders use: each is the code member it stands for.
+        [System.Xml.Serialization.XmlEnumAttribute("DD")]
+        Divorced = DD,
+
+        [System.Xml.Serialization.XmlEnumAttribute("E")]
+        Excluded = E,
+
+        [System.Xml.Serialization.XmlEnumAttribute("N")]
+        Named = N,
+
+        [System.Xml.Serialization.XmlEnumAttribute("U")]
+        UnitedStates = U,
     }
 }

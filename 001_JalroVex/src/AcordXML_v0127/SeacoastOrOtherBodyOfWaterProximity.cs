@@ -11,5 +11,7 @@ namespace AcordXML_v0127 {
         S,
         TidalWater,
         U,
+        // Names the ShouldSerialize methods compare against: each is the unset default.
+        UNKN = BCH,
     }
 }

@@ -18,5 +18,16 @@ namespace AcordXML_v0127
         INMDT,
         P,
         S,
+        // Names the rater builders use: each is the code member it stands for.
+        [System.Xml.Serialization.XmlEnumAttribute("BASIC")]
+        Basic = BASIC,
+        [System.Xml.Serialization.XmlEnumAttribute("H")]
+        High = H,
+        [System.Xml.Serialization.XmlEnumAttribute("INMDT")]
+        Impair = INMDT,
+        [System.Xml.Serialization.XmlEnumAttribute("P")]
+        Performance = P,
+        [System.Xml.Serialization.XmlEnumAttribute("S")]
+        Superior = S,
     }
 }

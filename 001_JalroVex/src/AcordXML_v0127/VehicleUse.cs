@@ -34,5 +34,28 @@ namespace AcordXML_v0127
         SR,
         VE,
         VO,
+        // Names the rater builders use: each is the code member it stands for.
+        [System.Xml.Serialization.XmlEnumAttribute("DU")]
+        Driver = DU,
+        [System.Xml.Serialization.XmlEnumAttribute("BU")]
+        Business = BU,
+        [System.Xml.Serialization.XmlEnumAttribute("COM")]
+        Commute = COM,
+        [System.Xml.Serialization.XmlEnumAttribute("PL")]
+        Pleasure = PL,
+        [System.Xml.Serialization.XmlEnumAttribute("FM")]
+        Plan = FM,
+        [System.Xml.Serialization.XmlEnumAttribute("CM")]
+        Bus = CM,
+        [System.Xml.Serialization.XmlEnumAttribute("OT")]
+        Other = OT,
+        [System.Xml.Serialization.XmlEnumAttribute("PS")]
+        OtherOwnerPersonal = PS,
+        [System.Xml.Serialization.XmlEnumAttribute("FH")]
+        ffirm = FH,
+        [System.Xml.Serialization.XmlEnumAttribute("S")]
+        Part = S,
+        [System.Xml.Serialization.XmlEnumAttribute("DW")]
+        FullcTime = DW,
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using Common;
 namespace AcordXML_v0127
 {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
@@ -76,16 +75,16 @@ namespace AcordXML_v0127
         public System.DateTime TransactionEffectiveDt { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
-        public CommonEnums.OpenEnum CurCd { get; set; }
+        public OpenEnum CurCd { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
-        public CommonEnums.AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
+        public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public CommonEnums.BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public CommonEnums.ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public Boolean PendManualProcessingInd { get; set; }
@@ -94,10 +93,10 @@ namespace AcordXML_v0127
         public Boolean AppetiteRequestInd { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public CommonEnums.FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public CommonEnums.SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute("Producer", Order=14)]
         public System.Collections.Generic.List<Producer_Type> Producer {
@@ -187,28 +186,28 @@ namespace AcordXML_v0127
             if ((this._shouldSerializeBroadLOBCd == true)) {
                 return true;
             }
-            return (this.BroadLOBCd != CommonEnums.BroadLineBusiness.Item0);
+            return (this.BroadLOBCd != BroadLineBusiness.Item0);
         }
         
         public virtual bool ShouldSerializeACORDStandardVersionCd() {
             if ((this._shouldSerializeACORDStandardVersionCd == true)) {
                 return true;
             }
-            return (this.ACORDStandardVersionCd != CommonEnums.ACORDStandardVersion.Item0);
+            return (this.ACORDStandardVersionCd != ACORDStandardVersion.Item0);
         }
         
         public virtual bool ShouldSerializeFormsRequestedCd() {
             if ((this._shouldSerializeFormsRequestedCd == true)) {
                 return true;
             }
-            return (this.FormsRequestedCd != CommonEnums.FormsRequested.Item0);
+            return (this.FormsRequestedCd != FormsRequested.Item0);
         }
         
         public virtual bool ShouldSerializeSaveIndicationCd() {
             if ((this._shouldSerializeSaveIndicationCd == true)) {
                 return true;
             }
-            return (this.SaveIndicationCd != CommonEnums.SaveStatus.Item0);
+            return (this.SaveIndicationCd != SaveStatus.Item0);
         }
         
         private static System.Xml.Serialization.XmlSerializer SerializerXml {

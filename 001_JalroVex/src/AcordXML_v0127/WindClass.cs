@@ -16,5 +16,7 @@ namespace AcordXML_v0127
         OT,
         SWR,
         WR,
+        // Names the ShouldSerialize methods compare against: each is the unset default.
+        UNKN = OT,
     }
 }

@@ -183,7 +183,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static Boolean Deserialize(String input, out WorkCompPolicyReissueRs_Type obj, out System.Exception exception)
+		public static System.Boolean Deserialize(String input, out WorkCompPolicyReissueRs_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = null;
@@ -199,7 +199,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static Boolean Deserialize(String input, out WorkCompPolicyReissueRs_Type obj)
+		public static System.Boolean Deserialize(String input, out WorkCompPolicyReissueRs_Type obj)
 		{
 			System.Exception exception = null;
 			return Deserialize(input, out obj, out exception);
@@ -224,7 +224,7 @@ namespace AcordXML_v0127
 			return ((WorkCompPolicyReissueRs_Type)(SerializerXml.Deserialize(s)));
 		}
 
-		public virtual Boolean SaveToFile(String fileName, out System.Exception exception)
+		public virtual System.Boolean SaveToFile(String fileName, out System.Exception exception)
 		{
 			exception = null;
 			try
@@ -256,7 +256,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static Boolean LoadFromFile(String fileName, out WorkCompPolicyReissueRs_Type obj, out System.Exception exception)
+		public static System.Boolean LoadFromFile(String fileName, out WorkCompPolicyReissueRs_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = null;
@@ -272,7 +272,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static Boolean LoadFromFile(String fileName, out WorkCompPolicyReissueRs_Type obj)
+		public static System.Boolean LoadFromFile(String fileName, out WorkCompPolicyReissueRs_Type obj)
 		{
 			System.Exception exception = null;
 			return LoadFromFile(fileName, out obj, out exception);

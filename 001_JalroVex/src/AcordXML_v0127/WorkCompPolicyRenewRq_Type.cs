@@ -175,7 +175,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static Boolean Deserialize(String input, out WorkCompPolicyRenewRq_Type obj, out System.Exception exception)
+		public static System.Boolean Deserialize(String input, out WorkCompPolicyRenewRq_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = null;
@@ -191,7 +191,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static Boolean Deserialize(String input, out WorkCompPolicyRenewRq_Type obj)
+		public static System.Boolean Deserialize(String input, out WorkCompPolicyRenewRq_Type obj)
 		{
 			System.Exception exception = null;
 			return Deserialize(input, out obj, out exception);
@@ -216,7 +216,7 @@ namespace AcordXML_v0127
 			return ((WorkCompPolicyRenewRq_Type)(SerializerXml.Deserialize(s)));
 		}
 
-		public virtual Boolean SaveToFile(String fileName, out System.Exception exception)
+		public virtual System.Boolean SaveToFile(String fileName, out System.Exception exception)
 		{
 			exception = null;
 			try
@@ -248,7 +248,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static Boolean LoadFromFile(String fileName, out WorkCompPolicyRenewRq_Type obj, out System.Exception exception)
+		public static System.Boolean LoadFromFile(String fileName, out WorkCompPolicyRenewRq_Type obj, out System.Exception exception)
 		{
 			exception = null;
 			obj = null;
@@ -264,7 +264,7 @@ namespace AcordXML_v0127
 			}
 		}
 
-		public static Boolean LoadFromFile(String fileName, out WorkCompPolicyRenewRq_Type obj)
+		public static System.Boolean LoadFromFile(String fileName, out WorkCompPolicyRenewRq_Type obj)
 		{
 			System.Exception exception = null;
 			return LoadFromFile(fileName, out obj, out exception);

@@ -1,0 +1,16 @@
+namespace AcordXML
+{
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    public class DriverUse
+    {
+        [XmlText()]
+        public string Value { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace AcordXML
+{
+    using System;
+    using System.Xml.Serialization;
+
+    [Serializable()]
+    [XmlRoot(Namespace="", IsNullable=false)]
+    public enum PartyTypeContentBase_Type
+    {
+        Organization,
+
+        Person,
+    }
+}

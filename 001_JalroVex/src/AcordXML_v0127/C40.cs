@@ -1,0 +1,17 @@
+namespace AcordXML_v0127
+{
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    public class C40
+    {
+        [XmlText()]
+        public string Value { get; set; }
+    }
+}

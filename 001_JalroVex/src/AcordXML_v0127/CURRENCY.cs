@@ -1,0 +1,20 @@
+namespace AcordXML_v0127
+{
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    public class CURRENCY
+    {
+        [XmlElement(Order=0)]
+        public Decimal Amt { get; set; }
+
+        [XmlElement(Order=1)]
+        public OpenEnum CurCd { get; set; }
+    }
+}

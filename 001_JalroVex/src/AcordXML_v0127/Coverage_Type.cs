@@ -1,0 +1,18 @@
+namespace AcordXML_v0127
+{
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [XmlRoot("Coverage", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class Coverage_Type : PCCOVERAGE_NoID
+    {
+        [XmlAttribute(DataType="ID", AttributeName="id")]
+        public string Id { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+namespace AcordXML_v0127
+{
+    using System;
+    using System.Xml.Serialization;
+
+    [Serializable()]
+    [XmlType(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    public enum DeductibleType
+    {
+        Item0,
+
+        [XmlEnum("FT")]
+        Code7,
+
+        [XmlEnum("PC")]
+        Code16,
+    }
+}

@@ -1,0 +1,21 @@
+namespace AcordXML_v0127
+{
+    using System;
+    using System.Xml.Serialization;
+
+    [Serializable()]
+    [XmlType(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    public enum DefensiveDriverIndicator
+    {
+        Item0,
+
+        [XmlEnum("A")]
+        Accident,
+
+        [XmlEnum("N")]
+        No,
+
+        [XmlEnum("Y")]
+        Yes,
+    }
+}

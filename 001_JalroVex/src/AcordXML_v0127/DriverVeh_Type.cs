@@ -1,0 +1,32 @@
+namespace AcordXML_v0127
+{
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
+    [XmlRoot("DriverVeh", Namespace="http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/", IsNullable=false)]
+    public class DriverVeh_Type
+    {
+        [XmlAttribute(DataType="IDREF", AttributeName="DriverRef")]
+        public string DriverRef { get; set; }
+
+        [XmlAttribute(DataType="IDREF", AttributeName="VehRef")]
+        public string VehRef { get; set; }
+
+        [XmlElement(Order=0)]
+        public PercentLong UsePct { get; set; }
+
+        [XmlElement(Order=1)]
+        public DriverUse DriverUseCd { get; set; }
+
+        public virtual bool ShouldSerializeDriverUseCd()
+        {
+            return (this.DriverUseCd != default(DriverUse));
+        }
+    }
+}
