@@ -1,4 +1,3 @@
 using System.Xml.Schema;
 using System.Runtime.CompilerServices;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.XPath;

@@ -74,7 +74,7 @@ namespace JalroVex
 
 		{
 
-			Registration.iRegistrationIndicator = XmlRegistration.NotRegistered;
+			Registration.iRegistrationIndicator = 0;
 
 			m_Id = "";
 
@@ -375,7 +375,7 @@ namespace JalroVex
 
 		{
 
-			Registration.iRegistrationIndicator = XmlRegistration.NotRegistered;
+			Registration.iRegistrationIndicator = 0;
 
 			m_Id = "";
 

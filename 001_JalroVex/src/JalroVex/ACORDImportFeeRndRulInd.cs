@@ -25,7 +25,7 @@ namespace JalroVex
 		/// </summary>
 		public override IOpenEnum CreateNew()
 		{
-			IOpenEnum o = new ACORDImportFeeRndRulInd();
+			ACORDImportFeeRndRulInd o = new ACORDImportFeeRndRulInd();
 			o.Enum = Enum;
 			return o;
         }

@@ -24,7 +24,7 @@ namespace JalroVex
 		/// </summary>
 		public override IOpenEnum CreateNew()
 		{
-			IOpenEnum o = new ACORDLocalityRating();
+			ACORDLocalityRating o = new ACORDLocalityRating();
 			o.Enum = Enum;
 			return o;
         }

@@ -5,9 +5,6 @@ namespace JalroVex
 
    using LiquidTechnologies.Runtime.Net40;
    using LiquidTechnologies.Runtime.Net40.Conversions;
-   using LiquidTechnologies.Runtime.Net40.SchemaModel;
-   using LiquidTechnologies.Runtime.Net40.Schema;
-   using LiquidTechnologies.Runtime.Net40.Facets;
 
    /// <summary>
    /// This is a coded element that accepts open-enumeration values through IOpenEnum, with optional

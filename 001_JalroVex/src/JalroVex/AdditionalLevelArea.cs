@@ -3,8 +3,6 @@ namespace JalroVex
 	using System;
 	using LiquidTechnologies.Runtime.Net40;
 	using LiquidTechnologies.Runtime.Net40.Conversions;
-	using LiquidTechnologies.Runtime.Net40.XPath;
-	using LiquidTechnologies.Runtime.Net40.XPathCore;
 
 
 	/// <summary>

@@ -1,8 +1,6 @@
 using System.Runtime;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Converters;
-using LiquidTechnologies.Runtime.Net40.Facets;
 
 namespace JalroVex
 {

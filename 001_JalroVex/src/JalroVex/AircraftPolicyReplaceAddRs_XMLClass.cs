@@ -148,7 +148,7 @@ namespace JalroVex
         // Whitespace is collapsed before the restriction check, so a value padded with spaces is
         // tested and stored in its trimmed form.
         value = WhitespaceUtils.Collapse(value);
-        CheckElementRestriction(ElementInfo_xRqUID, value);
+        CheckElementRestriction(0, value);
         m_RqUID = value;
       }
     }

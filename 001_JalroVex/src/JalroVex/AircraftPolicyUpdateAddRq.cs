@@ -230,7 +230,7 @@ public class AircraftPolicyUpdateAddRq  : XmlCommonBase {
      set 
      { 
         value = WhitespaceUtils.Collapse(value);
-        CheckElementRestriction((int) XmlRestrictionType.maxLength, value);
+        CheckElementRestriction(0, value);
         m_RqUID = value;
      }
   }

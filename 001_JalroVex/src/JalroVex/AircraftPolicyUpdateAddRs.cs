@@ -180,7 +180,7 @@ public class AircraftPolicyUpdateAddRs : XmlCommonBase
       { 
          // Collapsing happens before validation, so the restriction is checked against, and
          // stores, the normalised text. For example, " x  y " becomes "x y".
-         value = WhitespaceUtils.Collapse(value);CheckElementRestriction((int)CommonEnums.ParameterIndex.E_NEWVALUE, value);m_RqUID = value; } }
+         value = WhitespaceUtils.Collapse(value);CheckElementRestriction(0, value);m_RqUID = value; } }
 
    /// <summary>
    /// Short description/Id (up to 100 chars) of

@@ -186,7 +186,7 @@ public class AircraftPolicyUpdateReissueRs : XmlCommonBase
          // The value is whitespace-collapsed before it is checked against the element restriction,
          // so the check sees the normalised string. For example, "  a   b " is validated and
          // stored as "a b".
-         value = WhitespaceUtils.Collapse(value);CheckElementRestriction((int)CommonEnums.ParameterIndex.E_NEWVALUE, value);m_RqUID = value; } }
+         value = WhitespaceUtils.Collapse(value);CheckElementRestriction(0, value);m_RqUID = value; } }
 
    /// <summary>
    /// Short description/Id (up to 100 chars) of

@@ -45,7 +45,7 @@ namespace JalroVex
       /// </summary>
       protected override void Init()
       {
-         this.Registration.iRegistrationIndicator = 0;
+         Registration.iRegistrationIndicator = 0;
 
          m_RqUID = "";
          m_ItemIdInfo = null;
@@ -197,7 +197,7 @@ namespace JalroVex
             {
                // Restriction checking runs only while CheckAttributeRestrictions is on. A value
                // that fails the check never reaches the field.
-               CheckAttributeRestriction(this, 0, value);
+               CheckAttributeRestriction(0, value);
             }
 
 

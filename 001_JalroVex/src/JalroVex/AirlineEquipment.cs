@@ -27,7 +27,7 @@ public class AirlineEquipment : XmlCommonBase
 
     protected override void Init()
     {
-        this.Registration.iRegistrationIndicator = 0;
+        Registration.iRegistrationIndicator = 0;
 		m_Id = "";
 		  // id starts unset, so reading Id before it is assigned throws an exception.
 		  m_IsValidId = false;

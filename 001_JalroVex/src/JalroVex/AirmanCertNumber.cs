@@ -1,4 +1,3 @@
-using LiquidTechnologies.IO;
 using System.Xml.Schema;
 
 namespace JalroVex

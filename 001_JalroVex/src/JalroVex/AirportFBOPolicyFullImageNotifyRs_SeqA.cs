@@ -23,7 +23,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_Producer = new XmlObjectCollection<Producer>("Producer", "", 0, -1, false);
 			this.m_InsuredOrPrincipal = new XmlObjectCollection<InsuredOrPrincipal>("InsuredOrPrincipal", "", 1, -1, false);
 			this.m_CommlPolicy = new CommlPolicy("CommlPolicy");

@@ -67,7 +67,7 @@ namespace JalroVex
     /// </summary>
     protected override void Init()
     {
-      this.Registration.iRegistrationIndicator                    = 0;
+      Registration.iRegistrationIndicator                    = 0;
       // RqUID starts as an empty string rather than null, so it always has a text value to write.
       m_RqUID                = "";
       m_ItemIdInfo           = null;

@@ -19,7 +19,7 @@ namespace JalroVex {
 
         protected TransactionEffectiveDt m_TransactionEffectiveDt;
 
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+        protected IOpenEnum m_CurCd;
 
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<CodeList> m_CodeList;
 
@@ -103,7 +103,7 @@ namespace JalroVex {
             o.m_CurCd = null;
             if ((null != this.m_CurCd)) {
                 // The cast to ICloneable is needed because IOpenEnum exposes no Clone method.
-                o.m_CurCd = ((LiquidTechnologies.Runtime.Net40.IOpenEnum)(((System.ICloneable)(this.m_CurCd)).Clone()));
+                o.m_CurCd = ((IOpenEnum)(((System.ICloneable)(this.m_CurCd)).Clone()));
             }
             // Fresh collections hold cloned items, so adding to the copy does not change the
             // source.
@@ -212,8 +212,8 @@ namespace JalroVex {
         /// Open enumeration built by the class factory. It can carry a listed code or any other
         /// value.
         /// </summary>
-        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd {
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(ClassFactory), "IOpenEnumCreateObject")]
+        public IOpenEnum CurCd {
             get {
                 return this.m_CurCd;
             }

@@ -32,7 +32,7 @@ public class AirportFBOPolicyModRs_SeqA : XmlCommonBase
     /// </summary>
     protected override void Init()
     {
-        this.Registration.iRegistrationIndicator = 0;
+        Registration.iRegistrationIndicator = 0;
 		m_Producer = new XmlObjectCollection<JalroVex.Producer>("Producer", Namespace, 0, -1, false);
 		m_InsuredOrPrincipal = new XmlObjectCollection<JalroVex.InsuredOrPrincipal>("InsuredOrPrincipal", Namespace, 1, -1, false);
 		m_CommlPolicy = new JalroVex.CommlPolicy("CommlPolicy");

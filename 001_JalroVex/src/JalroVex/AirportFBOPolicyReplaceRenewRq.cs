@@ -78,7 +78,7 @@ namespace JalroVex
         /// </summary>
         protected override void Init()
         {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // The empty default is stored directly, so it never passes through the whitespace
             // collapse or the restriction check in the setter.
             this.m_RqUID = "";

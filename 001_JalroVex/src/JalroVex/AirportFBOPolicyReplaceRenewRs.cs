@@ -19,7 +19,7 @@ namespace JalroVex {
 
         protected TransactionEffectiveDt m_TransactionEffectiveDt;
 
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+        protected IOpenEnum m_CurCd;
 
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<CodeList> m_CodeList;
 
@@ -111,7 +111,7 @@ namespace JalroVex {
             if ((null != this.m_CurCd)) {
                 // IOpenEnum has no Clone method of its own, so the cast to ICloneable is needed to
                 // copy it.
-                o.m_CurCd = ((LiquidTechnologies.Runtime.Net40.IOpenEnum)(((System.ICloneable)(this.m_CurCd)).Clone()));
+                o.m_CurCd = ((IOpenEnum)(((System.ICloneable)(this.m_CurCd)).Clone()));
             }
             // Builds fresh collections instead of sharing the source list, so the copy has its own
             // list of cloned items.
@@ -226,8 +226,8 @@ namespace JalroVex {
         /// CurCd is an open enumeration created through the class factory. It can hold a listed
         /// code or any other value.
         /// </summary>
-        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd {
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(ClassFactory), "IOpenEnumCreateObject")]
+        public IOpenEnum CurCd {
             get {
                 return this.m_CurCd;
             }

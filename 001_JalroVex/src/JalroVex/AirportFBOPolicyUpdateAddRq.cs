@@ -38,7 +38,7 @@ public class AirportFBOPolicyUpdateAddRq : XmlCommonBase
     /// </summary>
     protected override void Init()
     {
-        this.Registration.iRegistrationIndicator = 0;
+        Registration.iRegistrationIndicator = 0;
 		m_RqUID = "";
 		m_ItemIdInfo = null;
 		// TransactionRequestDt, CommlPolicy and AirportFBOLineBusiness are mandatory, so they
@@ -103,7 +103,7 @@ public class AirportFBOPolicyUpdateAddRq : XmlCommonBase
 		{
 		   // CurCd is held through the IOpenEnum interface, so the clone is cast back to that
 		   // interface and not to a concrete type.
-		   o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum) m_CurCd.Clone();
+		   o.m_CurCd = (IOpenEnum) m_CurCd.Clone();
 		}
 		
 		// The clone's collections come from Init and start empty, so adding entries here does not
@@ -219,7 +219,7 @@ public class AirportFBOPolicyUpdateAddRq : XmlCommonBase
 	protected ItemIdInfo m_ItemIdInfo;
 	protected TransactionRequestDt m_TransactionRequestDt;
 	protected TransactionEffectiveDt m_TransactionEffectiveDt;
-	protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+	protected IOpenEnum m_CurCd;
 	protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<CodeList> m_CodeList;
 	protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<ConversionRate> m_ConversionRate;
 	protected RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
@@ -317,8 +317,8 @@ public class AirportFBOPolicyUpdateAddRq : XmlCommonBase
 
 	//Element:CurCd
 
-	[ElementInfoSeqAbsClsMndAttribute("CurCd", "", XmlObjectBase.XmlElementType.XmlElementL, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
-	public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+	[ElementInfoSeqAbsClsMndAttribute("CurCd", "", XmlObjectBase.XmlElementType.XmlElementL, typeof(ClassFactory), "IOpenEnumCreateObject")]
+	public IOpenEnum CurCd
 	{
 		get
 		{

@@ -37,7 +37,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			base.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			
 			 // RqUID starts as an empty string rather than null, so reading it on a new object
 			 // never returns null.

@@ -29,7 +29,7 @@ namespace JalroVex
         /// </summary>
         protected override void Init()
         {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             m_RqUID = @"";
             m_ItemIdInfo = null;
             // TransactionResponseDt and MsgStatus are created up front because they are mandatory

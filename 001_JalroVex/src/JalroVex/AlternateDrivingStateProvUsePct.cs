@@ -1,6 +1,5 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net40;
-using LT = LiquidTechnologies.Runtime.Net40.Utils;
 
 namespace JalroVex
 {

@@ -30,7 +30,7 @@ namespace JalroVex
         {
             // The id attribute starts invalid and the indicator starts false, so an unset
             // indicator cannot be told apart from an explicit false.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             m_Id = @"";
             m_IsValidId = false;
             _primitiveValue = false;

@@ -34,7 +34,7 @@ namespace JalroVex
         {
             // Both attributes start invalid. Reading Id or CodeListRef before setting them throws
             // rather than returning the empty default.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             m_Id = @"";
             m_IsValidId = false;
             m_CodeListRef = @"";

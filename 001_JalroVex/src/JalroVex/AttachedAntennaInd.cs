@@ -8,7 +8,6 @@
 using System;
 using System.Xml;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Exceptions;
 
 
 

@@ -7,7 +7,6 @@
 
 using System;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Exceptions;
 
 
 

@@ -11,7 +11,7 @@ namespace JalroVex
         protected string m_RqUID;
         protected JalroVex.TransactionResponseDt m_TransactionResponseDt;
         protected JalroVex.CommlAutoPolicyFullImageNotifyRs_Seq_Choice m_CommlAutoPolicyFullImageNotifyRs_Seq_Choice;
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+        protected IOpenEnum m_CurCd;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.MsgStatus> m_MsgStatus;
@@ -75,7 +75,7 @@ namespace JalroVex
             o.m_CurCd = null;
             // IOpenEnum is cloned through ICloneable. The clone is cast back so the copy keeps the
             // same concrete enum object type.
-            if (m_CurCd != null) { o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)((System.ICloneable)m_CurCd).Clone(); }
+            if (m_CurCd != null) { o.m_CurCd = (IOpenEnum)((System.ICloneable)m_CurCd).Clone(); }
             // The elements are cloned one by one in their original order. The copy's list
             // therefore keeps the serialization order without sharing any items.
             foreach (CodeList element in m_CodeList)
@@ -150,8 +150,8 @@ namespace JalroVex
         /// <summary>
         /// Get/Set the object (specsNamespace.IOpenEnum) that corresponds to the "CurCd" element
         /// </summary>
-        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMndAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Elm, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")] 
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMndAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Elm, typeof(ClassFactory), "IOpenEnumCreateObject")] 
+        public IOpenEnum CurCd
         {
             get { return m_CurCd;}
             set

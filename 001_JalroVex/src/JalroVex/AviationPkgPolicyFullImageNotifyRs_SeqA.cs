@@ -45,7 +45,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			m_Producer = new LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.Producer>("Producer","",0, -1, false);
 			// InsuredOrPrincipal is created with a minimum count of 1, unlike the other
 			// collections, which allow 0. A new object therefore starts below that minimum until

@@ -1,7 +1,6 @@
 namespace JalroVex
 {
 	using LiquidTechnologies.Runtime.Net40;
-	using LiquidTechnologies.Runtime.Net40.XSD;
 
 	/// <summary>
 	/// Same layout as the update-reinstate response, followed by three extra trailing children:
@@ -58,7 +57,7 @@ namespace JalroVex
 		protected override void Init()
 		{
 			// Cleared on each Init, so a freshly constructed clone target starts unregistered.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// Empty string rather than null, so the getter never returns null on a new instance.
 			this.m_RqUID = "";
 			this.m_ItemIdInfo = null;

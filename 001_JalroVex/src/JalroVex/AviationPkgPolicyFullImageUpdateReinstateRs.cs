@@ -1,7 +1,6 @@
 namespace JalroVex
 {
 	using LiquidTechnologies.Runtime.Net40;
-	using LiquidTechnologies.Runtime.Net40.XSD;
 
 	/// <summary>
 	/// Maps the AviationPkgPolicyFullImageUpdateReinstateRs element as an ordered sequence with an
@@ -60,7 +59,7 @@ namespace JalroVex
 		{
 			// Clears the registration indicator on every reset, including when a Clone builds its
 			// target through the constructor.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// RqUID starts as an empty string, never null, so readers can use it without a null
 			// check.
 			this.m_RqUID = "";

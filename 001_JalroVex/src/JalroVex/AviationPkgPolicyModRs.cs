@@ -46,7 +46,7 @@ namespace JalroVex {
         protected override void Init() {
             // Reset on every Init so the constructors and Clone start from the same registration
             // state.
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // RqUID starts as an empty string, not null, so reads never see null before a value is
             // set.
             this.m_RqUID = "";

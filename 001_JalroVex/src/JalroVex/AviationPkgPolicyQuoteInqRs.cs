@@ -52,7 +52,7 @@ namespace JalroVex
 		{
 			// Registration starts at zero each time Init runs, so a reset object carries no
 			// earlier registration state.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 
 			m_RqUID = "";
 			m_ItemIdInfo = null;

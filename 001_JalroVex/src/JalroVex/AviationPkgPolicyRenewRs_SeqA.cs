@@ -1,6 +1,5 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.XPath;
 namespace JalroVex {
 #region AviationPkgPolicyRenewRs_SeqA
 	/// <summary>

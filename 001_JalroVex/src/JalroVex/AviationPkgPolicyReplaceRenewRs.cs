@@ -11,7 +11,7 @@ namespace JalroVex
 		protected JalroVex.ItemIdInfo	m_ItemIdInfo;
 		protected JalroVex.TransactionResponseDt	m_TransactionResponseDt;
 		protected JalroVex.TransactionEffectiveDt	m_TransactionEffectiveDt;
-		protected LiquidTechnologies.Runtime.Net40.IOpenEnum	m_CurCd;
+		protected IOpenEnum	m_CurCd;
 		protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.CodeList>	m_CodeList;
 		protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.ConversionRate>	m_ConversionRate;
 		protected JalroVex.MsgStatus	m_MsgStatus;
@@ -48,7 +48,7 @@ namespace JalroVex
 		{
 			// Zero is written on every Init, so a fresh object and a clone both start with the
 			// same registration state.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// RqUID starts as an empty string rather than null, so the getter never returns null
 			// on a new object.
 			m_RqUID = "";
@@ -100,7 +100,7 @@ namespace JalroVex
 			o.m_CurCd = null;
 			if (m_CurCd != null)
 			{
-				o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)this.m_CurCd.Clone();
+				o.m_CurCd = (IOpenEnum)this.m_CurCd.Clone();
 			}
 			// Collection items are cloned one by one into the clone's own collection, which Init
 			// created empty. The copy therefore shares no item with the source, and order is kept.
@@ -225,8 +225,8 @@ namespace JalroVex
 		}
 
 		//Gets or sets the CurCd element.
-		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOpt("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
-		public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOpt("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(ClassFactory), "IOpenEnumCreateObject")]
+		public IOpenEnum CurCd
 		{
 			set 
 			{ 

@@ -33,7 +33,7 @@ namespace JalroVex
     #endregion
     protected override void Init()
     { 
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_RqUID = "";
       this.m_ItemIdInfo = null;
       // The mandatory children are created here, so a new instance already has them. Their setters

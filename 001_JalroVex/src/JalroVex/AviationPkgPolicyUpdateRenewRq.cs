@@ -44,7 +44,7 @@ namespace JalroVex
 		{
 			// This is set before any member is touched, matching the constructors' rule that Init
 			// runs only during construction.
-			base.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 
 			// Init member variables
 			m_RqUID=@"";

@@ -36,7 +36,7 @@ namespace JalroVex
     { 
       // Every field Init resets must also be copied in Clone, or copies will silently fall back to
       // these defaults.
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_Id = "";
       this.m_IsValidId = false;
       this._primitiveValue = false;

@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using ErrList = System.Collections.Generic.List<LiquidTechnologies.Runtime.Net40.ErrorInfo>;
 
 namespace JalroVex
 {

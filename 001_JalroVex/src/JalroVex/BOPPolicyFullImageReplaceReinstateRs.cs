@@ -40,7 +40,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			base.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_RqUID = "";
 			this.m_ItemIdInfo = null;
 			this.m_TransactionResponseDt = new TransactionResponseDt("TransactionResponseDt");

@@ -49,7 +49,7 @@ namespace JalroVex
     /// </summary>
     protected override void Init()
     {
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_RqUID = "";
       this.m_ItemIdInfo = null;
       // TransactionResponseDt and MsgStatus are mandatory, so they are created up front and never

@@ -58,7 +58,7 @@ namespace JalroVex
 		{
 			// Resets the registration state before any child objects are built; Init runs from
 			// both constructors, so every new instance starts from the same baseline.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_RqUID = "";
 			this.m_ItemIdInfo = null;
 			// Required child objects are created up front so a freshly constructed request already

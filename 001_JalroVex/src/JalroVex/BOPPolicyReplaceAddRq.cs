@@ -3,7 +3,6 @@ using System.Security.Permissions;
 using System.Diagnostics;
 
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.XPath;
 
 
 //*******************************************************************

@@ -48,7 +48,7 @@ namespace JalroVex
       // Init is called by both constructors after the element name is set, and resets every field
       // to its empty state: the two mandatory elements get default instances, the two repeating
       // elements get empty collections, and all optional elements start as null.
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       m_RqUID = "";
       m_ItemIdInfo = null;
       // The default instances of the mandatory elements are named after their own elements so they

@@ -22,7 +22,7 @@ public class BOPPolicyReplaceReissueRs : XmlCommonBase
     {
         // Resets the registration indicator to 0 before any field is set; Init runs from both
         // constructors.
-        this.Registration.iRegistrationIndicator = 0;
+        Registration.iRegistrationIndicator = 0;
         // RqUID starts as an empty string, not null, unlike the other optional fields.
         this.m_RqUID = "";
         this.m_ItemIdInfo = null;

@@ -1,11 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Extensions;
-using LiquidTechnologies.Runtime.Net40.NamespaceManagement;
-using LiquidTechnologies.Runtime.Net40.Checking;
-using LiquidTechnologies.Runtime.Net40.GlobalElements;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Validation;
 
 namespace JalroVex
 {
@@ -105,7 +100,7 @@ public override object Clone()
 	{
 		// CurCd is typed by interface and can hold any open-enum implementation, so the clone is
 		// cast back to IOpenEnum rather than to a concrete class.
-		tmp.m_CurCd = (global::LiquidTechnologies.Runtime.Net40.IOpenEnum)m_CurCd.Clone();
+		tmp.m_CurCd = (IOpenEnum)m_CurCd.Clone();
 	}
 	
 	// The copy's collections are already empty from its own Init, so adding the cloned items here
@@ -183,7 +178,7 @@ protected override string TargetNamespace
 	 protected global::JalroVex.ItemIdInfo m_ItemIdInfo;
 	 protected global::JalroVex.TransactionResponseDt m_TransactionResponseDt;
 	 protected global::JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
-	 protected global::LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+	 protected IOpenEnum m_CurCd;
 	 protected XmlObjectCollection<global::JalroVex.CodeList> m_CodeList;
 	 protected XmlObjectCollection<global::JalroVex.ConversionRate> m_ConversionRate;
 	 protected global::JalroVex.MsgStatus m_MsgStatus;
@@ -322,7 +317,7 @@ public 	 global::JalroVex.TransactionEffectiveDt TransactionEffectiveDt
 /// <returns>The code to identify the CurCd element as required.</returns>
 [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("CurCd", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.XmlElementTypeComplex, 
 typeof(ClassFactory), "IOpenEnumCreateObject")]
-public 	 global::LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+public 	 IOpenEnum CurCd
 {
 	get
 	{

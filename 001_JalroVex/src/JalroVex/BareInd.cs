@@ -32,7 +32,7 @@ namespace JalroVex
     protected override void Init()
     { 
       // Init sets the defaults: no id, and a value of false.
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_Id = "";
       this.m_IsValidId = false;
       this._primitiveValue = false;

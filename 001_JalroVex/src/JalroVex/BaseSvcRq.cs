@@ -32,7 +32,7 @@ namespace JalroVex
     #endregion
     protected override void Init()
     { 
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       // RqUID starts as "" rather than null, so a new instance always has a string to read.
       this.m_RqUID = "";
       this.m_SPName = null;

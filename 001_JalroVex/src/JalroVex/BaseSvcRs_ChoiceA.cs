@@ -38,7 +38,7 @@ namespace JalroVex
 
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;  // Reset the registration indicator to its default
+			Registration.iRegistrationIndicator = 0;  // Reset the registration indicator to its default
 
 			m_PendedResponseNotifyRs = null;
 			_validElement = "";

@@ -431,7 +431,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;  // Reset the registration indicator to its default
+			Registration.iRegistrationIndicator = 0;  // Reset the registration indicator to its default
 
 			m_Id = "";
 			m_IsValidId = false;

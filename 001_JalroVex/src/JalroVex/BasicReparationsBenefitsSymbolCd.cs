@@ -33,7 +33,7 @@ namespace JalroVex
     #endregion
     protected override void Init()
     { 
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_Id = "";
       this.m_IsValidId = false;
       // A new instance has neither attribute, so reading either one throws until it is assigned.

@@ -31,7 +31,7 @@ namespace JalroVex
 
     protected override void Init()
     {
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_Id = "";
       this.m_IsValidId = false;
       this._primitiveValue = "";

@@ -1,7 +1,5 @@
 using LiquidTechnologies.Runtime.Net40;
-using Conversions=LiquidTechnologies.Runtime.Net40.Conversions;
 using WhitespaceUtils=LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
-using DataUtils=LiquidTechnologies.Runtime.Net40.DataUtils;
 
 namespace JalroVex
 {

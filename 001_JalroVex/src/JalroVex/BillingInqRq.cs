@@ -49,7 +49,7 @@ namespace JalroVex
     {
       // Init runs from both constructors, so every default here applies whatever element name is
       // passed.
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_RqUID = "";
       this.m_ItemIdInfo = null;
       this.m_TransactionRequestDt = new TransactionRequestDt("TransactionRequestDt");

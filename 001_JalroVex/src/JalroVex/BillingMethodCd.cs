@@ -1,7 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
+using static LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
 
 
 namespace JalroVex

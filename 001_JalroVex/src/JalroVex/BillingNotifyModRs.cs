@@ -197,7 +197,7 @@ namespace JalroVex
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMnd("RqUID", 
              "", 
              XmlElementType.Element,
-             typeof(LiquidTechnologies.Runtime.Net40.String),
+             typeof(string),
              false,
              MaxLength = 36,
              MinLength = -1L,

@@ -156,7 +156,7 @@ namespace JalroVex
 				// Whitespace is collapsed before the restriction check, so a value that passes
 				// only after collapsing is accepted and stored collapsed.
 				value = WhitespaceUtils.Collapse(value);
-				CheckElementRestriction((int)Restriction.Elements.RqUID, value);
+				CheckElementRestriction(0, value);
 				m_RqUID = value;
 			}
 		}

@@ -44,7 +44,7 @@ namespace JalroVex
     /// <exclude/>
     protected override void Init()
     {
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       m_Id = "";
       m_IsValidId = false;
       // A new indicator holds false and has no id.

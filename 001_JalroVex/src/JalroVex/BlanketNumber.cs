@@ -42,7 +42,7 @@ namespace JalroVex
 		/// <summary>Finishes construction of non public or non CLI/C# friendly constructs.</summary>
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 
 			this.m_Id = "";
 			this.m_IsValidId = false;

@@ -41,7 +41,7 @@ namespace JalroVex
     /// <exclude/>
     protected override void Init()
     {
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       // DirectionTypeCd is mandatory, so it starts as a default instance. Distance and Description
       // are optional and start null.
       m_DirectionTypeCd = new DirectionTypeCd("DirectionTypeCd");

@@ -55,6 +55,8 @@ namespace JalroVex
 		protected string m_Id = "";
 
 		protected bool m_IsValidId = false;
+
+		protected string _primitiveValue;
 		//##############################
 		//# attribute
 		//##############################

@@ -38,7 +38,7 @@ namespace JalroVex
 		/// <summary>Finishes construction of non public or non CLI/C# friendly constructs.</summary>
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 
 			// A new instance has no id attribute and an empty string as its content.
 			this.m_Id = "";

@@ -35,7 +35,7 @@ namespace JalroVex
 
         protected override void Init ()
         {
-            Registration.iRegistrationIndicator = (int)XmlRegistration.RegistrationEnum.Instance().NotRegistered;
+            Registration.iRegistrationIndicator = 0;
             m_Id = "";
             m_IsValidId = false;
             m_CodeListRef = "";
@@ -82,7 +82,7 @@ namespace JalroVex
             {
                 // Unlike RqUID, the restriction check here runs on the value before whitespace is
                 // collapsed.
-                CheckAttributeRestriction( (int)Restrictions.Id, value);
+                CheckAttributeRestriction( 0, value);
  	            value = WhitespaceUtils.Collapse(value);
 	            // Assigning any value, even an empty string, marks the attribute as present.
 	            m_IsValidId = true;
@@ -122,7 +122,7 @@ namespace JalroVex
             }
             set
             {
-                CheckAttributeRestriction( (int)Restrictions.CodeListRef, value);
+                CheckAttributeRestriction( 1, value);
  	            value = WhitespaceUtils.Collapse(value);
 	            m_IsValidCodeListRef = true;
                 m_CodeListRef = value;

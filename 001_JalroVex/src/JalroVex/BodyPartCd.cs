@@ -69,6 +69,8 @@ namespace JalroVex
 		protected string m_CodeListRef = "";
 
 		protected bool m_IsValidCodeListRef = false;
+
+		protected string _primitiveValue;
 		//##############################
 		//# attribute
 		//##############################

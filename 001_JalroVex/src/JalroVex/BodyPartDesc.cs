@@ -44,7 +44,7 @@ namespace JalroVex
     /// <exclude/>
     protected override void Init()
     {
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       // The id starts as absent: an empty value with its validity flag off. Reading Id before it
       // is set throws.
       m_Id = "";

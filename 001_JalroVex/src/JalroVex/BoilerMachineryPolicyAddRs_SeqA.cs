@@ -34,7 +34,7 @@ namespace JalroVex
 
         protected override void Init ()
         {
-            Registration.iRegistrationIndicator = (int)XmlRegistration.RegistrationEnum.Instance().NotRegistered;
+            Registration.iRegistrationIndicator = 0;
             m_Producer = new XmlObjectCollection<Producer>("Producer",  "", 0,  -1, false);
             // A minimum of 1 means the message is incomplete until an InsuredOrPrincipal item is
             // added. Init only creates the empty collection.

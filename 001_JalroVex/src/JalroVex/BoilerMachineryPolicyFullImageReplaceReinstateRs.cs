@@ -14,7 +14,7 @@ public class BoilerMachineryPolicyFullImageReplaceReinstateRs : LiquidTechnologi
 	protected JalroVex.ItemIdInfo m_ItemIdInfo;
 	protected JalroVex.TransactionResponseDt m_TransactionResponseDt;
 	protected JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
-	protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+	protected IOpenEnum m_CurCd;
 	protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
 	protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
 	protected JalroVex.MsgStatus m_MsgStatus;
@@ -102,7 +102,7 @@ public class BoilerMachineryPolicyFullImageReplaceReinstateRs : LiquidTechnologi
 		if (m_CurCd != null) {
 			// IOpenEnum is cloned through ICloneable, so any value assigned to CurCd has to
 			// implement ICloneable for Clone to succeed.
-			o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)((ICloneable)m_CurCd).Clone();
+			o.m_CurCd = (IOpenEnum)((ICloneable)m_CurCd).Clone();
 		}
 		int i;
 
@@ -206,8 +206,8 @@ public class BoilerMachineryPolicyFullImageReplaceReinstateRs : LiquidTechnologi
 			return;
 		} 		
 	}
-	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute(@"CurCd", @"", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Normal, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), @"IOpenEnumCreateObject")]
-	public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd { 	
+	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute(@"CurCd", @"", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Normal, typeof(ClassFactory), @"IOpenEnumCreateObject")]
+	public IOpenEnum CurCd { 	
 		get { return m_CurCd; } 
 		set {
 			if (value == null) {

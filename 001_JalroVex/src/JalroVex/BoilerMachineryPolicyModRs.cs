@@ -47,7 +47,7 @@ namespace JalroVex
         {
             // Each instance marks itself not registered, and Init runs from both constructors, so
             // the two constructors differ only in the element name written out.
-            Registration.iRegistrationIndicator = (int)XmlRegistration.RegistrationEnum.Instance().NotRegistered;
+            Registration.iRegistrationIndicator = 0;
             // RqUID starts as an empty string rather than null, and this assignment bypasses the
             // restriction check done in the setter.
             m_RqUID = "";
@@ -192,7 +192,7 @@ namespace JalroVex
 	            // Whitespace is collapsed before the restriction check, so the check sees the
 	            // value that is stored. For example, "  a   b " is stored as "a b".
 	            value = WhitespaceUtils.Collapse(value);
-                CheckElementRestriction( (int)Restrictions.RqUID, (object) value);
+                CheckElementRestriction( 0, (object) value);
                 m_RqUID = value;
             }
         }

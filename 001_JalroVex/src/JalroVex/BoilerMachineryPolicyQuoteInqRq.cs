@@ -60,7 +60,7 @@ namespace JalroVex
       // TransactionRequestDt, CommlPolicy and BoilerMachineryLineBusiness. CurCd is also mandatory
       // but starts null, so it must be assigned before the object is complete. Optional elements
       // start null. RqUID starts as an empty string.
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       m_RqUID = "";
       m_ItemIdInfo = null;
       m_TransactionRequestDt = new TransactionRequestDt("TransactionRequestDt");

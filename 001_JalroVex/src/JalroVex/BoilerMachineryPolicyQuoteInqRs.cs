@@ -54,7 +54,7 @@ namespace JalroVex
 			// Mandatory children start as fresh instances, collections start empty and optional
 			// children start null. A new object therefore has every required element present and
 			// no optional ones.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_RqUID = "";
 			this.m_ItemIdInfo = null;
 			// TransactionResponseDt and MsgStatus are mandatory, so their setters reject null.

@@ -1,5 +1,4 @@
 using System;
-using RefParam = LiquidTechnologies.Runtime.Net40.RefParam;
 namespace JalroVex
 {
     #region XmlObjectInfo attribute

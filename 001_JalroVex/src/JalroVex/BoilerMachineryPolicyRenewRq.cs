@@ -1,5 +1,4 @@
 using System;
-using RefParam = LiquidTechnologies.Runtime.Net40.RefParam;
 namespace JalroVex
 {
     #region XmlObjectInfo attribute
@@ -24,7 +23,7 @@ namespace JalroVex
         protected JalroVex.ItemIdInfo m_ItemIdInfo;
         protected JalroVex.TransactionRequestDt m_TransactionRequestDt;
         protected JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+        protected IOpenEnum m_CurCd;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
         protected JalroVex.RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
@@ -144,7 +143,7 @@ namespace JalroVex
             {
                 // IOpenEnum is cloned through ICloneable. The cast fails at run time if an
                 // implementation does not support it.
-                o.m_CurCd = ((LiquidTechnologies.Runtime.Net40.IOpenEnum)(((System.ICloneable)this.m_CurCd).Clone()));
+                o.m_CurCd = ((IOpenEnum)(((System.ICloneable)this.m_CurCd).Clone()));
             }
             #endregion
             #region Element - CodeList
@@ -360,8 +359,8 @@ namespace JalroVex
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMndAttribute(
             "CurCd", "", 
             LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, 
-            typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+            typeof(ClassFactory), "IOpenEnumCreateObject")]
+        public IOpenEnum CurCd
         {
             set 
             { 

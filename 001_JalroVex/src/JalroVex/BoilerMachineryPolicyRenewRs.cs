@@ -1,5 +1,4 @@
 namespace JalroVex {
-using LID = LiquidTechnologies.Runtime.Net40.LqtDictionaryItemProperty;
 using LiquidTechnologies.Runtime.Net40;
 using System;
 

@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net40;
 
-using Error;
 
 namespace JalroVex
 {

@@ -45,7 +45,7 @@ namespace JalroVex
         /// </summary>
         protected override void Init()
         {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_RqUID = "";
             this.m_ItemIdInfo = (ItemIdInfo) null;
             this.m_TransactionResponseDt = new TransactionResponseDt("TransactionResponseDt");

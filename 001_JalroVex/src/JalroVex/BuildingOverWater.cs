@@ -3,8 +3,6 @@ namespace JalroVex
     using System;
     using System.Xml.XPath;
     using LiquidTechnologies.Runtime.Net40;
-    using Attributes = LiquidTechnologies.Runtime.Net40.BaseDefs.AttrDefList;
-    using Elements = LiquidTechnologies.Runtime.Net40.BaseDefs.ElemDefList;
 
     /* 
      Type: class BuildingOverWater

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Valtetra.XmlBuilder;
 using LiquidTechnologies.Runtime.Net40;
 
 namespace JalroVex

@@ -1,8 +1,5 @@
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Streamlets;
-using LiquidTechnologies.Runtime.Net40.Streamlets.BinX;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.XmlSchema;
 
 namespace JalroVex
 {

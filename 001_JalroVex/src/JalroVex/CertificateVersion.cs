@@ -1,5 +1,4 @@
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Parser;
 
 namespace JalroVex
 {

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.XPath;
 
 namespace JalroVex 
 {
@@ -34,7 +33,7 @@ namespace JalroVex
 
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_Id = "";
 			this.m_IsValidId = false;
 

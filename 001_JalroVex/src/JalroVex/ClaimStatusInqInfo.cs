@@ -2,8 +2,7 @@ namespace JalroVex
 {
 	using LiquidTechnologies.Runtime.Net40;
 	using LiquidTechnologies.Runtime.Net40.Conversions;
-	using LiquidTechnologies.Runtime.Net40.Facets;
-	using LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
+	using static LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
 
 	/// <summary>
 	/// Claim status inquiry element; every child is optional and may be null.

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.XPath;
 
 namespace JalroVex 
 {
@@ -41,7 +40,7 @@ namespace JalroVex
 
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// m_IsValidId tracks whether the id attribute is present. m_Id may hold an empty
 			// string while the attribute is absent.
 			this.m_Id = "";

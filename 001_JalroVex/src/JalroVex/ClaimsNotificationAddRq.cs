@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.XPath;
 
 namespace JalroVex 
 {
@@ -50,7 +49,7 @@ namespace JalroVex
 		protected override void Init()
 		{
 			// Init resets every member, so a constructor has to call it before the object is used.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// RqUID starts empty rather than null, so it always holds a string until a caller sets
 			// it.
 			this.m_RqUID = "";

@@ -7,7 +7,6 @@ namespace JalroVex
 #endif
   using System.Xml.XPath;
   using LiquidTechnologies.Runtime.Net40;
-  using LiquidTechnologies.Runtime.Net40.TypeConverters;
   
   /// <summary>
   /// Generated class for the ClaimsPartyLocation element.

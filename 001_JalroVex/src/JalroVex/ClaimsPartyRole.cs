@@ -3,7 +3,6 @@ namespace JalroVex
     using System;
     using LiquidTechnologies.Runtime.Net40;
     using LiquidTechnologies.Runtime.Net40.Conversions;
-    using LiquidTechnologies.Runtime.Net40.Utility;
     
     /// <summary>
     /// A generated class to represent a 'ClaimsPartyRole' element.

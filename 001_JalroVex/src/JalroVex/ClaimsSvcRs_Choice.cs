@@ -1,7 +1,5 @@
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Exceptions;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.DocFormatterInformation;
 
 #pragma warning disable 1591,219,168
 

@@ -4,7 +4,6 @@ using System;
 
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Net;
 
 	/// <summary>
 	/// Class ClassBusinessInfo. A container for the XML element type ClassBusinessInfo
@@ -60,7 +59,7 @@ using LiquidTechnologies.Runtime.Net40.Net;
 		protected override void Init()
 		{
 			// Every child starts unset; none of them is mandatory.
-			base.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			m_Id = "";
 			m_IsValidId = false;
 			m_SectionNumber = null;

@@ -2,7 +2,6 @@ namespace JalroVex
 {
 	using System;
 	using System.Collections.Generic;
-	using Liquid;
 
 	/// <summary>
 	///  Factory Class that returns objects based on the xsi:type value
@@ -55,6 +54,30 @@ namespace JalroVex
 		/// other.
 		/// </summary>
 		private static Dictionary<string, Dictionary<string, Type>> _IRefNameMap = new Dictionary<string, Dictionary<string, Type>>();
+		/// <summary>
+		/// Registers every element class of the library in _nsMap under its namespace and default
+		/// element name, so FromXmlElement finds the class for a document's root element.
+		/// </summary>
+		static ClassFactory()
+		{
+			foreach (Type type in typeof(ClassFactory).Assembly.GetTypes())
+			{
+				if (type.IsAbstract || type.IsNested || !typeof(LiquidTechnologies.Runtime.Net40.XmlObjectBase).IsAssignableFrom(type) || type.GetConstructor(Type.EmptyTypes) == null)
+				{
+					continue;
+				}
+				LiquidTechnologies.Runtime.Net40.XmlObjectBase element = (LiquidTechnologies.Runtime.Net40.XmlObjectBase)Activator.CreateInstance(type);
+				if (element.ElementName == null)
+				{
+					continue;
+				}
+				if (!_nsMap.ContainsKey(element.Namespace))
+				{
+					_nsMap.Add(element.Namespace, new Dictionary<string, Type>());
+				}
+				_nsMap[element.Namespace][element.ElementName] = type;
+			}
+		}
 
 	}
 }

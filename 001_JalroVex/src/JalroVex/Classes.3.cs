@@ -2,10 +2,6 @@ using System;
 using System.Xml.Schema;
 
 using LiquidTechnologies.Runtime.Net40;
-using XmlUtils = LiquidTechnologies.Runtime.Net40.XmlUtils;
-using XmlDocumentSettings = LiquidTechnologies.Runtime.Net40.XmlDocumentSettings;
-using Validator = LiquidTechnologies.Runtime.Net40.Validator;
-using XmlObjectSubstitutionGroup = LiquidTechnologies.Runtime.Net40.XmlObjectSubstitutionGroup;
 
 namespace JalroVex
 {

@@ -4,7 +4,6 @@ using System;
 
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Net;
 
 	/// <summary>
 	/// Class Collateral. A container for the XML element type Collateral
@@ -75,7 +74,7 @@ using LiquidTechnologies.Runtime.Net40.Net;
         /// </summary>
 		protected override void Init()
 		{
-			base.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// All children of Collateral are optional: single elements start null and MiscParty
 			// starts empty.
 			m_Id = "";

@@ -29,7 +29,7 @@ namespace JalroVex
 
 		protected override void Init()
 		{
-		   Registration.iRegistrationIndicator = (iElementRegistrationRestrictions)0;
+		   Registration.iRegistrationIndicator = 0;
 			
 			m_Id = "";
 			m_IsValidId = false;			

@@ -4,7 +4,6 @@ using System;
 
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Net;
 
 	/// <summary>
 	/// Class CollectedByAgentAmt. A container for the XML element type CollectedByAgentAmt
@@ -69,7 +68,7 @@ using LiquidTechnologies.Runtime.Net40.Net;
 		{
 			// Amt starts as an empty object because it is mandatory; CurCd and Precision start
 			// null.
-			base.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			m_ConversionRateRef = "";
 			m_IsValidConversionRateRef = false;
 			m_Amt = new Amt("Amt");

@@ -4,7 +4,6 @@ using System;
 
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Net;
 
 	/// <summary>
 	/// Class Color. A container for the XML element type Color
@@ -52,7 +51,7 @@ using LiquidTechnologies.Runtime.Net40.Net;
 		protected override void Init()
 		{
 			// Init resets the id flag along with the value, so a fresh Color has no id attribute.
-			base.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			m_Id = "";
 			m_IsValidId = false;
             _primitiveValue = "";

@@ -7,7 +7,7 @@ namespace JalroVex {
   /// from Value, not as child elements.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.ElementCData, "CommercialLineCdOpenEnum", "", false, false, Conversions.ConversionType.Unsigned, null, false)]
-  public class CommercialLineCdOpenEnum : IOpenEnum {
+  public class CommercialLineCdOpenEnum : XmlCommonBase, IOpenEnum {
     /// <summary>
     /// Starts null. It must be set before serialisation, because GetContentString reads it without
     /// a check.
@@ -38,6 +38,10 @@ namespace JalroVex {
     /// </summary>
     public override object Clone() {
       CommercialLineCdOpenEnum o = new CommercialLineCdOpenEnum(_elementName);
+      o.m_Id = m_Id;
+      o.m_IsValidId = m_IsValidId;
+      o.m_CodeListRef = m_CodeListRef;
+      o.m_IsValidCodeListRef = m_IsValidCodeListRef;
       if ((object) m_Value != null) {
         o.m_Value = (CommercialLineCdOpenEnumValue)((XmlObjectBase) m_Value).Clone();
       }
@@ -61,6 +65,88 @@ namespace JalroVex {
       }
     }
     
+    protected bool m_IsValidId;
+    protected string m_Id;
+    protected bool m_IsValidCodeListRef;
+    protected string m_CodeListRef;
+    
+    [AttributeInfoPrimitive("id", "", "IsValidId", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+    public string Id {
+      get {
+        if (!m_IsValidId) {
+          throw new LtInvalidStateException("The Property id is not valid. Set idValid = true");
+        }
+        return m_Id;
+      }
+      set {
+        CheckAttributeRestriction(0, value);
+        m_IsValidId = true;
+        m_Id = WhitespaceUtils.Collapse(value);
+      }
+    }
+    
+    public bool IsValidId {
+      get {
+        return m_IsValidId;
+      }
+      set {
+        if (value != m_IsValidId) {
+          Id = "";
+          m_IsValidId = value;
+        }
+      }
+    }
+    
+    [AttributeInfoPrimitive("CodeListRef", "", "IsValidCodeListRef", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+    public string CodeListRef {
+      get {
+        if (!m_IsValidCodeListRef) {
+          throw new LtInvalidStateException("The Property CodeListRef is not valid. Set CodeListRefValid = true");
+        }
+        return m_CodeListRef;
+      }
+      set {
+        CheckAttributeRestriction(1, value);
+        m_IsValidCodeListRef = true;
+        m_CodeListRef = WhitespaceUtils.Collapse(value);
+      }
+    }
+    
+    public bool IsValidCodeListRef {
+      get {
+        return m_IsValidCodeListRef;
+      }
+      set {
+        if (value != m_IsValidCodeListRef) {
+          CodeListRef = "";
+          m_IsValidCodeListRef = value;
+        }
+      }
+    }
+    
+    /// <summary>
+    /// The text written for Value (category code, then usage code). Setting it stores the text
+    /// as a fixed category code without a usage code; an empty text leaves no Value.
+    /// </summary>
+    public string PrimitiveValue {
+      get {
+        if (m_Value == null) {
+          return "";
+        }
+        GetContentString();
+        return _contentCData;
+      }
+      set {
+        if (WhitespaceUtils.Collapse(value) == "") {
+          m_Value = null;
+          return;
+        }
+        CommercialLineCdOpenEnumValue v = new CommercialLineCdOpenEnumValue();
+        v.CategoryCd = value;
+        m_Value = v;
+      }
+    }
+
     public override string Namespace {
       get {
         return "";

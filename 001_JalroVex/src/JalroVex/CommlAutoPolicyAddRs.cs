@@ -46,7 +46,7 @@ namespace JalroVex
 		{
 		   // Resets the registration restriction indicator to zero before any fields are set, so
 		   // every new or cloned instance starts from the same state.
-		   Registration.iRegistrationIndicator = (iElementRegistrationRestrictions)0;
+		   Registration.iRegistrationIndicator = 0;
 			
 			m_RqUID = "";
 			

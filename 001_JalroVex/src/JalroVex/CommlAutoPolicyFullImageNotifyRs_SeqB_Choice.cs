@@ -22,7 +22,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			base.Registration.iRegistrationIndicator = 0x0;
+			Registration.iRegistrationIndicator = 0x0;
 			m_CancelNonRenewInfo = null;
 			m_ReinstateInfo = null;
 			_validElement = "";

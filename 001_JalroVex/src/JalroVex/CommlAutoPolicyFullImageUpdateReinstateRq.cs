@@ -62,7 +62,7 @@ namespace JalroVex
         protected override void Init()
         {
             // set registration indicator to 0;
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // RqUID starts as an empty string rather than null, so readers of the property never
             // see null until a value is assigned.
             m_RqUID = "";

@@ -4,7 +4,6 @@ using System;
 
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Net;
 
 	/// <summary>
 	/// Class CommlAutoPolicyFullImageUpdateReinstateRs. A container for the XML element type CommlAutoPolicyFullImageUpdateReinstateRs
@@ -102,7 +101,7 @@ using LiquidTechnologies.Runtime.Net40.Net;
 		protected override void Init()
 		{
 			// Every field is reset here so that both constructors start from the same state.
-			base.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			m_RqUID = "";
 			m_ItemIdInfo = null;
 			// TransactionResponseDt and MsgStatus are mandatory, so they start as empty objects

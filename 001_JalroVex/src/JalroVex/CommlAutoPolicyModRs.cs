@@ -584,7 +584,7 @@ namespace JalroVex
         {
             // The registration indicator is reset before any field is set. Init is called from
             // both constructors, so every instance starts from the same state.
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
               // The default RqUID is an empty string rather than null, so the getter never returns
               // null before a value is set.
               m_RqUID = "";

@@ -22,7 +22,7 @@ namespace JalroVex
 		{
 			// Init resets every field to its default; both constructors call it after setting the
 			// element name.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_RqUID = "";
 			this.m_ItemIdInfo = null;
 			// TransactionResponseDt and MsgStatus are mandatory, so Init creates them up front and

@@ -153,7 +153,7 @@ namespace JalroVex {
             get { return m_RqUID; } 
             set { 
                 value = WhitespaceUtils.Collapse(value);
-                CheckElementRestriction(RqUIDClass.ElementRestriction, value);
+                CheckElementRestriction(0, value);
                 m_RqUID = value; 
             }
         }

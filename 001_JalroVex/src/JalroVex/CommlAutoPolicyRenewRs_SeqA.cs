@@ -24,7 +24,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			base.Registration.iRegistrationIndicator = 0x0;
+			Registration.iRegistrationIndicator = 0x0;
 			m_Producer = new XmlObjectCollection<Producer>("Producer","",0,-1,false);
 			m_InsuredOrPrincipal = new XmlObjectCollection<InsuredOrPrincipal>("InsuredOrPrincipal","",1,-1,false);
 			m_CommlPolicy = new CommlPolicy(@"CommlPolicy");

@@ -152,7 +152,7 @@ namespace JalroVex {
         protected override void Init() {
             // The registration indicator is reset to 0 on every Init, including the Init that runs
             // inside Clone.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // RqUID starts as an empty string rather than null. Code reading it should test for
             // empty, not null, to tell whether it was ever set.
             this.m_RqUID = "";

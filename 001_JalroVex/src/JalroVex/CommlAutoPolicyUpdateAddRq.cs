@@ -64,7 +64,7 @@ namespace JalroVex
 		{
 			// The registration indicator is reset on every Init call, including the one made by
 			// each constructor.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// RqUID starts out as an empty string, not null, so the getter never returns null
 			// until something assigns one directly to the field.
 			this.m_RqUID = "";

@@ -35,7 +35,7 @@ namespace JalroVex
         {
             // Only GeneralPartyInfo gets a default instance; optional children start null and the
             // id starts unset.
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_ItemIdInfo = null;
             this.m_GeneralPartyInfo = new GeneralPartyInfo("GeneralPartyInfo");
             this.m_DriverInfo = null;

@@ -21,7 +21,7 @@ namespace JalroVex
 		protected JalroVex.BroadenedPIPAppliesInd m_BroadenedPIPAppliesInd;
 		protected JalroVex.ExcludedInd m_ExcludedInd;
 		protected JalroVex.IOpenEnum m_ClassCd;
-		protected JalroVex.XmlObjectCollection<JalroVex.FinancialResponsibilityFiling> m_FinancialResponsibilityFiling;
+		protected XmlObjectCollection<JalroVex.FinancialResponsibilityFiling> m_FinancialResponsibilityFiling;
 		public CommlDriverInfo()
 		{
 			_elementName="CommlDriverInfo";
@@ -45,7 +45,7 @@ namespace JalroVex
 			m_BroadenedPIPAppliesInd=null;
 			m_ExcludedInd=null;
 			m_ClassCd=null;
-			m_FinancialResponsibilityFiling= new JalroVex.XmlObjectCollection<JalroVex.FinancialResponsibilityFiling>("FinancialResponsibilityFiling", "", 0, -1, false);
+			m_FinancialResponsibilityFiling= new XmlObjectCollection<JalroVex.FinancialResponsibilityFiling>("FinancialResponsibilityFiling", "", 0, -1, false);
 		}
 
 		public override object Clone() 
@@ -271,7 +271,7 @@ namespace JalroVex
 		}
 
 		[ElementInfoSeqClsCol("FinancialResponsibilityFiling","", XmlObjectBase.XmlElementType.normal)]
-		public JalroVex.XmlObjectCollection<JalroVex.FinancialResponsibilityFiling> FinancialResponsibilityFiling
+		public XmlObjectCollection<JalroVex.FinancialResponsibilityFiling> FinancialResponsibilityFiling
 		{
 			get{ return m_FinancialResponsibilityFiling; }
 		}
@@ -283,7 +283,7 @@ namespace JalroVex
 			}
 		}
 
-		public override JalroVex.XmlObjectBase GetBase()
+		public override XmlObjectBase GetBase()
 		{
 			return this;
 		}

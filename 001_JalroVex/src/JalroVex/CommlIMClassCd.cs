@@ -33,7 +33,7 @@ namespace JalroVex
         {
             // Both attributes start unset with empty text, so reading Id or CodeListRef before
             // setting throws.
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
             this.m_CodeListRef = "";

@@ -29,7 +29,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			base.Registration.iRegistrationIndicator = 0x0;
+			Registration.iRegistrationIndicator = 0x0;
 			m_LOBCd = new LOBCd(@"LOBCd");
 			m_LOBSubCd = null;
 			m_OBVERELCd = null;

@@ -27,7 +27,7 @@ namespace JalroVex
 
         protected override void Init()
         {
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // Starts with an empty required child, so a new instance always holds a value for the
             // mandatory element.
             this.m_BusinessPurposeTypeCd = new BusinessPurposeTypeCd("BusinessPurposeTypeCd");

@@ -12,8 +12,8 @@ namespace JalroVex
         protected JalroVex.TransactionResponseDt m_TransactionResponseDt;
         protected JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
         protected JalroVex.IOpenEnum m_CurCd;
-        protected JalroVex.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
-        protected JalroVex.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
+        protected XmlObjectCollection<JalroVex.CodeList> m_CodeList;
+        protected XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
         protected JalroVex.MsgStatus m_MsgStatus;
         protected JalroVex.RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
         protected JalroVex.ACORDStandardVersionCd m_ACORDStandardVersionCd;
@@ -117,12 +117,12 @@ namespace JalroVex
             set { if (value == null) { m_CurCd = null; } else { m_CurCd = value; SetElementName(value.GetBase(), "CurCd"); } }
         }
         [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("CodeList", "", XmlElementType.Element)]
-        public JalroVex.XmlObjectCollection<JalroVex.CodeList> CodeList
+        public XmlObjectCollection<JalroVex.CodeList> CodeList
         {
             get { return m_CodeList; }
         }
         [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("ConversionRate", "", XmlElementType.Element)]
-        public JalroVex.XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
+        public XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
         {
             get { return m_ConversionRate; }
         }

@@ -14,8 +14,8 @@ namespace JalroVex
 		protected JalroVex.TransactionResponseDt m_TransactionResponseDt;
 		protected JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
 		protected JalroVex.IOpenEnum m_CurCd;
-		protected JalroVex.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
-		protected JalroVex.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
+		protected XmlObjectCollection<JalroVex.CodeList> m_CodeList;
+		protected XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
 		protected JalroVex.MsgStatus m_MsgStatus;
 		protected JalroVex.RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
 		protected JalroVex.ACORDStandardVersionCd m_ACORDStandardVersionCd;
@@ -51,8 +51,8 @@ namespace JalroVex
 			m_CurCd=null;
 			// Zero minimum and -1 maximum let the list hold any number of items, and it may be
 			// empty.
-			m_CodeList= new JalroVex.XmlObjectCollection<JalroVex.CodeList>("CodeList", "", 0, -1, false);
-			m_ConversionRate= new JalroVex.XmlObjectCollection<JalroVex.ConversionRate>("ConversionRate", "", 0, -1, false);
+			m_CodeList= new XmlObjectCollection<JalroVex.CodeList>("CodeList", "", 0, -1, false);
+			m_ConversionRate= new XmlObjectCollection<JalroVex.ConversionRate>("ConversionRate", "", 0, -1, false);
 			m_MsgStatus=new JalroVex.MsgStatus("MsgStatus");
 			m_RENTADEXEditVersionApplied=null;
 			m_ACORDStandardVersionCd=null;
@@ -232,14 +232,14 @@ namespace JalroVex
 		}
 
 		[ElementInfoSeqClsCol("CodeList","", XmlObjectBase.XmlElementType.normal)]
-		public JalroVex.XmlObjectCollection<JalroVex.CodeList> CodeList
+		public XmlObjectCollection<JalroVex.CodeList> CodeList
 		{
 			// The collection property is read-only. Callers change its contents instead of
 			// replacing it, so the instance set up in Init stays the one in use.
 			get{ return m_CodeList; }
 		}
 		[ElementInfoSeqClsCol("ConversionRate","", XmlObjectBase.XmlElementType.normal)]
-		public JalroVex.XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
+		public XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
 		{
 			get{ return m_ConversionRate; }
 		}
@@ -406,7 +406,7 @@ namespace JalroVex
 			}
 		}
 
-		public override JalroVex.XmlObjectBase GetBase()
+		public override XmlObjectBase GetBase()
 		{
 			return this;
 		}

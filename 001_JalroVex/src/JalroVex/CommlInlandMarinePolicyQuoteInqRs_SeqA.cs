@@ -2,7 +2,6 @@ namespace JalroVex {
   using System.Xml.Schema;
 
   using LiquidTechnologies.Runtime.Net40;
-  using LiquidTechnologies.Runtime.Net40.ExtensionMethods;
 
   /// <summary>
   /// Group of policy details inside a commercial inland marine quote response. Init creates the two

@@ -13,8 +13,8 @@ namespace JalroVex
         protected JalroVex.TransactionResponseDt m_TransactionResponseDt;
         protected JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
         protected JalroVex.IOpenEnum m_CurCd;
-        protected JalroVex.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
-        protected JalroVex.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
+        protected XmlObjectCollection<JalroVex.CodeList> m_CodeList;
+        protected XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
         protected JalroVex.MsgStatus m_MsgStatus;
         protected JalroVex.RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
         protected JalroVex.ACORDStandardVersionCd m_ACORDStandardVersionCd;
@@ -23,7 +23,7 @@ namespace JalroVex
         protected JalroVex.FormsRequestedCd m_FormsRequestedCd;
         protected JalroVex.ResponseURL m_ResponseURL;
         protected JalroVex.SaveIndicationCd m_SaveIndicationCd;
-        protected JalroVex.XmlObjectCollection<JalroVex.ModInfo> m_ModInfo;
+        protected XmlObjectCollection<JalroVex.ModInfo> m_ModInfo;
         protected JalroVex.CommlInlandMarinePolicyReissueRs_SeqA m_CommlInlandMarinePolicyReissueRs_SeqA;
         protected JalroVex.PolicySummaryInfo m_PolicySummaryInfo;
         /// <summary>
@@ -148,14 +148,14 @@ namespace JalroVex
             set { if (value == null) { m_CurCd = null; } else { m_CurCd = value; SetElementName(value.GetBase(), "CurCd"); } }
         }
         [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("CodeList", "", XmlElementType.Element)]
-        public JalroVex.XmlObjectCollection<JalroVex.CodeList> CodeList
+        public XmlObjectCollection<JalroVex.CodeList> CodeList
         {
             // The collection has no setter, so it must be changed in place. The copy and the
             // source never share one collection.
             get { return m_CodeList; }
         }
         [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("ConversionRate", "", XmlElementType.Element)]
-        public JalroVex.XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
+        public XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
         {
             get { return m_ConversionRate; }
         }
@@ -245,7 +245,7 @@ namespace JalroVex
             }
         }
         [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("ModInfo", "", XmlElementType.Element)]
-        public JalroVex.XmlObjectCollection<JalroVex.ModInfo> ModInfo
+        public XmlObjectCollection<JalroVex.ModInfo> ModInfo
         {
             get { return m_ModInfo; }
         }

@@ -55,7 +55,7 @@ namespace JalroVex
         {
             // The registration indicator is reset whenever Init runs, including inside Clone
             // through the constructor.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // Starts as an empty string, not null, so the getter returns "" until a value is set.
             this.m_RqUID = "";
             // Optional children start as null, which means the element is absent from the output.

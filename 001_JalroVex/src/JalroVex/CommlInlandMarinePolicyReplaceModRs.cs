@@ -2,7 +2,6 @@ namespace JalroVex {
   using System.Xml.Schema;
 
   using LiquidTechnologies.Runtime.Net40;
-  using LiquidTechnologies.Runtime.Net40.ExtensionMethods;
 
 
   /// <summary>
@@ -191,7 +190,7 @@ public string RqUID {
       value=WhitespaceUtils.Collapse(value);
       // Runs the element's pattern restriction at index 0. A value that fails the check does not
       // reach the field.
-      this.CheckElementRestriction(XsdRestrictions.Pattern, 0, value);
+      this.CheckElementRestriction(0, value);
       this.m_RqUID = value;
     }
   }

@@ -46,7 +46,7 @@ namespace JalroVex {
         /// </summary>
         protected override void Init() {
             // No registration features are requested for this generated type.
-            this.Registration.iRegistrationIndicator = 0x0;
+            Registration.iRegistrationIndicator = 0x0;
             this.m_RqUID = "";
             this.m_ItemIdInfo = null;
             // The mandatory single members (TransactionRequestDt, CommlPolicy,

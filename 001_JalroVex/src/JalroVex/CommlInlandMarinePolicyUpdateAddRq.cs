@@ -325,7 +325,7 @@ namespace JalroVex
 			// Whitespace is collapsed before the length restriction is checked, so leading,
 			// trailing and repeated spaces do not count toward the length. For example, "  a  b "
 			// is stored as "a b", three characters.
-			set { value = WhitespaceUtils.Collapse(value); this.CheckElementRestriction(RestrictionTypes.Length, value); m_RqUID = value; }
+			set { value = WhitespaceUtils.Collapse(value); this.CheckElementRestriction(0, value); m_RqUID = value; }
 		}
 
 

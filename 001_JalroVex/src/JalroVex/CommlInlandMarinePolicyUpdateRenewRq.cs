@@ -359,7 +359,7 @@ namespace JalroVex
         /// </summary>
 
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("CodeList", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-        public JalroVex.XmlObjectCollection<JalroVex.CodeList> CodeList
+        public XmlObjectCollection<JalroVex.CodeList> CodeList
         {
             // Collection properties have no setter. Callers add or remove items on the returned
             // list, and the list itself always exists from Init onward.
@@ -373,7 +373,7 @@ namespace JalroVex
         /// </summary>
 
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("ConversionRate", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-        public JalroVex.XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
+        public XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
         {
             get
             {
@@ -546,7 +546,7 @@ namespace JalroVex
         /// </summary>
 
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("ChangeStatus", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-        public JalroVex.XmlObjectCollection<JalroVex.ChangeStatus> ChangeStatus
+        public XmlObjectCollection<JalroVex.ChangeStatus> ChangeStatus
         {
             get
             {
@@ -558,7 +558,7 @@ namespace JalroVex
         /// </summary>
 
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("ModInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-        public JalroVex.XmlObjectCollection<JalroVex.ModInfo> ModInfo
+        public XmlObjectCollection<JalroVex.ModInfo> ModInfo
         {
             get
             {
@@ -570,7 +570,7 @@ namespace JalroVex
         /// </summary>
 
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("Producer", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-        public JalroVex.XmlObjectCollection<JalroVex.Producer> Producer
+        public XmlObjectCollection<JalroVex.Producer> Producer
         {
             get
             {
@@ -582,7 +582,7 @@ namespace JalroVex
         /// </summary>
 
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("InsuredOrPrincipal", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-        public JalroVex.XmlObjectCollection<JalroVex.InsuredOrPrincipal> InsuredOrPrincipal
+        public XmlObjectCollection<JalroVex.InsuredOrPrincipal> InsuredOrPrincipal
         {
             // Items are appended to this list in place, so the same list instance is returned on
             // every call.
@@ -615,7 +615,7 @@ namespace JalroVex
         /// </summary>
 
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("Location", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-        public JalroVex.XmlObjectCollection<JalroVex.Location> Location
+        public XmlObjectCollection<JalroVex.Location> Location
         {
             get
             {
@@ -645,7 +645,7 @@ namespace JalroVex
         /// </summary>
 
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("CommlSubLocation", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-        public JalroVex.XmlObjectCollection<JalroVex.CommlSubLocation> CommlSubLocation
+        public XmlObjectCollection<JalroVex.CommlSubLocation> CommlSubLocation
         {
             get
             {
@@ -657,7 +657,7 @@ namespace JalroVex
         /// </summary>
 
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("MiscParty", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-        public JalroVex.XmlObjectCollection<JalroVex.MiscParty> MiscParty
+        public XmlObjectCollection<JalroVex.MiscParty> MiscParty
         {
             get
             {
@@ -669,7 +669,7 @@ namespace JalroVex
         /// </summary>
 
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("RemarkText", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-        public JalroVex.XmlObjectCollection<JalroVex.RemarkText> RemarkText
+        public XmlObjectCollection<JalroVex.RemarkText> RemarkText
         {
             get
             {
@@ -681,7 +681,7 @@ namespace JalroVex
         /// </summary>
 
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("FileAttachmentInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-        public JalroVex.XmlObjectCollection<JalroVex.FileAttachmentInfo> FileAttachmentInfo
+        public XmlObjectCollection<JalroVex.FileAttachmentInfo> FileAttachmentInfo
         {
             get
             {

@@ -41,7 +41,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 					this.m_RqUID = "";
 												this.m_TransactionEffectiveDt = null;
 					// CurCd is mandatory here, yet it starts as null, so it is absent until a

@@ -67,7 +67,7 @@ namespace JalroVex {
         /// is null.
         /// </summary>
         protected override void Init() {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
             this.m_Producer = new XmlObjectCollection<Producer>("Producer", "", 0, -1, false);

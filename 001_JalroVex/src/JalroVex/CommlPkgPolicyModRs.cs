@@ -52,7 +52,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 					// RqUID starts as an empty string, not null, so the getter never returns null
 					// before a value is set.
 					this.m_RqUID = "";

@@ -373,24 +373,24 @@ namespace JalroVex {
   }
 
 
-  protected JalroVex.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
+  protected XmlObjectCollection<JalroVex.CodeList> m_CodeList;
 
   [ElementInfoSeqClsCol("CodeList",
     "",
     LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Child)]
-  public JalroVex.XmlObjectCollection<JalroVex.CodeList> CodeList
+  public XmlObjectCollection<JalroVex.CodeList> CodeList
   {
     // The getter returns the live collection, so changes made through it change this object.
     get { return m_CodeList;}
   }
 
 
-  protected JalroVex.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
+  protected XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
 
   [ElementInfoSeqClsCol("ConversionRate",
     "",
     LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Child)]
-  public JalroVex.XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
+  public XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
   {
     get { return m_ConversionRate;}
   }
@@ -550,34 +550,34 @@ namespace JalroVex {
   }
 
 
-  protected JalroVex.XmlObjectCollection<JalroVex.Producer> m_Producer;
+  protected XmlObjectCollection<JalroVex.Producer> m_Producer;
 
   [ElementInfoSeqClsCol("Producer",
     "",
     LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Child)]
-  public JalroVex.XmlObjectCollection<JalroVex.Producer> Producer
+  public XmlObjectCollection<JalroVex.Producer> Producer
   {
     get { return m_Producer;}
   }
 
 
-  protected JalroVex.XmlObjectCollection<JalroVex.InsuredOrPrincipal> m_InsuredOrPrincipal;
+  protected XmlObjectCollection<JalroVex.InsuredOrPrincipal> m_InsuredOrPrincipal;
 
   [ElementInfoSeqClsCol("InsuredOrPrincipal",
     "",
     LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Child)]
-  public JalroVex.XmlObjectCollection<JalroVex.InsuredOrPrincipal> InsuredOrPrincipal
+  public XmlObjectCollection<JalroVex.InsuredOrPrincipal> InsuredOrPrincipal
   {
     get { return m_InsuredOrPrincipal;}
   }
 
 
-  protected JalroVex.XmlObjectCollection<JalroVex.MiscParty> m_MiscParty;
+  protected XmlObjectCollection<JalroVex.MiscParty> m_MiscParty;
 
   [ElementInfoSeqClsCol("MiscParty",
     "",
     LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Child)]
-  public JalroVex.XmlObjectCollection<JalroVex.MiscParty> MiscParty
+  public XmlObjectCollection<JalroVex.MiscParty> MiscParty
   {
     get { return m_MiscParty;}
   }
@@ -604,12 +604,12 @@ namespace JalroVex {
   }
 
 
-  protected JalroVex.XmlObjectCollection<JalroVex.Location> m_Location;
+  protected XmlObjectCollection<JalroVex.Location> m_Location;
 
   [ElementInfoSeqClsCol("Location",
     "",
     LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Child)]
-  public JalroVex.XmlObjectCollection<JalroVex.Location> Location
+  public XmlObjectCollection<JalroVex.Location> Location
   {
     // Entries must be added here for the lower bound of 1 to be met. The collection itself is
     // never replaced.
@@ -617,12 +617,12 @@ namespace JalroVex {
   }
 
 
-  protected JalroVex.XmlObjectCollection<JalroVex.CommlSubLocation> m_CommlSubLocation;
+  protected XmlObjectCollection<JalroVex.CommlSubLocation> m_CommlSubLocation;
 
   [ElementInfoSeqClsCol("CommlSubLocation",
     "",
     LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Child)]
-  public JalroVex.XmlObjectCollection<JalroVex.CommlSubLocation> CommlSubLocation
+  public XmlObjectCollection<JalroVex.CommlSubLocation> CommlSubLocation
   {
     get { return m_CommlSubLocation;}
   }
@@ -669,12 +669,12 @@ namespace JalroVex {
   }
 
 
-  protected JalroVex.XmlObjectCollection<JalroVex.CommlAutoLineBusiness> m_CommlAutoLineBusiness;
+  protected XmlObjectCollection<JalroVex.CommlAutoLineBusiness> m_CommlAutoLineBusiness;
 
   /// <summary>
   /// Auto lines repeat, so they live in a collection rather than behind a setter.
   /// </summary>
-  public JalroVex.XmlObjectCollection<JalroVex.CommlAutoLineBusiness> CommlAutoLineBusiness
+  public XmlObjectCollection<JalroVex.CommlAutoLineBusiness> CommlAutoLineBusiness
   {
     get { return m_CommlAutoLineBusiness;}
   }
@@ -756,47 +756,47 @@ namespace JalroVex {
   }
 
 
-  protected JalroVex.XmlObjectCollection<JalroVex.CommlInlandMarineLineBusiness> m_CommlInlandMarineLineBusiness;
+  protected XmlObjectCollection<JalroVex.CommlInlandMarineLineBusiness> m_CommlInlandMarineLineBusiness;
 
-  public JalroVex.XmlObjectCollection<JalroVex.CommlInlandMarineLineBusiness> CommlInlandMarineLineBusiness
+  public XmlObjectCollection<JalroVex.CommlInlandMarineLineBusiness> CommlInlandMarineLineBusiness
   {
     get { return m_CommlInlandMarineLineBusiness;}
   }
 
 
-  protected JalroVex.XmlObjectCollection<JalroVex.EPLILineBusiness> m_EPLILineBusiness;
+  protected XmlObjectCollection<JalroVex.EPLILineBusiness> m_EPLILineBusiness;
 
-  public JalroVex.XmlObjectCollection<JalroVex.EPLILineBusiness> EPLILineBusiness
+  public XmlObjectCollection<JalroVex.EPLILineBusiness> EPLILineBusiness
   {
     get { return m_EPLILineBusiness;}
   }
 
 
-  protected JalroVex.XmlObjectCollection<JalroVex.ErrorsAndOmissionsLineBusiness> m_ErrorsAndOmissionsLineBusiness;
+  protected XmlObjectCollection<JalroVex.ErrorsAndOmissionsLineBusiness> m_ErrorsAndOmissionsLineBusiness;
 
-  public JalroVex.XmlObjectCollection<JalroVex.ErrorsAndOmissionsLineBusiness> ErrorsAndOmissionsLineBusiness
+  public XmlObjectCollection<JalroVex.ErrorsAndOmissionsLineBusiness> ErrorsAndOmissionsLineBusiness
   {
     get { return m_ErrorsAndOmissionsLineBusiness;}
   }
 
 
-  protected JalroVex.XmlObjectCollection<JalroVex.RemarkText> m_RemarkText;
+  protected XmlObjectCollection<JalroVex.RemarkText> m_RemarkText;
 
   [ElementInfoSeqClsCol("RemarkText",
     "",
     LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Child)]
-  public JalroVex.XmlObjectCollection<JalroVex.RemarkText> RemarkText
+  public XmlObjectCollection<JalroVex.RemarkText> RemarkText
   {
     get { return m_RemarkText;}
   }
 
 
-  protected JalroVex.XmlObjectCollection<JalroVex.FileAttachmentInfo> m_FileAttachmentInfo;
+  protected XmlObjectCollection<JalroVex.FileAttachmentInfo> m_FileAttachmentInfo;
 
   [ElementInfoSeqClsCol("FileAttachmentInfo",
     "",
     LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Child)]
-  public JalroVex.XmlObjectCollection<JalroVex.FileAttachmentInfo> FileAttachmentInfo
+  public XmlObjectCollection<JalroVex.FileAttachmentInfo> FileAttachmentInfo
   {
     get { return m_FileAttachmentInfo;}
   }

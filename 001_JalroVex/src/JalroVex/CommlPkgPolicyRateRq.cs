@@ -91,7 +91,7 @@ namespace JalroVex
         {
             // The registration indicator is reset before the fields are set up, so the same reset
             // applies whichever constructor runs.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
 
             m_RqUID = ("");
             m_ItemIdInfo = null;

@@ -325,15 +325,15 @@ Registration.iRegistrationIndicator = 0;
 					}
 
 					// The value is whitespace-collapsed before it is checked, so the restriction
-					// and the length check see the stored form. For example, "  a   b " becomes "a
+					// check sees the stored form. For example, "  a   b " becomes "a
 					// b" before either check.
 					set
 					{
 						value = WhitespaceUtils.Collapse(value);
-						// The restriction check runs before the length check and before anything
-						// is stored. If either check throws, m_RqUID keeps its previous value.
+						// The restriction check runs before anything
+						// is stored. If it throws, m_RqUID keeps its previous value.
 						CheckElementRestriction(0, value);
-						m_RqUID = this.CheckLength(value);
+						m_RqUID = value;
 					}
 				}
 

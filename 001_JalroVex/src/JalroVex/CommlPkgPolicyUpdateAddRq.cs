@@ -104,7 +104,7 @@ namespace JalroVex
         {
             // This resets the registration indicator on the base object before any field is set.
             // Both constructors reach this through Init.
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_RqUID = "";
             this.m_ItemIdInfo = null;
             // TransactionRequestDt and CommlPolicy are the only child objects built here rather

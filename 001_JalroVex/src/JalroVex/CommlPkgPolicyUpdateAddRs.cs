@@ -10,7 +10,7 @@ public class CommlPkgPolicyUpdateAddRs : XmlCommonBase
 	protected ItemIdInfo m_ItemIdInfo ;
 	protected TransactionResponseDt m_TransactionResponseDt ;
 	protected TransactionEffectiveDt m_TransactionEffectiveDt ;
-	protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd ;
+	protected IOpenEnum m_CurCd ;
 	protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<CodeList> m_CodeList ;
 	protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<ConversionRate> m_ConversionRate ;
 	protected MsgStatus m_MsgStatus ;
@@ -92,7 +92,7 @@ public class CommlPkgPolicyUpdateAddRs : XmlCommonBase
 		if (m_CurCd != null)
 		{
 			// IOpenEnum is an interface, so the clone goes through ICloneable.
-			o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)((System.ICloneable)this.m_CurCd).Clone();
+			o.m_CurCd = (IOpenEnum)((System.ICloneable)this.m_CurCd).Clone();
 		}
 		// The copy's collections start empty from Init, so the items keep the source's order.
 		foreach (CodeList tmp in m_CodeList)
@@ -221,7 +221,7 @@ public class CommlPkgPolicyUpdateAddRs : XmlCommonBase
 		}
 	}
 	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Sequence, typeof(JalroVex.ClassFactory), "IOpenEnumCreateObject")]
-	public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+	public IOpenEnum CurCd
 	{
 		get  
 		{

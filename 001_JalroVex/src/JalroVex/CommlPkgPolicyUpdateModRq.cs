@@ -74,7 +74,7 @@ namespace JalroVex
     protected override void Init()
     {
       // Registration indicator starts at zero for every new instance.
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_RqUID = "";
       this.m_ItemIdInfo = null;
       // TransactionRequestDt and CommlPolicy are the mandatory single elements, so they start as

@@ -78,7 +78,7 @@ public CommlPkgPolicyUpdateRenewRq(string elementName){
     protected override void Init(){
       // The registration indicator is reset to 0 here. Because Clear also calls Init, a cleared
       // object returns to this same starting state.
-      this.Registration.iRegistrationIndicator = (ushort)0;
+      Registration.iRegistrationIndicator = (ushort)0;
       // RqUID starts as an empty string rather than null, so reading it straight after
       // construction or Clear never returns null.
       this.m_RqUID = "";
@@ -335,7 +335,7 @@ public string RqUID
         value = WhitespaceUtils.Collapse(value);
         // The check receives both the current and the new value and runs before the assignment. If
         // it throws, m_RqUID keeps its previous value.
-        CheckElementRestriction("RqUID", this.m_RqUID, value);
+        CheckElementRestriction(0, value);
         // Only the collapsed form is stored, so reading RqUID back may differ from the string that
         // was set.
         this.m_RqUID = value;

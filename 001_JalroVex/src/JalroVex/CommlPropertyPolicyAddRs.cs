@@ -9,7 +9,7 @@ public class CommlPropertyPolicyAddRs : XmlCommonBase
 	protected ItemIdInfo m_ItemIdInfo ;
 	protected TransactionResponseDt m_TransactionResponseDt ;
 	protected TransactionEffectiveDt m_TransactionEffectiveDt ;
-	protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd ;
+	protected IOpenEnum m_CurCd ;
 	protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<CodeList> m_CodeList ;
 	protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<ConversionRate> m_ConversionRate ;
 	protected MsgStatus m_MsgStatus ;
@@ -102,7 +102,7 @@ public class CommlPropertyPolicyAddRs : XmlCommonBase
 		{
 			// CurCd is cloned through ICloneable because IOpenEnum is an interface and cannot be
 			// cast to XmlObjectBase directly.
-			o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)((System.ICloneable)this.m_CurCd).Clone();
+			o.m_CurCd = (IOpenEnum)((System.ICloneable)this.m_CurCd).Clone();
 		}
 		// The copy's collections come from Init already empty, so adding clones here gives the
 		// same count and order as the source.
@@ -247,7 +247,7 @@ public class CommlPropertyPolicyAddRs : XmlCommonBase
 		}
 	}
 	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Sequence, typeof(JalroVex.ClassFactory), "IOpenEnumCreateObject")]
-	public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+	public IOpenEnum CurCd
 	{
 		get  
 		{

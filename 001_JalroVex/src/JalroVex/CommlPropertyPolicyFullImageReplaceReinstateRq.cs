@@ -1,5 +1,4 @@
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.SchemaValidation;
 
 namespace JalroVex
 {

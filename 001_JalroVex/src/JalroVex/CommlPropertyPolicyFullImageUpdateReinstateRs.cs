@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Serialisation;
 
 namespace JalroVex
 {
@@ -136,7 +135,7 @@ namespace JalroVex
 
 		protected string m_RqUID;
 
-		[ElementInfoLeaf("RqUID", null, LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(string), XmlSchemaAttributes_RqUID)]
+		[ElementInfoLeaf("RqUID", null, LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(string))]
 		public string RqUID
 		{
 			get { return m_RqUID; }

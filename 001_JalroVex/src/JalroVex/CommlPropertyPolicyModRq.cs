@@ -68,7 +68,7 @@ namespace JalroVex
 		{
 			// Init runs from every constructor, including the one Clone uses, so each new instance
 			// starts with this same default state.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 
 			// Initialize all of the child elements
 

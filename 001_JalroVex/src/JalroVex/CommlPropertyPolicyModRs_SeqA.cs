@@ -19,7 +19,7 @@ namespace JalroVex {
 		/// non-null mandatory children.
 		/// </summary>
 		protected override void Init() {
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_Producer = new XmlObjectCollection<Producer>("Producer", "", 0, -1, false);
 			this.m_InsuredOrPrincipal = new XmlObjectCollection<InsuredOrPrincipal>("InsuredOrPrincipal", "", 0, -1, false);
 			this.m_MiscParty = new XmlObjectCollection<MiscParty>("MiscParty", "", 0, -1, false);

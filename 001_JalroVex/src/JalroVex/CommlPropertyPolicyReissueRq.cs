@@ -9,7 +9,7 @@ namespace JalroVex
         protected JalroVex.ItemIdInfo m_ItemIdInfo;
         protected JalroVex.TransactionRequestDt m_TransactionRequestDt;
         protected JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+        protected IOpenEnum m_CurCd;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
         protected JalroVex.RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
@@ -163,7 +163,7 @@ namespace JalroVex
             {
                 // CurCd is cloned through the IOpenEnum interface, so the copy keeps whichever
                 // concrete enum type was assigned.
-                o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)m_CurCd.Clone();
+                o.m_CurCd = (IOpenEnum)m_CurCd.Clone();
             }
 
             // CodeList
@@ -429,8 +429,8 @@ namespace JalroVex
         /// XML Schema documentation: Currency Type
         /// </para>
         /// </summary>
-        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMndAttribute(ElementName="CurCd", Namespace="", Type=LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.XmlElement, ConcreteType=typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), AppInfoMethod="IOpenEnumCreateObject")]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMndAttribute(ElementName="CurCd", Namespace="", Type=LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.XmlElement, ConcreteType=typeof(ClassFactory), AppInfoMethod="IOpenEnumCreateObject")]
+        public IOpenEnum CurCd
         {
             get	{ return m_CurCd; }
             set

@@ -106,7 +106,7 @@ namespace JalroVex {
       }
       o.m_CurCd = null;
       if (m_CurCd != null) {
-        o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum) m_CurCd.Clone();
+        o.m_CurCd = (IOpenEnum) m_CurCd.Clone();
       }
       // The copy's collections start empty, so their items are added here and the copy keeps its
       // own collection objects.

@@ -3,7 +3,6 @@ namespace JalroVex
     using System;
     using System.Xml.XPath;
     using LiquidTechnologies.Runtime.Net40;
-    using LiquidTechnologies.Runtime.Net40.Internal;
 
     /// <summary>
     /// Applicant request type.

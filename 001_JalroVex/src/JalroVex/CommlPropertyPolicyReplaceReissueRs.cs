@@ -105,7 +105,7 @@ namespace JalroVex {
       }
       o.m_CurCd = null;
       if (m_CurCd != null) {
-        o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum) m_CurCd.Clone();
+        o.m_CurCd = (IOpenEnum) m_CurCd.Clone();
       }
       // The copy's collections were made empty by its constructor, so items are added to them and
       // the collection objects are not replaced.

@@ -56,7 +56,7 @@ namespace JalroVex
 		{
 			// The registration indicator is reset before the members are set up, so every
 			// constructor starts from the same state.
-			base.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// RqUID starts as an empty string, not null, and Init does not pass it through the
 			// RqUID restriction check.
 			m_RqUID = "";

@@ -275,7 +275,7 @@ namespace JalroVex
                 // check and the stored value both see the collapsed form. A value with only
                 // leading and trailing spaces is stored trimmed, and runs of inner whitespace
                 // become one space.
-                value = ((string)(WhitespaceUtils.Collapse(((object)(value)))));
+                value = WhitespaceUtils.Collapse(value);
                 // The first argument, 0, selects which restriction entry of this element is
                 // applied. If the value fails, the setter leaves m_RqUID unchanged because the
                 // assignment below is never reached.

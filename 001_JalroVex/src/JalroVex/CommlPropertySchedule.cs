@@ -9,7 +9,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Facets;
 using JalroVex;
 
 

@@ -35,7 +35,7 @@ namespace JalroVex {
         protected BillingMethodCd m_BillingMethodCd;
         
         protected override void Init() {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // Starts with no id: an empty value and the flag set to false, so reading Id throws
             // until a value is assigned.
             m_Id = "";

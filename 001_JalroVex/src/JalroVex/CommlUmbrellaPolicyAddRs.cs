@@ -63,7 +63,7 @@ namespace JalroVex {
         /// </summary>
         protected override void Init() {
             // The registration indicator starts at zero for every new or cloned instance.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // RqUID starts as an empty string, not null, so the getter never returns null until a
             // caller stores null.
             m_RqUID = "";

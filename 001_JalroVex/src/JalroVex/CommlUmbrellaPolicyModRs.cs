@@ -49,7 +49,7 @@ namespace JalroVex {
         /// all four collections empty.
         /// </summary>
         protected override void Init() {
-            Registration.iRegistrationIndicator = (int) RegistrationIndicator.False;
+            Registration.iRegistrationIndicator = 0;
             m_RqUID = "";
             m_ItemIdInfo = null;
             // TransactionResponseDt is created here rather than left null because its setter

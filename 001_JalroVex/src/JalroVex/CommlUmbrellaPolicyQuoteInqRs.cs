@@ -48,7 +48,7 @@ namespace JalroVex
         {
             // Resets the registration indicator before the fields are set, so a reinitialised
             // object does not carry over registration state.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // RqUID starts as an empty string rather than null, so callers reading it never have
             // to handle null.
             m_RqUID = "";

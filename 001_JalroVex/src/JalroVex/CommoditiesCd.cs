@@ -3,10 +3,6 @@
 
 using System;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.CLRTypeHandlers;
-using LiquidTechnologies.Runtime.Net40.IO;
-using LiquidTechnologies.Runtime.Net40.Facets;
-using LiquidTechnologies.Runtime.Net40.IO.PGen;
 
 namespace JalroVex
 {

@@ -2,10 +2,7 @@ using System;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.SchemaCommon;
-using LiquidTechnologies.Runtime.Net40.Common;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Util;
 namespace JalroVex
 {
 #region Class CommonSvcRq_Choice

@@ -2,7 +2,6 @@ using System;
 using LiquidTechnologies.Runtime.Net40;
 using System.Resources;
 using System.Security;
-using Conversions = LiquidTechnologies.Runtime.Net40.Conversions;
 
 namespace JalroVex
 {

@@ -4,7 +4,6 @@ using System.Xml.Schema;
 
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime.Net40;
-using Conversions = LiquidTechnologies.Runtime.Net40.Conversions;
 
 namespace JalroVex
 {

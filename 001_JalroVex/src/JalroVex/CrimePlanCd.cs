@@ -18,7 +18,7 @@ namespace JalroVex
         }
         /// <summary>Initialise the state of the class.</summary>
         protected override void Init() {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             // Attributes start absent, so reading Id or CodeListRef throws until one is set.
             this.m_IsValidId = false;

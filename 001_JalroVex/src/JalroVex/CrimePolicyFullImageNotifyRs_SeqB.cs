@@ -17,7 +17,7 @@ namespace JalroVex
         }
         /// <summary>Initialise the state of the class.</summary>
         protected override void Init() {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // The mandatory code is created up front, and its setter refuses null.
             this.m_BusinessPurposeTypeCd = new JalroVex.BusinessPurposeTypeCd("BusinessPurposeTypeCd");
             // The optional choice starts null, meaning it is absent.

@@ -50,9 +50,9 @@ namespace JalroVex {
 
       // List members have no setter, so this instance is the only one the object ever holds.
       // Callers add to it and remove from it in place.
-      m_CodeList = new JalroVex.XmlObjectCollection<JalroVex.CodeList>("CodeList", "", 0, -1, false);
+      m_CodeList = new XmlObjectCollection<JalroVex.CodeList>("CodeList", "", 0, -1, false);
 
-      m_ConversionRate = new JalroVex.XmlObjectCollection<JalroVex.ConversionRate>("ConversionRate", "", 0, -1, false);
+      m_ConversionRate = new XmlObjectCollection<JalroVex.ConversionRate>("ConversionRate", "", 0, -1, false);
 
       m_RENTADEXEditVersionApplied = null;
 
@@ -70,23 +70,23 @@ namespace JalroVex {
 
       m_ReinstateInfo = new JalroVex.ReinstateInfo("ReinstateInfo");
 
-      m_Producer = new JalroVex.XmlObjectCollection<JalroVex.Producer>("Producer", "", 0, -1, false);
+      m_Producer = new XmlObjectCollection<JalroVex.Producer>("Producer", "", 0, -1, false);
 
       // InsuredOrPrincipal and Location are built with 1 where the optional lists use 0. Keep
       // these arguments matched to the schema occurrence rules when editing an element.
-      m_InsuredOrPrincipal = new JalroVex.XmlObjectCollection<JalroVex.InsuredOrPrincipal>("InsuredOrPrincipal", "", 1, -1, false);
+      m_InsuredOrPrincipal = new XmlObjectCollection<JalroVex.InsuredOrPrincipal>("InsuredOrPrincipal", "", 1, -1, false);
 
       m_CommlPolicy = new JalroVex.CommlPolicy("CommlPolicy");
 
-      m_Location = new JalroVex.XmlObjectCollection<JalroVex.Location>("Location", "", 1, -1, false);
+      m_Location = new XmlObjectCollection<JalroVex.Location>("Location", "", 1, -1, false);
 
       m_CrimeLineBusiness = new JalroVex.CrimeLineBusiness("CrimeLineBusiness");
 
-      m_CommlSubLocation = new JalroVex.XmlObjectCollection<JalroVex.CommlSubLocation>("CommlSubLocation", "", 0, -1, false);
+      m_CommlSubLocation = new XmlObjectCollection<JalroVex.CommlSubLocation>("CommlSubLocation", "", 0, -1, false);
 
-      m_RemarkText = new JalroVex.XmlObjectCollection<JalroVex.RemarkText>("RemarkText", "", 0, -1, false);
+      m_RemarkText = new XmlObjectCollection<JalroVex.RemarkText>("RemarkText", "", 0, -1, false);
 
-      m_FileAttachmentInfo = new JalroVex.XmlObjectCollection<JalroVex.FileAttachmentInfo>("FileAttachmentInfo", "", 0, -1, false);
+      m_FileAttachmentInfo = new XmlObjectCollection<JalroVex.FileAttachmentInfo>("FileAttachmentInfo", "", 0, -1, false);
     }
 
     /// <summary>
@@ -315,19 +315,19 @@ namespace JalroVex {
       }
     }
 
-    protected JalroVex.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
+    protected XmlObjectCollection<JalroVex.CodeList> m_CodeList;
 
     [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("CodeList", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-    public JalroVex.XmlObjectCollection<JalroVex.CodeList> CodeList {
+    public XmlObjectCollection<JalroVex.CodeList> CodeList {
       get {
         return m_CodeList;
       }
     }
 
-    protected JalroVex.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
+    protected XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
 
     [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("ConversionRate", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-    public JalroVex.XmlObjectCollection<JalroVex.ConversionRate> ConversionRate {
+    public XmlObjectCollection<JalroVex.ConversionRate> ConversionRate {
       get {
         return m_ConversionRate;
       }
@@ -483,19 +483,19 @@ namespace JalroVex {
       }
     }
 
-    protected JalroVex.XmlObjectCollection<JalroVex.Producer> m_Producer;
+    protected XmlObjectCollection<JalroVex.Producer> m_Producer;
 
     [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("Producer", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-    public JalroVex.XmlObjectCollection<JalroVex.Producer> Producer {
+    public XmlObjectCollection<JalroVex.Producer> Producer {
       get {
         return m_Producer;
       }
     }
 
-    protected JalroVex.XmlObjectCollection<JalroVex.InsuredOrPrincipal> m_InsuredOrPrincipal;
+    protected XmlObjectCollection<JalroVex.InsuredOrPrincipal> m_InsuredOrPrincipal;
 
     [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("InsuredOrPrincipal", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-    public JalroVex.XmlObjectCollection<JalroVex.InsuredOrPrincipal> InsuredOrPrincipal {
+    public XmlObjectCollection<JalroVex.InsuredOrPrincipal> InsuredOrPrincipal {
       get {
         return m_InsuredOrPrincipal;
       }
@@ -519,10 +519,10 @@ namespace JalroVex {
       }
     }
 
-    protected JalroVex.XmlObjectCollection<JalroVex.Location> m_Location;
+    protected XmlObjectCollection<JalroVex.Location> m_Location;
 
     [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("Location", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-    public JalroVex.XmlObjectCollection<JalroVex.Location> Location {
+    public XmlObjectCollection<JalroVex.Location> Location {
       get {
         return m_Location;
       }
@@ -545,28 +545,28 @@ namespace JalroVex {
       }
     }
 
-    protected JalroVex.XmlObjectCollection<JalroVex.CommlSubLocation> m_CommlSubLocation;
+    protected XmlObjectCollection<JalroVex.CommlSubLocation> m_CommlSubLocation;
 
     [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("CommlSubLocation", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-    public JalroVex.XmlObjectCollection<JalroVex.CommlSubLocation> CommlSubLocation {
+    public XmlObjectCollection<JalroVex.CommlSubLocation> CommlSubLocation {
       get {
         return m_CommlSubLocation;
       }
     }
 
-    protected JalroVex.XmlObjectCollection<JalroVex.RemarkText> m_RemarkText;
+    protected XmlObjectCollection<JalroVex.RemarkText> m_RemarkText;
 
     [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("RemarkText", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-    public JalroVex.XmlObjectCollection<JalroVex.RemarkText> RemarkText {
+    public XmlObjectCollection<JalroVex.RemarkText> RemarkText {
       get {
         return m_RemarkText;
       }
     }
 
-    protected JalroVex.XmlObjectCollection<JalroVex.FileAttachmentInfo> m_FileAttachmentInfo;
+    protected XmlObjectCollection<JalroVex.FileAttachmentInfo> m_FileAttachmentInfo;
 
     [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("FileAttachmentInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-    public JalroVex.XmlObjectCollection<JalroVex.FileAttachmentInfo> FileAttachmentInfo {
+    public XmlObjectCollection<JalroVex.FileAttachmentInfo> FileAttachmentInfo {
       get {
         return m_FileAttachmentInfo;
       }

@@ -24,7 +24,7 @@ namespace JalroVex
         protected override void Init() {
             // Init runs from both constructors, so every field is reset here before any property
             // is used.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // RqUID starts empty rather than null, so the getter never returns null on a fresh
             // instance.
             this.m_RqUID = "";

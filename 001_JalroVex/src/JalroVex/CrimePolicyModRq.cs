@@ -306,7 +306,7 @@ namespace JalroVex
         }
         #endregion
         #region CurCd
-        [ElementInfoSeqAbsClsMndAttribute("CurCd", "", XmlObjectBase.XmlElementType.Element, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
+        [ElementInfoSeqAbsClsMndAttribute("CurCd", "", XmlObjectBase.XmlElementType.Element, typeof(ClassFactory), "IOpenEnumCreateObject")]
         public IOpenEnum CurCd
         {
             get{ return this.m_CurCd; }

@@ -16,7 +16,7 @@ namespace JalroVex
 		protected JalroVex.ItemIdInfo m_ItemIdInfo;
 		protected JalroVex.TransactionRequestDt m_TransactionRequestDt;
 		protected JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
-		protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+		protected IOpenEnum m_CurCd;
 		protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
 		protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
 		protected JalroVex.RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
@@ -66,7 +66,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			
 			// RqUID starts as an empty string rather than null, so the getter never returns null
 			// before it is set.
@@ -126,7 +126,7 @@ namespace JalroVex
 			// CurCd is typed only as IOpenEnum, so it is cast to ICloneable to copy it. Any value
 			// stored here must therefore also implement ICloneable, or cloning throws
 			// InvalidCastException.
-			o.m_CurCd = ((null == this.m_CurCd) ? null : (LiquidTechnologies.Runtime.Net40.IOpenEnum)((System.ICloneable)this.m_CurCd).Clone());
+			o.m_CurCd = ((null == this.m_CurCd) ? null : (IOpenEnum)((System.ICloneable)this.m_CurCd).Clone());
 			foreach(JalroVex.CodeList codeList in this.m_CodeList)
 				o.m_CodeList.Add((JalroVex.CodeList)((JalroVex.CodeList)codeList).Clone());
 			foreach(JalroVex.ConversionRate conversionRate in this.m_ConversionRate)
@@ -243,8 +243,8 @@ namespace JalroVex
 			}
 		}
 
-		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMndAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.XmlEltText, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
-		public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMndAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.XmlEltText, typeof(ClassFactory), "IOpenEnumCreateObject")]
+		public IOpenEnum CurCd
 		{
 			get
 			{

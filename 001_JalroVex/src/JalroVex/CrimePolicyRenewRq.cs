@@ -106,7 +106,7 @@ namespace JalroVex
     /// 'CurCd' element of open type with namespace '', required (1:1), item type ClassFactory
     /// </summary>
     [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMndAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.element, typeof(ClassFactory), "IOpenEnumCreateObject")]
-    public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+    public IOpenEnum CurCd
     {
       get { return m_CurCd;}
       set
@@ -120,7 +120,7 @@ namespace JalroVex
       }
     }
     
-    protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+    protected IOpenEnum m_CurCd;
 
     /// <summary>
     /// 'CodeList' element of open type with namespace '', required (0:n), item type 
@@ -498,7 +498,7 @@ namespace JalroVex
       {
       // IOpenEnum is cloned through ICloneable, so the value must implement ICloneable or this
       // cast throws InvalidCastException.
-      o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)((System.ICloneable)m_CurCd).Clone();
+      o.m_CurCd = (IOpenEnum)((System.ICloneable)m_CurCd).Clone();
       }
       else
       {

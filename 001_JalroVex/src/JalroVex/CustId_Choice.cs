@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime.Net40;
 
-using ModSegPT;
 
 namespace JalroVex
 {

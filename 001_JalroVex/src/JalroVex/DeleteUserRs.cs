@@ -3,7 +3,6 @@ namespace JalroVex {
   using System.Xml.Schema;
   
   
-  using JalroVex.Extensions;
   using JalroVex;
   using LiquidTechnologies.Runtime.Net40;
   using JalroVex;

@@ -380,7 +380,7 @@ namespace JalroVex
 		
 		/// <summary>Accessor for the AdditionalInterest element collection.</summary>
 		[ElementInfoSeqClsColAttribute("AdditionalInterest", "", XmlObjectBase.XmlElementType.XET_OBJECT)]
-		public JalroVex.XmlObjectCollection<JalroVex.AdditionalInterest> AdditionalInterest
+		public XmlObjectCollection<JalroVex.AdditionalInterest> AdditionalInterest
 		{
 			// Collections have no setter, so callers add or remove items on this instance and
 			// never replace it.
@@ -410,7 +410,7 @@ namespace JalroVex
 		
 		/// <summary>Accessor for the AuditInfo element collection.</summary>
 		[ElementInfoSeqClsColAttribute("AuditInfo", "", XmlObjectBase.XmlElementType.XET_OBJECT)]
-		public JalroVex.XmlObjectCollection<JalroVex.AuditInfo> AuditInfo
+		public XmlObjectCollection<JalroVex.AuditInfo> AuditInfo
 		{
 			get	{ return m_AuditInfo; }
 		}
@@ -505,20 +505,20 @@ namespace JalroVex
 		
 		/// <summary>Accessor for the CommlCoverage element collection.</summary>
 		[ElementInfoSeqClsColAttribute("CommlCoverage", "", XmlObjectBase.XmlElementType.XET_OBJECT)]
-		public JalroVex.XmlObjectCollection<JalroVex.CommlCoverage> CommlCoverage
+		public XmlObjectCollection<JalroVex.CommlCoverage> CommlCoverage
 		{
 			get	{ return m_CommlCoverage; }
 		}		
 
 		/// <summary>Accessor for the MiscParty element collection.</summary>
 		[ElementInfoSeqClsColAttribute("MiscParty", "", XmlObjectBase.XmlElementType.XET_OBJECT)]
-		public JalroVex.XmlObjectCollection<JalroVex.MiscParty> MiscParty
+		public XmlObjectCollection<JalroVex.MiscParty> MiscParty
 		{
 			get	{ return m_MiscParty; }
 		}
 		
 		/// <summary>Accessor for the ShareHoldersInfo element collection.</summary>
-		public JalroVex.XmlObjectCollection<JalroVex.ShareHoldersInfo> ShareHoldersInfo
+		public XmlObjectCollection<JalroVex.ShareHoldersInfo> ShareHoldersInfo
 		{
 			// ShareHoldersInfo, FinancialStatementInfo and StockInfo carry no element attribute,
 			// unlike the other members.
@@ -546,14 +546,14 @@ namespace JalroVex
 		}	
 		
 		/// <summary>Accessor for the StockInfo element collection.</summary>
-		public JalroVex.XmlObjectCollection<JalroVex.StockInfo> StockInfo
+		public XmlObjectCollection<JalroVex.StockInfo> StockInfo
 		{
 			get	{ return m_StockInfo; }
 		}
 		
 		/// <summary>Accessor for the QuestionAnswer element collection.</summary>
 		[ElementInfoSeqClsColAttribute("QuestionAnswer", "", XmlObjectBase.XmlElementType.XET_OBJECT)]
-		public JalroVex.XmlObjectCollection<JalroVex.QuestionAnswer> QuestionAnswer
+		public XmlObjectCollection<JalroVex.QuestionAnswer> QuestionAnswer
 		{
 			get	{ return m_QuestionAnswer; }
 		}

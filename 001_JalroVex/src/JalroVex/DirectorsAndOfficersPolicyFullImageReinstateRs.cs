@@ -41,7 +41,7 @@ namespace JalroVex
 		{
 			// Init runs from both constructors; mandatory children are created empty here so that
 			// a new object already has the required elements, and optional ones start as null.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_RqUID = "";
 			this.m_ItemIdInfo = null;
 			// Created with an explicit element name because the child is always written under this

@@ -14,8 +14,8 @@ public class DirectorsAndOfficersPolicyFullImageUpdateReinstateRs : XmlCommonBas
   protected TransactionResponseDt m_TransactionResponseDt = null;
   protected TransactionEffectiveDt m_TransactionEffectiveDt = null;
   protected IOpenEnum m_CurCd = null;
-  protected JalroVex.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
-  protected JalroVex.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
+  protected XmlObjectCollection<JalroVex.CodeList> m_CodeList;
+  protected XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
   protected MsgStatus m_MsgStatus = null;
   protected RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied = null;
   protected ACORDStandardVersionCd m_ACORDStandardVersionCd = null;
@@ -50,8 +50,8 @@ public class DirectorsAndOfficersPolicyFullImageUpdateReinstateRs : XmlCommonBas
     this.m_CurCd = null;
     // The arguments 0 and -1 give the allowed count: at least none, with no upper limit, so an
     // empty list is valid.
-    this.m_CodeList = new JalroVex.XmlObjectCollection<JalroVex.CodeList>("CodeList", "", 0, -1, false);
-    this.m_ConversionRate = new JalroVex.XmlObjectCollection<JalroVex.ConversionRate>("ConversionRate", "", 0, -1, false);
+    this.m_CodeList = new XmlObjectCollection<JalroVex.CodeList>("CodeList", "", 0, -1, false);
+    this.m_ConversionRate = new XmlObjectCollection<JalroVex.ConversionRate>("ConversionRate", "", 0, -1, false);
     this.m_MsgStatus = new MsgStatus("MsgStatus");
     this.m_RENTADEXEditVersionApplied = null;
     this.m_ACORDStandardVersionCd = null;
@@ -227,14 +227,14 @@ public class DirectorsAndOfficersPolicyFullImageUpdateReinstateRs : XmlCommonBas
   /// and that collection is never replaced.
   /// </summary>
   [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("CodeList", "", (LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)0)]
-  public JalroVex.XmlObjectCollection<JalroVex.CodeList> CodeList {
+  public XmlObjectCollection<JalroVex.CodeList> CodeList {
     get {
       return m_CodeList;
     }
   }
 
   [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("ConversionRate", "", (LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)0)]
-  public JalroVex.XmlObjectCollection<JalroVex.ConversionRate> ConversionRate {
+  public XmlObjectCollection<JalroVex.ConversionRate> ConversionRate {
     get {
       return m_ConversionRate;
     }

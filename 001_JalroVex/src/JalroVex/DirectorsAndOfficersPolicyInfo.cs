@@ -45,7 +45,7 @@ namespace JalroVex
 	    /// </summary>
 	    protected override void Init()
 	    {
-		    this.Registration.iRegistrationIndicator = (UInt32)0;
+		    Registration.iRegistrationIndicator = 0;
 		    this.m_Id = "";
 		    // The id attribute starts absent. Reading Id before it is set throws.
 		    this.m_IsValidId = false;

@@ -57,7 +57,7 @@ namespace JalroVex
 	    /// </summary>
 	    protected override void Init()
 	    {
-		    this.Registration.iRegistrationIndicator = (UInt32)0;
+		    Registration.iRegistrationIndicator = 0;
 		    // RqUID starts as an empty string rather than null, so the getter never returns null
 		    // unless a caller assigns null.
 		    this.m_RqUID = "";

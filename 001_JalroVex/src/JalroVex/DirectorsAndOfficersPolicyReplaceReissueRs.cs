@@ -227,7 +227,7 @@ namespace JalroVex
         /// <summary>
         /// wrapper for an element with derived types
         /// </summary>
-        [ElementInfoSeqAbsClsOpt(@"CurCd", "", XmlObjectBase.XmlElementType.Element, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
+        [ElementInfoSeqAbsClsOpt(@"CurCd", "", XmlObjectBase.XmlElementType.Element, typeof(ClassFactory), "IOpenEnumCreateObject")]
         public IOpenEnum CurCd
         {
             get { return this.m_CurCd; }

@@ -49,7 +49,7 @@ public class DirectorsAndOfficersPolicyUpdateReissueRq : XmlCommonBase
 	protected override void Init()
 	{
 		// Init the registration indicator:
-		this.Registration.iRegistrationIndicator = 0;
+		Registration.iRegistrationIndicator = 0;
 
 		// Init attributes:
 		m_RqUID = "";

@@ -1,6 +1,6 @@
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
+using static LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
 using System;
 
 // Declaration of C# Type DocketNum

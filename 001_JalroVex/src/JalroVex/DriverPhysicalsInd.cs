@@ -25,7 +25,7 @@ namespace JalroVex
 
         protected override void Init()
         {
-            this.Registration.iRegistrationIndicator=0;
+            Registration.iRegistrationIndicator=0;
 
 
             m_Id="";

@@ -98,7 +98,7 @@ namespace JalroVex
 		{
 			// The registration indicator is reset here so that a re-initialised instance starts
 			// from the same state as a new one.
-			base.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// Each reference string starts empty and invalid. Its getter throws until a value is
 			// assigned or the validity flag is turned on.
 			this.m_Id = "";

@@ -1,7 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.UntypedRDT;
-using LiquidTechnologies.Runtime.Net40.AnyElement;
 using LiquidTechnologies.Runtime.Net40.Conversions;
 namespace JalroVex
 {

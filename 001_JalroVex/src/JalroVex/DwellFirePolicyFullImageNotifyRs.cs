@@ -34,7 +34,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_RqUID = "";
 			this.m_TransactionResponseDt = new TransactionResponseDt("TransactionResponseDt");
 			this.m_CommlAutoPolicyFullImageNotifyRs_Seq_Choice = null;

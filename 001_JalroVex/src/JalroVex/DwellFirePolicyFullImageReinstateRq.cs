@@ -54,7 +54,7 @@ namespace JalroVex
         /// </summary>
         protected override void Init()
         {
-            this.Registration.iRegistrationIndicator=0;
+            Registration.iRegistrationIndicator=0;
 
 
             // The request identifier starts as an empty string rather than null.

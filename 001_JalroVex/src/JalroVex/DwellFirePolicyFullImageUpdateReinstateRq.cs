@@ -450,7 +450,7 @@ namespace JalroVex
     {
       // The registration indicator is reset before any fields are set up, so it is in place for
       // everything that follows.
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_RqUID = "";
       this.m_ItemIdInfo = (ItemIdInfo) null;
       // Mandatory single elements get named default instances here, so their getters return

@@ -150,8 +150,8 @@ namespace JalroVex
 		{
 			get { return m_RqUID; }
 			set {
-			    value = TypeManager.Collapse(value);
-                CheckElementRestriction((int)TypeManager.TypeIndex.String, value);
+			    value = WhitespaceUtils.Collapse(value);
+                CheckElementRestriction(0, value);
 				m_RqUID = value; 
 			}
 		}

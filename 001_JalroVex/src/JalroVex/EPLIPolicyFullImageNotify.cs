@@ -15,7 +15,7 @@ public class EPLIPolicyFullImageNotify : LiquidTechnologies.Runtime.Net40.XmlCom
     protected string m_RqUID;
     protected ItemIdInfo m_ItemIdInfo;
     protected CommlInlandMarinePolicyFullImageNotify_Seq_Choice m_CommlInlandMarinePolicyFullImageNotify_Seq_Choice;
-    protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+    protected IOpenEnum m_CurCd;
     protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<CodeList> m_CodeList;
     protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<ConversionRate> m_ConversionRate;
     protected BroadLOBCd m_BroadLOBCd;
@@ -123,7 +123,7 @@ public class EPLIPolicyFullImageNotify : LiquidTechnologies.Runtime.Net40.XmlCom
         obj.m_CurCd = null;
         if (m_CurCd !=null)
         {
-            obj.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)this.m_CurCd.Clone();
+            obj.m_CurCd = (IOpenEnum)this.m_CurCd.Clone();
         }
 
         // Items are appended one at a time. The fresh collection from Init is empty, so the copy
@@ -305,12 +305,12 @@ public class EPLIPolicyFullImageNotify : LiquidTechnologies.Runtime.Net40.XmlCom
     /// enum object is assigned gets renamed to "CurCd", so the same enum type can be written under
     /// this element.
     /// </summary>
-    [ElementInfoSeqAbsClsMndAttribute("CurCd", "", XmlObjectBase.XmlElementType.NotSet, typeof (LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
-    public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+    [ElementInfoSeqAbsClsMndAttribute("CurCd", "", XmlObjectBase.XmlElementType.NotSet, typeof (ClassFactory), "IOpenEnumCreateObject")]
+    public IOpenEnum CurCd
     {
         get
         {
-            return (LiquidTechnologies.Runtime.Net40.IOpenEnum)this.m_CurCd;
+            return (IOpenEnum)this.m_CurCd;
         }
         set
         {

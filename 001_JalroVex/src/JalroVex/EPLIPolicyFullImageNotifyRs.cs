@@ -48,7 +48,7 @@ namespace JalroVex {
         }
         
         protected override void Init() {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // Starts as "" rather than null. The setter collapses whitespace and checks the
             // restriction before storing.
             this.m_RqUID = "";

@@ -28,7 +28,7 @@ namespace JalroVex
 
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = (0);
+			Registration.iRegistrationIndicator = (0);
 			// The mandatory code is created here so a new instance already carries it. The choice
 			// starts absent.
 			this.m_BusinessPurposeTypeCd = new BusinessPurposeTypeCd("BusinessPurposeTypeCd");

@@ -5,7 +5,6 @@ namespace JalroVex
   using System.Xml.Schema;
   
   using LiquidTechnologies.Runtime.Net40;
-  using LiquidTechnologies.Runtime.Net40.TypeConversion;
   
   
   /// <summary>
@@ -59,7 +58,7 @@ namespace JalroVex
     /// </summary>
     protected override void Init()
     {
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_RqUID = "";
       this.m_ItemIdInfo = null;
       this.m_TransactionRequestDt = new TransactionRequestDt("TransactionRequestDt");

@@ -81,7 +81,7 @@ namespace JalroVex {
         protected override void Init() {
             // Resets the registration indicator before any field is set. Both constructors go
             // through here.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_RqUID = "";
             this.m_ItemIdInfo = null;
             this.m_TransactionResponseDt = new TransactionResponseDt("TransactionResponseDt");

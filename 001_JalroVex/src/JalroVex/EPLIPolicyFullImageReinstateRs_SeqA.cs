@@ -37,7 +37,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			m_Producer = new XmlObjectCollection<Producer>("Producer", "", 0, -1, false);
 			// A minimum of one: the sequence needs at least one insured or principal entry to meet
 			// the schema.

@@ -2,15 +2,6 @@ using System;
 using LiquidTechnologies.Runtime;
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Facets;
-using LiquidTechnologies.Runtime.Net40.Validation;
-using LiquidTechnologies.Runtime.Net40.Facets.Validation;
-using LiquidTechnologies.Runtime.Net40.Builders.Base;
-using LiquidTechnologies.Runtime.Net40.Builders.Serialization;
-using LiquidTechnologies.Runtime.Net40.Builders.Validation;
-using LiquidTechnologies.Runtime.Net40.Builders.Post;
-using LiquidTechnologies.Runtime.Net40.Builders.ProcessDocument;
-using LiquidTechnologies.Runtime.Net40.Wizards.XmlSchemaImportWizard;
 
 namespace JalroVex
 {

@@ -52,7 +52,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = (0);
+			Registration.iRegistrationIndicator = (0);
 			this.m_RqUID = "";
 			this.m_ItemIdInfo = null;
 			// Mandatory children are built here so that a new request already holds the required

@@ -18,7 +18,7 @@ namespace JalroVex {
 		
 		protected @TransactionEffectiveDt m_TransactionEffectiveDt;
 		
-		protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+		protected IOpenEnum m_CurCd;
 		
 		protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<@CodeList> m_CodeList;
 		
@@ -108,7 +108,7 @@ namespace JalroVex {
 				{
 				// The currency code is cloned through its open-enum interface, so whatever
 				// concrete type it holds carries over.
-				o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)  m_CurCd.Clone();
+				o.m_CurCd = (IOpenEnum)  m_CurCd.Clone();
 				}
 			// Items are added to the collections Init built for the copy, so the copy keeps the
 			// same limits.
@@ -240,7 +240,7 @@ namespace JalroVex {
 		/// The currency code is any open-enum type, created on read through the class factory.
 		/// </summary>
 		[ElementInfoSeqAbsClsOpt("CurCd","", XmlElementType.None, typeof(ClassFactory), "IOpenEnumCreateObject")]
-		public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+		public IOpenEnum CurCd
 			{
 			get
 				{

@@ -66,7 +66,7 @@ namespace JalroVex
 		{
 			// The registration indicator is reset to zero for each new instance, before any child
 			// is created.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			m_RqUID = "";
 			m_ItemIdInfo = null;
 			m_TransactionRequestDt = new TransactionRequestDt("TransactionRequestDt");

@@ -2,7 +2,7 @@ namespace JalroVex
 {
 	using LiquidTechnologies.Runtime.Net40;
 	using LiquidTechnologies.Runtime.Net40.Conversions;
-	using LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
+	using static LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
 
 
 

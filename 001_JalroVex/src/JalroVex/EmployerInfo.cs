@@ -5,7 +5,6 @@ namespace JalroVex
   using System.Xml.Schema;
   
   using LiquidTechnologies.Runtime.Net40;
-  using LiquidTechnologies.Runtime.Net40.TypeConversion;
   
   
   /// <summary>
@@ -42,7 +41,7 @@ namespace JalroVex
     /// </summary>
     protected override void Init()
     {
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_Id = "";
       this.m_IsValidId = false;
       this.m_NCCIIDNumber = null;

@@ -3,7 +3,6 @@ namespace JalroVex
     using System;
     using LiquidTechnologies.Runtime.Net40;
     using XmlConversions = LiquidTechnologies.Runtime.Net40.Conversions;
-    using XmlEnumConversions = LiquidTechnologies.Runtime.Net40.EnumConversions;
     
     /// <summary>
     /// Measurement element. It holds a mandatory NumUnits, an optional unit code, and optional

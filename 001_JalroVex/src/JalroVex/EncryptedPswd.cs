@@ -3,7 +3,7 @@ namespace JalroVex
 	using System;
 	using LiquidTechnologies.Runtime.Net40;
 	using LiquidTechnologies.Runtime.Net40.Conversions;
-	using LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
+	using static LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
 
 
 

@@ -7,6 +7,23 @@ namespace JalroVex {
     public partial class Enumerations
     {
         ///=====================================================================================
+        ///<summary>Converts a <see cref="ClienteleAgeA"/> to it's matching string value.</summary>
+        ///=====================================================================================
+        public static string ClienteleAgeAToString(ClienteleAgeA enumValue)
+        {
+            switch (enumValue)
+            {
+                case ClienteleAgeA.n2140:
+                    return "2140";
+                case ClienteleAgeA.Over40:
+                    return "Over40";
+                case ClienteleAgeA.Under21:
+                    return "Under21";
+            }
+            throw new LtInvalidValueException("Unknown enumeration value for JalroVex.Enumerations.ClienteleAgeA [" + enumValue.ToString() + "]");
+        }
+
+        ///=====================================================================================
         ///<summary>Converts a string to it's matching enumeration value (see <see cref="ClienteleAgeA"/>).</summary>
         ///<remarks>The string is trimmed and all repeating whitespaces characters are collapsed to a single space
         ///<para> before comparison.</para></remarks>

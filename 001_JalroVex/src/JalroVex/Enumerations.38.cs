@@ -4,7 +4,6 @@ using System;
 using System.IO;
 using System.Collections.Specialized;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.XmlSchema;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using JalroVex;

@@ -7,21 +7,6 @@ namespace JalroVex
 public partial class Enumerations
 {
 	/// <summary>
-	/// The members have no explicit values, so each one is numbered by its position from zero.
-	/// Inserting or reordering members changes the stored integers and the order of the names list.
-	/// </summary>
-	public enum ShorelineDistanceA
-	{
-		atlantic,
-		bay,
-		carribean,
-		great_lakes,
-		gulf,
-		ocean,
-		pacific,
-	}
-
-	/// <summary>
 	/// Builds a new collection on every call, so a caller may change it without affecting later
 	/// calls. The order follows the declaration order of the enumeration.
 	/// </summary>

@@ -10,7 +10,6 @@ namespace JalroVex
         /// member, which may not mean "unset".
         /// </summary>
         public enum CrimeScheduleTypeA { Committee, Custodian, Employee, Lessee }
-        public enum CycleBusinessPurposeA { ACR, ADJ, APV, ARR, BCH, BDC, BND, BRQ, BRS, CLI, CLN, CLS, CLX, COM, CON, CSQ, DBR, DBS, DIV, DSP, ERR, EXT, LNT, MEM, NBQ, NBS, NRA, PBX, PCH, PCQ, PMT, PNQ, POL, PRMAU, PRO, PRT, REI, RES, REV, REW, RIX, RNR, RRQ, RWL, RWQ, RWR, RWX, SYN, SYR, XLC, XLN, XLP }
         /// <summary>
         /// bool_, char_ and long_ carry a trailing underscore because bool, char and long are C#
         /// keywords and cannot be used as member names. Code that needs the text form of these
@@ -34,11 +33,7 @@ namespace JalroVex
         public enum DefenseCategoryA { Cumis, HouseCounsel, NonPanel, OutsideCounsel, Panel }
         public enum DefensiveDriverIndicatorA { A, N, Y }
         public enum DelimiterA { Comma, Exclamation, Pipe, Tab, Tilde, Underscore }
-        public enum DeliveryMethodA { ElecMsg, Email, Fax, Messenger, Overnight, POMail, RecordKeep, TrackingSystem }
         public enum DepositTypeA { Annual, Exhaustible, Retained, ThreeYear }
-        public enum DesignTypeA { Guyed, SelfSupporting }
-        public enum DetachedStructureTypeA { Awning, BBQ, BoatDock, BoatHouse, BoatShelt, Cabana, Canopy, Deck, DeckStair, Flag, Fountain, Gazebo, GrHouse, MetStg, OutBuilding, Stable, WoodStg, YardLight }
-        public enum DirectionTypeA { E, N, NE, NW, S, SE, SW, W }
         public enum DisasterAssistanceA { FEMA, FHA, FHMA, FMHA, HHS, OT, SBA }
         public enum DistanceTypeA { Average, Maximum }
         public enum DogTypeA { Chow, Doberman, Gsheperd, Mix, NotAsked, Other, PitBull, Rottweiler, WolfHybrid }
@@ -48,19 +43,9 @@ namespace JalroVex
         public enum DoorChestTypeA { Chest, Inner, internal_, Outer }
         public enum DoorLockTypeA { DBLCL, DEADB, NONE, OT, SPRNG }
         public enum DoorTypeA { DWIDE, RDWIDE, RSLIDE, RSWIDE, SLIDE, SWIDE, UN }
-        /// <summary>
-        /// in_ keeps the trailing underscore because in is a C# keyword.
-        /// </summary>
-        public enum DriverRelatesToA { AI, BS, CH, DP, EM, HU, in_, OF, OT, PA, RE, RM, RR, SO, SP, TP, WI }
         public enum DriverTypeA { DD, E, N, U }
         public enum DriverUseA { Excluded, Occasional, Primary }
         public enum DrivingRecordA { ACC, ACCAF, ACCNF, ADMOV, ADV, BIACC, CARE, CIT, DBA, DBT, DOC, DPO, DTS, DWI, DWIDD, DWLS, ENDGR, EQUIP, FFC, FFD, FRP, FSRL, FSSS, FTSSB, HOM, JEO, JFE, JMA, JND, JNH, LAL, LBS, LDR, LEX, LMR, LNL, LSR, LXL, MBV, MFC, MIB, MID, MIL, MIN, MTC, MTO, MUN, MWS, MYP, MYR, NVIO, OT, OWI, OWL, PARK, PASS, PDACC, PNTS, POL, RACE, RADAR, RECKL, RFRF, RL, SEN, SOBR, SPEED, SRWI, STF, STOP, THEFT, TURN, VIN, VIO, VNC, VRL }
-        /// <summary>
-        /// Identifiers cannot begin with a digit, so codes that start with one get an "n" prefix
-        /// (n13Q, n3H). Any mapping between member names and code text must strip that prefix, and
-        /// must not treat "n" as part of the code.
-        /// </summary>
-        public enum DwellingStyleA { n13Q, n23Q, n33Q, n3H, BackSplit, Bungalow, CapeCod, Colonial, Contemp, Cottage, CRAFT, Dome, EARTH, Envelope, FedCol, L, MANUF, Mediterr, MOBIL, OrnVict, QueenAnne, RaisRanch, Rambler, RHCtrUnit, RHEndUnit, SplitFoyer, SplitLvl, Steelf, SubStd, SWAdobe, THCtrUnit, THEndUnit, Timber, Vict }
         /// <summary>
         /// Residence-type digit codes use the "n" prefix. OT is the only code that is not numeric.
         /// </summary>
@@ -127,7 +112,6 @@ namespace JalroVex
         public enum FloodEquipmentStorageLocationA { Basement, BelowElevatedLevel, Garage }
         public enum FloodRatingA { Current, Rating }
         public enum FloodSourceA { L, O, R, S, Z }
-        public enum FormTypeA { CO, DWELL, GENERAL, OT }
         public enum FormsRequestedA { Both, None, Required }
         public enum FoundationA { BS, Closed, CMasonry, COLMN, Crawl, Finished, HillFnd, NONE, Open, Other, Piers, PiersOnly, PILES, Post, PostsOnly, PRLSW, Slab, SLDPW, Subgrade, Unfinished, Walkout }
         /// <summary>
@@ -147,7 +131,6 @@ namespace JalroVex
         public enum FuelTankA { F, MT, OT }
         public enum FuelTypeA { BT, Butane, Coal, Corn, D, Electric, Ethanol, G, Kerosene, NapthaGas, NaturalGas, NONE, Oil, OT, Peat, Pellet, Propane, Solar, Steam, Wood }
         public enum GarageTypeA { BI, BS, CP, CS, Frame, FrameLs, Masonry, MasonryLs, WA, WB }
-        public enum GaragingA { A, B, C, CP, D, G, N, O, P, S }
         public enum GenderA { F, M, U }
         public enum GeneralShapeA { Lshape, Rect, Slrreg, Tshape, Unique, Ushape, VeryIrreg, VeryUniq }
         public enum GlassTypeA { ANNEALED, LAMINATE, OTHER, TEMPERED, UN }

@@ -516,43 +516,6 @@ namespace JalroVex
         }
         
         /// <summary>
-        /// Appraisal is 0 and Wiring is 14. OT sits at 6 among the others rather than at the end.
-        /// </summary>
-        public enum InspectionTypeA : int
-        {
-            /// Appraisal
-            Appraisal,
-            /// Chimney
-            Chimney,
-            /// Emissions
-            Emissions,
-            /// ExteriorPaint
-            ExteriorPaint,
-            /// HeatingUnit
-            HeatingUnit,
-            /// Home
-            Home,
-            /// OT
-            OT,
-            /// Plumbing
-            Plumbing,
-            /// PreInsurance
-            PreInsurance,
-            /// RC
-            RC,
-            /// Roofing
-            Roofing,
-            /// Safety
-            Safety,
-            /// Watercraft
-            Watercraft,
-            /// WETT
-            WETT,
-            /// Wiring
-            Wiring,
-        }
-        
-        /// <summary>
         /// FD is 0, LB is 1, NI is 2 and OT is 3.
         /// </summary>
         public enum InspectorA : int
@@ -1054,73 +1017,6 @@ namespace JalroVex
         }
         
         /// <summary>
-        /// Antenna is 0 and Watercraft is 28. HeatingUnit, Safe and Watercraft also appear in other
-        /// enums here with different numbers. Converting between those types must go through the
-        /// name, not the integer.
-        /// </summary>
-        public enum ItemDefinitionTypeA : int
-        {
-            /// Antenna
-            Antenna,
-            /// BE
-            BE,
-            /// CombinationLock
-            CombinationLock,
-            /// Crane
-            Crane,
-            /// EDP
-            EDP,
-            /// FireReceptacle
-            FireReceptacle,
-            /// HeatingUnit
-            HeatingUnit,
-            /// Helicopter
-            Helicopter,
-            /// Hoist
-            Hoist,
-            /// IChest
-            IChest,
-            /// IDoor
-            IDoor,
-            /// IrrigatnEquip
-            IrrigatnEquip,
-            /// KeyLock
-            KeyLock,
-            /// MachAndEquip
-            MachAndEquip,
-            /// MH
-            MH,
-            /// MO
-            MO,
-            /// Other
-            Other,
-            /// PA
-            PA,
-            /// Relock
-            Relock,
-            /// Safe
-            Safe,
-            /// ScheduledProperty
-            ScheduledProperty,
-            /// Shell
-            Shell,
-            /// Structure
-            Structure,
-            /// TimeLock
-            TimeLock,
-            /// ToolsSupplies
-            ToolsSupplies,
-            /// Tower
-            Tower,
-            /// Trailer
-            Trailer,
-            /// Vault
-            Vault,
-            /// Watercraft
-            Watercraft,
-        }
-        
-        /// <summary>
         /// AboveGround is 0, BelowGround is 1 and Ground is 2.
         /// </summary>
         public enum ItemLocationA : int
@@ -1194,17 +1090,6 @@ namespace JalroVex
             Realtor,
             /// Security
             Security,
-        }
-        
-        /// <summary>
-        /// Two single-letter codes: A is 0 and D is 1.
-        /// </summary>
-        public enum LayUpTypeA : int
-        {
-            /// A
-            A,
-            /// D
-            D,
         }
         
         /// <summary>

@@ -459,12 +459,6 @@ namespace JalroVex
 			Prior,
 			Underly,
 		}
-		public enum OwnershipA
-		{
-			Leased,
-			OWNED,
-			RENTD,
-		}
 		public enum PackingA
 		{
 			CommonCarrier,
@@ -497,20 +491,6 @@ namespace JalroVex
 			EST,
 			MAX,
 			MIN,
-		}
-		public enum PayKindA
-		{
-			GROSS,
-			MEALS,
-			OT,
-			OTIME,
-			OTWAGES,
-			PI,
-			POSTINJ,
-			ROOM,
-			TIPS,
-			WAGES,
-			WRATE,
 		}
 		public enum PaymentTypeA
 		{

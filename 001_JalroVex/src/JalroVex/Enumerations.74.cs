@@ -37,10 +37,6 @@ namespace JalroVex
             AT = 0, CR = 1, MS = 2, NB = 3, NR = 4 
         }
 
-        public enum RenewalStatusA : int {
-            CancelledPolicy = 0, DoNotRenew = 1, Renewed = 2, ToBeRenewed = 3 
-        }
-
         /// <summary>
         /// Values are positions, not the code text; converting to or from message strings has to go
         /// by name.

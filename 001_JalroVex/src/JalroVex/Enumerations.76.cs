@@ -716,20 +716,6 @@ namespace JalroVex
         }
 
         /// <summary>
-        /// Enumeration of RoofCoverAttachmentA.
-        /// </summary>
-        /// <value />
-        public enum RoofCoverAttachmentA
-        {
-            ADHESIVE,
-            MORTAR,
-            NAIL,
-            SCREW,
-            STAPLE,
-            UN,
-        }
-
-        /// <summary>
         /// Enumeration of RoofDeckAttachmentA.
         /// </summary>
         /// <value />
@@ -745,24 +731,6 @@ namespace JalroVex
             SCD,
             SCREW,
             STRUCTURE,
-            UN,
-        }
-
-        /// <summary>
-        /// Enumeration of RoofDeckMaterialA.
-        /// </summary>
-        /// <value />
-        public enum RoofDeckMaterialA
-        {
-            CONSLAB,
-            LMETAL,
-            METALCON,
-            METALINS,
-            OBOARD,
-            PARTICLE,
-            PLANK,
-            PLYWOOD,
-            RCONSLAB,
             UN,
         }
 
@@ -1252,18 +1220,6 @@ namespace JalroVex
             Study,
             Sun,
             Wine,
-        }
-
-        /// <summary>
-        /// Enumeration of SpecificTestA.
-        /// </summary>
-        /// <value />
-        public enum SpecificTestA
-        {
-            Diabetes,
-            Diastolic,
-            HeartAttack,
-            Systolic,
         }
 
         /// <summary>

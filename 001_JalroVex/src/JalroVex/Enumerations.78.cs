@@ -1,8 +1,4 @@
 using System;
-using ACORD.DataTypes_Xsd;
-using ACORD.Aggregates_Xsd;
-using ACORD.Txlifes_Xsd;
-using ACORD;
 
 namespace JalroVex
 {
@@ -659,18 +655,6 @@ namespace JalroVex
             TerrorismTax,
         }
         /// <summary>
-        /// The implicit values run from 0 for MarriedJoint to 3 for SingleHH.
-        /// Default(TaxFilingStatusA) is therefore MarriedJoint, which means an unset field reads as
-        /// a real status rather than as absent.
-        /// </summary>
-        public enum TaxFilingStatusA
-        {
-            MarriedJoint,
-            MarriedSep,
-            Single,
-            SingleHH,
-        }
-        /// <summary>
         /// Default(TaxIdTypeA) is FEIN, value 0. An uninitialised field cannot be told apart from
         /// an explicit FEIN choice unless it is wrapped in a nullable.
         /// </summary>
@@ -737,17 +721,6 @@ namespace JalroVex
             Incident,
             Speed,
             Turning,
-        }
-        /// <summary>
-        /// The member names form the text of each value. Default(TestTypeA) is Blood, value 0.
-        /// </summary>
-        public enum TestTypeA
-        {
-            Blood,
-            BloodPressure,
-            Epilepsy,
-            Eye,
-            Mental,
         }
         /// <summary>
         /// The member names are kept as the short upper-case forms shown, and they are not to be

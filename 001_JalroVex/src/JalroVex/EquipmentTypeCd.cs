@@ -3,7 +3,6 @@ namespace JalroVex
     using System;
     using LiquidTechnologies.Runtime.Net40;
     using XmlConversions = LiquidTechnologies.Runtime.Net40.Conversions;
-    using XmlEnumConversions = LiquidTechnologies.Runtime.Net40.EnumConversions;
     
     // Root element class
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "EquipmentTypeCd", @"", true, true, XmlConversions.ConversionType.String, null, false)]

@@ -3,7 +3,6 @@ using LiquidTechnologies.Runtime.Net40;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Security.Cryptography;
-using Conversions=LiquidTechnologies.Runtime.Net40.Conversions;
 using WhitespaceUtils=LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
 
 namespace JalroVex

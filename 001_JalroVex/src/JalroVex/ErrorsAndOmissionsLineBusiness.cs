@@ -1,8 +1,5 @@
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Alias;
-using LiquidTechnologies.Runtime.Net40.Facets;
-using LiquidTechnologies.Runtime.Net40.Schema;
 
 namespace JalroVex
 {

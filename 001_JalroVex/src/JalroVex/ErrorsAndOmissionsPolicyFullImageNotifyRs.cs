@@ -2,7 +2,6 @@ namespace JalroVex
 {
     using LiquidTechnologies.Runtime.Net40;
     using XmlConversions = LiquidTechnologies.Runtime.Net40.Conversions;
-    using XmlEnumConversions = LiquidTechnologies.Runtime.Net40.EnumConversions;
     
     // Root element class
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ErrorsAndOmissionsPolicyFullImageNotifyRs", @"", false, false, XmlConversions.ConversionType.None, null, false)]

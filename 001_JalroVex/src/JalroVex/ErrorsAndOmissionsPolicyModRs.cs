@@ -53,7 +53,7 @@ namespace JalroVex
 		protected override void Init()
 		{
 			// Registration must be reset before the fields are set up.
-			base.Registration.iRegistrationIndicator = 0x0;
+			Registration.iRegistrationIndicator = 0x0;
 
 			m_RqUID = "";
 			// Optional single children start as null. Null means the element is absent.

@@ -248,7 +248,7 @@ namespace JalroVex
 
         protected string m_RqUID;
 
-        [XmlAttributeInfo("RqUID", DataType.XmlToken, false, false, "")]
+        [XmlAttributeInfo("RqUID", LiquidTechnologies.Runtime.Net40.DataType.XmlToken, false, false, "")]
         public string RqUID
         {
             get  { return m_RqUID; }

@@ -1,8 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Http;
-using LiquidTechnologies.Runtime.Net40.Data;
 
 namespace JalroVex {
 	/// <summary>
@@ -67,7 +65,7 @@ namespace JalroVex {
 		/// though its setter rejects null, so it must be assigned before the request is complete.
 		/// </summary>
 		protected override void Init() {
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			m_RqUID = "";
 			m_ItemIdInfo = null;
 			m_TransactionRequestDt = new TransactionRequestDt("TransactionRequestDt");

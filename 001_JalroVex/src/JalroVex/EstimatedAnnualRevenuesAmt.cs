@@ -1,8 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Http;
-using LiquidTechnologies.Runtime.Net40.Data;
 
 namespace JalroVex {
 	/// <summary>
@@ -49,7 +47,7 @@ namespace JalroVex {
 		/// as null. Both attributes start as absent.
 		/// </summary>
 		protected override void Init() {
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			m_ConversionRateRef = "";
 			m_IsValidConversionRateRef = false;
 			m_Amt = new Amt("Amt");

@@ -1,8 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Http;
-using LiquidTechnologies.Runtime.Net40.Data;
 
 namespace JalroVex {
 	/// <summary>
@@ -46,7 +44,7 @@ namespace JalroVex {
 		protected override void Init() {
 			// Clears the registration indicator inherited from the runtime base class whenever the
 			// object is reinitialised.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			m_Id = "";
 			m_IsValidId = false;
 

@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.ComponentModel;
 using System.Security.Cryptography;
-using Conversions=LiquidTechnologies.Runtime.Net40.Conversions;
 using WhitespaceUtils=LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
 
 namespace JalroVex

@@ -1,7 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Core;
-using LiquidTechnologies.Runtime.Net40.Validation;
 
 namespace JalroVex
 {

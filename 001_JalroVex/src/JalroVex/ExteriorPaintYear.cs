@@ -50,7 +50,7 @@ namespace JalroVex
         {
             // Same reset as the other element classes: the id attribute is absent and the year
             // text is empty.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             m_Id = "";
             m_IsValidId = false;
             _primitiveValue = "";

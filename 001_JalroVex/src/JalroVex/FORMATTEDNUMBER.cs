@@ -41,7 +41,7 @@ namespace JalroVex
       // This function is required to stop Xml Serialisation from breaking if a constructor is called
 
 			// Set defaults for this object
-			this.Registration.iRegistrationIndicator = (int)XmlObjectBase.XmlStructureIndicator.Sequence;
+			Registration.iRegistrationIndicator = (int)XmlObjectBase.XmlStructureIndicator.Sequence;
 
       // Initialise contained objects
 			m_FORMATTEDNUMBER_NoIDData = new FORMATTEDNUMBER_NoID_Type("FORMATTEDNUMBER_NoIDData");

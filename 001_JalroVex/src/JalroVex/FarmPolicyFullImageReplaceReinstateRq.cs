@@ -213,7 +213,7 @@ namespace JalroVex
         /// </summary>
         protected override void Init()
         {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // RqUID starts as an empty string rather than null, so the getter never returns null
             // on a fresh object.
             m_RqUID = "";

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Schema;
 using System.Runtime.CompilerServices;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.XPath;
 
 
 namespace JalroVex

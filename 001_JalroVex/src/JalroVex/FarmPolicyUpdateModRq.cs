@@ -10,7 +10,7 @@ namespace JalroVex
         protected ItemIdInfo m_ItemIdInfo;
         protected TransactionRequestDt m_TransactionRequestDt;
         protected TransactionEffectiveDt m_TransactionEffectiveDt;
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+        protected IOpenEnum m_CurCd;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<CodeList> m_CodeList;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<ConversionRate> m_ConversionRate;
         protected RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
@@ -128,7 +128,7 @@ namespace JalroVex
             o.m_CurCd = null;
             if (m_CurCd != null)
             {
-                o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)m_CurCd.Clone();
+                o.m_CurCd = (IOpenEnum)m_CurCd.Clone();
             }
 
             // Collections are copied item by item with Clone(), keeping their order. The copy
@@ -340,7 +340,7 @@ namespace JalroVex
 
         // ********* I O p e n E n u m C r e a t e O b j e c t *********
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMndAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Class, typeof(ClassFactory), "IOpenEnumCreateObject")]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+        public IOpenEnum CurCd
         {
             get
             {

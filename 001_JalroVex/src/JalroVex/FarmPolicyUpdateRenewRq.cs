@@ -19,9 +19,9 @@ namespace JalroVex {
         
         protected IOpenEnum m_CurCd;
         
-        protected JalroVex.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
+        protected XmlObjectCollection<JalroVex.CodeList> m_CodeList;
         
-        protected JalroVex.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
+        protected XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
         
         protected RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
         
@@ -37,25 +37,25 @@ namespace JalroVex {
         
         protected SaveIndicationCd m_SaveIndicationCd;
         
-        protected JalroVex.XmlObjectCollection<JalroVex.ChangeStatus> m_ChangeStatus;
+        protected XmlObjectCollection<JalroVex.ChangeStatus> m_ChangeStatus;
         
-        protected JalroVex.XmlObjectCollection<JalroVex.ModInfo> m_ModInfo;
+        protected XmlObjectCollection<JalroVex.ModInfo> m_ModInfo;
         
-        protected JalroVex.XmlObjectCollection<JalroVex.Producer> m_Producer;
+        protected XmlObjectCollection<JalroVex.Producer> m_Producer;
         
-        protected JalroVex.XmlObjectCollection<JalroVex.InsuredOrPrincipal> m_InsuredOrPrincipal;
+        protected XmlObjectCollection<JalroVex.InsuredOrPrincipal> m_InsuredOrPrincipal;
         
         protected FarmRanchPolicy m_FarmRanchPolicy;
         
-        protected JalroVex.XmlObjectCollection<JalroVex.Location> m_Location;
+        protected XmlObjectCollection<JalroVex.Location> m_Location;
         
         protected FarmLineBusiness m_FarmLineBusiness;
         
-        protected JalroVex.XmlObjectCollection<JalroVex.FarmSubLocation> m_FarmSubLocation;
+        protected XmlObjectCollection<JalroVex.FarmSubLocation> m_FarmSubLocation;
         
-        protected JalroVex.XmlObjectCollection<JalroVex.RemarkText> m_RemarkText;
+        protected XmlObjectCollection<JalroVex.RemarkText> m_RemarkText;
         
-        protected JalroVex.XmlObjectCollection<JalroVex.FileAttachmentInfo> m_FileAttachmentInfo;
+        protected XmlObjectCollection<JalroVex.FileAttachmentInfo> m_FileAttachmentInfo;
         
         public FarmPolicyUpdateRenewRq() {
             this._elementName = "FarmPolicyUpdateRenewRq";
@@ -88,8 +88,8 @@ namespace JalroVex {
             this.m_CurCd = null;
             // Each collection is given the element name it writes its items under. Only
             // InsuredOrPrincipal below is created with a first count of 1 rather than 0.
-            this.m_CodeList = new JalroVex.XmlObjectCollection<JalroVex.CodeList>("CodeList", "", 0, -1, false);
-            this.m_ConversionRate = new JalroVex.XmlObjectCollection<JalroVex.ConversionRate>("ConversionRate", "", 0, -1, false);
+            this.m_CodeList = new XmlObjectCollection<JalroVex.CodeList>("CodeList", "", 0, -1, false);
+            this.m_ConversionRate = new XmlObjectCollection<JalroVex.ConversionRate>("ConversionRate", "", 0, -1, false);
             this.m_RENTADEXEditVersionApplied = null;
             this.m_BroadLOBCd = null;
             this.m_ACORDStandardVersionCd = null;
@@ -97,20 +97,20 @@ namespace JalroVex {
             this.m_AppetiteRequestInd = null;
             this.m_FormsRequestedCd = null;
             this.m_SaveIndicationCd = null;
-            this.m_ChangeStatus = new JalroVex.XmlObjectCollection<JalroVex.ChangeStatus>("ChangeStatus", "", 0, -1, false);
-            this.m_ModInfo = new JalroVex.XmlObjectCollection<JalroVex.ModInfo>("ModInfo", "", 0, -1, false);
-            this.m_Producer = new JalroVex.XmlObjectCollection<JalroVex.Producer>("Producer", "", 0, -1, false);
+            this.m_ChangeStatus = new XmlObjectCollection<JalroVex.ChangeStatus>("ChangeStatus", "", 0, -1, false);
+            this.m_ModInfo = new XmlObjectCollection<JalroVex.ModInfo>("ModInfo", "", 0, -1, false);
+            this.m_Producer = new XmlObjectCollection<JalroVex.Producer>("Producer", "", 0, -1, false);
             // This is the one collection created with a first count of 1 instead of 0, so at least
             // one InsuredOrPrincipal is expected before the message is complete.
-            this.m_InsuredOrPrincipal = new JalroVex.XmlObjectCollection<JalroVex.InsuredOrPrincipal>("InsuredOrPrincipal", "", 1, -1, false);
+            this.m_InsuredOrPrincipal = new XmlObjectCollection<JalroVex.InsuredOrPrincipal>("InsuredOrPrincipal", "", 1, -1, false);
             // FarmRanchPolicy and FarmLineBusiness are built eagerly for the same reason as
             // TransactionRequestDt: their setters reject null.
             this.m_FarmRanchPolicy = new FarmRanchPolicy("FarmRanchPolicy");
-            this.m_Location = new JalroVex.XmlObjectCollection<JalroVex.Location>("Location", "", 0, -1, false);
+            this.m_Location = new XmlObjectCollection<JalroVex.Location>("Location", "", 0, -1, false);
             this.m_FarmLineBusiness = new FarmLineBusiness("FarmLineBusiness");
-            this.m_FarmSubLocation = new JalroVex.XmlObjectCollection<JalroVex.FarmSubLocation>("FarmSubLocation", "", 0, -1, false);
-            this.m_RemarkText = new JalroVex.XmlObjectCollection<JalroVex.RemarkText>("RemarkText", "", 0, -1, false);
-            this.m_FileAttachmentInfo = new JalroVex.XmlObjectCollection<JalroVex.FileAttachmentInfo>("FileAttachmentInfo", "", 0, -1, false);
+            this.m_FarmSubLocation = new XmlObjectCollection<JalroVex.FarmSubLocation>("FarmSubLocation", "", 0, -1, false);
+            this.m_RemarkText = new XmlObjectCollection<JalroVex.RemarkText>("RemarkText", "", 0, -1, false);
+            this.m_FileAttachmentInfo = new XmlObjectCollection<JalroVex.FileAttachmentInfo>("FileAttachmentInfo", "", 0, -1, false);
         }
         
         /// <summary>
@@ -372,14 +372,14 @@ namespace JalroVex {
         /// created in Init stays in place for the life of the object, including across Clone.
         /// </summary>
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("CodeList", "", ((LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)(0)))]
-        public JalroVex.XmlObjectCollection<JalroVex.CodeList> CodeList {
+        public XmlObjectCollection<JalroVex.CodeList> CodeList {
             get {
                 return this.m_CodeList;
             }
         }
         
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("ConversionRate", "", ((LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)(0)))]
-        public JalroVex.XmlObjectCollection<JalroVex.ConversionRate> ConversionRate {
+        public XmlObjectCollection<JalroVex.ConversionRate> ConversionRate {
             get {
                 return this.m_ConversionRate;
             }
@@ -512,21 +512,21 @@ namespace JalroVex {
         }
         
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("ChangeStatus", "", ((LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)(0)))]
-        public JalroVex.XmlObjectCollection<JalroVex.ChangeStatus> ChangeStatus {
+        public XmlObjectCollection<JalroVex.ChangeStatus> ChangeStatus {
             get {
                 return this.m_ChangeStatus;
             }
         }
         
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("ModInfo", "", ((LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)(0)))]
-        public JalroVex.XmlObjectCollection<JalroVex.ModInfo> ModInfo {
+        public XmlObjectCollection<JalroVex.ModInfo> ModInfo {
             get {
                 return this.m_ModInfo;
             }
         }
         
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("Producer", "", ((LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)(0)))]
-        public JalroVex.XmlObjectCollection<JalroVex.Producer> Producer {
+        public XmlObjectCollection<JalroVex.Producer> Producer {
             get {
                 return this.m_Producer;
             }
@@ -537,7 +537,7 @@ namespace JalroVex {
         /// serialization.
         /// </summary>
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("InsuredOrPrincipal", "", ((LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)(0)))]
-        public JalroVex.XmlObjectCollection<JalroVex.InsuredOrPrincipal> InsuredOrPrincipal {
+        public XmlObjectCollection<JalroVex.InsuredOrPrincipal> InsuredOrPrincipal {
             get {
                 return this.m_InsuredOrPrincipal;
             }
@@ -562,7 +562,7 @@ namespace JalroVex {
         }
         
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("Location", "", ((LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)(0)))]
-        public JalroVex.XmlObjectCollection<JalroVex.Location> Location {
+        public XmlObjectCollection<JalroVex.Location> Location {
             get {
                 return this.m_Location;
             }
@@ -585,21 +585,21 @@ namespace JalroVex {
         }
         
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("FarmSubLocation", "", ((LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)(0)))]
-        public JalroVex.XmlObjectCollection<JalroVex.FarmSubLocation> FarmSubLocation {
+        public XmlObjectCollection<JalroVex.FarmSubLocation> FarmSubLocation {
             get {
                 return this.m_FarmSubLocation;
             }
         }
         
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("RemarkText", "", ((LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)(0)))]
-        public JalroVex.XmlObjectCollection<JalroVex.RemarkText> RemarkText {
+        public XmlObjectCollection<JalroVex.RemarkText> RemarkText {
             get {
                 return this.m_RemarkText;
             }
         }
         
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("FileAttachmentInfo", "", ((LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)(0)))]
-        public JalroVex.XmlObjectCollection<JalroVex.FileAttachmentInfo> FileAttachmentInfo {
+        public XmlObjectCollection<JalroVex.FileAttachmentInfo> FileAttachmentInfo {
             get {
                 return this.m_FileAttachmentInfo;
             }

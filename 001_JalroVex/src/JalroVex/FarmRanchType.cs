@@ -1,5 +1,4 @@
 using LiquidTechnologies.Runtime.Net40;
-using AcordCOMM;
 
 namespace JalroVex
 {

@@ -68,7 +68,7 @@ namespace JalroVex
         /// </summary>
         protected override void Init()
         {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             m_Id = "";
             m_IsValidId = false;
             m_CodeListRef = "";

@@ -2,11 +2,7 @@ using System;
 using System.Runtime.ConstrainedExecution;
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Messages;
-using LiquidTechnologies.Runtime.Net40.MessageHandler;
-using LiquidTechnologies.Runtime.Net40.Schema;
-using LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
-using LiquidTechnologies.Runtime.Net40.XmlStreaming;
+using static LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
 
 namespace JalroVex {
 //  

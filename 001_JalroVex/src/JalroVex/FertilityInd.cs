@@ -8,7 +8,6 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.BaseTypes;
 using JalroVex;
 
 #pragma warning disable 1591

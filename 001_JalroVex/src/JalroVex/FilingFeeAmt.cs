@@ -40,7 +40,7 @@ namespace JalroVex
       // This function is required to stop Xml Serialisation from breaking if a constructor is called
 
 			// Set defaults for this object
-			this.Registration.iRegistrationIndicator = (int)XmlObjectBase.XmlStructureIndicator.Sequence;
+			Registration.iRegistrationIndicator = (int)XmlObjectBase.XmlStructureIndicator.Sequence;
 
 			// ConversionRateRef starts absent; its getter throws until it is set.
 			m_ConversionRateRef = "";

@@ -3,7 +3,6 @@ using Conv = LiquidTechnologies.Runtime.Net40.Conversions;
 
 using LiquidTechnologies.Runtime.Net40;
 using WS = LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
-using LiquidTechnologies.Runtime.Net40.Utils;
 using System.Data.Common;
 
 namespace JalroVex {

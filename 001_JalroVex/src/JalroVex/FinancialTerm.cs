@@ -1,6 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.StreamFormats;
 
 namespace JalroVex
 {    public class FinancialTerm : XmlCommonBase, IDURATION_NoID

@@ -37,7 +37,7 @@ namespace JalroVex
       // This function is required to stop Xml Serialisation from breaking if a constructor is called
 
 			// Set defaults for this object
-			this.Registration.iRegistrationIndicator = (int)XmlObjectBase.XmlStructureIndicator.Sequence;
+			Registration.iRegistrationIndicator = (int)XmlObjectBase.XmlStructureIndicator.Sequence;
 
 			m_Id = "";
 			m_IsValidId = false;

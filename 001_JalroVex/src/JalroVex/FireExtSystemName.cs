@@ -26,7 +26,7 @@ namespace JalroVex
 
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			m_Id = "";
 			m_IsValidId = false;
 			// Starts with empty text and no id.

@@ -26,7 +26,7 @@ namespace JalroVex
 
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			m_Id = "";
 			m_IsValidId = false;
 			// The value starts false, not absent, because bool has no empty state.

@@ -26,7 +26,7 @@ namespace JalroVex
 
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// The id starts empty and flagged invalid, so it stays absent until a caller sets Id
 			// or IsValidId.
 			m_Id = "";

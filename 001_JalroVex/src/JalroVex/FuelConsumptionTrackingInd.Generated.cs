@@ -3,7 +3,6 @@ namespace JalroVex
 	using System.Xml.Serialization;
 	using LiquidTechnologies.Runtime.Net40;
 	using LiquidTechnologies.Runtime.Net40.Conversions;
-	using Schema = LiquidTechnologies.Runtime.Net40.Schemas.Schema;
 
 	/// <summary>
 	/// Boolean element with an optional id; the default false cannot be told apart from an explicit

@@ -3,7 +3,6 @@ namespace JalroVex
 	using System.Xml.Serialization;
 	using LiquidTechnologies.Runtime.Net40;
 	using LiquidTechnologies.Runtime.Net40.Conversions;
-	using Schema = LiquidTechnologies.Runtime.Net40.Schemas.Schema;
 
 	/// <summary>
 	/// Free-text element with an optional id; the text starts as an empty string.

@@ -1,6 +1,4 @@
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Meta;
-using LiquidTechnologies.Runtime.Net40.XPaths;
 
 namespace JalroVex
 {

@@ -3,7 +3,6 @@ namespace JalroVex
 	using System.Xml.Serialization;
 	using LiquidTechnologies.Runtime.Net40;
 	using LiquidTechnologies.Runtime.Net40.Conversions;
-	using Schema = LiquidTechnologies.Runtime.Net40.Schemas.Schema;
 
 	/// <summary>
 	/// Element holder for a garage description; every child element is optional and null means it

@@ -1,7 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Meta;
-using LiquidTechnologies.Runtime.Net40.XPaths;
 
 namespace JalroVex
 {

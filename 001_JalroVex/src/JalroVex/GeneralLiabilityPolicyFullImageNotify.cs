@@ -142,7 +142,7 @@ namespace JalroVex
             // instead of a cast to XmlObjectBase.
             if (m_CurCd != null)
             {
-                o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)m_CurCd.Clone();
+                o.m_CurCd = (IOpenEnum)m_CurCd.Clone();
             }
             foreach (var e in this.m_CodeList)
             {
@@ -314,7 +314,7 @@ namespace JalroVex
         }
 
         [ElementInfoSeqAbsClsMndAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.ELEMENT, typeof(JalroVex.ClassFactory), "IOpenEnumCreateObject")]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+        public IOpenEnum CurCd
         {
             get
             {

@@ -10,7 +10,7 @@ namespace JalroVex
         protected JalroVex.ItemIdInfo m_ItemIdInfo;
         protected JalroVex.TransactionRequestDt m_TransactionRequestDt;
         protected JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+        protected IOpenEnum m_CurCd;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
         protected JalroVex.RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
@@ -121,7 +121,7 @@ namespace JalroVex
             {
                 // CurCd is typed by interface, so the value is cast to ICloneable to reach Clone.
                 // The result is cast back to IOpenEnum.
-                o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)((LiquidTechnologies.Runtime.Net40.IOpenEnum)(((System.ICloneable)this.m_CurCd).Clone()));
+                o.m_CurCd = (IOpenEnum)((IOpenEnum)(((System.ICloneable)this.m_CurCd).Clone()));
             }
             // Each item is cloned and appended in source order. The copy's collection starts empty
             // from Init, so it ends with the same number of items in the same order, and no item
@@ -309,8 +309,8 @@ namespace JalroVex
         } // TransactionEffectiveDt
 
         /// <summary>Currency Code</summary>
-        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMndAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMndAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(ClassFactory), "IOpenEnumCreateObject")]
+        public IOpenEnum CurCd
         {
             get
             {

@@ -36,7 +36,7 @@ namespace JalroVex {
         protected override void Init() {
             // Clears the registration indicator on every reset, so a reused instance starts with
             // no registration flag left from earlier use.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_RqUID = "";
             this.m_ItemIdInfo = null;
             // TransactionResponseDt and MsgStatus are mandatory, so they start as live objects

@@ -1,8 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net40;
-using XmlUtils = LiquidTechnologies.Runtime.Net40.XmlUtils;
 using WhitespaceUtils = LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
-using XmlSchemaSet = LiquidTechnologies.Runtime.Net40.XmlSchemaSet;
 
 namespace JalroVex
 {

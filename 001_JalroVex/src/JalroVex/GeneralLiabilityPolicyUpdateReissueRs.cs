@@ -161,7 +161,7 @@ namespace JalroVex
 				// b". The check then runs against the ID restriction and throws if the value
 				// fails, and the field is left unchanged in that case.
 				value = WhitespaceUtils.Collapse (value) ;
-				CheckElementRestriction (XmlObjectBase.ID, value) ;
+				CheckElementRestriction (0, value) ;
 				m_RqUID = value ;
 			}
 		}

@@ -139,7 +139,7 @@ public class GeneralLiabilityScheduleSubmitRq : XmlCommonBase
     get {return "" ;}
   }
 
-  [ElementInfoSeqPriAttribute("RqUID","", XmlObjectBase.XmlElementType.Normal,typeof(string), ConversionType.String,WhitespaceUtils.WhitespaceRule.Collapse, CL.String_UTF8_Unlimited + "[1-1]")]
+  [ElementInfoSeqPriAttribute("RqUID","", XmlObjectBase.XmlElementType.Normal,typeof(string), ConversionType.String,WhitespaceUtils.WhitespaceRule.Collapse)]
   public string RqUID
   {
     get{return m_RqUID;}

@@ -10,7 +10,7 @@ namespace JalroVex {
 	///XML Type: GoodStudentCd element with an anonymous type.
 	///Element documentation is not available in the schema.
 	/// </summary>
-    public class GoodStudentCd : XmlCommonBase, LiquidTechnologies.Runtime.Net40.IOpenEnum{
+    public class GoodStudentCd : XmlCommonBase, IOpenEnum{
         protected bool m_IsValidId;
         protected string m_Id;
         protected bool m_IsValidCodeListRef;
@@ -40,7 +40,7 @@ namespace JalroVex {
         /// presence flag, and both start absent with "" stored.
         /// </summary>
         protected override void Init() { 
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
             m_Id = "";
             m_IsValidId = false;
             m_CodeListRef = "";

@@ -37,7 +37,7 @@ namespace JalroVex {
         /// The flag text defaults to false, so an unset element still holds a definite value.
         /// </summary>
         protected override void Init() { 
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
             m_Id = "";
             m_IsValidId = false;
             _primitiveValue = false;

@@ -37,7 +37,7 @@ namespace JalroVex {
         /// The id attribute starts absent (IsValidId false), and the element text starts as "".
         /// </summary>
         protected override void Init() { 
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
             m_Id = "";
             m_IsValidId = false;
             _primitiveValue = "";

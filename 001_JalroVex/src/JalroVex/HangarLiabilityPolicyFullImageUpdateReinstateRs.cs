@@ -1,7 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Common;
-using LiquidTechnologies.Runtime.Net40.PropertyGridSupport;
 using LiquidTechnologies.Runtime.Net40.Conversions;
 
 using JalroVex;

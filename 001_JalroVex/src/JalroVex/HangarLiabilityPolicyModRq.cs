@@ -15,7 +15,7 @@ namespace JalroVex {
         protected JalroVex.ItemIdInfo m_ItemIdInfo;
         protected JalroVex.TransactionRequestDt m_TransactionRequestDt;
         protected JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+        protected IOpenEnum m_CurCd;
         //CodeList
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
         //ConversionRate
@@ -67,7 +67,7 @@ namespace JalroVex {
         /// null.
         /// </summary>
         protected override void Init() { 
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
             m_RqUID = "";
             m_ItemIdInfo = null;
             m_TransactionRequestDt = new JalroVex.TransactionRequestDt ("TransactionRequestDt");
@@ -128,7 +128,7 @@ namespace JalroVex {
             // instead of fixing one class.
             o.m_CurCd = null;
             if (this.m_CurCd != null){
-                o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)this.m_CurCd.Clone();
+                o.m_CurCd = (IOpenEnum)this.m_CurCd.Clone();
 			}
             // Each item is cloned, not re-added, so editing a list entry in the copy never changes
             // the source.
@@ -324,7 +324,7 @@ namespace JalroVex {
 		///<br /> URI: ""<br />
 		///</remarks>
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMnd("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(JalroVex.ClassFactory), "IOpenEnumCreateObject")]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+        public IOpenEnum CurCd
         { 
 			get {
 				return this.m_CurCd;

@@ -75,7 +75,7 @@ namespace JalroVex
             // Mandatory children get fresh default objects here rather than null, and their
             // setters reject null afterwards. CurCd is the exception: it starts out null even
             // though its setter rejects null.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_RqUID = "";
               this.m_ItemIdInfo = null;
               this.m_TransactionRequestDt = new TransactionRequestDt("TransactionRequestDt");

@@ -11,7 +11,7 @@ namespace JalroVex
         protected JalroVex.ItemIdInfo m_ItemIdInfo;
         protected JalroVex.TransactionResponseDt m_TransactionResponseDt;
         protected JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+        protected IOpenEnum m_CurCd;
         protected XmlObjectCollection<JalroVex.CodeList> m_CodeList;
         protected XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
         protected JalroVex.MsgStatus m_MsgStatus;
@@ -111,7 +111,7 @@ namespace JalroVex
             // ICloneable, this cast would throw InvalidCastException.
             o.m_CurCd = null;
             if (m_CurCd != null)
-                o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)((System.ICloneable)m_CurCd).Clone(); 
+                o.m_CurCd = (IOpenEnum)((System.ICloneable)m_CurCd).Clone(); 
             // Items are cloned one by one and added in source order, so element order in the XML
             // is kept.
             foreach(JalroVex.CodeList e in m_CodeList)
@@ -177,7 +177,7 @@ namespace JalroVex
                 value = WhitespaceUtils.Collapse(value);
                 // Index 0 selects the restriction for this element. If the value fails the check,
                 // nothing is stored and the previous value remains.
-                CheckElementRestriction(0, value, "RqUID"); 
+                CheckElementRestriction(0, value); 
                 m_RqUID = value; }
         }
 
@@ -238,7 +238,7 @@ namespace JalroVex
         /// Occurence: 0..1
         /// </summary>
         [ElementInfoSeqAbsClsOpt("CurCd", @"", XmlObjectBase.XmlElementType.eTypeNormal, typeof(ClassFactory), "IOpenEnumCreateObject")] 
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+        public IOpenEnum CurCd
         {
             get { return m_CurCd; }
             set 

@@ -10,7 +10,7 @@ protected string m_RqUID;
 protected ItemIdInfo m_ItemIdInfo;
 protected TransactionResponseDt m_TransactionResponseDt;
 protected TransactionEffectiveDt m_TransactionEffectiveDt;
-protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+protected IOpenEnum m_CurCd;
 protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<CodeList> m_CodeList;
 protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<ConversionRate> m_ConversionRate;
 protected MsgStatus m_MsgStatus;
@@ -83,7 +83,7 @@ if (m_TransactionEffectiveDt != null) {
 }
 o.m_CurCd = null;
 if (m_CurCd != null) {
- o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)m_CurCd.Clone();
+ o.m_CurCd = (IOpenEnum)m_CurCd.Clone();
 }
 // The copy's collections start empty after Init, so appending clones gives an exact copy.
 foreach (CodeList __item in m_CodeList)
@@ -189,7 +189,7 @@ set {
 }
 
 
-[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOpt("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(ClassFactory), "IOpenEnumCreateObject" )] public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOpt("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(ClassFactory), "IOpenEnumCreateObject" )] public IOpenEnum CurCd
 {
 get {
  return m_CurCd;

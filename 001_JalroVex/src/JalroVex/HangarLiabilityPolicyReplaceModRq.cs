@@ -1,8 +1,6 @@
 namespace JalroVex{
 	using LiquidTechnologies.Runtime.Net40;
-	using LiquidTechnologies.Runtime.Net40.Design;
 	using LiquidTechnologies.Runtime.Net40.Conversions;
-	using LiquidTechnologies.Runtime.Net40.Validation;
 
 
 	/// <summary>

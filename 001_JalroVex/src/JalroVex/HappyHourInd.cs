@@ -11,7 +11,7 @@ namespace JalroVex {
     [global::LiquidTechnologies.Runtime.Net40.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, @"HappyHourInd", @"", true, false, global::LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.type_boolean, null, false)]
     public class HappyHourInd : XmlCommonBase {
         protected override void Init() {
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = @"";
             this.m_IsValidId = false;
             // The default value is false. No element text is parsed until a value is read or

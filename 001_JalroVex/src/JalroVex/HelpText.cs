@@ -2,8 +2,6 @@ using System;
 // @second-generation // @server-xml-orderer // @xml-elem-cls-ordering-on
 
 using LiquidTechnologies.Runtime.Net40;
-using Conversions = LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.ToolkitConversions;
 
 namespace JalroVex
 {

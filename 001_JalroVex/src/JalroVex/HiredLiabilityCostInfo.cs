@@ -32,7 +32,7 @@ namespace JalroVex
         /// </summary>
         protected override void Init()
         {
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
             this.m_HiredLiabilityCostAmt = null;

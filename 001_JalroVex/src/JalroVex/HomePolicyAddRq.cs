@@ -1,5 +1,4 @@
 using System ;
-using LiquidTechnologies.Runtime.Common;
 using LiquidTechnologies.Runtime.Net40;
 using JalroVex;
 

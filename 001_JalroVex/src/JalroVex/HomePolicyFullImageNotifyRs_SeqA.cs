@@ -33,7 +33,7 @@ namespace JalroVex
         /// </summary>
         protected override void Init()
         {
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Producer = new XmlObjectCollection<Producer>("Producer", "", 0, -1, false);
             // Minimum 1: at least one InsuredOrPrincipal item is required, while the other
             // collections here may be empty.

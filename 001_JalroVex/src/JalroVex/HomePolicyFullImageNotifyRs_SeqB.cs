@@ -2,7 +2,6 @@ using System.Xml;
 using LiquidTechnologies.Runtime.Net40;
 using System.Security.Permissions;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Support;
 using JalroVex;
 
 namespace JalroVex

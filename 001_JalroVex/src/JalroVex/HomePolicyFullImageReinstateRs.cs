@@ -48,7 +48,7 @@ namespace JalroVex
         /// </summary>
         protected override void Init()
         {
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // RqUID starts as an empty string rather than null, so the getter never returns null.
             this.m_RqUID = "";
             this.m_ItemIdInfo = null;

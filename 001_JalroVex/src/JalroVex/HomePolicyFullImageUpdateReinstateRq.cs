@@ -21,7 +21,7 @@ namespace JalroVex {
         /// HomeLineBusiness already created, and every optional single element null.
         /// </summary>
         protected override void Init() {
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // An empty request id passes Init but is not set through RqUID, so
             // CheckElementRestriction never runs on it until a caller assigns a value.
             this.m_RqUID = @"";

@@ -250,7 +250,7 @@ namespace JalroVex
 				value = WhitespaceUtils.Collapse(value);
 				// If the collapsed value fails the RqUID restriction the field is not assigned,
 				// because the assignment comes after the check.
-				this.CheckElementRestriction(ElementRestrictionsType.RqUID, value);
+				this.CheckElementRestriction(0, value);
 				m_RqUID = value;
 			}
 		}

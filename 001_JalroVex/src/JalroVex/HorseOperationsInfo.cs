@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Serialization.Xml;
 
 namespace JalroVex
 {
@@ -24,7 +23,7 @@ namespace JalroVex
 		
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_Id = "";
 			this.m_IsValidId = false;
 			// Only the required child is created up front; the optional ones start null so they

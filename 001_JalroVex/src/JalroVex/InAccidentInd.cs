@@ -29,7 +29,7 @@ namespace JalroVex
         /// <summary>Initializes a new instance of the JalroVex.InAccidentInd class
         protected override void Init()
         {
-            Registration.iRegistrationIndicator = XmlNamespaceRegistrationIndicator.NoRegisteredNamespaces;
+            Registration.iRegistrationIndicator = 0;
             // Atributes
             m_Id = "";
             m_IsValidId = false;

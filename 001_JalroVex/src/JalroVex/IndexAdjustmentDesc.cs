@@ -1,7 +1,6 @@
 using LiquidTechnologies.Runtime.Net40;
 using System;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Serialization.Xml;
 
 namespace JalroVex
 {
@@ -25,7 +24,7 @@ namespace JalroVex
 		
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_Id = "";
 			this.m_IsValidId = false;
 			this._primitiveValue = "";

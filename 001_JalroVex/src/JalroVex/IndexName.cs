@@ -1,8 +1,6 @@
 using System;
 
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Validators;
-using LiquidTechnologies.Runtime.Net40.XsdBuiltInTypes;
 using LiquidTechnologies.Runtime.Net40.Conversions;
 
 namespace JalroVex

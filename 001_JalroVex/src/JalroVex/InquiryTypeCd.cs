@@ -31,7 +31,7 @@ namespace JalroVex
         {
             // Init puts every attribute back to "not present" with an empty value, and clears the
             // content.
-            Registration.iRegistrationIndicator = XmlNamespaceRegistrationIndicator.NoRegisteredNamespaces;
+            Registration.iRegistrationIndicator = 0;
             // Atributes
             m_Id = "";
             m_IsValidId = false;

@@ -30,7 +30,7 @@ namespace JalroVex
 
             // Init runs from both constructors and resets every field, so a fresh object has no
             // valid id and an empty value.
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
 			m_Id = "";
 			m_IsValidId = false; 
 			_primitiveValue = "";

@@ -5,7 +5,6 @@ namespace JalroVex
 	using System.Security;
 	
 	using LiquidTechnologies.Runtime.Net40;
-	using LiquidTechnologies.Runtime.Net40.CodeGen;
 
 	
 	/// <summary>

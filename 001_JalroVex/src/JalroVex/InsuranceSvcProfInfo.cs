@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Serialization.Xml;
 
 namespace JalroVex
 {
@@ -23,7 +22,7 @@ namespace JalroVex
 		
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_SvcCore = new SvcCore("SvcCore");
 			// The arguments 0 and -1 are passed as the lower and upper occurrence bounds; the two
 			// names are the conversion methods looked up on Enumerations.

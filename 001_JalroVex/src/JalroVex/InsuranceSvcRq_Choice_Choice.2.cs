@@ -1,5 +1,3 @@
-using Liquid;
-using LiquidUtilities;
 using System.Xml.XPath;
 
 #pragma warning disable 1591

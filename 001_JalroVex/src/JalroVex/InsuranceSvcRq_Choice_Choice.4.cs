@@ -1,6 +1,6 @@
 namespace JalroVex
 {
-    public partial class InsuranceSvcRq_Choice_Choice : Liquid.Runtime.XmlCommonBase   
+    public partial class InsuranceSvcRq_Choice_Choice : XmlCommonBase   
     {
         /// <summary>
         /// This override returns a fixed empty value. All members here share it, and no per-member

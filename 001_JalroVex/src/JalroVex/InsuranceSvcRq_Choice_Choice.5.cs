@@ -3,7 +3,6 @@ namespace JalroVex
     // JalroVex.InsuranceSvcRq_Choice_Choice
     public partial class InsuranceSvcRq_Choice_Choice : JalroVex.XmlCommonBase
     {
-        private JalroVex.DwellFirePolicyRenewRq m_DwellFirePolicyRenewRq;
         public JalroVex.DwellFirePolicyRenewRq DwellFirePolicyRenewRq
         {
             get
@@ -28,7 +27,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.ErrorsAndOmissionsPolicyFullImageReinstateRq m_ErrorsAndOmissionsPolicyFullImageReinstateRq;
         public JalroVex.ErrorsAndOmissionsPolicyFullImageReinstateRq ErrorsAndOmissionsPolicyFullImageReinstateRq
         {
             get
@@ -49,7 +47,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.ErrorsAndOmissionsPolicyReissueRq m_ErrorsAndOmissionsPolicyReissueRq;
         public JalroVex.ErrorsAndOmissionsPolicyReissueRq ErrorsAndOmissionsPolicyReissueRq
         {
             get
@@ -68,7 +65,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.ErrorsAndOmissionsPolicyRenewRq m_ErrorsAndOmissionsPolicyRenewRq;
         public JalroVex.ErrorsAndOmissionsPolicyRenewRq ErrorsAndOmissionsPolicyRenewRq
         {
             get
@@ -87,7 +83,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.GeneralLiabilityPolicyFullImageReinstateRq m_GeneralLiabilityPolicyFullImageReinstateRq;
         public JalroVex.GeneralLiabilityPolicyFullImageReinstateRq GeneralLiabilityPolicyFullImageReinstateRq
         {
             get
@@ -106,7 +101,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.GeneralLiabilityPolicyReissueRq m_GeneralLiabilityPolicyReissueRq;
         public JalroVex.GeneralLiabilityPolicyReissueRq GeneralLiabilityPolicyReissueRq
         {
             get
@@ -125,7 +119,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.GeneralLiabilityPolicyRenewRq m_GeneralLiabilityPolicyRenewRq;
         public JalroVex.GeneralLiabilityPolicyRenewRq GeneralLiabilityPolicyRenewRq
         {
             get
@@ -144,7 +137,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.HomePolicyFullImageReinstateRq m_HomePolicyFullImageReinstateRq;
         public JalroVex.HomePolicyFullImageReinstateRq HomePolicyFullImageReinstateRq
         {
             get
@@ -163,7 +155,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.HomePolicyReissueRq m_HomePolicyReissueRq;
         public JalroVex.HomePolicyReissueRq HomePolicyReissueRq
         {
             get
@@ -181,7 +172,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.HomePolicyRenewRq m_HomePolicyRenewRq;
         public JalroVex.HomePolicyRenewRq HomePolicyRenewRq
         {
             get
@@ -199,7 +189,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.PersAutoPolicyFullImageReinstateRq m_PersAutoPolicyFullImageReinstateRq;
         public JalroVex.PersAutoPolicyFullImageReinstateRq PersAutoPolicyFullImageReinstateRq
         {
             get
@@ -218,7 +207,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.PersAutoPolicyReissueRq m_PersAutoPolicyReissueRq;
         public JalroVex.PersAutoPolicyReissueRq PersAutoPolicyReissueRq
         {
             get
@@ -236,7 +224,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.PersAutoPolicyRenewRq m_PersAutoPolicyRenewRq;
         public JalroVex.PersAutoPolicyRenewRq PersAutoPolicyRenewRq
         {
             get
@@ -254,7 +241,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.PersInlandMarinePolicyFullImageReinstateRq m_PersInlandMarinePolicyFullImageReinstateRq;
         public JalroVex.PersInlandMarinePolicyFullImageReinstateRq PersInlandMarinePolicyFullImageReinstateRq
         {
             get
@@ -272,7 +258,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.PersInlandMarinePolicyReissueRq m_PersInlandMarinePolicyReissueRq;
         public JalroVex.PersInlandMarinePolicyReissueRq PersInlandMarinePolicyReissueRq
         {
             get
@@ -290,7 +275,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.PersInlandMarinePolicyRenewRq m_PersInlandMarinePolicyRenewRq;
         public JalroVex.PersInlandMarinePolicyRenewRq PersInlandMarinePolicyRenewRq
         {
             get
@@ -308,7 +292,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.PersPkgPolicyFullImageReinstateRq m_PersPkgPolicyFullImageReinstateRq;
         public JalroVex.PersPkgPolicyFullImageReinstateRq PersPkgPolicyFullImageReinstateRq
         {
             get
@@ -326,7 +309,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.PersPkgPolicyReissueRq m_PersPkgPolicyReissueRq;
         public JalroVex.PersPkgPolicyReissueRq PersPkgPolicyReissueRq
         {
             get
@@ -344,7 +326,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.PersPkgPolicyRenewRq m_PersPkgPolicyRenewRq;
         public JalroVex.PersPkgPolicyRenewRq PersPkgPolicyRenewRq
         {
             get
@@ -362,7 +343,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.PersUmbrellaPolicyFullImageReinstateRq m_PersUmbrellaPolicyFullImageReinstateRq;
         public JalroVex.PersUmbrellaPolicyFullImageReinstateRq PersUmbrellaPolicyFullImageReinstateRq
         {
             get
@@ -380,7 +360,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.PersUmbrellaPolicyReissueRq m_PersUmbrellaPolicyReissueRq;
         public JalroVex.PersUmbrellaPolicyReissueRq PersUmbrellaPolicyReissueRq
         {
             get
@@ -398,7 +377,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.PersUmbrellaPolicyRenewRq m_PersUmbrellaPolicyRenewRq;
         public JalroVex.PersUmbrellaPolicyRenewRq PersUmbrellaPolicyRenewRq
         {
             get
@@ -416,7 +394,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.PolicyPartialImageCancelRq m_PolicyPartialImageCancelRq;
         public JalroVex.PolicyPartialImageCancelRq PolicyPartialImageCancelRq
         {
             get
@@ -435,7 +412,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.PolicyPartialImageNotifyCancelRq m_PolicyPartialImageNotifyCancelRq;
         public JalroVex.PolicyPartialImageNotifyCancelRq PolicyPartialImageNotifyCancelRq
         {
             get
@@ -453,7 +429,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.PolicyPartialImageNotifyReinstateRq m_PolicyPartialImageNotifyReinstateRq;
         public JalroVex.PolicyPartialImageNotifyReinstateRq PolicyPartialImageNotifyReinstateRq
         {
             get
@@ -471,7 +446,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.PolicyPartialImageReinstateRq m_PolicyPartialImageReinstateRq;
         public JalroVex.PolicyPartialImageReinstateRq PolicyPartialImageReinstateRq
         {
             get
@@ -489,7 +463,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.WatercraftPolicyFullImageReinstateRq m_WatercraftPolicyFullImageReinstateRq;
         public JalroVex.WatercraftPolicyFullImageReinstateRq WatercraftPolicyFullImageReinstateRq
         {
             get
@@ -507,7 +480,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.WatercraftPolicyReissueRq m_WatercraftPolicyReissueRq;
         public JalroVex.WatercraftPolicyReissueRq WatercraftPolicyReissueRq
         {
             get
@@ -525,7 +497,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.WatercraftPolicyRenewRq m_WatercraftPolicyRenewRq;
         public JalroVex.WatercraftPolicyRenewRq WatercraftPolicyRenewRq
         {
             get
@@ -543,7 +514,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.WorkCompPolicyFullImageReinstateRq m_WorkCompPolicyFullImageReinstateRq;
         public JalroVex.WorkCompPolicyFullImageReinstateRq WorkCompPolicyFullImageReinstateRq
         {
             get
@@ -561,7 +531,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.WorkCompPolicyReissueRq m_WorkCompPolicyReissueRq;
         public JalroVex.WorkCompPolicyReissueRq WorkCompPolicyReissueRq
         {
             get
@@ -579,7 +548,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.WorkCompPolicyRenewRq m_WorkCompPolicyRenewRq;
         public JalroVex.WorkCompPolicyRenewRq WorkCompPolicyRenewRq
         {
             get
@@ -597,7 +565,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.WorkCompProofCoverageFullImageReinstateRq m_WorkCompProofCoverageFullImageReinstateRq;
         public JalroVex.WorkCompProofCoverageFullImageReinstateRq WorkCompProofCoverageFullImageReinstateRq
         {
             get
@@ -615,7 +582,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.WorkCompProofCoverageReissueRq m_WorkCompProofCoverageReissueRq;
         public JalroVex.WorkCompProofCoverageReissueRq WorkCompProofCoverageReissueRq
         {
             get
@@ -633,7 +599,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.WorkCompProofCoverageRenewRq m_WorkCompProofCoverageRenewRq;
         public JalroVex.WorkCompProofCoverageRenewRq WorkCompProofCoverageRenewRq
         {
             get
@@ -651,7 +616,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.PolicyFinanceAddRq m_PolicyFinanceAddRq;
         public JalroVex.PolicyFinanceAddRq PolicyFinanceAddRq
         {
             get
@@ -669,7 +633,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.PolicyInqRq m_PolicyInqRq;
         public JalroVex.PolicyInqRq PolicyInqRq
         {
             get
@@ -688,7 +651,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.EPLIPolicyAddRq m_EPLIPolicyAddRq;
         public JalroVex.EPLIPolicyAddRq EPLIPolicyAddRq
         {
             get
@@ -706,7 +668,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.EPLIPolicyModRq m_EPLIPolicyModRq;
         public JalroVex.EPLIPolicyModRq EPLIPolicyModRq
         {
             get
@@ -724,7 +685,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.EPLIPolicyQuoteInqRq m_EPLIPolicyQuoteInqRq;
         public JalroVex.EPLIPolicyQuoteInqRq EPLIPolicyQuoteInqRq
         {
             get
@@ -742,7 +702,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.EPLIPolicyFullImageReinstateRq m_EPLIPolicyFullImageReinstateRq;
         public JalroVex.EPLIPolicyFullImageReinstateRq EPLIPolicyFullImageReinstateRq
         {
             get
@@ -760,7 +719,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.EPLIPolicyReissueRq m_EPLIPolicyReissueRq;
         public JalroVex.EPLIPolicyReissueRq EPLIPolicyReissueRq
         {
             get
@@ -778,7 +736,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.EPLIPolicyRenewRq m_EPLIPolicyRenewRq;
         public JalroVex.EPLIPolicyRenewRq EPLIPolicyRenewRq
         {
             get
@@ -796,7 +753,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.WorkCompNoticeAssignmentNotifyRq m_WorkCompNoticeAssignmentNotifyRq;
         public JalroVex.WorkCompNoticeAssignmentNotifyRq WorkCompNoticeAssignmentNotifyRq
         {
             get
@@ -814,7 +770,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.ViewInqRq m_ViewInqRq;
         public JalroVex.ViewInqRq ViewInqRq
         {
             get
@@ -832,7 +787,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.FarmPolicyRenewRq m_FarmPolicyRenewRq;
         public JalroVex.FarmPolicyRenewRq FarmPolicyRenewRq
         {
             get
@@ -850,7 +804,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.FarmPolicyQuoteInqRq m_FarmPolicyQuoteInqRq;
         public JalroVex.FarmPolicyQuoteInqRq FarmPolicyQuoteInqRq
         {
             get
@@ -868,7 +821,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.FarmPolicyReissueRq m_FarmPolicyReissueRq;
         public JalroVex.FarmPolicyReissueRq FarmPolicyReissueRq
         {
             get
@@ -886,7 +838,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.FarmPolicyFullImageReinstateRq m_FarmPolicyFullImageReinstateRq;
         public JalroVex.FarmPolicyFullImageReinstateRq FarmPolicyFullImageReinstateRq
         {
             get
@@ -904,7 +855,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.FarmPolicyAddRq m_FarmPolicyAddRq;
         public JalroVex.FarmPolicyAddRq FarmPolicyAddRq
         {
             get
@@ -922,7 +872,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.FarmPolicyModRq m_FarmPolicyModRq;
         public JalroVex.FarmPolicyModRq FarmPolicyModRq
         {
             get
@@ -940,7 +889,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.LenderReplaceModRq m_LenderReplaceModRq;
         public JalroVex.LenderReplaceModRq LenderReplaceModRq
         {
             get
@@ -958,7 +906,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.CommlUmbrellaPolicyAddRq m_CommlUmbrellaPolicyAddRq;
         public JalroVex.CommlUmbrellaPolicyAddRq CommlUmbrellaPolicyAddRq
         {
             get
@@ -976,7 +923,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.CommlUmbrellaPolicyQuoteInqRq m_CommlUmbrellaPolicyQuoteInqRq;
         public JalroVex.CommlUmbrellaPolicyQuoteInqRq CommlUmbrellaPolicyQuoteInqRq
         {
             get
@@ -994,7 +940,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.CommlUmbrellaPolicyModRq m_CommlUmbrellaPolicyModRq;
         public JalroVex.CommlUmbrellaPolicyModRq CommlUmbrellaPolicyModRq
         {
             get
@@ -1012,7 +957,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.CommlUmbrellaPolicyFullImageReinstateRq m_CommlUmbrellaPolicyFullImageReinstateRq;
         public JalroVex.CommlUmbrellaPolicyFullImageReinstateRq CommlUmbrellaPolicyFullImageReinstateRq
         {
             get
@@ -1030,7 +974,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.CommlUmbrellaPolicyReissueRq m_CommlUmbrellaPolicyReissueRq;
         public JalroVex.CommlUmbrellaPolicyReissueRq CommlUmbrellaPolicyReissueRq
         {
             get
@@ -1048,7 +991,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.CommlUmbrellaPolicyRenewRq m_CommlUmbrellaPolicyRenewRq;
         public JalroVex.CommlUmbrellaPolicyRenewRq CommlUmbrellaPolicyRenewRq
         {
             get
@@ -1066,7 +1008,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.CertificateInsuranceInqRq m_CertificateInsuranceInqRq;
         public JalroVex.CertificateInsuranceInqRq CertificateInsuranceInqRq
         {
             get
@@ -1084,7 +1025,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.PremiumAuditNotificationAddRq m_PremiumAuditNotificationAddRq;
         public JalroVex.PremiumAuditNotificationAddRq PremiumAuditNotificationAddRq
         {
             get
@@ -1102,7 +1042,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.BoilerMachineryPolicyAddRq m_BoilerMachineryPolicyAddRq;
         public JalroVex.BoilerMachineryPolicyAddRq BoilerMachineryPolicyAddRq
         {
             get
@@ -1120,7 +1059,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.BoilerMachineryPolicyFullImageReinstateRq m_BoilerMachineryPolicyFullImageReinstateRq;
         public JalroVex.BoilerMachineryPolicyFullImageReinstateRq BoilerMachineryPolicyFullImageReinstateRq
         {
             get
@@ -1138,7 +1076,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.BoilerMachineryPolicyModRq m_BoilerMachineryPolicyModRq;
         public JalroVex.BoilerMachineryPolicyModRq BoilerMachineryPolicyModRq
         {
             get
@@ -1156,7 +1093,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.BoilerMachineryPolicyQuoteInqRq m_BoilerMachineryPolicyQuoteInqRq;
         public JalroVex.BoilerMachineryPolicyQuoteInqRq BoilerMachineryPolicyQuoteInqRq
         {
             get
@@ -1174,7 +1110,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.BoilerMachineryPolicyReissueRq m_BoilerMachineryPolicyReissueRq;
         public JalroVex.BoilerMachineryPolicyReissueRq BoilerMachineryPolicyReissueRq
         {
             get
@@ -1192,7 +1127,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.BoilerMachineryPolicyRenewRq m_BoilerMachineryPolicyRenewRq;
         public JalroVex.BoilerMachineryPolicyRenewRq BoilerMachineryPolicyRenewRq
         {
             get
@@ -1210,7 +1144,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.WorkCompUnitReportNotifyRq m_WorkCompUnitReportNotifyRq;
         public JalroVex.WorkCompUnitReportNotifyRq WorkCompUnitReportNotifyRq
         {
             get
@@ -1228,7 +1161,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.WorkCompUnitReportModRq m_WorkCompUnitReportModRq;
         public JalroVex.WorkCompUnitReportModRq WorkCompUnitReportModRq
         {
             get
@@ -1246,7 +1178,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.WorkCompUnitReportErrorNotifyRq m_WorkCompUnitReportErrorNotifyRq;
         public JalroVex.WorkCompUnitReportErrorNotifyRq WorkCompUnitReportErrorNotifyRq
         {
             get
@@ -1264,7 +1195,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.WorkCompUnitReportNotifyReplaceRq m_WorkCompUnitReportNotifyReplaceRq;
         public JalroVex.WorkCompUnitReportNotifyReplaceRq WorkCompUnitReportNotifyReplaceRq
         {
             get
@@ -1282,7 +1212,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.CrimePolicyAddRq m_CrimePolicyAddRq;
         public JalroVex.CrimePolicyAddRq CrimePolicyAddRq
         {
             get
@@ -1300,7 +1229,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.CrimePolicyQuoteInqRq m_CrimePolicyQuoteInqRq;
         public JalroVex.CrimePolicyQuoteInqRq CrimePolicyQuoteInqRq
         {
             get
@@ -1318,7 +1246,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.CrimePolicyModRq m_CrimePolicyModRq;
         public JalroVex.CrimePolicyModRq CrimePolicyModRq
         {
             get
@@ -1336,7 +1263,6 @@ namespace JalroVex
             }
         }
     
-        private JalroVex.CrimePolicyFullImageReinstateRq m_CrimePolicyFullImageReinstateRq;
         public JalroVex.CrimePolicyFullImageReinstateRq CrimePolicyFullImageReinstateRq
         {
             get

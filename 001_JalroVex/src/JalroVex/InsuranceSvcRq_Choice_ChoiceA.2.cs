@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime.Net40;
-using Conversions = LiquidTechnologies.Runtime.Net40.Conversions;
 namespace JalroVex
 {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "InsuranceSvcRq_Choice_ChoiceA", "", false, false, Conversions.ConversionType.type_none, null, false)]

@@ -1,8 +1,5 @@
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Linq;
-using LiquidTechnologies.Runtime.Net40.Exceptions;
 using System.Xml.Serialization;
-using LiquidTechnologies.Runtime.Net40.Converters;
 
 
 

@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 
 namespace JalroVex
 {
-  public partial class InsuranceSvcRs_Choice_ChoiceA : LiquidTechnologies.Runtime.Net40.XmlCommonBase
+  public partial class InsuranceSvcRs_Choice_ChoiceA : XmlCommonBase
   {
     /// <summary>
     /// Exactly one of the properties below holds a value at a time. Setting any one of them clears

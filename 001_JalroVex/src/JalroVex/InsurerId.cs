@@ -25,7 +25,7 @@ namespace JalroVex
     }
 
     protected override void Init() {
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
  
       m_Id = "";
       m_IsValidId = false ;
@@ -67,7 +67,7 @@ namespace JalroVex
         return m_Id ;
       }
       set {
-        CheckAttributeRestriction((int)Attributes.id,value) ;
+        CheckAttributeRestriction(0,value) ;
         value = WhitespaceUtils.Collapse(value) ;
         m_IsValidId=true ;
         m_Id = value ;

@@ -28,7 +28,7 @@ namespace JalroVex
     /// The text starts empty and the id starts absent; reading Id before setting it throws.
     /// </summary>
     protected override void Init() {
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
  
       m_Id = "";
       m_IsValidId = false ;
@@ -68,7 +68,7 @@ namespace JalroVex
         return m_Id ;
       }
       set {
-        CheckAttributeRestriction((int)Attributes.id,value) ;
+        CheckAttributeRestriction(0,value) ;
         value = WhitespaceUtils.Collapse(value) ;
         m_IsValidId=true ;
         m_Id = value ;

@@ -28,7 +28,7 @@ namespace JalroVex
     }
 
     protected override void Init() {
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
  
       m_Id = "";
       m_IsValidId = false ;
@@ -72,7 +72,7 @@ namespace JalroVex
         return m_Id ;
       }
       set {
-        CheckAttributeRestriction((int)Attributes.id,value) ;
+        CheckAttributeRestriction(0,value) ;
         value = WhitespaceUtils.Collapse(value) ;
         m_IsValidId=true ;
         m_Id = value ;
@@ -108,7 +108,7 @@ namespace JalroVex
         return m_CodeListRef ;
       }
       set {
-        CheckAttributeRestriction((int)Attributes.CodeListRef,value) ;
+        CheckAttributeRestriction(1,value) ;
         value = WhitespaceUtils.Collapse(value) ;
         m_IsValidCodeListRef=true ;
         m_CodeListRef = value ;

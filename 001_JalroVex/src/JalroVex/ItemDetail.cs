@@ -47,7 +47,7 @@ namespace JalroVex
 
     protected override void Init() {
       // Runs before any field is set, so Init must not depend on its own fields.
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
  
       m_Id = "";
       m_IsValidId = false ;
@@ -229,7 +229,7 @@ namespace JalroVex
       set {
         // The restriction check runs on the raw value before whitespace is collapsed; a rejected
         // value leaves both Id and the valid flag unchanged.
-        CheckAttributeRestriction((int)Attributes.id,value) ;
+        CheckAttributeRestriction(0,value) ;
         value = WhitespaceUtils.Collapse(value) ;
         m_IsValidId=true ;
         m_Id = value ;

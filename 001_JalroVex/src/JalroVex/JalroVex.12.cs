@@ -16,9 +16,6 @@ namespace JalroVex {
     using global::System.Xml.Schema;
     using global::LiquidTechnologies.Runtime.Net40;
     using global::LiquidTechnologies.Runtime.Net40.Conversions;
-    using global::LiquidTechnologies.Runtime.Net40.DateTimeProcessing;
-    using global::LiquidTechnologies.Runtime.Net40.Serialization;
-    using global::LiquidTechnologies.Runtime.Net40.Validation;
 
     /// <summary>Class corresponding to schema global element <c>SuretyBondFullImageUpdateReinstateRq</c>.
     /// <para>Full image SuretyBond update reinstatement request</para>

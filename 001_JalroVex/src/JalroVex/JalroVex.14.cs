@@ -1,7 +1,5 @@
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Xml.Schema;
-using LiquidTechnologies.Runtime.Net40.Xml.Schema.Converters;
 using System;
 using System.Xml.Schema;
 

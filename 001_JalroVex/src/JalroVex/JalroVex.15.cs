@@ -48,7 +48,7 @@ namespace JalroVex
 	/// </summary>
 	protected override void Init()
 	{
-		Registration.iRegistrationIndicator=(uint)0;
+		Registration.iRegistrationIndicator=0;
 		m_RqUID="";
 		// TransactionRequestDt is mandatory and its setter rejects null, so it is created here and
 		// never starts null.
@@ -514,7 +514,7 @@ namespace JalroVex
 	}
 	protected override void Init()
 	{
-		Registration.iRegistrationIndicator=(uint)0;
+		Registration.iRegistrationIndicator=0;
 		m_Id="";
 		m_IsValidId=false;
 		m_ClaimsParty1Ref="";
@@ -702,7 +702,7 @@ namespace JalroVex
 	}
 	protected override void Init()
 	{
-		Registration.iRegistrationIndicator=(uint)0;
+		Registration.iRegistrationIndicator=0;
 		m_Id="";
 		m_IsValidId=false;
 		m_DestinationDesc=null;

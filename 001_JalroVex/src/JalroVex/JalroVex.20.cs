@@ -11,8 +11,8 @@ namespace JalroVex
         protected global::JalroVex.TransactionRequestDt m_TransactionRequestDt;
         protected global::JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
         protected global::JalroVex.IOpenEnum m_CurCd;
-        protected global::JalroVex.XmlObjectCollection<global::JalroVex.CodeList> m_CodeList;
-        protected global::JalroVex.XmlObjectCollection<global::JalroVex.ConversionRate> m_ConversionRate;
+        protected XmlObjectCollection<global::JalroVex.CodeList> m_CodeList;
+        protected XmlObjectCollection<global::JalroVex.ConversionRate> m_ConversionRate;
         protected global::JalroVex.RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
         protected global::JalroVex.BroadLOBCd m_BroadLOBCd;
         protected global::JalroVex.ACORDStandardVersionCd m_ACORDStandardVersionCd;
@@ -20,15 +20,15 @@ namespace JalroVex
         protected global::JalroVex.AppetiteRequestInd m_AppetiteRequestInd;
         protected global::JalroVex.FormsRequestedCd m_FormsRequestedCd;
         protected global::JalroVex.SaveIndicationCd m_SaveIndicationCd;
-        protected global::JalroVex.XmlObjectCollection<global::JalroVex.Producer> m_Producer;
-        protected global::JalroVex.XmlObjectCollection<global::JalroVex.InsuredOrPrincipal> m_InsuredOrPrincipal;
-        protected global::JalroVex.XmlObjectCollection<global::JalroVex.MiscParty> m_MiscParty;
+        protected XmlObjectCollection<global::JalroVex.Producer> m_Producer;
+        protected XmlObjectCollection<global::JalroVex.InsuredOrPrincipal> m_InsuredOrPrincipal;
+        protected XmlObjectCollection<global::JalroVex.MiscParty> m_MiscParty;
         protected global::JalroVex.CommlPolicy m_CommlPolicy;
-        protected global::JalroVex.XmlObjectCollection<global::JalroVex.Location> m_Location;
+        protected XmlObjectCollection<global::JalroVex.Location> m_Location;
         protected global::JalroVex.GeneralLiabilityLineBusiness m_GeneralLiabilityLineBusiness;
-        protected global::JalroVex.XmlObjectCollection<global::JalroVex.CommlSubLocation> m_CommlSubLocation;
-        protected global::JalroVex.XmlObjectCollection<global::JalroVex.RemarkText> m_RemarkText;
-        protected global::JalroVex.XmlObjectCollection<global::JalroVex.FileAttachmentInfo> m_FileAttachmentInfo;
+        protected XmlObjectCollection<global::JalroVex.CommlSubLocation> m_CommlSubLocation;
+        protected XmlObjectCollection<global::JalroVex.RemarkText> m_RemarkText;
+        protected XmlObjectCollection<global::JalroVex.FileAttachmentInfo> m_FileAttachmentInfo;
 
         public GeneralLiabilityPolicyAddRq()
         {
@@ -58,8 +58,8 @@ namespace JalroVex
             // CurCd is declared mandatory but starts null. It only gets a value once the CurCd
             // setter is called.
             m_CurCd = null;
-            m_CodeList = new global::JalroVex.XmlObjectCollection<global::JalroVex.CodeList>("CodeList", "", 0, -1, false);
-            m_ConversionRate = new global::JalroVex.XmlObjectCollection<global::JalroVex.ConversionRate>("ConversionRate", "", 0, -1, false);
+            m_CodeList = new XmlObjectCollection<global::JalroVex.CodeList>("CodeList", "", 0, -1, false);
+            m_ConversionRate = new XmlObjectCollection<global::JalroVex.ConversionRate>("ConversionRate", "", 0, -1, false);
             m_RENTADEXEditVersionApplied = null;
             m_BroadLOBCd = null;
             m_ACORDStandardVersionCd = null;
@@ -67,17 +67,17 @@ namespace JalroVex
             m_AppetiteRequestInd = null;
             m_FormsRequestedCd = null;
             m_SaveIndicationCd = null;
-            m_Producer = new global::JalroVex.XmlObjectCollection<global::JalroVex.Producer>("Producer", "", 0, -1, false);
-            m_InsuredOrPrincipal = new global::JalroVex.XmlObjectCollection<global::JalroVex.InsuredOrPrincipal>("InsuredOrPrincipal", "", 0, -1, false);
-            m_MiscParty = new global::JalroVex.XmlObjectCollection<global::JalroVex.MiscParty>("MiscParty", "", 0, -1, false);
+            m_Producer = new XmlObjectCollection<global::JalroVex.Producer>("Producer", "", 0, -1, false);
+            m_InsuredOrPrincipal = new XmlObjectCollection<global::JalroVex.InsuredOrPrincipal>("InsuredOrPrincipal", "", 0, -1, false);
+            m_MiscParty = new XmlObjectCollection<global::JalroVex.MiscParty>("MiscParty", "", 0, -1, false);
             m_CommlPolicy = new global::JalroVex.CommlPolicy("CommlPolicy");
             // The minimum of 1 here, where the other collections use 0, marks Location as the one
             // repeating child that needs at least one entry.
-            m_Location = new global::JalroVex.XmlObjectCollection<global::JalroVex.Location>("Location", "", 1, -1, false);
+            m_Location = new XmlObjectCollection<global::JalroVex.Location>("Location", "", 1, -1, false);
             m_GeneralLiabilityLineBusiness = new global::JalroVex.GeneralLiabilityLineBusiness("GeneralLiabilityLineBusiness");
-            m_CommlSubLocation = new global::JalroVex.XmlObjectCollection<global::JalroVex.CommlSubLocation>("CommlSubLocation", "", 0, -1, false);
-            m_RemarkText = new global::JalroVex.XmlObjectCollection<global::JalroVex.RemarkText>("RemarkText", "", 0, -1, false);
-            m_FileAttachmentInfo = new global::JalroVex.XmlObjectCollection<global::JalroVex.FileAttachmentInfo>("FileAttachmentInfo", "", 0, -1, false);
+            m_CommlSubLocation = new XmlObjectCollection<global::JalroVex.CommlSubLocation>("CommlSubLocation", "", 0, -1, false);
+            m_RemarkText = new XmlObjectCollection<global::JalroVex.RemarkText>("RemarkText", "", 0, -1, false);
+            m_FileAttachmentInfo = new XmlObjectCollection<global::JalroVex.FileAttachmentInfo>("FileAttachmentInfo", "", 0, -1, false);
         }
 
         /// <summary>
@@ -275,7 +275,7 @@ namespace JalroVex
         /// itself. The collection object is never replaced.
         /// </summary>
         [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("CodeList", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.TypeElement)]
-        public global::JalroVex.XmlObjectCollection<global::JalroVex.CodeList> CodeList
+        public XmlObjectCollection<global::JalroVex.CodeList> CodeList
         {
             get
             {
@@ -284,7 +284,7 @@ namespace JalroVex
         }
 
         [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("ConversionRate", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.TypeElement)]
-        public global::JalroVex.XmlObjectCollection<global::JalroVex.ConversionRate> ConversionRate
+        public XmlObjectCollection<global::JalroVex.ConversionRate> ConversionRate
         {
             get
             {
@@ -426,7 +426,7 @@ namespace JalroVex
         }
 
         [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("Producer", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.TypeElement)]
-        public global::JalroVex.XmlObjectCollection<global::JalroVex.Producer> Producer
+        public XmlObjectCollection<global::JalroVex.Producer> Producer
         {
             get
             {
@@ -435,7 +435,7 @@ namespace JalroVex
         }
 
         [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("InsuredOrPrincipal", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.TypeElement)]
-        public global::JalroVex.XmlObjectCollection<global::JalroVex.InsuredOrPrincipal> InsuredOrPrincipal
+        public XmlObjectCollection<global::JalroVex.InsuredOrPrincipal> InsuredOrPrincipal
         {
             get
             {
@@ -444,7 +444,7 @@ namespace JalroVex
         }
 
         [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("MiscParty", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.TypeElement)]
-        public global::JalroVex.XmlObjectCollection<global::JalroVex.MiscParty> MiscParty
+        public XmlObjectCollection<global::JalroVex.MiscParty> MiscParty
         {
             get
             {
@@ -469,7 +469,7 @@ namespace JalroVex
         }
 
         [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("Location", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.TypeElement)]
-        public global::JalroVex.XmlObjectCollection<global::JalroVex.Location> Location
+        public XmlObjectCollection<global::JalroVex.Location> Location
         {
             get
             {
@@ -493,7 +493,7 @@ namespace JalroVex
         }
 
         [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("CommlSubLocation", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.TypeElement)]
-        public global::JalroVex.XmlObjectCollection<global::JalroVex.CommlSubLocation> CommlSubLocation
+        public XmlObjectCollection<global::JalroVex.CommlSubLocation> CommlSubLocation
         {
             get
             {
@@ -502,7 +502,7 @@ namespace JalroVex
         }
 
         [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("RemarkText", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.TypeElement)]
-        public global::JalroVex.XmlObjectCollection<global::JalroVex.RemarkText> RemarkText
+        public XmlObjectCollection<global::JalroVex.RemarkText> RemarkText
         {
             get
             {
@@ -511,7 +511,7 @@ namespace JalroVex
         }
 
         [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("FileAttachmentInfo", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.TypeElement)]
-        public global::JalroVex.XmlObjectCollection<global::JalroVex.FileAttachmentInfo> FileAttachmentInfo
+        public XmlObjectCollection<global::JalroVex.FileAttachmentInfo> FileAttachmentInfo
         {
             get
             {

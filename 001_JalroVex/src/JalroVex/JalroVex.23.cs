@@ -2,10 +2,6 @@ using System;
 using System.ComponentModel; // reqd for backward compatibility only. TypeConvertors
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Converters;
-using LiquidTechnologies.Runtime.Net40.Interfaces;
-using LiquidTechnologies.Runtime.Net40.Serializer;
-using LiquidTechnologies.Runtime.Net40.Writers;
 
 namespace JalroVex
 {

@@ -453,7 +453,7 @@ namespace JalroVex
         /// 0..unbounded occurrences Optional
         /// </summary>
         [ElementInfoSeqClsColAttribute("AdditionalInterest", "", XmlObjectBase.XmlElementType.ComplexClass)]
-        public JalroVex.XmlObjectCollection<JalroVex.AdditionalInterest> AdditionalInterest
+        public XmlObjectCollection<JalroVex.AdditionalInterest> AdditionalInterest
         {
             // The collection has a getter only. Callers change its contents in place, and the
             // instance created by Init is kept for the object's lifetime.
@@ -494,7 +494,7 @@ namespace JalroVex
         /// 0..unbounded occurrences Optional
         /// </summary>
         [ElementInfoSeqClsColAttribute("AuditInfo", "", XmlObjectBase.XmlElementType.ComplexClass)]
-        public JalroVex.XmlObjectCollection<JalroVex.AuditInfo> AuditInfo
+        public XmlObjectCollection<JalroVex.AuditInfo> AuditInfo
         {
             get
             {
@@ -612,7 +612,7 @@ namespace JalroVex
         /// 0..unbounded occurrences Optional
         /// </summary>
         [ElementInfoSeqClsColAttribute("Coverage", "", XmlObjectBase.XmlElementType.ComplexClass)]
-        public JalroVex.XmlObjectCollection<JalroVex.Coverage> Coverage
+        public XmlObjectCollection<JalroVex.Coverage> Coverage
         {
             get
             {
@@ -625,7 +625,7 @@ namespace JalroVex
         /// 0..unbounded occurrences Optional
         /// </summary>
         [ElementInfoSeqClsColAttribute("Watercraft", "", XmlObjectBase.XmlElementType.ComplexClass)]
-        public JalroVex.XmlObjectCollection<JalroVex.Watercraft> Watercraft
+        public XmlObjectCollection<JalroVex.Watercraft> Watercraft
         {
             get
             {
@@ -638,7 +638,7 @@ namespace JalroVex
         /// 0..unbounded occurrences Optional
         /// </summary>
         [ElementInfoSeqClsColAttribute("WatercraftAccessory", "", XmlObjectBase.XmlElementType.ComplexClass)]
-        public JalroVex.XmlObjectCollection<JalroVex.WatercraftAccessory> WatercraftAccessory
+        public XmlObjectCollection<JalroVex.WatercraftAccessory> WatercraftAccessory
         {
             get
             {
@@ -651,7 +651,7 @@ namespace JalroVex
         /// 0..unbounded occurrences Optional
         /// </summary>
         [ElementInfoSeqClsColAttribute("PersDriver", "", XmlObjectBase.XmlElementType.ComplexClass)]
-        public JalroVex.XmlObjectCollection<JalroVex.PersDriver> PersDriver
+        public XmlObjectCollection<JalroVex.PersDriver> PersDriver
         {
             get
             {
@@ -663,7 +663,7 @@ namespace JalroVex
         /// The elements DriverExperience accessor methods
         /// 0..unbounded occurrences Optional
         /// </summary>
-        public JalroVex.XmlObjectCollection<JalroVex.DriverExperience> DriverExperience
+        public XmlObjectCollection<JalroVex.DriverExperience> DriverExperience
         {
             // Unlike the other collections, this property carries no element-info attribute.
             get
@@ -677,7 +677,7 @@ namespace JalroVex
         /// 0..unbounded occurrences Optional
         /// </summary>
         [ElementInfoSeqClsColAttribute("QuestionAnswer", "", XmlObjectBase.XmlElementType.ComplexClass)]
-        public JalroVex.XmlObjectCollection<JalroVex.QuestionAnswer> QuestionAnswer
+        public XmlObjectCollection<JalroVex.QuestionAnswer> QuestionAnswer
         {
             get
             {

@@ -112,7 +112,7 @@ namespace JalroVex {
 		protected override void Init() {
 			// Init runs from both constructors, so every instance starts from the same defaults
 			// whatever element name it uses.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// RqUID starts as an empty string rather than null.
 			this.m_RqUID =  @"";
 			this.m_ItemIdInfo = null;
@@ -431,7 +431,7 @@ namespace JalroVex {
 		/// Initialises all simple members 
 		/// </summary>
 		protected override void Init() {
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_VendorReceiveDt = null;
 			this.m_VendorDocumentId = null;
 		}
@@ -536,7 +536,7 @@ namespace JalroVex {
 		/// Initialises all simple members 
 		/// </summary>
 		protected override void Init() {
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_Id =  @"";
 			this.m_IsValidId = false;
 			// The element's boolean content defaults to false until PrimitiveValue is set.
@@ -677,7 +677,7 @@ namespace JalroVex {
 		/// Initialises all simple members 
 		/// </summary>
 		protected override void Init() {
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_Id =  @"";
 			this.m_IsValidId = false;
 			this.m_MediaTypeCd = null;
@@ -852,7 +852,7 @@ namespace JalroVex {
 		/// Initialises all simple members 
 		/// </summary>
 		protected override void Init() {
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_Id =  @"";
 			this.m_IsValidId = false;
 			this.m_CodeListRef =  @"";

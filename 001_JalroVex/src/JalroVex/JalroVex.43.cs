@@ -6,7 +6,7 @@ namespace JalroVex
     using System.Resources;
     using LiquidTechnologies.Runtime.Net40;
     using LiquidTechnologies.Runtime.Net40.Conversions;
-    using LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
+    using static LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
 
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None,
         "SearchInfo", "", true, false, ConversionType.None, null, false)]

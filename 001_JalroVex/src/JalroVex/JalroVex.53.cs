@@ -47,7 +47,7 @@ namespace JalroVex
         {
             // The registration indicator is reset to 0 on every construction, including the new
             // instance made during Clone.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // The attribute starts as absent. The empty string is only a placeholder, and the
             // getter refuses to return it until the flag is set.
             this.m_ConversionRateRef = ""; this.m_IsValidConversionRateRef = false;
@@ -211,7 +211,7 @@ namespace JalroVex
 
         protected override void Init()
 		{			
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = ""; this.m_IsValidId= false; 
             // The content starts as an empty string, and PrimitiveValue never returns null unless
             // a null is assigned and Collapse passes it through.
@@ -292,7 +292,7 @@ namespace JalroVex
 
         protected override void Init()
 		{			
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = ""; this.m_IsValidId= false; 
             this._primitiveValue = "";
 		}
@@ -366,7 +366,7 @@ namespace JalroVex
 
         protected override void Init()
 		{			
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = ""; this.m_IsValidId= false; 
             // The default 0 is written as the element's content unless the caller assigns another
             // value.
@@ -445,7 +445,7 @@ namespace JalroVex
 
         protected override void Init()
 		{			
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = ""; this.m_IsValidId= false; 
             this._primitiveValue = 0;
 		}
@@ -517,7 +517,7 @@ namespace JalroVex
 
         protected override void Init()
 		{			
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = ""; this.m_IsValidId= false; 
             this._primitiveValue = 0;
 		}
@@ -589,7 +589,7 @@ namespace JalroVex
 
         protected override void Init()
 		{			
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = ""; this.m_IsValidId= false; 
             this._primitiveValue = 0;
 		}
@@ -661,7 +661,7 @@ namespace JalroVex
 
         protected override void Init()
 		{			
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = ""; this.m_IsValidId= false; 
             this._primitiveValue = 0;
 		}
@@ -733,7 +733,7 @@ namespace JalroVex
 
         protected override void Init()
 		{			
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = ""; this.m_IsValidId= false; 
             this._primitiveValue = 0;
 		}
@@ -805,7 +805,7 @@ namespace JalroVex
 
         protected override void Init()
 		{			
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = ""; this.m_IsValidId= false; 
             this._primitiveValue = 0;
 		}
@@ -877,7 +877,7 @@ namespace JalroVex
 
         protected override void Init()
 		{			
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = ""; this.m_IsValidId= false; 
             this._primitiveValue = 0;
 		}

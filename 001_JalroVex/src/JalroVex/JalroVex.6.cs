@@ -439,11 +439,11 @@ namespace JalroVex
   [LiquidTechnologies.Runtime.Net40.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Global, "LossRunSummaryInfo_Choice", "", false, false, LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.None, null, false)]
  public class LossRunSummaryInfo_Choice : JalroVex.XmlCommonBase
  {
-  protected JalroVex.XmlObjectCollection<JalroVex.AutoLossInfo> m_AutoLossInfo;
-  protected JalroVex.XmlObjectCollection<JalroVex.LiabilityLossInfo> m_LiabilityLossInfo;
-  protected JalroVex.XmlObjectCollection<JalroVex.PropertyLossInfo> m_PropertyLossInfo;
-  protected JalroVex.XmlObjectCollection<JalroVex.WorkCompLossInfo> m_WorkCompLossInfo;
-  protected JalroVex.XmlObjectCollection<JalroVex.AircraftLossInfo> m_AircraftLossInfo;
+  protected XmlObjectCollection<JalroVex.AutoLossInfo> m_AutoLossInfo;
+  protected XmlObjectCollection<JalroVex.LiabilityLossInfo> m_LiabilityLossInfo;
+  protected XmlObjectCollection<JalroVex.PropertyLossInfo> m_PropertyLossInfo;
+  protected XmlObjectCollection<JalroVex.WorkCompLossInfo> m_WorkCompLossInfo;
+  protected XmlObjectCollection<JalroVex.AircraftLossInfo> m_AircraftLossInfo;
   protected string _validElement;
   public LossRunSummaryInfo_Choice()	
 	{
@@ -462,15 +462,15 @@ namespace JalroVex
 	 Registration.iRegistrationIndicator = 0;
    // Each collection is wired to its change handler at creation, so every add, remove or clear
    // goes through the choice bookkeeping.
-   m_AutoLossInfo =new JalroVex.XmlObjectCollection< JalroVex.AutoLossInfo>("AutoLossInfo","",1,-1,false);
+   m_AutoLossInfo =new XmlObjectCollection< JalroVex.AutoLossInfo>("AutoLossInfo","",1,-1,false);
    m_AutoLossInfo.OnCollectionChange += new LiquidTechnologies.Runtime.Net40.XmlCollectionBase.OnCollectionChangeEvent(AutoLossInfo_OnChange);
-   m_LiabilityLossInfo =new JalroVex.XmlObjectCollection< JalroVex.LiabilityLossInfo>("LiabilityLossInfo","",1,-1,false);
+   m_LiabilityLossInfo =new XmlObjectCollection< JalroVex.LiabilityLossInfo>("LiabilityLossInfo","",1,-1,false);
    m_LiabilityLossInfo.OnCollectionChange += new LiquidTechnologies.Runtime.Net40.XmlCollectionBase.OnCollectionChangeEvent(LiabilityLossInfo_OnChange);
-   m_PropertyLossInfo =new JalroVex.XmlObjectCollection< JalroVex.PropertyLossInfo>("PropertyLossInfo","",1,-1,false);
+   m_PropertyLossInfo =new XmlObjectCollection< JalroVex.PropertyLossInfo>("PropertyLossInfo","",1,-1,false);
    m_PropertyLossInfo.OnCollectionChange += new LiquidTechnologies.Runtime.Net40.XmlCollectionBase.OnCollectionChangeEvent(PropertyLossInfo_OnChange);
-   m_WorkCompLossInfo =new JalroVex.XmlObjectCollection< JalroVex.WorkCompLossInfo>("WorkCompLossInfo","",1,-1,false);
+   m_WorkCompLossInfo =new XmlObjectCollection< JalroVex.WorkCompLossInfo>("WorkCompLossInfo","",1,-1,false);
    m_WorkCompLossInfo.OnCollectionChange += new LiquidTechnologies.Runtime.Net40.XmlCollectionBase.OnCollectionChangeEvent(WorkCompLossInfo_OnChange);
-   m_AircraftLossInfo =new JalroVex.XmlObjectCollection< JalroVex.AircraftLossInfo>("AircraftLossInfo","",1,-1,false);
+   m_AircraftLossInfo =new XmlObjectCollection< JalroVex.AircraftLossInfo>("AircraftLossInfo","",1,-1,false);
    m_AircraftLossInfo.OnCollectionChange += new LiquidTechnologies.Runtime.Net40.XmlCollectionBase.OnCollectionChangeEvent(AircraftLossInfo_OnChange);
    _validElement = "";
   }
@@ -543,7 +543,7 @@ namespace JalroVex
 }
 
   [LiquidTechnologies.Runtime.Net40.ElementInfoChoiceClsColAttribute("AutoLossInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Local)]
- public JalroVex.XmlObjectCollection<JalroVex.AutoLossInfo> AutoLossInfo	
+ public XmlObjectCollection<JalroVex.AutoLossInfo> AutoLossInfo	
   {
 	get 	 {return m_AutoLossInfo;}
   }
@@ -559,7 +559,7 @@ namespace JalroVex
  	}
   }
   [LiquidTechnologies.Runtime.Net40.ElementInfoChoiceClsColAttribute("LiabilityLossInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Local)]
- public JalroVex.XmlObjectCollection<JalroVex.LiabilityLossInfo> LiabilityLossInfo	
+ public XmlObjectCollection<JalroVex.LiabilityLossInfo> LiabilityLossInfo	
   {
 	get 	 {return m_LiabilityLossInfo;}
   }
@@ -571,7 +571,7 @@ namespace JalroVex
  	}
   }
   [LiquidTechnologies.Runtime.Net40.ElementInfoChoiceClsColAttribute("PropertyLossInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Local)]
- public JalroVex.XmlObjectCollection<JalroVex.PropertyLossInfo> PropertyLossInfo	
+ public XmlObjectCollection<JalroVex.PropertyLossInfo> PropertyLossInfo	
   {
 	get 	 {return m_PropertyLossInfo;}
   }
@@ -583,7 +583,7 @@ namespace JalroVex
  	}
   }
   [LiquidTechnologies.Runtime.Net40.ElementInfoChoiceClsColAttribute("WorkCompLossInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Local)]
- public JalroVex.XmlObjectCollection<JalroVex.WorkCompLossInfo> WorkCompLossInfo	
+ public XmlObjectCollection<JalroVex.WorkCompLossInfo> WorkCompLossInfo	
   {
 	get 	 {return m_WorkCompLossInfo;}
   }
@@ -595,7 +595,7 @@ namespace JalroVex
  	}
   }
   [LiquidTechnologies.Runtime.Net40.ElementInfoChoiceClsColAttribute("AircraftLossInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Local)]
- public JalroVex.XmlObjectCollection<JalroVex.AircraftLossInfo> AircraftLossInfo	
+ public XmlObjectCollection<JalroVex.AircraftLossInfo> AircraftLossInfo	
   {
 	get 	 {return m_AircraftLossInfo;}
   }

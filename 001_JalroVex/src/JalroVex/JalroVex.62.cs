@@ -28,9 +28,9 @@ namespace JalroVex
 			m_Id = "";
 			m_IsValidId = false;
 			m_StateProvCd = null;
-			m_CommlCoverage = new JalroVex.XmlObjectCollection<JalroVex.CommlCoverage>("CommlCoverage", "", 0, -1, false);
-			m_CreditOrSurcharge = new JalroVex.XmlObjectCollection<JalroVex.CreditOrSurcharge>("CreditOrSurcharge", "", 0, -1, false);
-			m_RatingCalc = new JalroVex.XmlObjectCollection<JalroVex.RatingCalc>("RatingCalc", "", 0, -1, false);
+			m_CommlCoverage = new XmlObjectCollection<JalroVex.CommlCoverage>("CommlCoverage", "", 0, -1, false);
+			m_CreditOrSurcharge = new XmlObjectCollection<JalroVex.CreditOrSurcharge>("CreditOrSurcharge", "", 0, -1, false);
+			m_RatingCalc = new XmlObjectCollection<JalroVex.RatingCalc>("RatingCalc", "", 0, -1, false);
 			m_CurrentTermAmt = null;
 			m_NetChangeAmt = null;
 			m_WrittenAmt = null;
@@ -44,7 +44,7 @@ namespace JalroVex
 			o.m_StateProvCd = null;
 			if (m_StateProvCd != null)
 			{
-				o.m_StateProvCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)((System.ICloneable)m_StateProvCd).Clone();
+				o.m_StateProvCd = (IOpenEnum)((System.ICloneable)m_StateProvCd).Clone();
 			}
 
 			foreach(var e in m_CommlCoverage)
@@ -122,8 +122,8 @@ namespace JalroVex
 			}
 		}
 
-		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("StateProvCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.clsElement, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
-		public LiquidTechnologies.Runtime.Net40.IOpenEnum StateProvCd
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("StateProvCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.clsElement, typeof(ClassFactory), "IOpenEnumCreateObject")]
+		public IOpenEnum StateProvCd
 		{
 			get
 			{
@@ -144,21 +144,21 @@ namespace JalroVex
 		}
 
 		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("CommlCoverage", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.clsElement)]
-		public JalroVex.XmlObjectCollection<JalroVex.CommlCoverage> CommlCoverage
+		public XmlObjectCollection<JalroVex.CommlCoverage> CommlCoverage
 		{
 			get
 			{
 				return m_CommlCoverage;
 			}
 		}
-		public JalroVex.XmlObjectCollection<JalroVex.CreditOrSurcharge> CreditOrSurcharge
+		public XmlObjectCollection<JalroVex.CreditOrSurcharge> CreditOrSurcharge
 		{
 			get
 			{
 				return m_CreditOrSurcharge;
 			}
 		}
-		public JalroVex.XmlObjectCollection<JalroVex.RatingCalc> RatingCalc
+		public XmlObjectCollection<JalroVex.RatingCalc> RatingCalc
 		{
 			get
 			{
@@ -234,10 +234,10 @@ namespace JalroVex
 
 		protected bool m_IsValidId;
 		protected string m_Id;
-		protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_StateProvCd;
-		protected JalroVex.XmlObjectCollection<JalroVex.CommlCoverage> m_CommlCoverage;
-		protected JalroVex.XmlObjectCollection<JalroVex.CreditOrSurcharge> m_CreditOrSurcharge;
-		protected JalroVex.XmlObjectCollection<JalroVex.RatingCalc> m_RatingCalc;
+		protected IOpenEnum m_StateProvCd;
+		protected XmlObjectCollection<JalroVex.CommlCoverage> m_CommlCoverage;
+		protected XmlObjectCollection<JalroVex.CreditOrSurcharge> m_CreditOrSurcharge;
+		protected XmlObjectCollection<JalroVex.RatingCalc> m_RatingCalc;
 		protected JalroVex.CurrentTermAmt m_CurrentTermAmt;
 		protected JalroVex.NetChangeAmt m_NetChangeAmt;
 		protected JalroVex.WrittenAmt m_WrittenAmt;
@@ -272,8 +272,8 @@ namespace JalroVex
 			m_TransactionResponseDt = new JalroVex.TransactionResponseDt("TransactionResponseDt");
 			m_TransactionEffectiveDt = null;
 			m_CurCd = null;
-			m_CodeList = new JalroVex.XmlObjectCollection<JalroVex.CodeList>("CodeList", "", 0, -1, false);
-			m_ConversionRate = new JalroVex.XmlObjectCollection<JalroVex.ConversionRate>("ConversionRate", "", 0, -1, false);
+			m_CodeList = new XmlObjectCollection<JalroVex.CodeList>("CodeList", "", 0, -1, false);
+			m_ConversionRate = new XmlObjectCollection<JalroVex.ConversionRate>("ConversionRate", "", 0, -1, false);
 			m_MsgStatus = new JalroVex.MsgStatus("MsgStatus");
 			m_RENTADEXEditVersionApplied = null;
 			m_ACORDStandardVersionCd = null;
@@ -309,7 +309,7 @@ namespace JalroVex
 			o.m_CurCd = null;
 			if (m_CurCd != null)
 			{
-				o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)((System.ICloneable)m_CurCd).Clone();
+				o.m_CurCd = (IOpenEnum)((System.ICloneable)m_CurCd).Clone();
 			}
 
 			foreach(var e in m_CodeList)
@@ -447,8 +447,8 @@ namespace JalroVex
 			}
 		}
 
-		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.clsElement, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
-		public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.clsElement, typeof(ClassFactory), "IOpenEnumCreateObject")]
+		public IOpenEnum CurCd
 		{
 			get
 			{
@@ -469,7 +469,7 @@ namespace JalroVex
 		}
 
 		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("CodeList", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.clsElement)]
-		public JalroVex.XmlObjectCollection<JalroVex.CodeList> CodeList
+		public XmlObjectCollection<JalroVex.CodeList> CodeList
 		{
 			get
 			{
@@ -478,7 +478,7 @@ namespace JalroVex
 		}
 
 		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("ConversionRate", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.clsElement)]
-		public JalroVex.XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
+		public XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
 		{
 			get
 			{
@@ -650,9 +650,9 @@ namespace JalroVex
 		protected JalroVex.ItemIdInfo m_ItemIdInfo;
 		protected JalroVex.TransactionResponseDt m_TransactionResponseDt;
 		protected JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
-		protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
-		protected JalroVex.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
-		protected JalroVex.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
+		protected IOpenEnum m_CurCd;
+		protected XmlObjectCollection<JalroVex.CodeList> m_CodeList;
+		protected XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
 		protected JalroVex.MsgStatus m_MsgStatus;
 		protected JalroVex.RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
 		protected JalroVex.ACORDStandardVersionCd m_ACORDStandardVersionCd;

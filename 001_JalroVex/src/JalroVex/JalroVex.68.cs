@@ -37,7 +37,7 @@ namespace JalroVex {
         protected override void Init() {
             // Init resets every field to its default. It runs from both constructors, after the
             // element name is set, so the name survives the reset.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
             this._primitiveValue = false;
@@ -156,7 +156,7 @@ namespace JalroVex {
         }
         
         protected override void Init() {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
             this._primitiveValue = false;
@@ -262,7 +262,7 @@ namespace JalroVex {
         }
         
         protected override void Init() {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
             this.m_DetachedStructureTotalAmt = null;
@@ -477,7 +477,7 @@ namespace JalroVex {
         }
         
         protected override void Init() {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
             this.m_CodeListRef = "";
@@ -610,7 +610,7 @@ namespace JalroVex {
         }
         
         protected override void Init() {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
             this._primitiveValue = "";
@@ -702,7 +702,7 @@ namespace JalroVex {
         }
         
         protected override void Init() {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
             // The content defaults to 0, with no presence flag, so an unset percentage cannot be
@@ -794,7 +794,7 @@ namespace JalroVex {
         }
         
         protected override void Init() {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
             this._primitiveValue = "";
@@ -885,7 +885,7 @@ namespace JalroVex {
         }
         
         protected override void Init() {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
             this._primitiveValue = false;
@@ -974,7 +974,7 @@ namespace JalroVex {
         }
         
         protected override void Init() {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
             this._primitiveValue = false;
@@ -1066,7 +1066,7 @@ namespace JalroVex {
         }
         
         protected override void Init() {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
             this.m_AdditionalInterest = null;
@@ -1187,7 +1187,7 @@ namespace JalroVex {
         }
         
         protected override void Init() {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
             this._primitiveValue = "";

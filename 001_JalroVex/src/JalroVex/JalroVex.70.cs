@@ -17,7 +17,7 @@ namespace JalroVex {
         /// <summary>
         /// Constructor using element name
         /// </summary>
-        public ConstructionReason(string elementName): base(elementName) {
+        public ConstructionReason(string elementName): base() {
             // The element name is kept so the same type can be written under a different tag; Init
             // then resets all state.
             _elementName = elementName;
@@ -197,7 +197,7 @@ namespace JalroVex {
         /// <summary>
         /// Constructor using element name
         /// </summary>
-        public ComprehensiveSymbolCd(string elementName): base(elementName) {
+        public ComprehensiveSymbolCd(string elementName): base() {
             // The element name is kept so the same type can be written under a different tag; Init
             // then resets all state.
             _elementName = elementName;
@@ -367,7 +367,7 @@ namespace JalroVex {
         /// <summary>
         /// Constructor using element name
         /// </summary>
-        public CommunityProgramType(string elementName): base(elementName) {
+        public CommunityProgramType(string elementName): base() {
             // The element name is kept so the same type can be written under a different tag; Init
             // then resets all state.
             _elementName = elementName;
@@ -538,7 +538,7 @@ namespace JalroVex {
         /// <summary>
         /// Constructor using element name
         /// </summary>
-        public CommunicationUse(string elementName): base(elementName) {
+        public CommunicationUse(string elementName): base() {
             // The element name is kept so the same type can be written under a different tag; Init
             // then resets the value and both attributes.
             _elementName = elementName;
@@ -715,7 +715,7 @@ namespace JalroVex {
         /// <summary>
         /// Constructor using element name
         /// </summary>
-        public CommlVehSchedule(string elementName): base(elementName) {
+        public CommlVehSchedule(string elementName): base() {
             // The element name is kept so the same type can be written under a different tag; Init
             // then resets every field to its default.
             _elementName = elementName;

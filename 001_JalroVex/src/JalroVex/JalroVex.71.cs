@@ -85,7 +85,7 @@ namespace JalroVex
       protected override void Init()
       {
         #pragma warning disable 618
-        Registration.iRegistrationIndicator = Registration.IndEnum.xReflectionRegistered;
+        Registration.iRegistrationIndicator = 0;
         #pragma warning restore 618
         
         this.m_RqUID = "";
@@ -774,7 +774,7 @@ namespace JalroVex
       protected override void Init()
       {
         #pragma warning disable 618
-        Registration.iRegistrationIndicator = Registration.IndEnum.xReflectionRegistered;
+        Registration.iRegistrationIndicator = 0;
         #pragma warning restore 618
         
         this.m_Id = "";
@@ -1025,7 +1025,7 @@ namespace JalroVex
       protected override void Init()
       {
         #pragma warning disable 618
-        Registration.iRegistrationIndicator = Registration.IndEnum.xReflectionRegistered;
+        Registration.iRegistrationIndicator = 0;
         #pragma warning restore 618
         
         this.m_Id = "";

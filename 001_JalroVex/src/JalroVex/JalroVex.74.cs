@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
 
-using Liquid = LiquidTechnologies.Runtime.Net40.DotNet;
 
 
 

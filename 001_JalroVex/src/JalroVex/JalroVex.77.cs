@@ -49,7 +49,7 @@ namespace JalroVex
         /// </summary>
         protected override void Init()
         {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
 
             m_RqUID = "";
             m_ItemIdInfo = null;
@@ -470,7 +470,7 @@ namespace JalroVex
         protected override void Init()
         {
             // The registration indicator is reset here, as in PolicySyncRs.Init.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
 
             m_Id = "";
             // A new object has no id attribute until Id is set or IsValidId is turned on.

@@ -3,7 +3,6 @@ namespace JalroVex
     using System;
     using LiquidTechnologies.Runtime.Net40;
     using LiquidTechnologies.Runtime.Net40.Conversions;
-    using LiquidTechnologies.Runtime.Net40.XPather;
 
 	/// <summary>
 	/// This is an open code list for porch type. It holds free text content plus the optional id

@@ -22,7 +22,7 @@ namespace JalroVex
     /// This overload lets the same type be written under a different tag. Clone relies on it to
     /// carry the name across.
     /// </summary>
-    public NonPavedUseWhereDesc(string elementName):base(elementName)
+    public NonPavedUseWhereDesc(string elementName):base()
     {
       _elementName=elementName;
       Init();
@@ -160,7 +160,7 @@ namespace JalroVex
       Init();
     }
 
-    public NewConstructionPct(string elementName):base(elementName)
+    public NewConstructionPct(string elementName):base()
     {
       _elementName=elementName;
       Init();
@@ -275,7 +275,7 @@ namespace JalroVex
       Init();
     }
 
-    public NetIncomeAmt(string elementName):base(elementName)
+    public NetIncomeAmt(string elementName):base()
     {
       _elementName=elementName;
       Init();
@@ -487,7 +487,7 @@ namespace JalroVex
       Init();
     }
 
-    public NAICSCd(string elementName):base(elementName)
+    public NAICSCd(string elementName):base()
     {
       _elementName=elementName;
       Init();
@@ -637,7 +637,7 @@ namespace JalroVex
       Init();
     }
 
-    public MsgSetUID(string elementName):base(elementName)
+    public MsgSetUID(string elementName):base()
     {
       _elementName=elementName;
       Init();
@@ -749,7 +749,7 @@ namespace JalroVex
       Init();
     }
 
-    public MonitorDriverSafetyInd(string elementName):base(elementName)
+    public MonitorDriverSafetyInd(string elementName):base()
     {
       _elementName=elementName;
       Init();
@@ -860,7 +860,7 @@ namespace JalroVex
       Init();
     }
 
-    public MoneyAmt(string elementName):base(elementName)
+    public MoneyAmt(string elementName):base()
     {
       _elementName=elementName;
       Init();
@@ -1060,7 +1060,7 @@ namespace JalroVex
       Init();
     }
 
-    public MethodPaymentCd(string elementName):base(elementName)
+    public MethodPaymentCd(string elementName):base()
     {
       _elementName=elementName;
       Init();
@@ -1207,7 +1207,7 @@ namespace JalroVex
       Init();
     }
 
-    public MaxJobsInProgress(string elementName):base(elementName)
+    public MaxJobsInProgress(string elementName):base()
     {
       _elementName=elementName;
       Init();

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Schemas;
 namespace JalroVex {
   /// <summary>
   /// Data class for a request to add a commercial umbrella policy. Properties map to child elements

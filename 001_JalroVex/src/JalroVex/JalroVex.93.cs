@@ -134,17 +134,6 @@ namespace JalroVex
 		IOpenEnum RatingClassificationCd { get; set; }
 	}
 	/// <summary>
-	/// Credit or surcharge entry with no identifier. Its numeric values repeat, and SecondaryCd is
-	/// an open enumeration.
-	/// </summary>
-	public interface IPCCREDITSURCHARGE_NoID : LiquidTechnologies.Runtime.Net40.XmlObjectInterface, System.ICloneable {
-		CreditSurchargeDt CreditSurchargeDt { get; set; }
-		CreditSurchargeCd CreditSurchargeCd { get; set; }
-		IC_Infinite CreditSurchargeAmtDesc { get; set; }
-		XmlObjectCollection<NumericValue> NumericValue { get; }
-		IOpenEnum SecondaryCd { get; set; }
-	}
-	/// <summary>
 	/// Deductible with identifier; it also inherits the formatted number contract, so it carries
 	/// numeric formatting along with its typed data block.
 	/// </summary>

@@ -136,7 +136,7 @@ namespace JalroVex
         //---------------------------------------
         // Member properties
         //---------------------------------------
-        public string RqUID { get { return m_RqUID; } set { value = WhitespaceUtils.Collapse(value); CheckRequiredMember(value, "RqUID"); m_RqUID = value;} }
+        public string RqUID { get { return m_RqUID; } set { value = WhitespaceUtils.Collapse(value); Throw_IfPropertyIsNull(value, "RqUID"); m_RqUID = value;} }
 
         /// <summary>
         /// Assigning null to an optional child removes that element.

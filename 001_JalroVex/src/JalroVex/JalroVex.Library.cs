@@ -75,7 +75,7 @@ namespace JalroVex
 		{
 			// Init runs from both constructors, so every optional child starts as null and each
 			// attribute starts empty with its valid flag cleared.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 
 			m_EffectiveDt = null;
 			m_ExpirationDt = null;
@@ -570,7 +570,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 
 
 			m_Id = "";
@@ -801,7 +801,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 
 			m_ConversionRateRef = "";
 			m_IsValidConversionRateRef  = false;
@@ -1094,7 +1094,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 
 			m_ConversionRateRef = "";
 			m_IsValidConversionRateRef  = false;
@@ -1368,7 +1368,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 
 
 			m_Id = "";

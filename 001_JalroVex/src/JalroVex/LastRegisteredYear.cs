@@ -2,7 +2,6 @@ using System;
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
 using System.Xml.Schema;
-using LiquidTechnologies.Runtime.Net40.Validator;
 namespace JalroVex {
 #pragma warning disable 1591
 /// <summary>

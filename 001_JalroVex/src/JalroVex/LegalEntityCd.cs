@@ -1,7 +1,6 @@
 namespace JalroVex {
   using LiquidTechnologies.Runtime.Net40;
   using LiquidTechnologies.Runtime.Net40.Conversions;
-  using LiquidTechnologies.Runtime.Net40.XmlSchema;
   using System;
 
   public partial class LegalEntityCd : XmlCommonBase, IOpenEnum {

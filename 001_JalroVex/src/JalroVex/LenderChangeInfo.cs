@@ -40,7 +40,7 @@ namespace JalroVex
 			m_Id = "";
 			m_IsValidId = false;
 			m_ChangeReasonCd = null;
-			m_InsuredOrPrincipal = new JalroVex.XmlObjectCollection<InsuredOrPrincipal>("InsuredOrPrincipal", "", 0, -1, false);
+			m_InsuredOrPrincipal = new XmlObjectCollection<InsuredOrPrincipal>("InsuredOrPrincipal", "", 0, -1, false);
 			m_AccountNumberId = null;
 			m_PartialPolicy = null;
 			m_OtherResponseRequiredInd = null;

@@ -38,7 +38,7 @@ namespace JalroVex {
         /// <summary>Initialise all child properties and fields</summary>
         protected override void Init() {
             // Both attributes start unset, and the code value starts as an empty string.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
             this.m_CodeListRef = "";

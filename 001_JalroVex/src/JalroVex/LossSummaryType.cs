@@ -19,7 +19,7 @@ namespace JalroVex
 		/// <summary>
 		/// Constructs a new instance of the LossSummaryType class.
 		/// </summary>
-		public LossSummaryType():base(Registration.iRegistrationIndicator)
+		public LossSummaryType():base()
 		{
 			_elementName = "LossSummaryType";
 			Init();
@@ -28,7 +28,7 @@ namespace JalroVex
 		/// <summary>
 		/// Constructs a new instance of the name of the element specified by elementName.
 		/// </summary>
-		public LossSummaryType(string elementName):base(Registration.iRegistrationIndicator)
+		public LossSummaryType(string elementName):base()
 		{
 			_elementName = elementName;
 			Init();

@@ -32,7 +32,7 @@ namespace JalroVex {
         
         /// <summary>Initialise all child properties and fields</summary>
         protected override void Init() {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
             // The element's own content is a boolean that defaults to false, so an unset flag

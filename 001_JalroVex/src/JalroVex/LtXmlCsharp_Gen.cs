@@ -17,9 +17,9 @@ namespace JalroVex
 
 		protected JalroVex.IOpenEnum m_CurCd;
 
-		protected JalroVex.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
+		protected XmlObjectCollection<JalroVex.CodeList> m_CodeList;
 
-		protected JalroVex.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
+		protected XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
 
 		protected JalroVex.RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
 
@@ -35,21 +35,21 @@ namespace JalroVex
 
 		protected JalroVex.SaveIndicationCd m_SaveIndicationCd;
 
-		protected JalroVex.XmlObjectCollection<JalroVex.Producer> m_Producer;
+		protected XmlObjectCollection<JalroVex.Producer> m_Producer;
 
 		protected JalroVex.AgencySummary m_AgencySummary;
 
-		protected JalroVex.XmlObjectCollection<JalroVex.AgencyBranchInfo> m_AgencyBranchInfo;
+		protected XmlObjectCollection<JalroVex.AgencyBranchInfo> m_AgencyBranchInfo;
 
-		protected JalroVex.XmlObjectCollection<JalroVex.AgencyEmployee> m_AgencyEmployee;
+		protected XmlObjectCollection<JalroVex.AgencyEmployee> m_AgencyEmployee;
 
-		protected JalroVex.XmlObjectCollection<JalroVex.OtherInsurer> m_OtherInsurer;
+		protected XmlObjectCollection<JalroVex.OtherInsurer> m_OtherInsurer;
 
-		protected JalroVex.XmlObjectCollection<JalroVex.AutomationSystem> m_AutomationSystem;
+		protected XmlObjectCollection<JalroVex.AutomationSystem> m_AutomationSystem;
 
-		protected JalroVex.XmlObjectCollection<JalroVex.RemarkText> m_RemarkText;
+		protected XmlObjectCollection<JalroVex.RemarkText> m_RemarkText;
 
-		protected JalroVex.XmlObjectCollection<JalroVex.FileAttachmentInfo> m_FileAttachmentInfo;
+		protected XmlObjectCollection<JalroVex.FileAttachmentInfo> m_FileAttachmentInfo;
 
 		/// <summary>
 		/// The default element name is used when this object is the request's own root element.
@@ -87,8 +87,8 @@ namespace JalroVex
 			m_CurCd = null;
 			// Each collection is created once here and exposed only through a getter. Callers fill
 			// it in place rather than replacing it.
-			m_CodeList = new JalroVex.XmlObjectCollection<JalroVex.CodeList>("CodeList", "", 0, -1, false);
-			m_ConversionRate = new JalroVex.XmlObjectCollection<JalroVex.ConversionRate>("ConversionRate", "", 0, -1, false);
+			m_CodeList = new XmlObjectCollection<JalroVex.CodeList>("CodeList", "", 0, -1, false);
+			m_ConversionRate = new XmlObjectCollection<JalroVex.ConversionRate>("ConversionRate", "", 0, -1, false);
 			m_RENTADEXEditVersionApplied = null;
 			m_BroadLOBCd = null;
 			m_ACORDStandardVersionCd = null;
@@ -96,14 +96,14 @@ namespace JalroVex
 			m_AppetiteRequestInd = null;
 			m_FormsRequestedCd = null;
 			m_SaveIndicationCd = null;
-			m_Producer = new JalroVex.XmlObjectCollection<JalroVex.Producer>("Producer", "", 0, -1, false);
+			m_Producer = new XmlObjectCollection<JalroVex.Producer>("Producer", "", 0, -1, false);
 			m_AgencySummary = null;
-			m_AgencyBranchInfo = new JalroVex.XmlObjectCollection<JalroVex.AgencyBranchInfo>("AgencyBranchInfo", "", 0, -1, false);
-			m_AgencyEmployee = new JalroVex.XmlObjectCollection<JalroVex.AgencyEmployee>("AgencyEmployee", "", 0, -1, false);
-			m_OtherInsurer = new JalroVex.XmlObjectCollection<JalroVex.OtherInsurer>("OtherInsurer", "", 0, -1, false);
-			m_AutomationSystem = new JalroVex.XmlObjectCollection<JalroVex.AutomationSystem>("AutomationSystem", "", 0, -1, false);
-			m_RemarkText = new JalroVex.XmlObjectCollection<JalroVex.RemarkText>("RemarkText", "", 0, -1, false);
-			m_FileAttachmentInfo = new JalroVex.XmlObjectCollection<JalroVex.FileAttachmentInfo>("FileAttachmentInfo", "", 0, -1, false);
+			m_AgencyBranchInfo = new XmlObjectCollection<JalroVex.AgencyBranchInfo>("AgencyBranchInfo", "", 0, -1, false);
+			m_AgencyEmployee = new XmlObjectCollection<JalroVex.AgencyEmployee>("AgencyEmployee", "", 0, -1, false);
+			m_OtherInsurer = new XmlObjectCollection<JalroVex.OtherInsurer>("OtherInsurer", "", 0, -1, false);
+			m_AutomationSystem = new XmlObjectCollection<JalroVex.AutomationSystem>("AutomationSystem", "", 0, -1, false);
+			m_RemarkText = new XmlObjectCollection<JalroVex.RemarkText>("RemarkText", "", 0, -1, false);
+			m_FileAttachmentInfo = new XmlObjectCollection<JalroVex.FileAttachmentInfo>("FileAttachmentInfo", "", 0, -1, false);
 		}
 
 		/// <summary>
@@ -361,7 +361,7 @@ namespace JalroVex
 		/// No setter exists. Add to or clear the collection returned here instead.
 		/// </summary>
 		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("CodeList", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.XmlElementClass)]
-		public JalroVex.XmlObjectCollection<JalroVex.CodeList> CodeList
+		public XmlObjectCollection<JalroVex.CodeList> CodeList
 		{
 			get
 			{
@@ -370,7 +370,7 @@ namespace JalroVex
 		}
 
 		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("ConversionRate", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.XmlElementClass)]
-		public JalroVex.XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
+		public XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
 		{
 			get
 			{
@@ -519,7 +519,7 @@ namespace JalroVex
 		}
 
 		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("Producer", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.XmlElementClass)]
-		public JalroVex.XmlObjectCollection<JalroVex.Producer> Producer
+		public XmlObjectCollection<JalroVex.Producer> Producer
 		{
 			get
 			{
@@ -550,7 +550,7 @@ namespace JalroVex
 
 		}
 
-		public JalroVex.XmlObjectCollection<JalroVex.AgencyBranchInfo> AgencyBranchInfo
+		public XmlObjectCollection<JalroVex.AgencyBranchInfo> AgencyBranchInfo
 		{
 			get
 			{
@@ -558,7 +558,7 @@ namespace JalroVex
 			}
 		}
 
-		public JalroVex.XmlObjectCollection<JalroVex.AgencyEmployee> AgencyEmployee
+		public XmlObjectCollection<JalroVex.AgencyEmployee> AgencyEmployee
 		{
 			get
 			{
@@ -566,7 +566,7 @@ namespace JalroVex
 			}
 		}
 
-		public JalroVex.XmlObjectCollection<JalroVex.OtherInsurer> OtherInsurer
+		public XmlObjectCollection<JalroVex.OtherInsurer> OtherInsurer
 		{
 			get
 			{
@@ -574,7 +574,7 @@ namespace JalroVex
 			}
 		}
 
-		public JalroVex.XmlObjectCollection<JalroVex.AutomationSystem> AutomationSystem
+		public XmlObjectCollection<JalroVex.AutomationSystem> AutomationSystem
 		{
 			get
 			{
@@ -583,7 +583,7 @@ namespace JalroVex
 		}
 
 		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("RemarkText", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.XmlElementClass)]
-		public JalroVex.XmlObjectCollection<JalroVex.RemarkText> RemarkText
+		public XmlObjectCollection<JalroVex.RemarkText> RemarkText
 		{
 			get
 			{
@@ -592,7 +592,7 @@ namespace JalroVex
 		}
 
 		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("FileAttachmentInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.XmlElementClass)]
-		public JalroVex.XmlObjectCollection<JalroVex.FileAttachmentInfo> FileAttachmentInfo
+		public XmlObjectCollection<JalroVex.FileAttachmentInfo> FileAttachmentInfo
 		{
 			get
 			{

@@ -60,7 +60,7 @@ namespace JalroVex {
         
         /// <summary>Initialise all child properties and fields</summary>
         protected override void Init() {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // Every single child is optional and starts as null, meaning absent from the XML.
             this.m_EffectiveDt = null;
             this.m_ExpirationDt = null;

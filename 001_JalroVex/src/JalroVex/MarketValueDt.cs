@@ -16,7 +16,7 @@ namespace JalroVex
 		/// <summary>
 		/// Constructs a new instance of the MarketValueDt class.
 		/// </summary>
-		public MarketValueDt():base(Registration.iRegistrationIndicator)
+		public MarketValueDt():base()
 		{
 			_elementName = "MarketValueDt";
 			Init();
@@ -25,7 +25,7 @@ namespace JalroVex
 		/// <summary>
 		/// Constructs a new instance of the name of the element specified by elementName.
 		/// </summary>
-		public MarketValueDt(string elementName):base(Registration.iRegistrationIndicator)
+		public MarketValueDt(string elementName):base()
 		{
 			_elementName = elementName;
 			Init();

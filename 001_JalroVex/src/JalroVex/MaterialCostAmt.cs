@@ -46,7 +46,7 @@ namespace JalroVex {
         protected override void Init() {
             // Every field is reset here so both constructors start from the same state. Clone also
             // depends on this state.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_ConversionRateRef = "";
             this.m_IsValidConversionRateRef = false;
             // Amt is mandatory, so it starts as an empty child rather than null. Its setter

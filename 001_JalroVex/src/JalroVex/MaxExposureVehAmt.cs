@@ -21,7 +21,7 @@ namespace JalroVex
 		/// <summary>
 		/// Constructs a new instance of the MaxExposureVehAmt class.
 		/// </summary>
-		public MaxExposureVehAmt():base(Registration.iRegistrationIndicator)
+		public MaxExposureVehAmt():base()
 		{
 			_elementName = "MaxExposureVehAmt";
 			Init();
@@ -30,7 +30,7 @@ namespace JalroVex
 		/// <summary>
 		/// Constructs a new instance of the name of the element specified by elementName.
 		/// </summary>
-		public MaxExposureVehAmt(string elementName):base(Registration.iRegistrationIndicator)
+		public MaxExposureVehAmt(string elementName):base()
 		{
 			_elementName = elementName;
 			Init();

@@ -19,7 +19,7 @@ namespace JalroVex
 		/// <summary>
 		/// Constructs a new instance of the MediaTypeCd class.
 		/// </summary>
-		public MediaTypeCd():base(Registration.iRegistrationIndicator)
+		public MediaTypeCd():base()
 		{
 			_elementName = "MediaTypeCd";
 			Init();
@@ -28,7 +28,7 @@ namespace JalroVex
 		/// <summary>
 		/// Constructs a new instance of the name of the element specified by elementName.
 		/// </summary>
-		public MediaTypeCd(string elementName):base(Registration.iRegistrationIndicator)
+		public MediaTypeCd(string elementName):base()
 		{
 			_elementName = elementName;
 			Init();

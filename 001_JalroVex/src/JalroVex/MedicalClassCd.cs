@@ -19,7 +19,7 @@ namespace JalroVex
 		/// <summary>
 		/// Constructs a new instance of the MedicalClassCd class.
 		/// </summary>
-		public MedicalClassCd():base(Registration.iRegistrationIndicator)
+		public MedicalClassCd():base()
 		{
 			_elementName = "MedicalClassCd";
 			Init();
@@ -28,7 +28,7 @@ namespace JalroVex
 		/// <summary>
 		/// Constructs a new instance of the name of the element specified by elementName.
 		/// </summary>
-		public MedicalClassCd(string elementName):base(Registration.iRegistrationIndicator)
+		public MedicalClassCd(string elementName):base()
 		{
 			_elementName = elementName;
 			Init();

@@ -19,7 +19,7 @@ namespace JalroVex
 		/// <summary>
 		/// Constructs a new instance of the MedicareAuthorityCheckCd class.
 		/// </summary>
-		public MedicareAuthorityCheckCd():base(Registration.iRegistrationIndicator)
+		public MedicareAuthorityCheckCd():base()
 		{
 			_elementName = "MedicareAuthorityCheckCd";
 			Init();
@@ -28,7 +28,7 @@ namespace JalroVex
 		/// <summary>
 		/// Constructs a new instance of the name of the element specified by elementName.
 		/// </summary>
-		public MedicareAuthorityCheckCd(string elementName):base(Registration.iRegistrationIndicator)
+		public MedicareAuthorityCheckCd(string elementName):base()
 		{
 			_elementName = elementName;
 			Init();

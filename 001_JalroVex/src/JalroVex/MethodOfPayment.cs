@@ -19,7 +19,7 @@ namespace JalroVex
 		/// <summary>
 		/// Constructs a new instance of the MethodOfPayment class.
 		/// </summary>
-		public MethodOfPayment():base(Registration.iRegistrationIndicator)
+		public MethodOfPayment():base()
 		{
 			_elementName = "MethodOfPayment";
 			Init();
@@ -28,7 +28,7 @@ namespace JalroVex
 		/// <summary>
 		/// Constructs a new instance of the name of the element specified by elementName.
 		/// </summary>
-		public MethodOfPayment(string elementName):base(Registration.iRegistrationIndicator)
+		public MethodOfPayment(string elementName):base()
 		{
 			_elementName = elementName;
 			Init();

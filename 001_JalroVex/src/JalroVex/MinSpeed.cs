@@ -119,7 +119,7 @@ namespace JalroVex
     }
     
   
-    [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("UnitMeasurementCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.ClassType, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
+    [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("UnitMeasurementCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.ClassType, typeof(ClassFactory), "IOpenEnumCreateObject")]
     public JalroVex.IOpenEnum UnitMeasurementCd 
     {
       get { return m_UnitMeasurementCd; }

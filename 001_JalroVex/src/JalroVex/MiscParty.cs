@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime.Net40;
 using System.Resources;
-using AcordGlobalDefs;
 
 
 namespace JalroVex

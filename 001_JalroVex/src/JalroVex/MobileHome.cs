@@ -2,7 +2,6 @@ namespace JalroVex
 {
     using LiquidTechnologies.Runtime.Net40;
     using LiquidTechnologies.Runtime.Net40.Conversions;
-    using LiquidTechnologies.Runtime.Net40.Validation;
     /// <summary>
     /// Maps this class to the complex XML element "MobileHome". It holds one optional "id"
     /// attribute, single optional child elements, and several repeating child collections. Clone

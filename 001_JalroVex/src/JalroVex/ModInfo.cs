@@ -142,7 +142,7 @@ namespace JalroVex
     }
     
   
-    [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("PreviousValue", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.ClassType, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IC_InfiniteCreateObject")]
+    [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("PreviousValue", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.ClassType, typeof(ClassFactory), "IC_InfiniteCreateObject")]
     public JalroVex.IC_Infinite PreviousValue 
     {
       get { return m_PreviousValue; }

@@ -47,7 +47,7 @@ namespace JalroVex
 		/// <summary>Initialization function that sets default values</summary>
 		protected override void Init()
 		{
-			Registration.iRegistrationIndicator = (int) LoadFlags.None;
+			Registration.iRegistrationIndicator = 0;
 
 			m_Id = "";
 			m_IsValidId = false;

@@ -60,7 +60,7 @@ namespace JalroVex
 		/// <summary>Initialization function that sets default values</summary>
 		protected override void Init()
 		{
-			Registration.iRegistrationIndicator = (int) LoadFlags.None;
+			Registration.iRegistrationIndicator = 0;
 
 			m_ConversionRateRef = "";
 			m_IsValidConversionRateRef = false;

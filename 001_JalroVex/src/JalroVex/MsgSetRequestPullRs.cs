@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Facets;
-using LiquidTechnologies.Runtime.Net40.TargetCode;
 
 namespace JalroVex
 {

@@ -1,5 +1,4 @@
 namespace JalroVex {
-    using LTInternetSerializer;
     
     
     public partial class MsgSetRequest_Choice_Seq_Choice : XmlCommonBase {

@@ -24,7 +24,7 @@ namespace JalroVex {
 		protected override void Init() {
 			#region Init CodeGen
 			
-			base.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			m_ConversionRateRef = "";
 			m_IsValidConversionRateRef = false;
 			// Amt is mandatory, so it is created up front and is never null after Init.

@@ -4,7 +4,6 @@ using System.Xml;
 
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.XPath;
 
 namespace JalroVex
 {

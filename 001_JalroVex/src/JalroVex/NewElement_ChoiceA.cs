@@ -1,7 +1,6 @@
 using System.Xml.Schema;
  
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Validation;
 using LiquidTechnologies.Runtime.Net40.Conversions;
 namespace JalroVex
 {

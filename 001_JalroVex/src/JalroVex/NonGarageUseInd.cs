@@ -2,7 +2,6 @@ using System.Xml.Schema;
  
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Validation;
 namespace JalroVex
 {
     /// <summary>

@@ -36,7 +36,7 @@ namespace JalroVex {
 		protected override void Init() {
 			#region Init CodeGen
 			
-			base.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			m_Id = "";
 			m_IsValidId = false;
 			// The LoggedHours element may repeat; -1 is passed as the limit, and the collection

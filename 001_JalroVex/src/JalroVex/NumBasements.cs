@@ -1,6 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Collections;
 using LiquidTechnologies.Runtime.Net40.Conversions;
 
 namespace JalroVex

@@ -2,7 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.XPath;
 
 namespace JalroVex
 {

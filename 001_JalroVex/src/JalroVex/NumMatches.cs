@@ -1,5 +1,4 @@
 using LiquidTechnologies.Runtime.Net40;
-using Conversions = LiquidTechnologies.Runtime.Net40.Conversions;
 
 
 namespace JalroVex

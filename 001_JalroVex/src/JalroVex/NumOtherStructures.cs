@@ -1,12 +1,6 @@
 using System;
 using System.Text;
-using Utils = LiquidTechnologies.Runtime.Net40.Utils;
-using ProtocolWriter = LiquidTechnologies.Runtime.Net40.ProtocolWriter;
-using ProtocolWriter10 = LiquidTechnologies.Runtime.Net40.ProtocolWriter10;
-using ReadStatus = LiquidTechnologies.Runtime.Net40.ReadStatus;
 using ConversionType = LiquidTechnologies.Runtime.Net40.Conversions.ConversionType;
-using TimeZero = LiquidTechnologies.Runtime.Net40.Conversions.TimeZero;
-using XmlStreamWriter = LiquidTechnologies.Runtime.Net40.XmlStreamWriter;
 using StringBuilder = System.Text.StringBuilder;
 using LtException = LiquidTechnologies.Runtime.Net40.LtException;
 using LtValidationException = LiquidTechnologies.Runtime.Net40.LtValidationException;

@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Collections;
-using LiquidTechnologies.Runtime.Net40.Facets;
 using LiquidTechnologies.Runtime.Net40.Conversions;
 
 using JalroVex;

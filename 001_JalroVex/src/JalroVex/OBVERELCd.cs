@@ -24,7 +24,7 @@ namespace JalroVex {
 		protected override void Init() {
 			#region Init CodeGen
 			
-			base.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			m_Id = "";
 			m_IsValidId = false;
 			m_CodeListRef = "";

@@ -1,12 +1,11 @@
 using LiquidTechnologies.Runtime.Net40;
-using Conversions = LiquidTechnologies.Runtime.Net40.Conversions;
 
 
 namespace JalroVex
 {
 	/// <summary/>
 	[XmlObjectInfo(XmlElementGroupType.None, XmlElementType.SimpleObject, "OccupancyCd", "", true, true, Conversions.ConversionType.None, null, false)]
-	public class OccupancyCd : XmlCommonBase, LiquidTechnologies.Runtime.Net40.IOpenEnum
+	public class OccupancyCd : XmlCommonBase, IOpenEnum
 	{
 		protected string _primitiveValue;
 		public OccupancyCd()

@@ -1,12 +1,11 @@
 using LiquidTechnologies.Runtime.Net40;
-using Conversions = LiquidTechnologies.Runtime.Net40.Conversions;
 
 
 namespace JalroVex
 {
 	/// <summary/>
 	[XmlObjectInfo(XmlElementGroupType.None, XmlElementType.SimpleObject, "OccurredPremisesCd", "", true, true, Conversions.ConversionType.None, null, false)]
-	public class OccurredPremisesCd : XmlCommonBase, LiquidTechnologies.Runtime.Net40.IOpenEnum
+	public class OccurredPremisesCd : XmlCommonBase, IOpenEnum
 	{
 		/// <summary>
 		/// Kept already whitespace-collapsed. Init starts it as "", so a new instance reads as

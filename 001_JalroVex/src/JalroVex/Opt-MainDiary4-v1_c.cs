@@ -167,7 +167,7 @@ namespace JalroVex
         // The value is collapsed first and then checked, so the restriction applies to the
         // normalized text. For example, "  a   b " is stored and checked as "a b".
         value = WhitespaceUtils.Collapse(value);
-        CheckElementRestriction(ElementConstraints.Element_E3, value);
+        CheckElementRestriction(0, value);
         m_RqUID = value;
       }
     }
@@ -663,7 +663,7 @@ namespace JalroVex
       set {
         // The restriction check runs on the raw value, and only then is whitespace collapsed. So a
         // value the check rejects is never stored and never marks the attribute valid.
-        CheckAttributeRestriction(AttributeConstraints.Attribute_A3, value);
+        CheckAttributeRestriction(0, value);
         value = WhitespaceUtils.Collapse(value);
         // Any assignment makes the attribute present, including an empty string, as IsValidId
         // relies on when it clears the value.
@@ -779,7 +779,7 @@ namespace JalroVex
       set {
         // The check runs before whitespace is collapsed. A rejected value leaves both the id and
         // its flag unchanged.
-        CheckAttributeRestriction(AttributeConstraints.Attribute_A3, value);
+        CheckAttributeRestriction(0, value);
         value = WhitespaceUtils.Collapse(value);
         m_IsValidId = true;
         m_Id = value;

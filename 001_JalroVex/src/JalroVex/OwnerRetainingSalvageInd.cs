@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Utils;
 using LiquidTechnologies.Runtime.Net40.Conversions;
 
 namespace JalroVex

@@ -614,7 +614,7 @@ namespace JalroVex
         /// The property name registration_ differs from the element name "Registration"; the
         /// attribute maps the two, with no upper limit on the count.
         /// </summary>
-        [XmlObjectCollectionAttribute("Registration", typeof(registration_Collection), "registration__", 0, -1)]
+        [XmlObjectCollectionAttribute("Registration", typeof(XmlObjectCollection<registration_>), "registration__", 0, -1)]
 
         public XmlObjectCollection<registration_> registration_
         {
@@ -647,7 +647,7 @@ namespace JalroVex
         }
         
         
-        [XmlObjectCollectionAttribute("AntiTheftDeviceInfo", typeof(AntiTheftDeviceInfoCollection), "AntiTheftDeviceInfo", 0, -1)]
+        [XmlObjectCollectionAttribute("AntiTheftDeviceInfo", typeof(XmlObjectCollection<AntiTheftDeviceInfo>), "AntiTheftDeviceInfo", 0, -1)]
 
         public XmlObjectCollection<AntiTheftDeviceInfo> AntiTheftDeviceInfo
         {

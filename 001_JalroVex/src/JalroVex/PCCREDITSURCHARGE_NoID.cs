@@ -2,27 +2,10 @@ using System;
 using System.IO.Ports;
 
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.IO;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.XPath;
-using LiquidTechnologies.Runtime.Net40.Validation;
 
 namespace JalroVex
 {
-	public interface IPCCREDITSURCHARGE_NoID
-	{
-		CreditSurchargeDt CreditSurchargeDt { get; set ; } 
-
-		CreditSurchargeCd CreditSurchargeCd { get; set ; } 
-
-		IC_Infinite CreditSurchargeAmtDesc { get; set ; } 
-
-		XmlObjectCollection<NumericValue> NumericValue { get ; } 
-
-		IOpenEnum SecondaryCd { get; set ; } 
-
-	}
-	
 	/// <summary>
 	/// Maps the PCCREDITSURCHARGE_NoID element. Every single child is optional and starts null, and
 	/// NumericValue is an unbounded collection that starts empty.

@@ -2,7 +2,6 @@ namespace JalroVex
 {
 	using System;
 	using LiquidTechnologies.Runtime.Net40;
-	using LiquidTechnologies.Runtime.Net40.Schemas;
 	using LiquidTechnologies.Runtime.Net40.Conversions;
 
 	/// <summary>

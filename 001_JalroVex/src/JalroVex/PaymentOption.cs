@@ -341,7 +341,7 @@ namespace JalroVex
             }
         }
         
-        [ElementInfo("PaymentPlanCd", "", XmlObjectBase.XmlElementType.element, (Type) typeof(PaymentPlanCd))]
+        [ElementInfo("PaymentPlanCd", "", XmlObjectBase.XmlElementType.element, typeof(PaymentPlanCd))]
         public PaymentPlanCd PaymentPlanCd
         {
             get
@@ -359,7 +359,7 @@ namespace JalroVex
                 this.m_PaymentPlanCd = value;
             }
         }
-        [ElementInfo("DayMonthDue", "", XmlObjectBase.XmlElementType.element, (Type) typeof(DayMonthDue))]
+        [ElementInfo("DayMonthDue", "", XmlObjectBase.XmlElementType.element, typeof(DayMonthDue))]
         public DayMonthDue DayMonthDue
         {
             get
@@ -377,7 +377,7 @@ namespace JalroVex
                 this.m_DayMonthDue = value;
             }
         }
-        [ElementInfo("CollectedByAgentAmt", "", XmlObjectBase.XmlElementType.element, (Type) typeof(CollectedByAgentAmt))]
+        [ElementInfo("CollectedByAgentAmt", "", XmlObjectBase.XmlElementType.element, typeof(CollectedByAgentAmt))]
         public CollectedByAgentAmt CollectedByAgentAmt
         {
             get
@@ -395,7 +395,7 @@ namespace JalroVex
                 this.m_CollectedByAgentAmt = value;
             }
         }
-        [ElementInfo("MethodPaymentCd", "", XmlObjectBase.XmlElementType.element, (Type) typeof(MethodPaymentCd))]
+        [ElementInfo("MethodPaymentCd", "", XmlObjectBase.XmlElementType.element, typeof(MethodPaymentCd))]
         public MethodPaymentCd MethodPaymentCd
         {
             get
@@ -413,7 +413,7 @@ namespace JalroVex
                 this.m_MethodPaymentCd = value;
             }
         }
-        [ElementInfo("NextTermPaymentPlanCd", "", XmlObjectBase.XmlElementType.element, (Type) typeof(NextTermPaymentPlanCd))]
+        [ElementInfo("NextTermPaymentPlanCd", "", XmlObjectBase.XmlElementType.element, typeof(NextTermPaymentPlanCd))]
         public NextTermPaymentPlanCd NextTermPaymentPlanCd
         {
             get
@@ -431,7 +431,7 @@ namespace JalroVex
                 this.m_NextTermPaymentPlanCd = value;
             }
         }
-        [ElementInfo("DepositAmt", "", XmlObjectBase.XmlElementType.element, (Type) typeof(DepositAmt))]
+        [ElementInfo("DepositAmt", "", XmlObjectBase.XmlElementType.element, typeof(DepositAmt))]
         public DepositAmt DepositAmt
         {
             get
@@ -449,7 +449,7 @@ namespace JalroVex
                 this.m_DepositAmt = value;
             }
         }
-        [ElementInfo("DownPaymentPct", "", XmlObjectBase.XmlElementType.element, (Type) typeof(DownPaymentPct))]
+        [ElementInfo("DownPaymentPct", "", XmlObjectBase.XmlElementType.element, typeof(DownPaymentPct))]
         public DownPaymentPct DownPaymentPct
         {
             get
@@ -467,7 +467,7 @@ namespace JalroVex
                 this.m_DownPaymentPct = value;
             }
         }
-        [ElementInfo("InstallmentFeeAmt", "", XmlObjectBase.XmlElementType.element, (Type) typeof(InstallmentFeeAmt))]
+        [ElementInfo("InstallmentFeeAmt", "", XmlObjectBase.XmlElementType.element, typeof(InstallmentFeeAmt))]
         public InstallmentFeeAmt InstallmentFeeAmt
         {
             get
@@ -485,7 +485,7 @@ namespace JalroVex
                 this.m_InstallmentFeeAmt = value;
             }
         }
-        [ElementInfo("InstallmentPct", "", XmlObjectBase.XmlElementType.element, (Type) typeof(InstallmentPct))]
+        [ElementInfo("InstallmentPct", "", XmlObjectBase.XmlElementType.element, typeof(InstallmentPct))]
         public InstallmentPct InstallmentPct
         {
             get
@@ -503,7 +503,7 @@ namespace JalroVex
                 this.m_InstallmentPct = value;
             }
         }
-        [ElementInfo("InstallmentInfo", "", XmlObjectBase.XmlElementType.element, (Type) typeof(InstallmentInfo))]
+        [ElementInfo("InstallmentInfo", "", XmlObjectBase.XmlElementType.element, typeof(InstallmentInfo))]
         public XmlObjectCollection<InstallmentInfo> InstallmentInfo
         {
             get
@@ -511,7 +511,7 @@ namespace JalroVex
                 return m_InstallmentInfo;
             }
         }
-        [ElementInfo("FirstPaymentDueDt", "", XmlObjectBase.XmlElementType.element, (Type) typeof(FirstPaymentDueDt))]
+        [ElementInfo("FirstPaymentDueDt", "", XmlObjectBase.XmlElementType.element, typeof(FirstPaymentDueDt))]
         public FirstPaymentDueDt FirstPaymentDueDt
         {
             get
@@ -529,7 +529,7 @@ namespace JalroVex
                 this.m_FirstPaymentDueDt = value;
             }
         }
-        [ElementInfo("PaymentIntervalCd", "", XmlObjectBase.XmlElementType.element, (Type) typeof(PaymentIntervalCd))]
+        [ElementInfo("PaymentIntervalCd", "", XmlObjectBase.XmlElementType.element, typeof(PaymentIntervalCd))]
         public PaymentIntervalCd PaymentIntervalCd
         {
             get
@@ -547,7 +547,7 @@ namespace JalroVex
                 this.m_PaymentIntervalCd = value;
             }
         }
-        [ElementInfo("NumPayments", "", XmlObjectBase.XmlElementType.element, (Type) typeof(NumPayments))]
+        [ElementInfo("NumPayments", "", XmlObjectBase.XmlElementType.element, typeof(NumPayments))]
         public NumPayments NumPayments
         {
             get
@@ -566,7 +566,7 @@ namespace JalroVex
             }
         }
         
-        [ElementInfoSeqClsOpt("Description", "", XmlObjectBase.XmlElementType.element, (Type) typeof(Description))]
+        [ElementInfoSeqClsOpt("Description", "", XmlObjectBase.XmlElementType.element, typeof(Description))]
         public Description Description
         {
             get
@@ -585,7 +585,7 @@ namespace JalroVex
             }
         }
         
-        [ElementInfoSeqClsOpt("CheckNumber", "", XmlObjectBase.XmlElementType.element, (Type) typeof(CheckNumber))]
+        [ElementInfoSeqClsOpt("CheckNumber", "", XmlObjectBase.XmlElementType.element, typeof(CheckNumber))]
         public CheckNumber CheckNumber
         {
             get
@@ -603,7 +603,7 @@ namespace JalroVex
                 this.m_CheckNumber = value;
             }
         }
-        [ElementInfo("CheckDt", "", XmlObjectBase.XmlElementType.element, (Type) typeof(CheckDt))]
+        [ElementInfo("CheckDt", "", XmlObjectBase.XmlElementType.element, typeof(CheckDt))]
         public CheckDt CheckDt
         {
             get
@@ -621,7 +621,7 @@ namespace JalroVex
                 this.m_CheckDt = value;
             }
         }
-        [ElementInfo("ElectronicFundsTransfer", "", XmlObjectBase.XmlElementType.element, (Type) typeof(ElectronicFundsTransfer))]
+        [ElementInfo("ElectronicFundsTransfer", "", XmlObjectBase.XmlElementType.element, typeof(ElectronicFundsTransfer))]
         public ElectronicFundsTransfer ElectronicFundsTransfer
         {
             get
@@ -639,7 +639,7 @@ namespace JalroVex
                 this.m_ElectronicFundsTransfer = value;
             }
         }
-        [ElementInfo("LOBCd", "", XmlObjectBase.XmlElementType.element, (Type) typeof(LOBCd))]
+        [ElementInfo("LOBCd", "", XmlObjectBase.XmlElementType.element, typeof(LOBCd))]
         public LOBCd LOBCd
         {
             get
@@ -658,7 +658,7 @@ namespace JalroVex
             }
         }
         
-        [ElementInfoSeqClsOpt("LOBSubCd", "", XmlObjectBase.XmlElementType.element, (Type) typeof(LOBSubCd))]
+        [ElementInfoSeqClsOpt("LOBSubCd", "", XmlObjectBase.XmlElementType.element, typeof(LOBSubCd))]
         public LOBSubCd LOBSubCd
         {
             get
@@ -676,7 +676,7 @@ namespace JalroVex
                 this.m_LOBSubCd = value;
             }
         }
-        [ElementInfo("PayorPhysicalRecordInd", "", XmlObjectBase.XmlElementType.element, (Type) typeof(PayorPhysicalRecordInd))]
+        [ElementInfo("PayorPhysicalRecordInd", "", XmlObjectBase.XmlElementType.element, typeof(PayorPhysicalRecordInd))]
         public PayorPhysicalRecordInd PayorPhysicalRecordInd
         {
             get
@@ -694,7 +694,7 @@ namespace JalroVex
                 this.m_PayorPhysicalRecordInd = value;
             }
         }
-        [ElementInfo("DepositMethodPaymentCd", "", XmlObjectBase.XmlElementType.element, (Type) typeof(DepositMethodPaymentCd))]
+        [ElementInfo("DepositMethodPaymentCd", "", XmlObjectBase.XmlElementType.element, typeof(DepositMethodPaymentCd))]
         public DepositMethodPaymentCd DepositMethodPaymentCd
         {
             get
@@ -712,7 +712,7 @@ namespace JalroVex
                 this.m_DepositMethodPaymentCd = value;
             }
         }
-        [ElementInfo("TaxExemptStateProvCd", "", XmlObjectBase.XmlElementType.element, (Type) typeof(IOpenEnum), typeof(StringOpenEnum))]
+        [ElementInfo("TaxExemptStateProvCd", "", XmlObjectBase.XmlElementType.element, typeof(IOpenEnum), typeof(StringOpenEnum))]
         public XmlAbstractObjectCollection<IOpenEnum> TaxExemptStateProvCd
         {
             get
@@ -720,7 +720,7 @@ namespace JalroVex
                 return m_TaxExemptStateProvCd;
             }
         }
-        [ElementInfo("BillingPeriod", "", XmlObjectBase.XmlElementType.element, (Type) typeof(BillingPeriod))]
+        [ElementInfo("BillingPeriod", "", XmlObjectBase.XmlElementType.element, typeof(BillingPeriod))]
         public BillingPeriod BillingPeriod
         {
             get
@@ -738,7 +738,7 @@ namespace JalroVex
                 this.m_BillingPeriod = value;
             }
         }
-        [ElementInfo("SignatureInfo", "", XmlObjectBase.XmlElementType.element, (Type) typeof(SignatureInfo))]
+        [ElementInfo("SignatureInfo", "", XmlObjectBase.XmlElementType.element, typeof(SignatureInfo))]
         public XmlObjectCollection<SignatureInfo> SignatureInfo
         {
             get
@@ -746,7 +746,7 @@ namespace JalroVex
                 return m_SignatureInfo;
             }
         }
-        [ElementInfo("PostmarkDt", "", XmlObjectBase.XmlElementType.element, (Type) typeof(PostmarkDt))]
+        [ElementInfo("PostmarkDt", "", XmlObjectBase.XmlElementType.element, typeof(PostmarkDt))]
         public PostmarkDt PostmarkDt
         {
             get

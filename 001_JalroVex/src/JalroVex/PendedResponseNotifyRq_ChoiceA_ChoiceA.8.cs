@@ -7,7 +7,7 @@ using LiquidTechnologies.Runtime.Net40;
 
 namespace JalroVex
 {
-	public partial class PendedResponseNotifyRq_ChoiceA_ChoiceA : LiquidTechnologies.Runtime.Net40.XmlCommonBase
+	public partial class PendedResponseNotifyRq_ChoiceA_ChoiceA : XmlCommonBase
 	{
 		//Member fields representing XML content
 		/// <summary>

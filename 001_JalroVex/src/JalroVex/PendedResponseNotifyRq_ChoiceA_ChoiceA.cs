@@ -1,9 +1,6 @@
 using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Liquid;
-using Liquid.Runtime;
-using Liquid.Util;
 
 namespace JalroVex {
 public partial class PendedResponseNotifyRq_ChoiceA_ChoiceA : XmlCommonBase {

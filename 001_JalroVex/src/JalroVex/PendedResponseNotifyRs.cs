@@ -1,10 +1,7 @@
 using System.IO.Ports;
 
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.IO;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.XPath;
-using LiquidTechnologies.Runtime.Net40.Validation;
 
 
 namespace JalroVex

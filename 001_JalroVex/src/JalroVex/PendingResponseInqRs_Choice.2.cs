@@ -15,7 +15,7 @@ namespace JalroVex
         {
             // Only Init resets this indicator; ClearChoice leaves it as it is. Code that relies on
             // the indicator being 0 after a reset has to go through Init, not ClearChoice.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // Each assignment from here to the end of the block drops one possible response in the
             // choice. Every field is cleared, whatever its current value, so Init costs the same
             // whether zero or one option was set. A field added to the class but not to this list

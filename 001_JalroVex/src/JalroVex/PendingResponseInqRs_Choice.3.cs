@@ -2,7 +2,6 @@ namespace JalroVex
 {
     using LiquidTechnologies.Runtime.Net40;
     using LiquidTechnologies.Runtime.Net40.Conversions;
-    using LiquidTechnologies.Runtime.Net40.XmlSchema;
     
     
     public partial class PendingResponseInqRs_Choice : XmlCommonBase

@@ -2,7 +2,6 @@ using LiquidTechnologies.Runtime.Net40;
 using System.Xml;
 
 namespace JalroVex {
-  using XmlAttribute=LiquidTechnologies.Runtime.Net40.XmlAttribute;
 
   
   

@@ -49,7 +49,7 @@ namespace JalroVex
 		/// <summary> Initialize the members of the class</summary>
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 
 
 			m_Id = "";

@@ -312,10 +312,9 @@ namespace JalroVex
         	}
         	set
         	{
-				// Conversion and whitespace collapse happen before the restriction check, so the
+				// Whitespace collapse happens before the restriction check, so the
 				// check sees the normalised value. For example, "  a   b " is checked and stored
 				// as "a b".
-				value = Conversions.ToSTRING(value);
 				value = WhitespaceUtils.Collapse(value);
 				// Restriction index 0 refers to this element's entry in the runtime's restriction
 				// table. If the check fails, the stored value stays unchanged.

@@ -253,7 +253,7 @@ namespace JalroVex
         /// The concrete type is chosen when reading through ClassFactory.IOpenEnumCreateObject,
         /// because the property type is an interface.
         /// </summary>
-        [ElementInfoSeqAbsClsOpt("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.xetElement, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
+        [ElementInfoSeqAbsClsOpt("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.xetElement, typeof(ClassFactory), "IOpenEnumCreateObject")]
         public IOpenEnum CurCd
         {
             get { return m_CurCd; }

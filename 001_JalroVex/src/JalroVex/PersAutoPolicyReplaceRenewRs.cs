@@ -91,7 +91,7 @@ namespace JalroVex
 		{
 			// Resets the registration indicator before fields are set, so a fresh or cloned object
 			// starts unregistered.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			m_RqUID = "";
 
 

@@ -2,12 +2,7 @@ namespace JalroVex
 {
     using System;
     using LiquidTechnologies.Runtime.Net40;
-    using ICodeToXml = LiquidTechnologies.Runtime.Net40.ICodeToXml;
-    using ILiquidObjectRoot = LiquidTechnologies.Runtime.Net40.ILiquidObjectRoot;
-    using Primitive = LiquidTechnologies.Runtime.Net40.Primitive;
-    using XmlCommonBase = LiquidTechnologies.Runtime.Net40.XmlCommonBase;
     using XmlObjectBase = LiquidTechnologies.Runtime.Net40.XmlObjectBase;
-    using Utils = LiquidTechnologies.Runtime.Net40.Utils;
     
     /// <seealso cref="XmlCommonBase"/>
     public class PersAutoPolicyUpdateReissueRq

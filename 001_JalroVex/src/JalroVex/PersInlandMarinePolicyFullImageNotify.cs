@@ -87,7 +87,7 @@ namespace JalroVex
 			// The clone is cast back to IOpenEnum, keeping whatever concrete enum type the source
 			// held.
 			if (m_CurCd != null)
-				o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)m_CurCd.Clone(); 
+				o.m_CurCd = (IOpenEnum)m_CurCd.Clone(); 
 			foreach (JalroVex.CodeList m_CodeListObject in m_CodeList)
 			 
 			{
@@ -234,11 +234,11 @@ namespace JalroVex
 			}
 		}
 		
-		protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+		protected IOpenEnum m_CurCd;
 		
 		
-		[ElementInfoSeqAbsClsMnd("CurCd", @"", XmlObjectBase.XmlElementType.Standard, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")] 
-		public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+		[ElementInfoSeqAbsClsMnd("CurCd", @"", XmlObjectBase.XmlElementType.Standard, typeof(ClassFactory), "IOpenEnumCreateObject")] 
+		public IOpenEnum CurCd
 		{
 			get { return m_CurCd; }
 			set

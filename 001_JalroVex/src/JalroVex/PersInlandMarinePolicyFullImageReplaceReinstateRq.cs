@@ -54,7 +54,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_RqUID = "";
 			this.m_ItemIdInfo = null;
 			// Mandatory element, so it is created here rather than left null; its setter rejects

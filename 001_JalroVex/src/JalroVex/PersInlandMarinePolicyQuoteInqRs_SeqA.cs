@@ -61,7 +61,7 @@ namespace JalroVex
 			}
 			#region Producer
 			[global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("Producer", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-			public global::JalroVex.XmlObjectCollection<JalroVex.Producer> Producer
+			public XmlObjectCollection<JalroVex.Producer> Producer
 			{
 				get
 				{
@@ -72,7 +72,7 @@ namespace JalroVex
 
 			#region InsuredOrPrincipal
 			[global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("InsuredOrPrincipal", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-			public global::JalroVex.XmlObjectCollection<JalroVex.InsuredOrPrincipal> InsuredOrPrincipal
+			public XmlObjectCollection<JalroVex.InsuredOrPrincipal> InsuredOrPrincipal
 			{
 				get
 				{
@@ -103,7 +103,7 @@ namespace JalroVex
 
 			#region Location
 			[global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("Location", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-			public global::JalroVex.XmlObjectCollection<JalroVex.Location> Location
+			public XmlObjectCollection<JalroVex.Location> Location
 			{
 				get
 				{
@@ -134,7 +134,7 @@ namespace JalroVex
 
 			#region RemarkText
 			[global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("RemarkText", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-			public global::JalroVex.XmlObjectCollection<JalroVex.RemarkText> RemarkText
+			public XmlObjectCollection<JalroVex.RemarkText> RemarkText
 			{
 				get
 				{
@@ -145,7 +145,7 @@ namespace JalroVex
 
 			#region FileAttachmentInfo
 			[global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("FileAttachmentInfo", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-			public global::JalroVex.XmlObjectCollection<JalroVex.FileAttachmentInfo> FileAttachmentInfo
+			public XmlObjectCollection<JalroVex.FileAttachmentInfo> FileAttachmentInfo
 			{
 				get
 				{
@@ -156,19 +156,19 @@ namespace JalroVex
 			#endregion //Public Properties
 
 			#region Protected Data Members
-			protected global::JalroVex.XmlObjectCollection<global::JalroVex.Producer> m_Producer;
+			protected XmlObjectCollection<global::JalroVex.Producer> m_Producer;
 
-			protected global::JalroVex.XmlObjectCollection<global::JalroVex.InsuredOrPrincipal> m_InsuredOrPrincipal;
+			protected XmlObjectCollection<global::JalroVex.InsuredOrPrincipal> m_InsuredOrPrincipal;
 
 			protected global::JalroVex.PersPolicy m_PersPolicy;
 
-			protected global::JalroVex.XmlObjectCollection<global::JalroVex.Location> m_Location;
+			protected XmlObjectCollection<global::JalroVex.Location> m_Location;
 
 			protected global::JalroVex.PersInlandMarineLineBusiness m_PersInlandMarineLineBusiness;
 
-			protected global::JalroVex.XmlObjectCollection<global::JalroVex.RemarkText> m_RemarkText;
+			protected XmlObjectCollection<global::JalroVex.RemarkText> m_RemarkText;
 
-			protected global::JalroVex.XmlObjectCollection<global::JalroVex.FileAttachmentInfo> m_FileAttachmentInfo;
+			protected XmlObjectCollection<global::JalroVex.FileAttachmentInfo> m_FileAttachmentInfo;
 			#endregion //Protected Data Members
 
 			#region Public Methods

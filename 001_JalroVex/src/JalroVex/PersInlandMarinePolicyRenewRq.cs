@@ -336,7 +336,7 @@ namespace JalroVex
 		/// null out the collection, so Clone can always iterate it.
 		/// </summary>
 		[ElementInfoSeqClsCol("CodeList", "", XmlObjectBase.XmlElementType.Element)]
-		public global::JalroVex.XmlObjectCollection<global::JalroVex.CodeList> CodeList
+		public XmlObjectCollection<global::JalroVex.CodeList> CodeList
 		{
 			get
 			{
@@ -345,7 +345,7 @@ namespace JalroVex
 		}
 
 		[ElementInfoSeqClsCol("ConversionRate", "", XmlObjectBase.XmlElementType.Element)]
-		public global::JalroVex.XmlObjectCollection<global::JalroVex.ConversionRate> ConversionRate
+		public XmlObjectCollection<global::JalroVex.ConversionRate> ConversionRate
 		{
 			get
 			{
@@ -501,7 +501,7 @@ namespace JalroVex
 		}
 
 		[ElementInfoSeqClsCol("ModInfo", "", XmlObjectBase.XmlElementType.Element)]
-		public global::JalroVex.XmlObjectCollection<global::JalroVex.ModInfo> ModInfo
+		public XmlObjectCollection<global::JalroVex.ModInfo> ModInfo
 		{
 			get
 			{
@@ -510,7 +510,7 @@ namespace JalroVex
 		}
 
 		[ElementInfoSeqClsCol("Producer", "", XmlObjectBase.XmlElementType.Element)]
-		public global::JalroVex.XmlObjectCollection<global::JalroVex.Producer> Producer
+		public XmlObjectCollection<global::JalroVex.Producer> Producer
 		{
 			get
 			{
@@ -519,7 +519,7 @@ namespace JalroVex
 		}
 
 		[ElementInfoSeqClsCol("InsuredOrPrincipal", "", XmlObjectBase.XmlElementType.Element)]
-		public global::JalroVex.XmlObjectCollection<global::JalroVex.InsuredOrPrincipal> InsuredOrPrincipal
+		public XmlObjectCollection<global::JalroVex.InsuredOrPrincipal> InsuredOrPrincipal
 		{
 			get
 			{
@@ -546,7 +546,7 @@ namespace JalroVex
 		}
 
 		[ElementInfoSeqClsCol("Location", "", XmlObjectBase.XmlElementType.Element)]
-		public global::JalroVex.XmlObjectCollection<global::JalroVex.Location> Location
+		public XmlObjectCollection<global::JalroVex.Location> Location
 		{
 			get
 			{
@@ -571,7 +571,7 @@ namespace JalroVex
 		}
 
 		[ElementInfoSeqClsCol("RemarkText", "", XmlObjectBase.XmlElementType.Element)]
-		public global::JalroVex.XmlObjectCollection<global::JalroVex.RemarkText> RemarkText
+		public XmlObjectCollection<global::JalroVex.RemarkText> RemarkText
 		{
 			get
 			{
@@ -580,7 +580,7 @@ namespace JalroVex
 		}
 
 		[ElementInfoSeqClsCol("FileAttachmentInfo", "", XmlObjectBase.XmlElementType.Element)]
-		public global::JalroVex.XmlObjectCollection<global::JalroVex.FileAttachmentInfo> FileAttachmentInfo
+		public XmlObjectCollection<global::JalroVex.FileAttachmentInfo> FileAttachmentInfo
 		{
 			get
 			{

@@ -8,7 +8,7 @@ namespace JalroVex
         protected ItemIdInfo m_ItemIdInfo;
         protected TransactionRequestDt m_TransactionRequestDt;
         protected TransactionEffectiveDt m_TransactionEffectiveDt;
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+        protected IOpenEnum m_CurCd;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<CodeList> m_CodeList;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<ConversionRate> m_ConversionRate;
         protected RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
@@ -100,7 +100,7 @@ namespace JalroVex
           // IOpenEnum is cloned through a cast to System.ICloneable. If a value that does not
           // implement that interface was assigned, the cast throws InvalidCastException and the
           // whole clone fails.
-          if( m_CurCd != null ){ o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)((System.ICloneable)m_CurCd ).Clone(); }
+          if( m_CurCd != null ){ o.m_CurCd = (IOpenEnum)((System.ICloneable)m_CurCd ).Clone(); }
 
           // Init gave the copy empty collections, so each child clone is appended in the source
           // order. Because every child is cloned, the copy shares no child objects with the
@@ -225,7 +225,7 @@ namespace JalroVex
 
         // CurCd
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMndAttribute("CurCd", "", 0,typeof(ClassFactory),"IOpenEnumCreateObject")]  
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd {
+        public IOpenEnum CurCd {
             get { return m_CurCd; }
             set {
                 // CurCd carries a mandatory attribute but starts as null in Init, and this setter

@@ -18,7 +18,7 @@ namespace JalroVex
 		protected JalroVex.ItemIdInfo m_ItemIdInfo;
 		protected JalroVex.TransactionResponseDt m_TransactionResponseDt;
 		protected JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
-		protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+		protected IOpenEnum m_CurCd;
 		protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
 		protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
 		protected JalroVex.MsgStatus m_MsgStatus;
@@ -96,7 +96,7 @@ namespace JalroVex
 
 			o.m_CurCd = null;
 			if (m_CurCd != null) {
-				o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)m_CurCd.Clone();
+				o.m_CurCd = (IOpenEnum)m_CurCd.Clone();
 			}
 
 			// Items are appended one by one because the copy's lists already exist from Init.
@@ -213,8 +213,8 @@ namespace JalroVex
 			}
 		}
 
-		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOpt("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.ClassHandlerOpt, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
-		public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOpt("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.ClassHandlerOpt, typeof(ClassFactory), "IOpenEnumCreateObject")]
+		public IOpenEnum CurCd
 		{
 			get { return m_CurCd; }
 			// Unlike the other optional children, the value is changed here. Its underlying XML
@@ -224,7 +224,7 @@ namespace JalroVex
 				if (value == null) {
 					m_CurCd = null;
 				} else {
-					m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)value;
+					m_CurCd = (IOpenEnum)value;
 					// The rename goes through GetBase because IOpenEnum itself carries no element
 					// name.
 					LiquidTechnologies.Runtime.Net40.XmlObjectBase xmlBase = value.GetBase();

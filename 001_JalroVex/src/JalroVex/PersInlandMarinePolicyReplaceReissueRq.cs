@@ -1,9 +1,6 @@
 namespace JalroVex
 {
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.XPath;
-using LiquidTechnologies.Runtime.Net40.Validation;
-using LiquidTechnologies.Runtime.Net40.VersionCompatibility;
 using Conversions = LiquidTechnologies.Runtime.Net40.Conversions;
 
 /// <summary>This type is a global element.</summary>

@@ -196,7 +196,7 @@ namespace JalroVex
 			/// created in Init, which Clone also depends on.
 			/// </summary>
 			[global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("CodeList", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-			public global::JalroVex.XmlObjectCollection<global::JalroVex.CodeList> CodeList
+			public XmlObjectCollection<global::JalroVex.CodeList> CodeList
 			{
 				get
 				{
@@ -207,7 +207,7 @@ namespace JalroVex
 
 			#region ConversionRate
 			[global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("ConversionRate", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
-			public global::JalroVex.XmlObjectCollection<global::JalroVex.ConversionRate> ConversionRate
+			public XmlObjectCollection<global::JalroVex.ConversionRate> ConversionRate
 			{
 				get
 				{
@@ -410,9 +410,9 @@ namespace JalroVex
 
 			protected global::JalroVex.IOpenEnum m_CurCd;
 
-			protected global::JalroVex.XmlObjectCollection<global::JalroVex.CodeList> m_CodeList;
+			protected XmlObjectCollection<global::JalroVex.CodeList> m_CodeList;
 
-			protected global::JalroVex.XmlObjectCollection<global::JalroVex.ConversionRate> m_ConversionRate;
+			protected XmlObjectCollection<global::JalroVex.ConversionRate> m_ConversionRate;
 
 			protected global::JalroVex.MsgStatus m_MsgStatus;
 

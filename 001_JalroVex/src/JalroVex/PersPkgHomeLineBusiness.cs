@@ -1,62 +1,6 @@
 using LiquidTechnologies.Runtime.Net40;
 namespace JalroVex 
 {
-public interface IPCLINEBUSINESS
-{
-	LOBCd LOBCd {get; set;}
-	LOBSubCd LOBSubCd {get; set;}
-	IOpenEnum OBVERELCd {get; set;}
-	IOpenEnum CompanyProductCd {get; set;}
-	CurrentTermAmt CurrentTermAmt {get; set;}
-	NetChangeAmt NetChangeAmt {get; set;}
-	WrittenAmt WrittenAmt {get; set;}
-	GroupId GroupId {get; set;}
-	IOpenEnum PMACd {get; set;}
-	RateEffectiveDt RateEffectiveDt {get; set;}
-	XmlObjectCollection<AdditionalInterest> AdditionalInterest {get;}
-	MinPremInd MinPremInd {get; set;}
-	XmlObjectCollection<AuditInfo> AuditInfo {get;}
-	IOpenEnum HazardGradeCd {get; set;}
-	MinPremAmt MinPremAmt {get; set;}
-	string Id {get; set;}
-	string DwellRefs {get; set;}
-	string DriverRefs {get; set;}
-	string VehRefs {get; set;}
-	string PropScheduleRefs {get; set;}
-	string WatercraftRefs {get; set;}
-	string WatercraftAccessoryRefs {get; set;}
-	XmlObjectCollection<Coverage> Coverage {get;}
-	XmlObjectCollection<QuestionAnswer> QuestionAnswer {get;}
-}
-
-
-public interface IPCLINEBUSINESS_NoID
-{
-	LOBCd LOBCd {get; set;}
-	LOBSubCd LOBSubCd {get; set;}
-	IOpenEnum OBVERELCd {get; set;}
-	IOpenEnum CompanyProductCd {get; set;}
-	CurrentTermAmt CurrentTermAmt {get; set;}
-	NetChangeAmt NetChangeAmt {get; set;}
-	WrittenAmt WrittenAmt {get; set;}
-	GroupId GroupId {get; set;}
-	IOpenEnum PMACd {get; set;}
-	RateEffectiveDt RateEffectiveDt {get; set;}
-	XmlObjectCollection<AdditionalInterest> AdditionalInterest {get;}
-	MinPremInd MinPremInd {get; set;}
-	XmlObjectCollection<AuditInfo> AuditInfo {get;}
-	IOpenEnum HazardGradeCd {get; set;}
-	MinPremAmt MinPremAmt {get; set;}
-	string DwellRefs {get; set;}
-	string DriverRefs {get; set;}
-	string VehRefs {get; set;}
-	string PropScheduleRefs {get; set;}
-	string WatercraftRefs {get; set;}
-	string WatercraftAccessoryRefs {get; set;}
-	XmlObjectCollection<Coverage> Coverage {get;}
-	XmlObjectCollection<QuestionAnswer> QuestionAnswer {get;}
-}
-
 /// <summary>
 /// Line-of-business element for a personal home package policy. It exposes the members of both
 /// interfaces, with and without Id, so it can be used wherever either one is expected.

@@ -358,7 +358,7 @@ public class PersPkgPolicyQuoteInqRq : JalroVex.XmlCommonBase
 	/// cannot swap in their own list, so Init's collection name and bounds always apply.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("CodeList", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Complex)]
-	public JalroVex.XmlObjectCollection<JalroVex.CodeList> CodeList 
+	public XmlObjectCollection<JalroVex.CodeList> CodeList 
 	{
 		get 
 		{
@@ -367,7 +367,7 @@ public class PersPkgPolicyQuoteInqRq : JalroVex.XmlCommonBase
 	}
 
 	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("ConversionRate", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Complex)]
-	public JalroVex.XmlObjectCollection<JalroVex.ConversionRate> ConversionRate 
+	public XmlObjectCollection<JalroVex.ConversionRate> ConversionRate 
 	{
 		get 
 		{
@@ -523,7 +523,7 @@ public class PersPkgPolicyQuoteInqRq : JalroVex.XmlCommonBase
 	}
 
 	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("Producer", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Complex)]
-	public JalroVex.XmlObjectCollection<JalroVex.Producer> Producer 
+	public XmlObjectCollection<JalroVex.Producer> Producer 
 	{
 		get 
 		{
@@ -532,7 +532,7 @@ public class PersPkgPolicyQuoteInqRq : JalroVex.XmlCommonBase
 	}
 
 	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("InsuredOrPrincipal", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Complex)]
-	public JalroVex.XmlObjectCollection<JalroVex.InsuredOrPrincipal> InsuredOrPrincipal 
+	public XmlObjectCollection<JalroVex.InsuredOrPrincipal> InsuredOrPrincipal 
 	{
 		get 
 		{
@@ -557,7 +557,7 @@ public class PersPkgPolicyQuoteInqRq : JalroVex.XmlCommonBase
 	}
 
 	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("Location", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Complex)]
-	public JalroVex.XmlObjectCollection<JalroVex.Location> Location 
+	public XmlObjectCollection<JalroVex.Location> Location 
 	{
 		get 
 		{
@@ -566,7 +566,7 @@ public class PersPkgPolicyQuoteInqRq : JalroVex.XmlCommonBase
 	}
 
 	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("Dwell", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Complex)]
-	public JalroVex.XmlObjectCollection<JalroVex.Dwell> Dwell 
+	public XmlObjectCollection<JalroVex.Dwell> Dwell 
 	{
 		get 
 		{
@@ -575,7 +575,7 @@ public class PersPkgPolicyQuoteInqRq : JalroVex.XmlCommonBase
 	}
 
 	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("PersDriver", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Complex)]
-	public JalroVex.XmlObjectCollection<JalroVex.PersDriver> PersDriver 
+	public XmlObjectCollection<JalroVex.PersDriver> PersDriver 
 	{
 		get 
 		{
@@ -584,7 +584,7 @@ public class PersPkgPolicyQuoteInqRq : JalroVex.XmlCommonBase
 	}
 
 	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("PersVeh", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Complex)]
-	public JalroVex.XmlObjectCollection<JalroVex.PersVeh> PersVeh 
+	public XmlObjectCollection<JalroVex.PersVeh> PersVeh 
 	{
 		get 
 		{
@@ -593,7 +593,7 @@ public class PersPkgPolicyQuoteInqRq : JalroVex.XmlCommonBase
 	}
 
 	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("PropertySchedule", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Complex)]
-	public JalroVex.XmlObjectCollection<JalroVex.PropertySchedule> PropertySchedule 
+	public XmlObjectCollection<JalroVex.PropertySchedule> PropertySchedule 
 	{
 		get 
 		{
@@ -602,7 +602,7 @@ public class PersPkgPolicyQuoteInqRq : JalroVex.XmlCommonBase
 	}
 
 	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("Watercraft", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Complex)]
-	public JalroVex.XmlObjectCollection<JalroVex.Watercraft> Watercraft 
+	public XmlObjectCollection<JalroVex.Watercraft> Watercraft 
 	{
 		get 
 		{
@@ -611,7 +611,7 @@ public class PersPkgPolicyQuoteInqRq : JalroVex.XmlCommonBase
 	}
 
 	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("WatercraftAccessory", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Complex)]
-	public JalroVex.XmlObjectCollection<JalroVex.WatercraftAccessory> WatercraftAccessory 
+	public XmlObjectCollection<JalroVex.WatercraftAccessory> WatercraftAccessory 
 	{
 		get 
 		{
@@ -645,7 +645,7 @@ public class PersPkgPolicyQuoteInqRq : JalroVex.XmlCommonBase
 	/// single optional element. Code that walks the lines must handle both shapes.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("PersPkgHomeLineBusiness", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Complex)]
-	public JalroVex.XmlObjectCollection<JalroVex.PersPkgHomeLineBusiness> PersPkgHomeLineBusiness 
+	public XmlObjectCollection<JalroVex.PersPkgHomeLineBusiness> PersPkgHomeLineBusiness 
 	{
 		get 
 		{
@@ -759,7 +759,7 @@ public class PersPkgPolicyQuoteInqRq : JalroVex.XmlCommonBase
 	}
 
 	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("RemarkText", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Complex)]
-	public JalroVex.XmlObjectCollection<JalroVex.RemarkText> RemarkText 
+	public XmlObjectCollection<JalroVex.RemarkText> RemarkText 
 	{
 		get 
 		{
@@ -768,7 +768,7 @@ public class PersPkgPolicyQuoteInqRq : JalroVex.XmlCommonBase
 	}
 
 	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("FileAttachmentInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Complex)]
-	public JalroVex.XmlObjectCollection<JalroVex.FileAttachmentInfo> FileAttachmentInfo 
+	public XmlObjectCollection<JalroVex.FileAttachmentInfo> FileAttachmentInfo 
 	{
 		get 
 		{
@@ -813,10 +813,10 @@ public class PersPkgPolicyQuoteInqRq : JalroVex.XmlCommonBase
 	protected JalroVex.IOpenEnum m_CurCd;
 
 	/// <summary>The XmlObjectCollection for CodeList</summary>
-	protected JalroVex.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
+	protected XmlObjectCollection<JalroVex.CodeList> m_CodeList;
 
 	/// <summary>The XmlObjectCollection for ConversionRate</summary>
-	protected JalroVex.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
+	protected XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
 
 	/// <summary>The RENTADEXEditVersionApplied element</summary>
 	protected RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
@@ -840,40 +840,40 @@ public class PersPkgPolicyQuoteInqRq : JalroVex.XmlCommonBase
 	protected SaveIndicationCd m_SaveIndicationCd;
 
 	/// <summary>The XmlObjectCollection for Producer</summary>
-	protected JalroVex.XmlObjectCollection<JalroVex.Producer> m_Producer;
+	protected XmlObjectCollection<JalroVex.Producer> m_Producer;
 
 	/// <summary>The XmlObjectCollection for InsuredOrPrincipal</summary>
-	protected JalroVex.XmlObjectCollection<JalroVex.InsuredOrPrincipal> m_InsuredOrPrincipal;
+	protected XmlObjectCollection<JalroVex.InsuredOrPrincipal> m_InsuredOrPrincipal;
 
 	/// <summary>The PersPkgPolicyReplaceAddRq_SeqA_Choice element</summary>
 	protected PersPkgPolicyReplaceAddRq_SeqA_Choice m_PersPkgPolicyReplaceAddRq_SeqA_Choice;
 
 	/// <summary>The XmlObjectCollection for Location</summary>
-	protected JalroVex.XmlObjectCollection<JalroVex.Location> m_Location;
+	protected XmlObjectCollection<JalroVex.Location> m_Location;
 
 	/// <summary>The XmlObjectCollection for Dwell</summary>
-	protected JalroVex.XmlObjectCollection<JalroVex.Dwell> m_Dwell;
+	protected XmlObjectCollection<JalroVex.Dwell> m_Dwell;
 
 	/// <summary>The XmlObjectCollection for PersDriver</summary>
-	protected JalroVex.XmlObjectCollection<JalroVex.PersDriver> m_PersDriver;
+	protected XmlObjectCollection<JalroVex.PersDriver> m_PersDriver;
 
 	/// <summary>The XmlObjectCollection for PersVeh</summary>
-	protected JalroVex.XmlObjectCollection<JalroVex.PersVeh> m_PersVeh;
+	protected XmlObjectCollection<JalroVex.PersVeh> m_PersVeh;
 
 	/// <summary>The XmlObjectCollection for PropertySchedule</summary>
-	protected JalroVex.XmlObjectCollection<JalroVex.PropertySchedule> m_PropertySchedule;
+	protected XmlObjectCollection<JalroVex.PropertySchedule> m_PropertySchedule;
 
 	/// <summary>The XmlObjectCollection for Watercraft</summary>
-	protected JalroVex.XmlObjectCollection<JalroVex.Watercraft> m_Watercraft;
+	protected XmlObjectCollection<JalroVex.Watercraft> m_Watercraft;
 
 	/// <summary>The XmlObjectCollection for WatercraftAccessory</summary>
-	protected JalroVex.XmlObjectCollection<JalroVex.WatercraftAccessory> m_WatercraftAccessory;
+	protected XmlObjectCollection<JalroVex.WatercraftAccessory> m_WatercraftAccessory;
 
 	/// <summary>The PersPkgDwellFireLineBusiness element</summary>
 	protected PersPkgDwellFireLineBusiness m_PersPkgDwellFireLineBusiness;
 
 	/// <summary>The XmlObjectCollection for PersPkgHomeLineBusiness</summary>
-	protected JalroVex.XmlObjectCollection<JalroVex.PersPkgHomeLineBusiness> m_PersPkgHomeLineBusiness;
+	protected XmlObjectCollection<JalroVex.PersPkgHomeLineBusiness> m_PersPkgHomeLineBusiness;
 
 	/// <summary>The PersPkgAutoLineBusiness element</summary>
 	protected PersPkgAutoLineBusiness m_PersPkgAutoLineBusiness;
@@ -891,10 +891,10 @@ public class PersPkgPolicyQuoteInqRq : JalroVex.XmlCommonBase
 	protected FarmPkgLineBusiness m_FarmPkgLineBusiness;
 
 	/// <summary>The XmlObjectCollection for RemarkText</summary>
-	protected JalroVex.XmlObjectCollection<JalroVex.RemarkText> m_RemarkText;
+	protected XmlObjectCollection<JalroVex.RemarkText> m_RemarkText;
 
 	/// <summary>The XmlObjectCollection for FileAttachmentInfo</summary>
-	protected JalroVex.XmlObjectCollection<JalroVex.FileAttachmentInfo> m_FileAttachmentInfo;
+	protected XmlObjectCollection<JalroVex.FileAttachmentInfo> m_FileAttachmentInfo;
 }
 
 }

@@ -80,7 +80,7 @@ namespace JalroVex
 		o.m_TransactionEffectiveDt = null;
 		if (m_TransactionEffectiveDt != null) o.m_TransactionEffectiveDt = (JalroVex.TransactionEffectiveDt)m_TransactionEffectiveDt.Clone();
 		o.m_CurCd = null;
-		if (m_CurCd != null) o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)m_CurCd.Clone();
+		if (m_CurCd != null) o.m_CurCd = (IOpenEnum)m_CurCd.Clone();
 		foreach(JalroVex.CodeList it in m_CodeList) o.m_CodeList.Add((JalroVex.CodeList)it.Clone());
 		foreach(JalroVex.ConversionRate it in m_ConversionRate) o.m_ConversionRate.Add((JalroVex.ConversionRate)it.Clone());
 		o.m_MsgStatus = null;
@@ -186,7 +186,7 @@ namespace JalroVex
 	/// rather than a concrete class.
 	/// </summary>
 	[ElementInfoSeqAbsClsOptAttribute("CurCd", "", XmlObjectBase.XmlElementType.Element, typeof(JalroVex.ClassFactory), "IOpenEnumCreateObject")]
-	public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+	public IOpenEnum CurCd
 	{
 		get
 		{
@@ -394,7 +394,7 @@ namespace JalroVex
 	protected JalroVex.ItemIdInfo m_ItemIdInfo;
 	protected JalroVex.TransactionResponseDt m_TransactionResponseDt;
 	protected JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
-	protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+	protected IOpenEnum m_CurCd;
 	protected XmlObjectCollection<JalroVex.CodeList> m_CodeList;
 	protected XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
 	protected JalroVex.MsgStatus m_MsgStatus;

@@ -303,7 +303,7 @@ namespace JalroVex
                 value = WhitespaceUtils.Collapse(value);
                 // When the check fails, no assignment happens and the previous RqUID stays in
                 // place.
-                CheckElementRestriction(XmlElementRestrictions.DataType_string, value);
+                CheckElementRestriction(0, value);
                 this.m_RqUID = value;
             }
         }

@@ -62,7 +62,7 @@ namespace JalroVex {
 		protected override void Init() {
 			// Sets the registration indicator to 0 for this type before the members are
 			// initialised.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			m_RqUID = "";
 			m_ItemIdInfo = null;
 			// TransactionRequestDt and the SeqA choice are marked mandatory and have setters that

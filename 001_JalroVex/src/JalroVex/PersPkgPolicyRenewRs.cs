@@ -50,8 +50,8 @@ protected override void Init()
 
 	// The arguments 0 and -1 give a minimum of zero entries and no upper bound, so an empty
 	// collection is valid.
-	m_CodeList = new JalroVex.XmlObjectCollection<JalroVex.CodeList>("CodeList", "", 0, -1, false);
-	m_ConversionRate = new JalroVex.XmlObjectCollection<JalroVex.ConversionRate>("ConversionRate", "", 0, -1, false);
+	m_CodeList = new XmlObjectCollection<JalroVex.CodeList>("CodeList", "", 0, -1, false);
+	m_ConversionRate = new XmlObjectCollection<JalroVex.ConversionRate>("ConversionRate", "", 0, -1, false);
 	m_MsgStatus = new JalroVex.MsgStatus("MsgStatus"); 
 	m_RENTADEXEditVersionApplied = null;
 	m_ACORDStandardVersionCd = null;
@@ -61,7 +61,7 @@ protected override void Init()
 	m_ResponseURL = null;
 	m_SaveIndicationCd = null;
 	// ModInfo uses the same unbounded, possibly empty collection as CodeList and ConversionRate.
-	m_ModInfo = new JalroVex.XmlObjectCollection<JalroVex.ModInfo>("ModInfo", "", 0, -1, false);
+	m_ModInfo = new XmlObjectCollection<JalroVex.ModInfo>("ModInfo", "", 0, -1, false);
 
 	// The inline sequence PersPkgPolicyRenewRs_SeqA is optional and starts null; its children are
 	// written inline within this element rather than under their own wrapper element.
@@ -244,7 +244,7 @@ public override System.Object Clone()
 		/// CurCd is typed by an interface; reading creates the concrete instance through the class
 		/// factory method IOpenEnumCreateObject.
 		/// </summary>
-		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("CurCd", "", (LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)0, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("CurCd", "", (LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)0, typeof(ClassFactory), "IOpenEnumCreateObject")]
 		public JalroVex.IOpenEnum CurCd
 		{
 			get
@@ -269,9 +269,9 @@ public override System.Object Clone()
 
 
 		//Element CodeList - class JalroVex.CodeList - collection
-		protected JalroVex.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
+		protected XmlObjectCollection<JalroVex.CodeList> m_CodeList;
 		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("CodeList", "", (LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)0)]
-		public JalroVex.XmlObjectCollection<JalroVex.CodeList> CodeList
+		public XmlObjectCollection<JalroVex.CodeList> CodeList
 		{
 			get
 			{
@@ -280,9 +280,9 @@ public override System.Object Clone()
 		} // Property
 		
 		//Element ConversionRate - class JalroVex.ConversionRate - collection
-		protected JalroVex.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
+		protected XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
 		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("ConversionRate", "", (LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)0)]
-		public JalroVex.XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
+		public XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
 		{
 			get
 			{
@@ -476,9 +476,9 @@ public override System.Object Clone()
 
 
 		//Element ModInfo - class JalroVex.ModInfo - collection
-		protected JalroVex.XmlObjectCollection<JalroVex.ModInfo> m_ModInfo;
+		protected XmlObjectCollection<JalroVex.ModInfo> m_ModInfo;
 		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("ModInfo", "", (LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)0)]
-		public JalroVex.XmlObjectCollection<JalroVex.ModInfo> ModInfo
+		public XmlObjectCollection<JalroVex.ModInfo> ModInfo
 		{
 			get
 			{

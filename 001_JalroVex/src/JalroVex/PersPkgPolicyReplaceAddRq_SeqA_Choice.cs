@@ -27,7 +27,7 @@ namespace JalroVex {
 		}
 
 		protected override void Init() {
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_PersPolicy = null;
 			this.m_FarmRanchPolicy = null;
 			_validElement = "";

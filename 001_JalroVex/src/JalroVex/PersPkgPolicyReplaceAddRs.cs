@@ -14,7 +14,7 @@ namespace JalroVex
         protected JalroVex.ItemIdInfo m_ItemIdInfo = null;
         protected JalroVex.TransactionResponseDt m_TransactionResponseDt = null;
         protected JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt = null;
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd = null;
+        protected IOpenEnum m_CurCd = null;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.CodeList> m_CodeList = null;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate = null;
         protected JalroVex.MsgStatus m_MsgStatus = null;
@@ -96,7 +96,7 @@ namespace JalroVex
             // Clone; the concrete type behind it is whatever the class factory produced.
             o.m_CurCd = null;
             if (m_CurCd != null)
-                o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)((System.ICloneable)m_CurCd).Clone();
+                o.m_CurCd = (IOpenEnum)((System.ICloneable)m_CurCd).Clone();
 
             // The new object's Init has already created empty collections, so entries are appended
             // to them, not replaced. Cloning each entry keeps the two lists independent; an empty
@@ -245,7 +245,7 @@ namespace JalroVex
         /// through ClassFactory.IOpenEnumCreateObject instead of a fixed type.
         /// </summary>
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("CurCd", "", (LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element), typeof(JalroVex.ClassFactory), "IOpenEnumCreateObject")]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+        public IOpenEnum CurCd
         {
             get
             {

@@ -38,7 +38,7 @@ namespace JalroVex {
 		}
 
 		protected override void Init() {
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// RqUID starts as an empty string, not null, so reading it before any assignment never
 			// returns null.
 			this.m_RqUID = "";

@@ -51,8 +51,8 @@ protected override void Init()
 
 	// The arguments 0 and -1 give a minimum of zero entries and no upper bound, so an empty
 	// CodeList is valid.
-	m_CodeList = new JalroVex.XmlObjectCollection<JalroVex.CodeList>("CodeList", "", 0, -1, false);
-	m_ConversionRate = new JalroVex.XmlObjectCollection<JalroVex.ConversionRate>("ConversionRate", "", 0, -1, false);
+	m_CodeList = new XmlObjectCollection<JalroVex.CodeList>("CodeList", "", 0, -1, false);
+	m_ConversionRate = new XmlObjectCollection<JalroVex.ConversionRate>("ConversionRate", "", 0, -1, false);
 	// MsgStatus is mandatory like TransactionResponseDt and is created here for the same reason.
 	m_MsgStatus = new JalroVex.MsgStatus("MsgStatus"); 
 	m_RENTADEXEditVersionApplied = null;
@@ -232,7 +232,7 @@ public override System.Object Clone()
 		/// CurCd is typed by an interface, so reading goes through the class factory method
 		/// IOpenEnumCreateObject to create the concrete instance.
 		/// </summary>
-		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("CurCd", "", (LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)0, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("CurCd", "", (LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)0, typeof(ClassFactory), "IOpenEnumCreateObject")]
 		public JalroVex.IOpenEnum CurCd
 		{
 			get
@@ -257,9 +257,9 @@ public override System.Object Clone()
 
 
 		//Element CodeList - class JalroVex.CodeList - collection
-		protected JalroVex.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
+		protected XmlObjectCollection<JalroVex.CodeList> m_CodeList;
 		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("CodeList", "", (LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)0)]
-		public JalroVex.XmlObjectCollection<JalroVex.CodeList> CodeList
+		public XmlObjectCollection<JalroVex.CodeList> CodeList
 		{
 			// The collection has no setter; callers add to or remove from this instance, which
 			// always exists after Init.
@@ -270,9 +270,9 @@ public override System.Object Clone()
 		} // Property
 		
 		//Element ConversionRate - class JalroVex.ConversionRate - collection
-		protected JalroVex.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
+		protected XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
 		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("ConversionRate", "", (LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)0)]
-		public JalroVex.XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
+		public XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
 		{
 			get
 			{

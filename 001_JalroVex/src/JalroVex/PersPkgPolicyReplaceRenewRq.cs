@@ -74,7 +74,7 @@ namespace JalroVex
 		protected override void Init()
 		{
 			// The registration indicator is set to 0 before any member is reset.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// RqUID starts as an empty string rather than null.
 			m_RqUID = "";
 			m_ItemIdInfo = null;

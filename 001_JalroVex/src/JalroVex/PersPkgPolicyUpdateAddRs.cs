@@ -77,7 +77,7 @@ namespace JalroVex
 		o.m_TransactionEffectiveDt = null;
 		if (m_TransactionEffectiveDt != null) o.m_TransactionEffectiveDt = (JalroVex.TransactionEffectiveDt)m_TransactionEffectiveDt.Clone();
 		o.m_CurCd = null;
-		if (m_CurCd != null) o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)m_CurCd.Clone();
+		if (m_CurCd != null) o.m_CurCd = (IOpenEnum)m_CurCd.Clone();
 		// Items are cloned one by one in order, and an empty source collection leaves the copy's
 		// collection empty.
 		foreach(JalroVex.CodeList it in m_CodeList) o.m_CodeList.Add((JalroVex.CodeList)it.Clone());
@@ -176,7 +176,7 @@ namespace JalroVex
 	/// rather than a concrete class.
 	/// </summary>
 	[ElementInfoSeqAbsClsOptAttribute("CurCd", "", XmlObjectBase.XmlElementType.Element, typeof(JalroVex.ClassFactory), "IOpenEnumCreateObject")]
-	public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+	public IOpenEnum CurCd
 	{
 		get
 		{
@@ -344,7 +344,7 @@ namespace JalroVex
 	protected JalroVex.ItemIdInfo m_ItemIdInfo;
 	protected JalroVex.TransactionResponseDt m_TransactionResponseDt;
 	protected JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
-	protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+	protected IOpenEnum m_CurCd;
 	protected XmlObjectCollection<JalroVex.CodeList> m_CodeList;
 	protected XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
 	protected JalroVex.MsgStatus m_MsgStatus;

@@ -69,7 +69,7 @@ namespace JalroVex
 		protected override void Init() {
 			// Cleared on every Init, so a fresh or cloned instance starts with no registered
 			// state.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// RqUID starts as an empty string, not null, so the getter always returns a string
 			// until a caller sets it.
 			this.m_RqUID = "";

@@ -45,7 +45,7 @@ namespace JalroVex
     {
       // Init is also run from both constructors, so every new instance starts from this same empty
       // state.
-      Registration.iRegistrationIndicator = (uint)0 ;
+      Registration.iRegistrationIndicator = 0;
       this.m_PolicyNumber = null ;
       this.m_PolicyVersion = null ;
       this.m_CompanyProductCd = null ;

@@ -3,10 +3,7 @@ using System.Xml.Serialization;
 using System.Reflection;
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Streams;
-using LiquidTechnologies.Runtime.Net40.Xsd;
-using LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
-using LiquidTechnologies.Runtime.Net40.XmlObject_BL;
+using static LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
 
 namespace JalroVex
 {

@@ -34,7 +34,7 @@ namespace JalroVex
 
     protected override void Init()
     {
-      base.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_Id = "";
       this.m_IsValidId = false;
       this.m_Producer = new XmlObjectCollection<Producer>("Producer", "", 0, -1, false);

@@ -49,7 +49,7 @@ namespace JalroVex
     {
       // The registration indicator is reset on every Init, including the Init run by the
       // constructor that Clone calls.
-      base.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_RqUID = "";
       this.m_ItemIdInfo = null;
       // Mandatory members are created here so a new notification never holds null for them.

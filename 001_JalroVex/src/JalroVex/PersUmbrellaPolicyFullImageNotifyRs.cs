@@ -34,7 +34,7 @@ namespace JalroVex {
 		}
 
 		protected override void Init() {
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_RqUID = "";
 			// TransactionResponseDt is required, so it starts as an empty instance rather than
 			// null and the setter refuses null.

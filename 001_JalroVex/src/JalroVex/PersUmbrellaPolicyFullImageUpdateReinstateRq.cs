@@ -12,7 +12,7 @@ namespace JalroVex
         protected ItemIdInfo m_ItemIdInfo;
         protected TransactionRequestDt m_TransactionRequestDt;
         protected TransactionEffectiveDt m_TransactionEffectiveDt;
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+        protected IOpenEnum m_CurCd;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
         protected RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
@@ -124,7 +124,7 @@ namespace JalroVex
             {
                 // IOpenEnum is cloned through the interface, so the copy keeps the same concrete
                 // enum type and value as the source.
-                o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)m_CurCd.Clone();
+                o.m_CurCd = (IOpenEnum)m_CurCd.Clone();
             }
             // Init gave the copy empty collections, so adding clones here reproduces the source
             // items in the same order, with no duplicates and no leftovers.
@@ -307,7 +307,7 @@ namespace JalroVex
         /// is used to build the concrete enum object when the element is read.
         /// </summary>
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMndAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(ClassFactory), "IOpenEnumCreateObject")]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+        public IOpenEnum CurCd
         {
             set
             {

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Parser;
 // liquid-technologies.com Schema compiler Version 14.0.27.86
 using JalroVex;
 

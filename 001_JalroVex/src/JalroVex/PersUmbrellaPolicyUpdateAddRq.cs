@@ -202,7 +202,7 @@ namespace JalroVex
 			value = WhitespaceUtils.Collapse(value);
 			// If the restriction check throws, the assignment below is skipped and the previous
 			// RqUID is kept.
-			CheckElementRestriction(((int)(JalroVexConstants.cTypes.cLengths_cRqUIDType_cLength)), (object) value);
+			CheckElementRestriction(0, (object) value);
 			m_RqUID = value;
 		}
 	}

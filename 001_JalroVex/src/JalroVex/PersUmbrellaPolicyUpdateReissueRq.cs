@@ -26,7 +26,7 @@ namespace JalroVex
         /// </summary>
         protected override void Init()
         {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_RqUID = "" ; 
             this.m_ItemIdInfo = null;
             this.m_TransactionRequestDt = new TransactionRequestDt("TransactionRequestDt");

@@ -2,7 +2,6 @@ namespace JalroVex
 {
 	using LiquidTechnologies.Runtime.Net40;
     using RuntimeConversions = LiquidTechnologies.Runtime.Net40.Conversions;
-    using IAnyElement = LiquidTechnologies.Runtime.Net40.IAnyElement;
     public class PilotProfPhaseDesc : XmlCommonBase
 	{
 		protected bool m_IsValidId;

@@ -58,7 +58,7 @@ namespace JalroVex
 	/// </summary>
 	protected override void Init()
 	{
-		Registration.iRegistrationIndicator=RegistrationStatus.InstanceSet;
+		Registration.iRegistrationIndicator=0;
 		
 
 		// ConversionRateRef and Id start absent. Their order here differs from the attribute

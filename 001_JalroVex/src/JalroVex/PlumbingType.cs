@@ -83,7 +83,7 @@ namespace JalroVex
             {
               // Here the restriction check runs before collapsing, which is the opposite order to
               // RqUID, so it sees the raw text.
-              CheckAttributeRestriction((ulong)0, value);
+              CheckAttributeRestriction(0, value);
               value = WhitespaceUtils.Collapse(value);
               m_IsValidId = true;
               m_Id = value;
@@ -125,7 +125,7 @@ namespace JalroVex
          set
             {
               // Restriction index 1 refers to the second attribute; id uses index 0.
-              CheckAttributeRestriction((ulong)1, value);
+              CheckAttributeRestriction(1, value);
               value = WhitespaceUtils.Collapse(value);
               m_IsValidCodeListRef = true;
               m_CodeListRef = value;

@@ -2,9 +2,6 @@ using System.Xml;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.RegularExpressions;
-using LiquidTechnologies.Runtime.Net40.XPath;
-using ltInternal = LiquidTechnologies.Runtime.Net40.Internal;
 
 
 namespace JalroVex

@@ -243,7 +243,7 @@ namespace JalroVex
          set
             {
                 value = WhitespaceUtils.Collapse(value);
-              CheckElementRestriction((ulong)0, value);
+              CheckElementRestriction(0, value);
               m_RqUID = value;
             }
         }

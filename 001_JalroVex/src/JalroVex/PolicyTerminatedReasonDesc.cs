@@ -51,7 +51,7 @@ namespace JalroVex
 	/// </summary>
 	protected override void Init()
 	{
-		Registration.iRegistrationIndicator=RegistrationStatus.InstanceSet;
+		Registration.iRegistrationIndicator=0;
 		
 
 		// Id starts absent, and the text content starts as an empty string.

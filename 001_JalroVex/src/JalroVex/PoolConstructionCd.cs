@@ -6,7 +6,7 @@ namespace JalroVex
 /// Identifies Construction Below Grade 3 (Pool)
 /// </summary>
 [LiquidTechnologies.Runtime.Net40.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.ElementContent, "PoolConstructionCd", "", true, true, LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.Token, null, false)]
-public class PoolConstructionCd : XmlCommonBase, LiquidTechnologies.Runtime.Net40.IOpenEnum
+public class PoolConstructionCd : XmlCommonBase, IOpenEnum
 {
 	/// <summary>
 	/// Both attributes are optional and are tracked by their own validity flags.

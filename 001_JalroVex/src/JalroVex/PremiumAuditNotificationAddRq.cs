@@ -334,7 +334,7 @@ namespace JalroVex
         /// Returns the JalroVex.XmlObjectCollection that contains <c>CodeList</c> instances. 
         /// </summary>
         [ElementInfoSeqClsColAttribute("CodeList", "", XmlObjectBase.XmlElementType.StandardType)]
-        public JalroVex.XmlObjectCollection<JalroVex.CodeList> CodeList
+        public XmlObjectCollection<JalroVex.CodeList> CodeList
         {
             get
             {
@@ -346,7 +346,7 @@ namespace JalroVex
         /// Returns the JalroVex.XmlObjectCollection that contains <c>ConversionRate</c> instances. 
         /// </summary>
         [ElementInfoSeqClsColAttribute("ConversionRate", "", XmlObjectBase.XmlElementType.StandardType)]
-        public JalroVex.XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
+        public XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
         {
             get
             {
@@ -519,7 +519,7 @@ namespace JalroVex
         /// Returns the JalroVex.XmlObjectCollection that contains <c>Producer</c> instances. 
         /// </summary>
         [ElementInfoSeqClsColAttribute("Producer", "", XmlObjectBase.XmlElementType.StandardType)]
-        public JalroVex.XmlObjectCollection<JalroVex.Producer> Producer
+        public XmlObjectCollection<JalroVex.Producer> Producer
         {
             get
             {
@@ -531,7 +531,7 @@ namespace JalroVex
         /// Returns the JalroVex.XmlObjectCollection that contains <c>InsuredOrPrincipal</c> instances. 
         /// </summary>
         [ElementInfoSeqClsColAttribute("InsuredOrPrincipal", "", XmlObjectBase.XmlElementType.StandardType)]
-        public JalroVex.XmlObjectCollection<JalroVex.InsuredOrPrincipal> InsuredOrPrincipal
+        public XmlObjectCollection<JalroVex.InsuredOrPrincipal> InsuredOrPrincipal
         {
             get
             {
@@ -562,7 +562,7 @@ namespace JalroVex
         /// Returns the JalroVex.XmlObjectCollection that contains <c>Location</c> instances. 
         /// </summary>
         [ElementInfoSeqClsColAttribute("Location", "", XmlObjectBase.XmlElementType.StandardType)]
-        public JalroVex.XmlObjectCollection<JalroVex.Location> Location
+        public XmlObjectCollection<JalroVex.Location> Location
         {
             get
             {
@@ -592,7 +592,7 @@ namespace JalroVex
         /// Returns the JalroVex.XmlObjectCollection that contains <c>RemarkText</c> instances. 
         /// </summary>
         [ElementInfoSeqClsColAttribute("RemarkText", "", XmlObjectBase.XmlElementType.StandardType)]
-        public JalroVex.XmlObjectCollection<JalroVex.RemarkText> RemarkText
+        public XmlObjectCollection<JalroVex.RemarkText> RemarkText
         {
             get
             {
@@ -604,7 +604,7 @@ namespace JalroVex
         /// Returns the JalroVex.XmlObjectCollection that contains <c>FileAttachmentInfo</c> instances. 
         /// </summary>
         [ElementInfoSeqClsColAttribute("FileAttachmentInfo", "", XmlObjectBase.XmlElementType.StandardType)]
-        public JalroVex.XmlObjectCollection<JalroVex.FileAttachmentInfo> FileAttachmentInfo
+        public XmlObjectCollection<JalroVex.FileAttachmentInfo> FileAttachmentInfo
         {
             get
             {

@@ -5,7 +5,6 @@ namespace JalroVex
     using System;
     using System.Xml.Xsl;
     using LiquidTechnologies.Runtime.Net40;
-    using LiquidTechnologies.Runtime.Net40.XmlSchema;
 
     /// <summary>
     /// <p>Used to determine the type of premium calc method base on the rates present. Can bases on earned payroll, manual premium, or the like. Requires a valid code from CalcMethodCd interface.</p>

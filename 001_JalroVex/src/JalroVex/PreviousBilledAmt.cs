@@ -2,9 +2,6 @@ using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.XmlOM;
-using LiquidTechnologies.Runtime.Net40.Validation;
-using LiquidTechnologies.Runtime.Net40.XsdValidator;
 
 namespace JalroVex
 {

@@ -5,7 +5,6 @@ namespace JalroVex
     using System;
     using System.Xml.Xsl;
     using LiquidTechnologies.Runtime.Net40;
-    using LiquidTechnologies.Runtime.Net40.XmlSchema;
 
     /// <summary>
     /// <p>Previously leased as an MVR indicator</p>

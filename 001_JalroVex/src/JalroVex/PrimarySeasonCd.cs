@@ -5,7 +5,6 @@ namespace JalroVex
     using System;
     using System.Xml.Xsl;
     using LiquidTechnologies.Runtime.Net40;
-    using LiquidTechnologies.Runtime.Net40.XmlSchema;
 
     /// <summary>
     /// <p>Used only when unusual payment arrangements must be documented.</p>

@@ -17,7 +17,7 @@ public class ProbableIncurredAmt : XmlCommonBase, ICURRENCY_NoID
 
 	protected Amt m_Amt;
 
-	protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+	protected IOpenEnum m_CurCd;
 
 	protected Precision m_Precision;
 
@@ -68,7 +68,7 @@ public class ProbableIncurredAmt : XmlCommonBase, ICURRENCY_NoID
 		o.m_CurCd = null;
 		if (this.m_CurCd != null)
 		{
-			o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum) this.m_CurCd.Clone();
+			o.m_CurCd = (IOpenEnum) this.m_CurCd.Clone();
 		}
 		o.m_Precision = null;
 		if (this.m_Precision != null)
@@ -149,7 +149,7 @@ public class ProbableIncurredAmt : XmlCommonBase, ICURRENCY_NoID
 		}
 	}
 		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.ElementContent, typeof(ClassFactory), "IOpenEnumCreateObject")]
-	public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+	public IOpenEnum CurCd
 	{
 		get
 		{

@@ -52,7 +52,7 @@ namespace JalroVex
 	/// </summary>
 	protected override void Init()
 	{
-		Registration.iRegistrationIndicator=RegistrationStatus.InstanceSet;
+		Registration.iRegistrationIndicator=0;
 		
 
 		// Both attributes start absent, and the text content starts as an empty string, not null.

@@ -2,7 +2,6 @@ namespace JalroVex
 {
     using System;
     using LiquidTechnologies.Runtime.Net40;
-    using LiquidTechnologies.Runtime.Net40.Schema2003;
 
     /// <summary>
     ///C# value class for the top level aggregate:

@@ -61,7 +61,7 @@ namespace JalroVex
 	{
 		// This marks the instance as set up. Every constructor runs it, because each one calls
 		// Init.
-		Registration.iRegistrationIndicator=RegistrationStatus.InstanceSet;
+		Registration.iRegistrationIndicator=0;
 		
 
 		// Each attribute starts absent. Its text is empty and its flag is false, so reading Id or

@@ -31,7 +31,7 @@ namespace JalroVex {
 		/// InsuredOrPrincipal requires at least one entry.
 		/// </summary>
 		protected override void Init() {
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			m_Producer = new XmlObjectCollection<Producer>("Producer", "", 0, -1, false);
 			m_InsuredOrPrincipal = new XmlObjectCollection<InsuredOrPrincipal>("InsuredOrPrincipal", "", 1, -1, false);
 			m_CommlPolicy = new JalroVex.CommlPolicy("CommlPolicy");

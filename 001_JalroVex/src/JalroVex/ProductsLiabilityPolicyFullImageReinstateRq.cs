@@ -50,7 +50,7 @@ namespace JalroVex {
 		/// empty objects, optional ones stay null, and every collection starts empty.
 		/// </summary>
 		protected override void Init() {
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// RqUID starts as an empty string rather than null, so reading it never yields null on
 			// a fresh object.
 			m_RqUID = "";

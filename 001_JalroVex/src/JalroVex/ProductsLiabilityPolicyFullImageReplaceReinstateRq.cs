@@ -539,7 +539,7 @@ namespace JalroVex
 			o.m_RENTADEXEditVersionApplied = null;
 			if (this.m_RENTADEXEditVersionApplied != null)
 			{
-				o.m_RENTADEXEditVersionApplied = (RENTADEXEditVersionApplied) ((XmlCommonBase)this.m_RENTADEXEditVersionApplied).Clone();
+				o.m_RENTADEXEditVersionApplied = (RENTADEXEditVersionApplied) ((XmlObjectBase)this.m_RENTADEXEditVersionApplied).Clone();
 			}
 
 			o.m_BroadLOBCd = null;

@@ -52,7 +52,7 @@ namespace JalroVex
 		{
 			// Both constructors reach this through Init, so registration is always flagged before
 			// any field is set.
-			Registration.iRegistrationIndicator = RegistrationIndicator.Needed;
+			Registration.iRegistrationIndicator = 0;
 
 			// RqUID starts as an empty string, never null.
 			m_RqUID = "";

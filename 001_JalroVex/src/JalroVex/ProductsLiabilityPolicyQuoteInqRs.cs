@@ -55,7 +55,7 @@ namespace JalroVex
 		{
 			// Marks the type as needing registration with the runtime. Both constructors reach
 			// this through Init, so it always runs before any field is touched.
-			Registration.iRegistrationIndicator = RegistrationIndicator.Needed;
+			Registration.iRegistrationIndicator = 0;
 
 			// RqUID starts as an empty string, never null, so reading it before a parse or set
 			// gives "" rather than a null reference.

@@ -16,7 +16,7 @@ public class ProductsLiabilityPolicyRenewRs : XmlCommonBase
 
 	protected TransactionEffectiveDt m_TransactionEffectiveDt;
 
-	protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+	protected IOpenEnum m_CurCd;
 
 	protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<CodeList> m_CodeList;
 
@@ -121,7 +121,7 @@ public class ProductsLiabilityPolicyRenewRs : XmlCommonBase
 		o.m_CurCd = null;
 		if (this.m_CurCd != null)
 		{
-			o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum) this.m_CurCd.Clone();
+			o.m_CurCd = (IOpenEnum) this.m_CurCd.Clone();
 		}
 		// Items are appended to the copy's fresh collection; its order matches the source.
 		foreach (CodeList item in m_CodeList)
@@ -269,7 +269,7 @@ public class ProductsLiabilityPolicyRenewRs : XmlCommonBase
 		}
 	}
 		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.ElementContent, typeof(ClassFactory), "IOpenEnumCreateObject")]
-	public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+	public IOpenEnum CurCd
 	{
 		get
 		{

@@ -5,7 +5,6 @@ namespace JalroVex
     using System.Xml.XPath;
     using LiquidTechnologies.Runtime.Net40;
     using LiquidTechnologies.Runtime.Net40.Conversions;
-    using LiquidTechnologies.Runtime.Net40.Facets;
          
     /// <summary>
     /// The attribute records the element name used for serialization, and marks the children of

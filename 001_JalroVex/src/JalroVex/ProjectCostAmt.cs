@@ -2,7 +2,6 @@ using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Internal;
 
 namespace JalroVex
 {

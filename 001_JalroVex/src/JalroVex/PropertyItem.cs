@@ -64,7 +64,7 @@ namespace JalroVex
         /// </summary>
         protected override void Init()
         {        
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
 
             this.m_Id = "";
             this.m_IsValidId = false;

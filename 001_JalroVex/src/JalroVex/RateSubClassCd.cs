@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net40;
-using JalroVex.Validator;
-using JalroVex.CodeList;
+using static JalroVex.CodeList;
 
 namespace JalroVex
 {

@@ -53,7 +53,7 @@ namespace JalroVex
         protected override void Init()
         {
 
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
 
             m_EffectiveDt = null;
             m_ExpirationDt = null;

@@ -41,7 +41,7 @@ namespace JalroVex
         protected override void Init()
         {
 
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
 
             m_Id = "";
             m_IsValidId = false;

@@ -61,7 +61,7 @@ namespace JalroVex
         /// </summary>
         protected override void Init()
         {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
 
         m_Id = "";
         m_IsValidId = false;

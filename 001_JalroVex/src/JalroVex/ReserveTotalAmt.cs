@@ -176,7 +176,7 @@ namespace JalroVex
         /// </summary>
         protected override void Init()
         {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             m_ConversionRateRef = "";
         m_IsValidConversionRateRef = false;
         m_Amt = new Amt("Amt");

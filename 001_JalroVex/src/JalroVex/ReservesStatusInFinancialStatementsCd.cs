@@ -40,7 +40,7 @@ namespace JalroVex
         protected override void Init()
         {
 
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
 
             m_Id = "";
             m_IsValidId = false;

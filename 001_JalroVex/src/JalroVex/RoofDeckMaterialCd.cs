@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime.Net40;
 using JalroVex;
-using JalroVex.ValidationRules;
 using System.Xml.Schema;
 
 

@@ -26,7 +26,7 @@ namespace JalroVex
 		}
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_Id = "";
 			this.m_IsValidId = false;
 			// Both children exist from construction, so a fresh instance never has a null TagName

@@ -33,7 +33,7 @@ namespace JalroVex
 
     protected override void Init()
     {
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_Id = "";
       this.m_IsValidId = false;
       // The required class code starts out null even though it is mandatory, because its concrete
@@ -315,7 +315,7 @@ namespace JalroVex
     /// </summary>
     protected override void Init()
     {
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_Id = "";
       this.m_IsValidId = false;
       this._primitiveValue = false;
@@ -444,7 +444,7 @@ namespace JalroVex
 
     protected override void Init()
     {
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_Id = "";
       this.m_IsValidId = false;
       this.m_CodeListRef = "";
@@ -613,7 +613,7 @@ namespace JalroVex
 
     protected override void Init()
     {
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_Id = "";
       this.m_IsValidId = false;
       this.m_CodeListRef = "";
@@ -774,7 +774,7 @@ namespace JalroVex
 
     protected override void Init()
     {
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_ConversionRateRef = "";
       this.m_IsValidConversionRateRef = false;
       // The amount is mandatory and created up front, while currency code and precision are
@@ -1011,7 +1011,7 @@ namespace JalroVex
 
     protected override void Init()
     {
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_Id = "";
       this.m_IsValidId = false;
       this.m_CodeListRef = "";
@@ -1172,7 +1172,7 @@ namespace JalroVex
 
     protected override void Init()
     {
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_Id = "";
       this.m_IsValidId = false;
       // The date is held as text and starts empty; it is stored collapsed but not parsed or

@@ -1,6 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime.Net40;
-using LTSchemaAnnotations;
 
 namespace JalroVex
 {

@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.SchemaSupport;
 
 namespace JalroVex
 {
@@ -47,7 +46,7 @@ namespace JalroVex
         /// <summary>Initialise attribute and element properties</summary>
         protected override void Init()
         {
-            this.Registration.iRegistrationIndicator = XmlObjectRegistrationState.DETACHED;
+            Registration.iRegistrationIndicator = 0;
             this.m_ConversionRateRef = "";
             this.m_IsValidConversionRateRef = false;
             // Amt is mandatory, so it starts as an empty instance; currency code and precision

@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.SchemaSupport;
 
 namespace JalroVex
 {
@@ -44,7 +43,7 @@ namespace JalroVex
         /// <summary>Initialise attribute and element properties</summary>
         protected override void Init()
         {
-            this.Registration.iRegistrationIndicator = XmlObjectRegistrationState.DETACHED;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
             this.m_SharesTypeCd = null;

@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.SchemaSupport;
 
 namespace JalroVex
 {
@@ -36,7 +35,7 @@ namespace JalroVex
         protected override void Init()
         {
             // New objects start detached from any parent document.
-            this.Registration.iRegistrationIndicator = XmlObjectRegistrationState.DETACHED;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
             // Zero is the default content until a value is set; nothing here limits the range to a

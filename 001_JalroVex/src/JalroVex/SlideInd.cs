@@ -25,7 +25,7 @@ namespace JalroVex
 		}
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_Id = "";
 			this.m_IsValidId = false;
 			// False is both the default and a real value, so an unset indicator cannot be told

@@ -25,7 +25,7 @@ namespace JalroVex
 		}
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_Id = "";
 			this.m_IsValidId = false;
 			// Defaults to false, and nothing shows whether the value was ever set.

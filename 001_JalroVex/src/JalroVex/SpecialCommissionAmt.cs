@@ -2,8 +2,6 @@ namespace JalroVex
 {
     using System.Xml;
     using LiquidTechnologies.Runtime.Net40;
-    using LiquidTechnologies.Runtime.Net40.SchemaValidation;
-    using LiquidTechnologies.Runtime.Net40.Patterns;
 
 
     /// <summary>

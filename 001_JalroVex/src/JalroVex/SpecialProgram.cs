@@ -1,8 +1,6 @@
 namespace JalroVex
 {
     using LiquidTechnologies.Runtime.Net40;
-    using LiquidTechnologies.Runtime.Net40.SchemaValidation;
-    using LiquidTechnologies.Runtime.Net40.Patterns;
 
 
     /// <summary>

@@ -28,7 +28,7 @@ namespace JalroVex
 		}
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// The numbers are the bounds on occurrences, with -1 meaning no upper limit. Producer
 			// allows zero or more, while InsuredOrPrincipal needs at least one.
 			this.m_Producer = new XmlObjectCollection<Producer>("Producer", "", 0, -1, false);

@@ -27,7 +27,7 @@ namespace JalroVex
 		}
 		protected override void Init()
 		{
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_Id = "";
 			this.m_IsValidId = false;
 			// Each attribute has its own validity flag, so id and CodeListRef are set or unset on

@@ -2,7 +2,6 @@ using System;
 
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using CodeGenOptions = LiquidTechnologies.Runtime.Net40.CodeGenOption;
 using XmlObjectInternal = LiquidTechnologies.Runtime.Net40.XmlObjectInterface;
 using AssertionStatus = LiquidTechnologies.Runtime.Net40.XmlObjectBase.AssertionStatus;
 

@@ -9,7 +9,7 @@ namespace JalroVex {
 ///         
 /// </summary>
 [LiquidTechnologies.Runtime.Net40.XmlObjectInfo(LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementGroupType.xegRegularGrp, LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.xeSeqCls, "SuffixCd","", true, true, RTTypes.Conversions.ConversionType.String, null , false)]
-public class SuffixCd : LiquidTechnologies.Runtime.Net40.XmlCommonBase, LiquidTechnologies.Runtime.Net40.IOpenEnum
+public class SuffixCd : LiquidTechnologies.Runtime.Net40.XmlCommonBase, IOpenEnum
 {
 	/// <summary>
 	/// Default constructor for the SuffixCdType simple class

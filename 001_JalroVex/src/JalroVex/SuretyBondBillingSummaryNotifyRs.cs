@@ -210,7 +210,7 @@ public class SuretyBondBillingSummaryNotifyRs : XmlCommonBase
   /// CurCd can hold any IOpenEnum. The factory method named here creates the concrete object when
   /// reading.
   /// </summary>
-  [ElementInfoSeqAbsClsOptAttribute("CurCd","",XmlObjectBase.XmlElementType.XmlElement,typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
+  [ElementInfoSeqAbsClsOptAttribute("CurCd","",XmlObjectBase.XmlElementType.XmlElement,typeof(ClassFactory), "IOpenEnumCreateObject")]
   public IOpenEnum CurCd 
   {
   get

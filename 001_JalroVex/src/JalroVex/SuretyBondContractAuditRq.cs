@@ -46,7 +46,7 @@ public class SuretyBondContractAuditRq : LiquidTechnologies.Runtime.Net40.XmlCom
 
 	protected TransactionEffectiveDt m_TransactionEffectiveDt;
 
-	protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+	protected IOpenEnum m_CurCd;
 
 	protected XmlObjectCollection<CodeList> m_CodeList;
 
@@ -180,7 +180,7 @@ public class SuretyBondContractAuditRq : LiquidTechnologies.Runtime.Net40.XmlCom
    		{
    			// CurCd is held as the IOpenEnum interface, so it is cloned through ICloneable instead
    			// of the XmlObjectBase cast used for the other children.
-   			o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum) (System.ICloneable)        this.m_CurCd.Clone();
+   			o.m_CurCd = (IOpenEnum) (System.ICloneable)        this.m_CurCd.Clone();
    		}
 		// Collection items are cloned one at a time in source order, so the copy shares no child
 		// objects with the original and element order is kept.
@@ -330,7 +330,7 @@ public class SuretyBondContractAuditRq : LiquidTechnologies.Runtime.Net40.XmlCom
 	/// 	This aggregate represents data describing the currency aggregate codes
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMnd("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.xeSeqCls, typeof(JalroVex.ClassFactory),"IOpenEnumCreateObject")]
-	public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+	public IOpenEnum CurCd
 	{
 		get { return m_CurCd; } 
 		// After the null check, the value's element name is forced to "CurCd", whatever name the

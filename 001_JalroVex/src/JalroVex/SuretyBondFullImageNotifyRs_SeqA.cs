@@ -11,12 +11,12 @@ namespace JalroVex
 // Start of User header section
 
 // End of User header section
-        protected JalroVex.XmlObjectCollection<JalroVex.Producer> m_Producer;
-        protected JalroVex.XmlObjectCollection<JalroVex.InsuredOrPrincipal> m_InsuredOrPrincipal;
+        protected XmlObjectCollection<JalroVex.Producer> m_Producer;
+        protected XmlObjectCollection<JalroVex.InsuredOrPrincipal> m_InsuredOrPrincipal;
         protected JalroVex.BasicBondRequest m_BasicBondRequest;
         protected JalroVex.SuretyLineBusiness m_SuretyLineBusiness;
-        protected JalroVex.XmlObjectCollection<JalroVex.RemarkText> m_RemarkText;
-        protected JalroVex.XmlObjectCollection<JalroVex.FileAttachmentInfo> m_FileAttachmentInfo;
+        protected XmlObjectCollection<JalroVex.RemarkText> m_RemarkText;
+        protected XmlObjectCollection<JalroVex.FileAttachmentInfo> m_FileAttachmentInfo;
 
         /// <summary>
         /// Uses the type name as the default element name; the string overload lets an enclosing
@@ -101,7 +101,7 @@ namespace JalroVex
 
         // Content Collection property m_Producer
         [ElementInfoSeqClsColAttribute("Producer", "", XmlObjectBase.XmlElementType.ElementContent)]
-        public JalroVex.XmlObjectCollection<JalroVex.Producer> Producer
+        public XmlObjectCollection<JalroVex.Producer> Producer
         {
             get
             {
@@ -112,7 +112,7 @@ namespace JalroVex
 
         // Content Collection property m_InsuredOrPrincipal
         [ElementInfoSeqClsColAttribute("InsuredOrPrincipal", "", XmlObjectBase.XmlElementType.ElementContent)]
-        public JalroVex.XmlObjectCollection<JalroVex.InsuredOrPrincipal> InsuredOrPrincipal
+        public XmlObjectCollection<JalroVex.InsuredOrPrincipal> InsuredOrPrincipal
         {
             get
             {
@@ -158,7 +158,7 @@ namespace JalroVex
 
         // Content Collection property m_RemarkText
         [ElementInfoSeqClsColAttribute("RemarkText", "", XmlObjectBase.XmlElementType.ElementContent)]
-        public JalroVex.XmlObjectCollection<JalroVex.RemarkText> RemarkText
+        public XmlObjectCollection<JalroVex.RemarkText> RemarkText
         {
             get
             {
@@ -169,7 +169,7 @@ namespace JalroVex
 
         // Content Collection property m_FileAttachmentInfo
         [ElementInfoSeqClsColAttribute("FileAttachmentInfo", "", XmlObjectBase.XmlElementType.ElementContent)]
-        public JalroVex.XmlObjectCollection<JalroVex.FileAttachmentInfo> FileAttachmentInfo
+        public XmlObjectCollection<JalroVex.FileAttachmentInfo> FileAttachmentInfo
         {
             get
             {

@@ -16,8 +16,8 @@ namespace JalroVex
         protected JalroVex.TransactionResponseDt m_TransactionResponseDt;
         protected JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
         protected JalroVex.IOpenEnum m_CurCd;
-        protected JalroVex.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
-        protected JalroVex.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
+        protected XmlObjectCollection<JalroVex.CodeList> m_CodeList;
+        protected XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
         protected JalroVex.MsgStatus m_MsgStatus;
         protected JalroVex.RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
         protected JalroVex.ACORDStandardVersionCd m_ACORDStandardVersionCd;
@@ -303,7 +303,7 @@ namespace JalroVex
 
         // Content Collection property m_CodeList
         [ElementInfoSeqClsColAttribute("CodeList", "", XmlObjectBase.XmlElementType.ElementContent)]
-        public JalroVex.XmlObjectCollection<JalroVex.CodeList> CodeList
+        public XmlObjectCollection<JalroVex.CodeList> CodeList
         {
             // Read-only; callers add and remove items on the returned collection, which is never
             // replaced.
@@ -316,7 +316,7 @@ namespace JalroVex
 
         // Content Collection property m_ConversionRate
         [ElementInfoSeqClsColAttribute("ConversionRate", "", XmlObjectBase.XmlElementType.ElementContent)]
-        public JalroVex.XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
+        public XmlObjectCollection<JalroVex.ConversionRate> ConversionRate
         {
             get
             {

@@ -1,5 +1,4 @@
 using System;
-using Exception=LiquidTechnologies.Runtime.Net40.Exception;
 
 namespace JalroVex 
 {

@@ -11,7 +11,7 @@ namespace JalroVex
 		protected JalroVex.ItemIdInfo m_ItemIdInfo;
 		protected JalroVex.TransactionRequestDt m_TransactionRequestDt;
 		protected JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
-		protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+		protected IOpenEnum m_CurCd;
 		protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
 		protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
 		protected JalroVex.RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
@@ -100,7 +100,7 @@ namespace JalroVex
 			{
 				// IOpenEnum is cloned through its interface, so whatever concrete type the value
 				// has is carried into the copy.
-				newObject.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)m_CurCd.Clone();
+				newObject.m_CurCd = (IOpenEnum)m_CurCd.Clone();
 			}
 
 			// Entries are appended to the collections Init made for the copy. Those collections
@@ -245,8 +245,8 @@ namespace JalroVex
 		/// The value is an open enumeration built through a factory, which means the concrete type
 		/// is only known at run time.
 		/// </summary>
-		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMnd("CurCd", "", 0, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
-		public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMnd("CurCd", "", 0, typeof(ClassFactory), "IOpenEnumCreateObject")]
+		public IOpenEnum CurCd
 		{
 			get
 			{

@@ -2,7 +2,6 @@ namespace JalroVex
 {
     using System;
     using LiquidTechnologies.Runtime.Net40;
-    using LiquidTechnologies.Runtime.Net40.Linq;
 
     /// <summary>
     /// Declares a complex, nillable element in no namespace, whose children are written in the
@@ -513,7 +512,6 @@ namespace JalroVex
 {
     using System;
     using LiquidTechnologies.Runtime.Net40;
-    using LiquidTechnologies.Runtime.Net40.Linq;
 
     [XmlObjectInfo( 
               XmlObjectBase.XmlElementGroupType.Sequence, // groupType
@@ -732,7 +730,6 @@ namespace JalroVex
 {
     using System;
     using LiquidTechnologies.Runtime.Net40;
-    using LiquidTechnologies.Runtime.Net40.Linq;
 
     /// <summary>
     /// This is a model group rather than an element of its own. It is not nillable, and its members

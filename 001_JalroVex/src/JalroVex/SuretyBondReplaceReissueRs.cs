@@ -28,7 +28,7 @@ public class SuretyBondReplaceReissueRs : XmlCommonBase
 	/// </summary>
 	protected override void Init()
 	{
-		base.Registration.iRegistrationIndicator = 0;
+		Registration.iRegistrationIndicator = 0;
 		m_RqUID = "";
 		m_ItemIdInfo = null;
 		m_TransactionResponseDt = new TransactionResponseDt("TransactionResponseDt");

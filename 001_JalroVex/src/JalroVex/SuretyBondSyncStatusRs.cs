@@ -138,7 +138,7 @@ namespace JalroVex
 				// stored value both see the normalised text. A null value reaches
 				// CheckElementRestriction unchanged.
 				value = WhitespaceUtils.Collapse(value);
-				CheckElementRestriction(@"RqUID", value);
+				CheckElementRestriction(0, value);
 				this.m_RqUID = value;
 			}
 		}

@@ -1,9 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.BaseClasses;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Validation;
-using LiquidTechnologies.Runtime.Net40.CharSets;
 
 namespace JalroVex
 {

@@ -49,7 +49,7 @@ namespace JalroVex
         protected override void Init()
         {
             // The registration indicator is set to 0 here, before any slot is filled.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             m_SuretyBondRequestAddRq = null;
             m_SuretyReportExecutionAddRq = null;
             m_SuretyBondModRq = null;

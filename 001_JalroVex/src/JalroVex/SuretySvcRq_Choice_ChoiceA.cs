@@ -59,7 +59,7 @@ namespace JalroVex
         /// </summary>
         protected override void Init()
         {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_SuretyBondFullImageReplaceReinstateRq = null;
             this.m_SuretyBondFullImageUpdateReinstateRq = null;
             this.m_SuretyBondReplaceAddRq = null;

@@ -36,7 +36,7 @@ namespace JalroVex
         /// </summary>
         protected override void Init()
         {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_ConversionRateRef = "";
             this.m_IsValidConversionRateRef = false;
             this.m_Amt = new Amt("Amt");

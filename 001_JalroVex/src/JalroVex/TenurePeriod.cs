@@ -2,7 +2,6 @@ using System;
 using System.Xml.Schema;
 using System.ComponentModel;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Schema;
 namespace JalroVex
 {
 #pragma warning disable 1591

@@ -65,7 +65,7 @@ public class ThermostaticallyControlledCentralHeatInd : XmlCommonBase
 			/// <summary>
 		/// Gets / sets the id attribute which is possibly invalid.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.cWST, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.cWST, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string Id
 		{
 			get

@@ -86,7 +86,7 @@ public class Thickness : XmlCommonBase			,	IMEASUREMENT_NoID
 			/// <summary>
 		/// Gets / sets the ConversionRateRef attribute which is possibly invalid.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("ConversionRateRef", "", "IsValidConversionRateRef", Conversions.cWST, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitiveAttribute("ConversionRateRef", "", "IsValidConversionRateRef", Conversions.ConversionType.cWST, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string ConversionRateRef
 		{
 			get
@@ -197,7 +197,7 @@ public class Thickness : XmlCommonBase			,	IMEASUREMENT_NoID
 			/// <summary>
 		/// Gets / sets the id attribute which is possibly invalid.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.cWST, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.cWST, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string Id
 		{
 			get

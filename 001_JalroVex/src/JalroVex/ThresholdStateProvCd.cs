@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Schema;
 namespace JalroVex
 {
 #pragma warning disable 1591

@@ -1,9 +1,6 @@
 #pragma warning disable 1591
 using System;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.XPaths;
-using LiquidTechnologies.Runtime.Net40.XsdTypes;
-using XmlConversions = LiquidTechnologies.Runtime.Net40.Conversions.XmlConversions;
 
 namespace JalroVex
 {

@@ -156,7 +156,7 @@ namespace JalroVex
 			}
 		}
 
-		public override JalroVex.XmlObjectBase GetBase()
+		public override XmlObjectBase GetBase()
 		{
 			return this;
 		}

@@ -213,7 +213,7 @@ namespace JalroVex
 			}
 		}
 
-		public override JalroVex.XmlObjectBase GetBase()
+		public override XmlObjectBase GetBase()
 		{
 			return this;
 		}

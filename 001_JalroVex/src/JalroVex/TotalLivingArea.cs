@@ -3,7 +3,6 @@ using System.Xml.Schema;
 
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Facets;
 
 namespace JalroVex
 {

@@ -97,7 +97,7 @@ public class TotalPaidAmt : XmlCommonBase			,	ICURRENCY_NoID
 			/// <summary>
 		/// Gets / sets the ConversionRateRef attribute which is possibly invalid.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("ConversionRateRef", "", "IsValidConversionRateRef", Conversions.cWST, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitiveAttribute("ConversionRateRef", "", "IsValidConversionRateRef", Conversions.ConversionType.cWST, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string ConversionRateRef
 		{
 			get
@@ -236,7 +236,7 @@ public class TotalPaidAmt : XmlCommonBase			,	ICURRENCY_NoID
 			/// <summary>
 		/// Gets / sets the id attribute which is possibly invalid.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.cWST, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.cWST, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string Id
 		{
 			get

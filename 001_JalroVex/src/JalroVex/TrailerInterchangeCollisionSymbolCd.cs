@@ -71,7 +71,7 @@ public class TrailerInterchangeCollisionSymbolCd : XmlCommonBase			,	IOpenEnum
 			/// <summary>
 		/// Gets / sets the id attribute which is possibly invalid.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.cWST, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.cWST, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string Id
 		{
 			get
@@ -126,7 +126,7 @@ public class TrailerInterchangeCollisionSymbolCd : XmlCommonBase			,	IOpenEnum
 			/// <summary>
 		/// Gets / sets the CodeListRef attribute which is possibly invalid.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("CodeListRef", "", "IsValidCodeListRef", Conversions.cWST, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitiveAttribute("CodeListRef", "", "IsValidCodeListRef", Conversions.ConversionType.cWST, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string CodeListRef
 		{
 			get

@@ -1,10 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Net40.Serializers;
-using LiquidTechnologies.Runtime.Net40.SoapEncoding;
-using LiquidTechnologies.Runtime.Net40.SchemaTypes;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
+using static LiquidTechnologies.Runtime.Net40.WhitespaceUtils;
 
 
 namespace JalroVex
@@ -73,7 +70,7 @@ namespace JalroVex
 		/// </summary>
 		protected override void Init()
 		{
-			Registration.iRegistrationIndicator = Registration.eRegistrationIndicator.Locked;
+			Registration.iRegistrationIndicator = 0;
 
 			m_Id = "";
 			m_IsValidId = false;

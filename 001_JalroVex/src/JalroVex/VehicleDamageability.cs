@@ -1,8 +1,6 @@
 using LiquidTechnologies.Runtime.Net40;
 using LiquidTechnologies.Runtime.Net40.Conversions;
-using LiquidTechnologies.Runtime.Net40.Comparers;
 
-using XmlSchemaLib;
 
 namespace JalroVex
 {

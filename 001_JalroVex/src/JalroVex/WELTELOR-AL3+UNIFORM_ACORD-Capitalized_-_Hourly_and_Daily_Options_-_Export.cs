@@ -36,7 +36,7 @@ namespace JalroVex
         /// </summary>
         protected override void Init()
         {
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
 
             m_Id = ""; m_IsValidId = false;
             m_CodeListRef = ""; m_IsValidCodeListRef = false;
@@ -223,7 +223,7 @@ namespace JalroVex
 
         protected override void Init()
         {
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
 
             m_ConversionRateRef = ""; m_IsValidConversionRateRef = false;
             // The mandatory Amt child is created up front, so a new object already has the
@@ -463,7 +463,7 @@ namespace JalroVex
 
         protected override void Init()
         {
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
 
             m_Id = ""; m_IsValidId = false;
             m_CodeListRef = ""; m_IsValidCodeListRef = false;
@@ -634,7 +634,7 @@ namespace JalroVex
 
         protected override void Init()
         {
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
 
             m_Id = ""; m_IsValidId = false;
             // An unset indicator reads as false. There is no separate flag telling "false" apart
@@ -760,7 +760,7 @@ namespace JalroVex
 
         protected override void Init()
         {
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
 
             m_Id = ""; m_IsValidId = false;
             m_CodeListRef = ""; m_IsValidCodeListRef = false;
@@ -935,7 +935,7 @@ namespace JalroVex
 
         protected override void Init()
         {
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
 
             m_ConversionRateRef = ""; m_IsValidConversionRateRef = false;
             m_Amt = new Amt("Amt");
@@ -1164,7 +1164,7 @@ namespace JalroVex
 
         protected override void Init()
         {
-            base.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
 
             m_ConversionRateRef = ""; m_IsValidConversionRateRef = false;
             // Created up front so the required NumUnits element is present. Its setter rejects

@@ -101,7 +101,7 @@ namespace JalroVex
 			// not as a concrete element class.
 			o.m_CurCd = null;
 			if(this.m_CurCd != null)
-				o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum) ((System.ICloneable) this.m_CurCd).Clone();
+				o.m_CurCd = (IOpenEnum) ((System.ICloneable) this.m_CurCd).Clone();
 		
 			// Items are appended to the copy's empty collections in source order, which keeps the
 			// element order on output.
@@ -226,13 +226,13 @@ namespace JalroVex
 			set {	if (value == null) m_TransactionEffectiveDt =null; else m_TransactionEffectiveDt=value; }
 		}
 
-		protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+		protected IOpenEnum m_CurCd;
 		/// <summary>
 		/// Abstract mandatory element: the concrete CurCd object is built through the class factory
 		/// when read, since the property type is only an interface.
 		/// </summary>
 		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMndAttribute("CurCd","",0, typeof(ClassFactory),"IOpenEnumCreateObject")]
-		public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd {
+		public IOpenEnum CurCd {
 			get { return m_CurCd; }
 			// Renames the assigned value's element to "CurCd" so it is written under this tag
 			// whatever name it had before. The null check after the throw guard only matters if

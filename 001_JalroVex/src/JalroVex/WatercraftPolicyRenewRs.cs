@@ -45,7 +45,7 @@ namespace JalroVex {
         protected override void Init() {
             // The registration indicator is reset to 0 on every Init, and both constructors run
             // Init.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // RqUID is mandatory but starts as an empty string, not null. It holds no usable
             // identifier until it is set.
             this.m_RqUID = "";

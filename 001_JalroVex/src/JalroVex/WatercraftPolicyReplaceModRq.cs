@@ -11,7 +11,7 @@ namespace JalroVex
         protected ItemIdInfo m_ItemIdInfo;
         protected TransactionRequestDt m_TransactionRequestDt;
         protected TransactionEffectiveDt m_TransactionEffectiveDt;
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+        protected IOpenEnum m_CurCd;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<CodeList> m_CodeList;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<ConversionRate> m_ConversionRate;
         protected RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
@@ -102,7 +102,7 @@ namespace JalroVex
                 o.m_TransactionEffectiveDt = (TransactionEffectiveDt)this.m_TransactionEffectiveDt.Clone();
             o.m_CurCd = null;
             if (this.m_CurCd != null)
-                o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)((System.ICloneable)this.m_CurCd).Clone();
+                o.m_CurCd = (IOpenEnum)((System.ICloneable)this.m_CurCd).Clone();
             foreach (CodeList item in this.m_CodeList)
             {
                 o.m_CodeList.Add((CodeList)item.Clone());
@@ -248,7 +248,7 @@ namespace JalroVex
         }
 		/// <summary>Mandatory Element WatercraftPolicyReplaceModRq::CurCd : Sequence Abstract Class  :  OpenEnum</summary>
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMnd("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.XMLElement, typeof(ClassFactory), "IOpenEnumCreateObject")]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+        public IOpenEnum CurCd
         {
             get
             {

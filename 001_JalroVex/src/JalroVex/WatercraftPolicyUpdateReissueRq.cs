@@ -25,7 +25,7 @@ namespace JalroVex
 			// Fresh state: optional single elements start null, and TransactionRequestDt,
 			// PersPolicy and WatercraftLineBusiness start as empty instances. CurCd starts null
 			// even though its setter rejects null.
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			this.m_RqUID = "";
 			this.m_ItemIdInfo = null;
 			this.m_TransactionRequestDt = new TransactionRequestDt("TransactionRequestDt");

@@ -3,7 +3,6 @@ namespace JalroVex
 	using System;
 
 	using LiquidTechnologies.Runtime.Net40;
-	using LiquidTechnologies.Runtime.Net40.Serialisation;
 	using LiquidTechnologies.Runtime.Net40.Conversions;
 
 

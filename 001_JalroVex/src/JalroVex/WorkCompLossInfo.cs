@@ -38,23 +38,23 @@ namespace JalroVex
 
         protected ItemIdInfo m_ItemIdInfo;
 
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_JurisdictionCd;
+        protected IOpenEnum m_JurisdictionCd;
 
         protected JurisdictionDesc m_JurisdictionDesc;
 
         protected WCClaimTypeCd m_WCClaimTypeCd;
 
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_LossConditionTypeCd;
+        protected IOpenEnum m_LossConditionTypeCd;
 
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_LossConditionRecoveryTypeCd;
+        protected IOpenEnum m_LossConditionRecoveryTypeCd;
 
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_LossConditionSettlementTypeCd;
+        protected IOpenEnum m_LossConditionSettlementTypeCd;
 
         protected SecondInjuryFundInd m_SecondInjuryFundInd;
 
         protected OtherInsuranceInd m_OtherInsuranceInd;
 
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_FraudulentClaimCd;
+        protected IOpenEnum m_FraudulentClaimCd;
 
         protected EmployeeInfo m_EmployeeInfo;
 
@@ -74,7 +74,7 @@ namespace JalroVex
         /// </summary>
         protected override void Init()
         {
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
             this.m_SecondInjuryFundRef = "";
@@ -123,7 +123,7 @@ namespace JalroVex
             {
                 // The open-enum values are cloned through the interface, so the copy keeps its own
                 // object, including the element name stamped on it.
-                inst.m_JurisdictionCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)this.m_JurisdictionCd.Clone();
+                inst.m_JurisdictionCd = (IOpenEnum)this.m_JurisdictionCd.Clone();
             }
             inst.m_JurisdictionDesc = null;
             if (this.m_JurisdictionDesc != null)
@@ -138,17 +138,17 @@ namespace JalroVex
             inst.m_LossConditionTypeCd = null;
             if (this.m_LossConditionTypeCd != null)
             {
-                inst.m_LossConditionTypeCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)this.m_LossConditionTypeCd.Clone();
+                inst.m_LossConditionTypeCd = (IOpenEnum)this.m_LossConditionTypeCd.Clone();
             }
             inst.m_LossConditionRecoveryTypeCd = null;
             if (this.m_LossConditionRecoveryTypeCd != null)
             {
-                inst.m_LossConditionRecoveryTypeCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)this.m_LossConditionRecoveryTypeCd.Clone();
+                inst.m_LossConditionRecoveryTypeCd = (IOpenEnum)this.m_LossConditionRecoveryTypeCd.Clone();
             }
             inst.m_LossConditionSettlementTypeCd = null;
             if (this.m_LossConditionSettlementTypeCd != null)
             {
-                inst.m_LossConditionSettlementTypeCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)this.m_LossConditionSettlementTypeCd.Clone();
+                inst.m_LossConditionSettlementTypeCd = (IOpenEnum)this.m_LossConditionSettlementTypeCd.Clone();
             }
             inst.m_SecondInjuryFundInd = null;
             if (this.m_SecondInjuryFundInd != null)
@@ -163,7 +163,7 @@ namespace JalroVex
             inst.m_FraudulentClaimCd = null;
             if (this.m_FraudulentClaimCd != null)
             {
-                inst.m_FraudulentClaimCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)this.m_FraudulentClaimCd.Clone();
+                inst.m_FraudulentClaimCd = (IOpenEnum)this.m_FraudulentClaimCd.Clone();
             }
             inst.m_EmployeeInfo = null;
             if (this.m_EmployeeInfo != null)
@@ -323,8 +323,8 @@ namespace JalroVex
 
         // Generated from: xsd:sequence.JurisdictionCd
         // Mapped from: xsd:sequence
-        [LiquidTechnologies.Runtime.Net40.XmlIgnore()]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum JurisdictionCd
+        [System.Xml.Serialization.XmlIgnore()]
+        public IOpenEnum JurisdictionCd
         {
             get
             {
@@ -387,8 +387,8 @@ namespace JalroVex
 
         // Generated from: xsd:sequence.LossConditionTypeCd
         // Mapped from: xsd:sequence
-        [LiquidTechnologies.Runtime.Net40.XmlIgnore()]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum LossConditionTypeCd
+        [System.Xml.Serialization.XmlIgnore()]
+        public IOpenEnum LossConditionTypeCd
         {
             get
             {
@@ -410,8 +410,8 @@ namespace JalroVex
 
         // Generated from: xsd:sequence.LossConditionRecoveryTypeCd
         // Mapped from: xsd:sequence
-        [LiquidTechnologies.Runtime.Net40.XmlIgnore()]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum LossConditionRecoveryTypeCd
+        [System.Xml.Serialization.XmlIgnore()]
+        public IOpenEnum LossConditionRecoveryTypeCd
         {
             get
             {
@@ -432,8 +432,8 @@ namespace JalroVex
         }
 
         // Generated from: xsd:sequence.LossConditionSettlementTypeCd
-        [LiquidTechnologies.Runtime.Net40.XmlIgnore()]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum LossConditionSettlementTypeCd
+        [System.Xml.Serialization.XmlIgnore()]
+        public IOpenEnum LossConditionSettlementTypeCd
         {
             get
             {
@@ -495,8 +495,8 @@ namespace JalroVex
 
         // Generated from: xsd:sequence.FraudulentClaimCd
         // Mapped from: xsd:sequence
-        [LiquidTechnologies.Runtime.Net40.XmlIgnore()]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum FraudulentClaimCd
+        [System.Xml.Serialization.XmlIgnore()]
+        public IOpenEnum FraudulentClaimCd
         {
             get
             {

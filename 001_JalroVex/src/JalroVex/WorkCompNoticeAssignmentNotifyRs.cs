@@ -116,7 +116,7 @@ namespace JalroVex
 
 		{
 
-			Registration.iRegistrationIndicator = XmlRegistration.NotRegistered;
+			Registration.iRegistrationIndicator = 0;
 
 
 
@@ -455,7 +455,7 @@ namespace JalroVex
 				// stored as "a b", and that collapsed form is what gets validated.
 				value = WhitespaceUtils.Collapse(value);
 
-				CheckElementRestriction(ElementIndex.WorkCompNoticeAssignmentNotifyRs_RqUID, value);
+				CheckElementRestriction(0, value);
 
 				m_RqUID = value;
 

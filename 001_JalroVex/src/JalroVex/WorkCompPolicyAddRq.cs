@@ -16,7 +16,7 @@ namespace JalroVex
         protected JalroVex.ItemIdInfo m_ItemIdInfo;
         protected JalroVex.TransactionRequestDt m_TransactionRequestDt;
         protected JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+        protected IOpenEnum m_CurCd;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.CodeList> m_CodeList;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
         protected JalroVex.RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
@@ -268,8 +268,8 @@ namespace JalroVex
         /// <summary>
         /// Element reference: CurCd
         /// </summary>
-        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMndAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.ELEMENT, typeof(LiquidTechnologies.Runtime.Net40.ClassFactory), "IOpenEnumCreateObject")]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd 
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMndAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.ELEMENT, typeof(ClassFactory), "IOpenEnumCreateObject")]
+        public IOpenEnum CurCd 
         {
             get {
                 return m_CurCd;

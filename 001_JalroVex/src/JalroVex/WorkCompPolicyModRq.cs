@@ -51,7 +51,7 @@ namespace JalroVex {
             // Collections take a name, a namespace, a minimum count and a maximum count, where -1
             // means no upper limit. ModInfo and InsuredOrPrincipal start with a minimum of 1, so
             // at least one entry is expected. The others may be empty.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_RqUID = "";
             this.m_ItemIdInfo = null;
             // TransactionRequestDt, CommlPolicy and WorkCompLineBusiness are mandatory and their

@@ -14,7 +14,7 @@ namespace JalroVex
         protected  ItemIdInfo m_ItemIdInfo;
         protected  TransactionResponseDt m_TransactionResponseDt;
         protected  TransactionEffectiveDt m_TransactionEffectiveDt;
-        protected  LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+        protected  IOpenEnum m_CurCd;
         protected  LiquidTechnologies.Runtime.Net40.XmlObjectCollection<CodeList> m_CodeList;
         protected  LiquidTechnologies.Runtime.Net40.XmlObjectCollection<ConversionRate> m_ConversionRate;
         protected  MsgStatus m_MsgStatus;
@@ -84,7 +84,7 @@ namespace JalroVex
              // back to IOpenEnum, not to a concrete class.
              o.m_CurCd = null;
             if(m_CurCd != null)
-                o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)m_CurCd.Clone();
+                o.m_CurCd = (IOpenEnum)m_CurCd.Clone();
             foreach(CodeList objx in m_CodeList)	/* Object x RealType is CodeList */
     				o.m_CodeList.Add((CodeList)objx.Clone());
             foreach(ConversionRate objx in m_ConversionRate)	/* Object x RealType is ConversionRate */
@@ -211,7 +211,7 @@ namespace JalroVex
         /// because the member type is an interface.
         /// </summary>
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.RefElement, typeof(ClassFactory), "IOpenEnumCreateObject")]
-        public  LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+        public  IOpenEnum CurCd
         {
              get
              {

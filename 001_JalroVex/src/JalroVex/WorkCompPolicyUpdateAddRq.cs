@@ -23,7 +23,7 @@ public class @WorkCompPolicyUpdateAddRq : XmlCommonBase
 	{
 	// Resets the registration indicator so that every constructor, and every clone, starts from
 	// the same registration state.
-	this.Registration.iRegistrationIndicator = 0;
+	Registration.iRegistrationIndicator = 0;
 	// RqUID starts as an empty string rather than null, so its getter never returns null on a
 	// fresh object.
 	m_RqUID = "";
@@ -762,7 +762,7 @@ public class @WorkCompPolicyUpdateAddRq : XmlCommonBase
 	protected JalroVex.ItemIdInfo m_ItemIdInfo;
 	protected JalroVex.TransactionRequestDt m_TransactionRequestDt;
 	protected JalroVex.TransactionEffectiveDt m_TransactionEffectiveDt;
-	protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+	protected IOpenEnum m_CurCd;
 	protected XmlObjectCollection<JalroVex.CodeList> m_CodeList;
 	protected XmlObjectCollection<JalroVex.ConversionRate> m_ConversionRate;
 	protected JalroVex.RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;

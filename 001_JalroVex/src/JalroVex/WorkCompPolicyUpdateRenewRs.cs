@@ -1,7 +1,6 @@
 namespace JalroVex
 {
 	using LiquidTechnologies.Runtime.Net40;
-	using LiquidTechnologies.Runtime.Net40.Serialisation;
 	using LiquidTechnologies.Runtime.Net40.Conversions;
 
 

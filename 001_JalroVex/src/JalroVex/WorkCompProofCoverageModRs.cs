@@ -91,7 +91,7 @@ namespace JalroVex {
 		/// fresh empty elements and optional ones start as null.
 		/// </summary>
 		protected override void Init() {
-			this.Registration.iRegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// RqUID starts as an empty string, not null, so reading it before it is set never
 			// returns null.
 			m_RqUID = ""; 

@@ -1,5 +1,4 @@
 using LiquidTechnologies.Runtime.Net40;
-using ValidationEventHandler = LiquidTechnologies.Runtime.Net40.ValidationEventHandler;
 
 namespace JalroVex
 {

@@ -92,7 +92,7 @@ namespace JalroVex
         protected override void Init()
         {
             // Resets the registration indicator kept by the base class to 0 for a fresh object.
-            this.Registration.iRegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             this.m_RqUID = "";
             this.m_ItemIdInfo = null;
             this.m_TransactionRequestDt = new TransactionRequestDt("TransactionRequestDt");
@@ -157,7 +157,7 @@ namespace JalroVex
             o.m_CurCd = null;
             if (this.m_CurCd != null)
             {
-                o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)this.m_CurCd.Clone();
+                o.m_CurCd = (IOpenEnum)this.m_CurCd.Clone();
             }
             // Items are added in source order. This keeps the sequence of repeated elements the
             // same in the copy.
@@ -342,7 +342,7 @@ namespace JalroVex
             }
         }
         [ElementInfoSeqAbsClsMnd("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.None, typeof(JalroVex.ClassFactory), "IOpenEnumCreateObject")]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+        public IOpenEnum CurCd
         {
             get
             {

@@ -19,12 +19,12 @@ namespace JalroVex
         protected string m_LocationRef;
         protected bool m_IsValidSubLocationRef;
         protected string m_SubLocationRef;
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_RatingClassificationCd;
+        protected IOpenEnum m_RatingClassificationCd;
         protected RatingClassificationDesc m_RatingClassificationDesc;
         protected NumEmployees m_NumEmployees;
         protected PremiumBasisCd m_PremiumBasisCd;
         protected Exposure m_Exposure;
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_RatingClassificationDescCd;
+        protected IOpenEnum m_RatingClassificationDescCd;
 
         /// <summary>
         /// Constructor for WorkCompScheduleRateClass
@@ -83,7 +83,7 @@ namespace JalroVex
             o.m_RatingClassificationCd = null;
             if (m_RatingClassificationCd != null)
             {
-                o.m_RatingClassificationCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)m_RatingClassificationCd.Clone();
+                o.m_RatingClassificationCd = (IOpenEnum)m_RatingClassificationCd.Clone();
             }
             o.m_RatingClassificationDesc = null;
             if (m_RatingClassificationDesc != null)
@@ -108,7 +108,7 @@ namespace JalroVex
             o.m_RatingClassificationDescCd = null;
             if (m_RatingClassificationDescCd != null)
             {
-                o.m_RatingClassificationDescCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)m_RatingClassificationDescCd.Clone();
+                o.m_RatingClassificationDescCd = (IOpenEnum)m_RatingClassificationDescCd.Clone();
             }
             return o;
         }
@@ -276,7 +276,7 @@ namespace JalroVex
         /// <para>Element property</para>
         /// </summary>
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("RatingClassificationCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Standalone, typeof(ClassFactory), "IOpenEnumCreateObject")]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum RatingClassificationCd
+        public IOpenEnum RatingClassificationCd
         {
             get
             {
@@ -402,7 +402,7 @@ namespace JalroVex
         /// <para>Element property</para>
         /// </summary>
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsOptAttribute("RatingClassificationDescCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Standalone, typeof(ClassFactory), "IOpenEnumCreateObject")]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum RatingClassificationDescCd
+        public IOpenEnum RatingClassificationDescCd
         {
             get
             {

@@ -21,7 +21,7 @@ namespace JalroVex
         /// Held through the open-enum interface, so any IOpenEnum implementation can be assigned.
         /// The setter renames it to the element name CurCd.
         /// </summary>
-        protected LiquidTechnologies.Runtime.Net40.IOpenEnum m_CurCd;
+        protected IOpenEnum m_CurCd;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<CodeList> m_CodeList;
         protected LiquidTechnologies.Runtime.Net40.XmlObjectCollection<ConversionRate> m_ConversionRate;
         protected RENTADEXEditVersionApplied m_RENTADEXEditVersionApplied;
@@ -121,7 +121,7 @@ namespace JalroVex
             o.m_CurCd = null;
             if (m_CurCd != null)
             {
-                o.m_CurCd = (LiquidTechnologies.Runtime.Net40.IOpenEnum)m_CurCd.Clone();
+                o.m_CurCd = (IOpenEnum)m_CurCd.Clone();
             }
             // The collections created by Init start empty, so each source item is cloned and
             // appended and no entry is shared with the original.
@@ -294,7 +294,7 @@ namespace JalroVex
         /// <para>Element property</para>
         /// </summary>
         [LiquidTechnologies.Runtime.Net40.ElementInfoSeqAbsClsMndAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Standalone, typeof(ClassFactory), "IOpenEnumCreateObject")]
-        public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+        public IOpenEnum CurCd
         {
             get
             {

@@ -899,7 +899,7 @@ namespace JalroVex
 			
 			o.m_RENTADEXEditVersionApplied = null;
 			if (m_RENTADEXEditVersionApplied != null)
-			{ o.m_RENTADEXEditVersionApplied = (RENTADEXEditVersionApplied)((XmlCommonBase)m_RENTADEXEditVersionApplied).Clone(); }
+			{ o.m_RENTADEXEditVersionApplied = (RENTADEXEditVersionApplied)((XmlObjectBase)m_RENTADEXEditVersionApplied).Clone(); }
 			
 			o.m_BroadLOBCd = null;
 			if (m_BroadLOBCd != null)

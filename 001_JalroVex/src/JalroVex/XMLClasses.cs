@@ -155,7 +155,7 @@ public class DirectorsAndOfficersPolicyQuoteInqRq : XmlCommonBase
 				// stored value both see the collapsed form. For example, "  a   b " is checked and
 				// stored as "a b".
 				value = WhitespaceUtils.Collapse(value);
-            	CheckElementRestriction((int)Restrictions.DirectorsAndOfficersPolicyQuoteInqRqRqUID, value);
+            	CheckElementRestriction(0, value);
 				                
 				m_RqUID = value;
 			}

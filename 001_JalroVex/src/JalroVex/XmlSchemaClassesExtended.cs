@@ -362,7 +362,7 @@ public class HomePolicyReplaceAddRs : XmlCommonBase
    /// </summary>
    protected override void Init()
    {
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       // The id starts as an empty string instead of null, and this initial value bypasses the
       // collapse and restriction check in the setter.
       this.m_RqUID = @"";
@@ -801,7 +801,7 @@ public class HomePolicyFullImageUpdateReinstateRs : XmlCommonBase
    /// </summary>
    protected override void Init()
    {
-      this.Registration.iRegistrationIndicator = 0;
+      Registration.iRegistrationIndicator = 0;
       this.m_RqUID = @"";
       this.m_ItemIdInfo = null;
       this.m_TransactionResponseDt = new TransactionResponseDt(@"TransactionResponseDt");

@@ -286,7 +286,7 @@ namespace JalroVex {
 			{
 				// IOpenEnum is only an interface, so the value is cloned through ICloneable and
 				// cast back. A CurCd object that does not implement ICloneable would throw here.
-				o.m_CurCd						= (LiquidTechnologies.Runtime.Net40.IOpenEnum)((ICloneable)m_CurCd).Clone();
+				o.m_CurCd						= (IOpenEnum)((ICloneable)m_CurCd).Clone();
 			}
 			foreach( CodeList it in m_CodeList )
 			{
@@ -453,7 +453,7 @@ namespace JalroVex {
 		/// ClassFactory when reading, not fixed by this property's type.
 		/// </summary>
 		[ElementInfoSeqAbsClsMnd( "CurCd", "",XmlElementType.NotSet, typeof(ClassFactory), "IOpenEnumCreateObject" )]
-		public LiquidTechnologies.Runtime.Net40.IOpenEnum CurCd
+		public IOpenEnum CurCd
 		{
 			get { 
 				return m_CurCd; 

@@ -1,0 +1,40 @@
+namespace JalroVex
+{
+	using LiquidTechnologies.Runtime.Net40;
+	using LiquidTechnologies.Runtime.Net40.Conversions;
+
+	/// <summary>
+	/// The AddlInterestCoverage element: no child of it is used by the library, so it holds none.
+	/// </summary>
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AddlInterestCoverage", "", true, false, ConversionType.None, null, false)]
+	public class AddlInterestCoverage : XmlCommonBase
+	{
+		public AddlInterestCoverage()
+		{
+			_elementName = "AddlInterestCoverage";
+			Init();
+		}
+
+		public AddlInterestCoverage(string elementName)
+		{
+			_elementName = elementName;
+			Init();
+		}
+
+		protected override void Init()
+		{
+			Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			return new AddlInterestCoverage(_elementName);
+		}
+
+		protected override string TargetNamespace { get { return ""; } }
+
+		public override string Namespace { get { return ""; } }
+
+		public override XmlObjectBase GetBase() { return this; }
+	}
+}

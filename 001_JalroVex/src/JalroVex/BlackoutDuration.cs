@@ -1,0 +1,40 @@
+namespace JalroVex
+{
+	using LiquidTechnologies.Runtime.Net40;
+	using LiquidTechnologies.Runtime.Net40.Conversions;
+
+	/// <summary>
+	/// The BlackoutDuration element: no child of it is used by the library, so it holds none.
+	/// </summary>
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BlackoutDuration", "", true, false, ConversionType.None, null, false)]
+	public class BlackoutDuration : XmlCommonBase
+	{
+		public BlackoutDuration()
+		{
+			_elementName = "BlackoutDuration";
+			Init();
+		}
+
+		public BlackoutDuration(string elementName)
+		{
+			_elementName = elementName;
+			Init();
+		}
+
+		protected override void Init()
+		{
+			Registration.iRegistrationIndicator = 0;
+		}
+
+		public override object Clone()
+		{
+			return new BlackoutDuration(_elementName);
+		}
+
+		protected override string TargetNamespace { get { return ""; } }
+
+		public override string Namespace { get { return ""; } }
+
+		public override XmlObjectBase GetBase() { return this; }
+	}
+}

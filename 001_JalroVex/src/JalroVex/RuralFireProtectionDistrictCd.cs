@@ -1,0 +1,115 @@
+namespace JalroVex
+{
+	using LiquidTechnologies.Runtime.Net40;
+	using LiquidTechnologies.Runtime.Net40.Conversions;
+
+	/// <summary>
+	/// The RuralFireProtectionDistrictCd element: an open code value with optional id and CodeListRef attributes.
+	/// </summary>
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.Simple, "RuralFireProtectionDistrictCd", "", true, true, ConversionType.String, null, false)]
+	public class RuralFireProtectionDistrictCd : XmlCommonBase, IOpenEnum
+	{
+		protected bool m_IsValidId;
+		protected string m_Id;
+		protected bool m_IsValidCodeListRef;
+		protected string m_CodeListRef;
+		protected string _primitiveValue;
+
+		public RuralFireProtectionDistrictCd()
+		{
+			_elementName = "RuralFireProtectionDistrictCd";
+			Init();
+		}
+
+		public RuralFireProtectionDistrictCd(string elementName)
+		{
+			_elementName = elementName;
+			Init();
+		}
+
+		protected override void Init()
+		{
+			Registration.iRegistrationIndicator = 0;
+			m_Id = "";
+			m_IsValidId = false;
+			m_CodeListRef = "";
+			m_IsValidCodeListRef = false;
+			_primitiveValue = "";
+		}
+
+		public override object Clone()
+		{
+			RuralFireProtectionDistrictCd o = new RuralFireProtectionDistrictCd(_elementName);
+			o.m_Id = m_Id;
+			o.m_IsValidId = m_IsValidId;
+			o.m_CodeListRef = m_CodeListRef;
+			o.m_IsValidCodeListRef = m_IsValidCodeListRef;
+			o._primitiveValue = _primitiveValue;
+			return o;
+		}
+
+		protected override string TargetNamespace { get { return ""; } }
+
+		[AttributeInfoPrimitive("id", "", "IsValidId", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		public string Id
+		{
+			get
+			{
+				if (m_IsValidId == false)
+				{
+					throw new LtInvalidStateException("The Property id is not valid. Set idValid = true");
+				}
+				return m_Id;
+			}
+			set
+			{
+				CheckAttributeRestriction(0, value);
+				value = WhitespaceUtils.Collapse(value);
+				m_IsValidId = true;
+				m_Id = value;
+			}
+		}
+
+		public bool IsValidId
+		{
+			get { return m_IsValidId; }
+			set { if (value != m_IsValidId) { Id = ""; m_IsValidId = value; } }
+		}
+
+		[AttributeInfoPrimitive("CodeListRef", "", "IsValidCodeListRef", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		public string CodeListRef
+		{
+			get
+			{
+				if (m_IsValidCodeListRef == false)
+				{
+					throw new LtInvalidStateException("The Property CodeListRef is not valid. Set CodeListRefValid = true");
+				}
+				return m_CodeListRef;
+			}
+			set
+			{
+				CheckAttributeRestriction(1, value);
+				value = WhitespaceUtils.Collapse(value);
+				m_IsValidCodeListRef = true;
+				m_CodeListRef = value;
+			}
+		}
+
+		public bool IsValidCodeListRef
+		{
+			get { return m_IsValidCodeListRef; }
+			set { if (value != m_IsValidCodeListRef) { CodeListRef = ""; m_IsValidCodeListRef = value; } }
+		}
+
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set { _primitiveValue = WhitespaceUtils.Collapse(value); }
+		}
+
+		public override string Namespace { get { return ""; } }
+
+		public override XmlObjectBase GetBase() { return this; }
+	}
+}
