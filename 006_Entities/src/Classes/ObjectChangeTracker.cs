@@ -19,6 +19,7 @@ namespace Entities
     {
         private ObjectState _objectState = ObjectState.Added;
         private bool _changeTrackingEnabled;
+        private bool _isDeserializing;
         private OriginalValuesDictionary _originalValues;
         private ObjectsAddedToCollectionProperties _objectsAddedToCollections = new ObjectsAddedToCollectionProperties();
         private ObjectsRemovedFromCollectionProperties _objectsRemovedFromCollections = new ObjectsRemovedFromCollectionProperties();
@@ -39,12 +40,24 @@ namespace Entities
             get { return _objectState; }
             set
             {
-                if (_changeTrackingEnabled || value == ObjectState.Added)
+                if (_isDeserializing || _changeTrackingEnabled || value == ObjectState.Added)
                 {
                     OnObjectStateChanging(value);
                     _objectState = value;
                 }
             }
+        }
+
+        [OnDeserializing]
+        public void OnDeserializingMethod(StreamingContext context)
+        {
+            _isDeserializing = true;
+        }
+
+        [OnDeserialized]
+        public void OnDeserializedMethod(StreamingContext context)
+        {
+            _isDeserializing = false;
         }
 
         public bool ChangeTrackingEnabled
