@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using VELLENOGlyphs;
 using DevExpress.Utils;
+using CustomControls.Constants;
 
 namespace CustomControls
 {

@@ -15,12 +15,6 @@ namespace CustomControls
 {
     public static class CustomControlMethods
     {
-        [DllImport("user32.dll", CharSet = CharSet.Auto, ExactSpelling = true)]
-        private static extern IntPtr GetForegroundWindow();
-
-        [DllImport("user32.dll", CharSet = CharSet.Auto, SetLastError = true)]
-        private static extern int GetWindowThreadProcessId(IntPtr handle, out int processId);
-
         /// <summary>
         /// Dispose of all controls in a collection.
         /// </summary>
@@ -171,7 +165,7 @@ namespace CustomControls
         /// </summary>
         /// <param name="ctrl">The control to check.</param>
         /// <returns>True if the control is being hosted on user control or false otherwise.</returns>
-        public static bool IsDesignerHosted(Control ctrl)
+        public static bool IsDesignerHosted(this Control ctrl)
         {
             // LicenseManager reports design time only while the designer constructs the control,
             // so the Site chain is also walked for controls that are already sited.
@@ -293,26 +287,29 @@ namespace CustomControls
         }
 
         /// <summary>
+        /// Draws a grid cell the plain way, its text on the window colour, with a line around it.
+        /// </summary>
+        /// <param name="grid">The grid control drawing the cell.</param>
+        /// <param name="view">The view the cell belongs to.</param>
+        /// <param name="e">The event arguments of the cell being drawn.</param>
+        public static void DoDefaultDrawCell(this BaseGridControl grid, DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView view, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
+        {
+            e.Graphics.FillRectangle(System.Drawing.SystemBrushes.Window, e.Bounds);
+            TextRenderer.DrawText(e.Graphics, e.DisplayText, grid.Font, e.Bounds, System.Drawing.SystemColors.WindowText, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            e.Graphics.DrawRectangle(System.Drawing.SystemPens.ControlDark, e.Bounds.X, e.Bounds.Y, e.Bounds.Width - 1, e.Bounds.Height - 1);
+        }
+
+        /// <summary>
         /// Helper to determine if the UI is active. Useful for background tasks.
         /// </summary>
         /// <returns>True if the user interface is active.</returns>
         public static bool ApplicationIsActivated()
         {
-            // Returns zero when no window has focus, for example while focus is switching or the
+            // Form.ActiveForm is the window of this process that has the focus, so any window of
+            // this process counts, including dialogs and other forms. It is null when no window of
+            // this process has focus, for example while another program is active or the
             // workstation is locked.
-            IntPtr activatedHandle = GetForegroundWindow();
-            if (activatedHandle == IntPtr.Zero)
-            {
-                return false;
-            }
-
-            int procId = Process.GetCurrentProcess().Id;
-            int activeProcId;
-            // This compares process ids rather than window handles, so any window of this process
-            // counts, including dialogs and other forms.
-            GetWindowThreadProcessId(activatedHandle, out activeProcId);
-
-            return activeProcId == procId;
+            return Form.ActiveForm != null;
         }
     }
 }

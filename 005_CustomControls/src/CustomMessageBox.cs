@@ -231,13 +231,19 @@ namespace CustomControls
             var length = obj.MessageBoxMessage.Length / lines;
             int n = length - 1;
             // Each line is broken at the last space before the target length, counting back from
-            // that position.
+            // that position, or at the target length when the line holds no space.
             while (message.Length > length)
             {
                 if (message[n] == ' ')
                 {
                     _msgBox._lblMessage.Text += message.Substring(0, n) + Environment.NewLine;
                     message = message.Remove(0, n).Trim();
+                    n = length - 1;
+                }
+                else if (n == 0)
+                {
+                    _msgBox._lblMessage.Text += message.Substring(0, length) + Environment.NewLine;
+                    message = message.Remove(0, length);
                     n = length - 1;
                 }
                 else n--;

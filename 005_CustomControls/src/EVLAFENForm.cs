@@ -3,6 +3,7 @@ using DevExpress.XtraEditors;
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Common;
 
@@ -215,6 +216,9 @@ namespace CustomControls
             // EVLAFEN.
             if (!CustomControlMethods.IsDesignerHosted(this))
             {
+                // A window that names no EVLAFEN is listed on the main form's own; dialogs are not.
+                if (EVLAFEN == null && !Modal)
+                    EVLAFEN = Constants.Constants.MainForm?.Controls.OfType<FormManagerControl>().FirstOrDefault();
                 ThrowBeforeAddToEVLAFENEvent();
                 if (EVLAFEN != null)
                 {

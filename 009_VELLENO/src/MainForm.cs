@@ -32,6 +32,8 @@ namespace VELLENO
             _statusStrip.Items.AddRange(new ToolStripItem[] { _userLabel, _clientsLabel });
 
             MainMenuStrip = _menuStrip;
+            // The list of open windows; forms find it among the main form's own controls.
+            Controls.Add(new CustomControls.FormManagerControl { Dock = DockStyle.Left, Width = 220 });
             Controls.Add(_statusStrip);
             Controls.Add(_menuStrip);
             BuildMenu();

@@ -22,7 +22,7 @@ namespace VELLENOHtml.Controls
 
         public static String MergeHTML(String rtfTag, String devExpressHTML, String displayHTML) 
         {
-            return displayHTML.Replace(".rtfimport{}", ExtractFromTag(devExpressHTML, "style") + "/n.rtfimport{}").Replace(rtfTag, ExtractFromTag(devExpressHTML, "body"));
+            return displayHTML.Replace(".rtfimport{}", ExtractFromTag(devExpressHTML, "style") + "\n.rtfimport{}").Replace(rtfTag, ExtractFromTag(devExpressHTML, "body"));
         }
 
         public static String ExtractFromTag(String html, String tag)
@@ -30,7 +30,7 @@ namespace VELLENOHtml.Controls
             //We are adding rtf back into it saved html, so we need to pull its head styles & body styles and add it to the saved html.
             Int32 start = html.IndexOf("<" + tag);
             Int32 end = html.IndexOf("</" + tag);
-            if (start > 0)
+            if (start >= 0)
             {
                 while (start < html.Length && html[start] != '>') start++; //Could be <body stuff > so we need to find the end for the beginning.
                 if (start != html.Length)

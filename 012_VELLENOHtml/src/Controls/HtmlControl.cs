@@ -87,9 +87,11 @@ namespace VELLENOHtml.Controls
         private void ThreadSafeDisplay()
         {
             DocumentText = _processedText;
-            while (Document == null || Document.Body == null)
+            // Wait for control to be loaded, at most two seconds: a browser without an engine (as
+            // under Mono) never loads a document.
+            var waitUntil = DateTime.Now.AddSeconds(2);
+            while ((Document == null || Document.Body == null) && DateTime.Now < waitUntil)
             {
-                // Wait for control to be loaded.
                 Application.DoEvents();
             }
         }

@@ -89,6 +89,7 @@ namespace VELLENOHtml.Controls
         public String ProcessText()
         {
             _missingFields.Clear();
+            _processedTextBuilder.Clear();
             _processedHtmlText = ProcessText(_processedTextBuilder, _originalText, _record);
             if (FieldsMissing != null)
             {
@@ -221,12 +222,13 @@ namespace VELLENOHtml.Controls
         /// <returns>Retrieves the value from the properity value, if the object is valid.  Otherwise, the htmlField is returned. </returns>
         private String ProcessField(String htmlField, Object parentObject)
         {
-            if (GetValueFromSource(parentObject, htmlField) == null)
+            Object value = GetValueFromSource(parentObject, htmlField);
+            if (value == null)
             {
                 return "&nbsp;";
             }
 
-            return GetValueFromSource(parentObject, htmlField).ToString();
+            return value.ToString();
         }
 
         /// <summary>
