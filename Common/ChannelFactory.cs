@@ -14,14 +14,14 @@ namespace Common
 
         /// <summary>
         /// The channel Proxies.ProxyManager keeps for the named service ("ThinDataService",
-        /// "ThickDataService", "ReportingService", "MessageService").
+        /// "ThickDataService", "ReportingService", "MessageService"), for late-bound calls (ServiceInstance).
         /// </summary>
         public static object CreateServiceInstance(string serviceName)
         {
             Type proxyManager = Type.GetType("Proxies.ProxyManager, Proxies", true);
             PropertyInfo property = proxyManager.GetProperty(serviceName + "Proxy", BindingFlags.Public | BindingFlags.Static);
             if (property == null) throw new ArgumentException(String.Format("No service named {0}", serviceName), "serviceName");
-            return property.GetValue(null);
+            return new ServiceInstance(property.PropertyType, property.GetValue(null));
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -25,6 +26,15 @@ namespace Common
         {
             var serializer = new XmlSerializer(typeof(T));
             using (var reader = new StringReader(xml)) return (T)serializer.Deserialize(reader);
+        }
+
+        /// <summary>
+        /// The number a text message goes to, as the Data24-7 texting service takes it: the phone
+        /// number's digits alone (the carrier lookup of that service can't be had here).
+        /// </summary>
+        public static string Data247(string phoneNumber)
+        {
+            return new string((phoneNumber ?? String.Empty).Where(Char.IsDigit).ToArray());
         }
 
         public static byte[] SerializeObjectToByteArray(object value)

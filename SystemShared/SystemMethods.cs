@@ -2,7 +2,7 @@ using System.IO;
 
 namespace SystemShared
 {
-    public static class SystemMethods
+    public static partial class SystemMethods
     {
         #region METHODS
 

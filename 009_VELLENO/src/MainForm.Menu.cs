@@ -8,6 +8,7 @@ namespace VELLENO
         private void BuildMenu()
         {
             AddMenuItem("File", "Exit", Close);
+            AddMenuItem("Policies", "Carrier inquiry", () => new TS.CarrierInquiryForm().Show());
         }
     }
 }

@@ -116,7 +116,7 @@ namespace TS
         private void PrepTrans(string command)
         {
             //Build policy top level
-            Entities.PolicyTerm term = _policy.PolicyTerms.ToArray()[0];
+            Entities.PolicyTerm term = Proxies.ProxyManager.ThinDataServiceProxy.GetLatestPolicyTerm(_policy.UID);
             WT_USView.DateTime temp = new WT_USView.DateTime();
             WT_USView.DateTime evalExp = new WT_USView.DateTime();
 

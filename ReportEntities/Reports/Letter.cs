@@ -9,6 +9,9 @@ namespace ReportEntities.Reports
         #region Primitive Properties
 
         [DataMember]
+        public Guid UID { get; set; }
+
+        [DataMember]
         public string DatasetCode { get; set; }
 
         #endregion

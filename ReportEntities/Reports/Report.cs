@@ -10,6 +10,9 @@ namespace ReportEntities.Reports
         #region Primitive Properties
 
         [DataMember]
+        public Guid UID { get; set; }
+
+        [DataMember]
         public string DisplayName { get; set; }
 
         [DataMember]
@@ -34,16 +37,16 @@ namespace ReportEntities.Reports
         public string SqlQueryText { get; set; }
 
         /// <summary>
+        /// The section the report's grid shows by default.
+        /// </summary>
+        [DataMember]
+        public string DefaultDisplay { get; set; }
+
+        /// <summary>
         /// The report's parameter list (a List of ParameterItem) in binary form.
         /// </summary>
         [DataMember]
         public byte[] Parameters { get; set; }
-
-        /// <summary>
-        /// The saved filter values (a List of ParameterItem) in binary form.
-        /// </summary>
-        [DataMember]
-        public byte[] FilterRoot { get; set; }
 
         #endregion
 

@@ -9,6 +9,15 @@ namespace ReportEntities.Reports
         #region Primitive Properties
 
         [DataMember]
+        public Guid UID { get; set; }
+
+        [DataMember]
+        public string DisplayName { get; set; }
+
+        [DataMember]
+        public string ReportClass { get; set; }
+
+        [DataMember]
         public string DatasetCode { get; set; }
 
         #endregion

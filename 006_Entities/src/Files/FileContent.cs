@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 namespace Entities
 {
     /// <summary>
-    /// The stored document of a file header.
+    /// The stored document of a file header (same UID as its header).
     /// </summary>
     [DataContract(IsReference = true)]
     public class FileContent
@@ -12,7 +12,13 @@ namespace Entities
         #region Primitive Properties
 
         [DataMember]
+        public Guid UID { get; set; }
+
+        [DataMember]
         public string FileType { get; set; }
+
+        [DataMember]
+        public byte[] Data { get; set; }
 
         #endregion
 

@@ -17,6 +17,13 @@ namespace Entities
         [DataMember]
         public string FolderType { get; set; }
 
+        /// <summary>
+        /// The kind of record the folder is for ("C" customer, "U" user); null for the folders
+        /// every kind has (batch, trash, letters).
+        /// </summary>
+        [DataMember]
+        public string EntityType { get; set; }
+
         #endregion
     }
 }

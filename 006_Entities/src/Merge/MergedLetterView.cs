@@ -12,6 +12,18 @@ namespace Entities.Merge
         public Guid UID { get; set; }
 
         [DataMember]
+        public Guid? EntityUID { get; set; }
+
+        [DataMember]
+        public string DisplayName { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public DateTime DateRan { get; set; }
+
+        [DataMember]
         public bool Locked { get; set; }
 
         #endregion

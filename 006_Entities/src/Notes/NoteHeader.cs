@@ -16,6 +16,9 @@ namespace Entities
         public Guid UID { get; set; }
 
         [DataMember]
+        public DateTime EntryDate { get; set; }
+
+        [DataMember]
         public Guid? CategoryUID { get; set; }
 
         [DataMember]

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress (DevExpress.Xpf WPF printing): WPF does not run here, so these are plain
 // WinForms stand-ins - a window (DXWindow), a printable link to a rich edit document, a preview model
-// holding the link, and the ribbon preview window showing the linked document's text.
+// holding the link (its export writes a PDF), and the ribbon preview window showing the linked
+// document's text with an export button.
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraRichEdit;
@@ -45,6 +46,21 @@ namespace DevExpress.Xpf.Printing
 
         public LegacyPrintableComponentLink Link { get; private set; }
 
+        /// <summary>The title of the preview window.</summary>
+        public string DocumentName { get; set; }
+
+        /// <summary>The preview's export: writes the linked document to a PDF file the user picks.</summary>
+        public virtual void Export()
+        {
+            using (var dialog = new SaveFileDialog { Filter = "PDF (*.pdf)|*.pdf" })
+            {
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    Link.Component.Owner.ExportToPdf(dialog.FileName);
+                }
+            }
+        }
+
         public virtual void Dispose()
         {
         }
@@ -61,6 +77,9 @@ namespace DevExpress.Xpf.Printing
             Width = 850;
             Height = 1000;
             Controls.Add(_view);
+            var strip = new ToolStrip { Dock = DockStyle.Top };
+            strip.Items.Add("Export to PDF", null, (s, e) => _model?.Export());
+            Controls.Add(strip);
         }
 
         public LinkPreviewModel Model
@@ -78,6 +97,7 @@ namespace DevExpress.Xpf.Printing
                             _model.Link.CreateDocument(false);
                         }
                         _view.RtfText = _model.Link.DocumentRtf;
+                        Text = _model.DocumentName ?? Text;
                     }
                 };
             }

@@ -71,8 +71,9 @@ namespace DevExpress.XtraBars
                 var dropDownItem = t as ToolStripDropDownItem;
                 if (dropDownItem != null && Item.HasDropDown)
                 {
-                    // The drop-down belongs to a PopupMenu or sub-item and outlives this item.
-                    dropDownItem.DropDown = null;
+                    // The drop-down belongs to a PopupMenu or sub-item and outlives this item. An empty
+                    // one is put in its place (Mono's setter throws on null) and goes with the item.
+                    dropDownItem.DropDown = new ToolStripDropDownMenu();
                 }
                 t.Dispose();
             }

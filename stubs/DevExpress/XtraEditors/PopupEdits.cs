@@ -474,6 +474,20 @@ namespace DevExpress.XtraEditors
     [ToolboxItem(true)]
     public class CheckedComboBoxEdit : PopupBaseEdit
     {
+        private bool _settingItems;
+
+        public CheckedComboBoxEdit()
+        {
+            // Checking an item in code changes the editor's value and text, as a check in the list does.
+            Properties.Items.ItemCheckStateChanged += (s, e) =>
+            {
+                if (!_settingItems)
+                {
+                    UpdateFromItems();
+                }
+            };
+        }
+
         public override string EditorTypeName
         {
             get { return "CheckedComboBoxEdit"; }
@@ -490,9 +504,17 @@ namespace DevExpress.XtraEditors
         {
             var names = Convert.ToString(value) ?? string.Empty;
             var parts = new HashSet<string>(names.Split(RepositoryItemCheckedComboBoxEdit.SeparatorChar).Select(p => p.Trim()).Where(p => p.Length > 0));
-            foreach (var item in Properties.Items)
+            _settingItems = true;
+            try
             {
-                item.CheckState = parts.Contains(Convert.ToString(item.Value)) ? CheckState.Checked : CheckState.Unchecked;
+                foreach (var item in Properties.Items)
+                {
+                    item.CheckState = parts.Contains(Convert.ToString(item.Value)) ? CheckState.Checked : CheckState.Unchecked;
+                }
+            }
+            finally
+            {
+                _settingItems = false;
             }
             UpdateFromItems();
         }
@@ -552,7 +574,9 @@ namespace DevExpress.XtraEditors
             }
             list.ItemCheck += (s, e) =>
             {
+                _settingItems = true;
                 ((CheckedListBoxItem)list.Items[e.Index]).CheckState = e.NewValue;
+                _settingItems = false;
                 BeginInvoke(new MethodInvoker(UpdateFromItems));
             };
             return list;

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress (DevExpress.XtraPrinting): the printing system, a printable link to a
 // component (a rich edit control or a report) and the print tool. There is no print renderer: the
-// print dialog is the WinForms one, and printing draws the component's text page by page.
+// print dialog is the WinForms one, and printing draws the component's text page by page (to a PDF
+// file the user names when no printer is installed).
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -74,6 +75,10 @@ namespace DevExpress.XtraPrinting.Links
                 {
                     return false;
                 }
+                if (PrinterSettings.InstalledPrinters.Count == 0)
+                {
+                    return PrintToPdf(lines);
+                }
                 int line = 0;
                 document.PrintPage += (s, e) =>
                 {
@@ -96,6 +101,34 @@ namespace DevExpress.XtraPrinting.Links
                     }
                 };
                 document.Print();
+                return true;
+            }
+        }
+
+        /// <summary>With no printer installed, the pages go to a PDF file the user names.</summary>
+        private static bool PrintToPdf(string[] lines)
+        {
+            using (var save = new SaveFileDialog { Filter = "PDF (*.pdf)|*.pdf", Title = "No printer is installed: print to a PDF file" })
+            {
+                if (save.ShowDialog() != DialogResult.OK)
+                {
+                    return false;
+                }
+                var paragraphs = new System.Collections.Generic.List<PdfParagraph>();
+                bool pageBreak = false;
+                foreach (var text in lines)
+                {
+                    if (text == "\f")
+                    {
+                        pageBreak = true;
+                        continue;
+                    }
+                    var paragraph = new PdfParagraph { PageBreakBefore = pageBreak };
+                    paragraph.Runs.Add(new PdfRun { Text = text, FontName = "Times New Roman" });
+                    paragraphs.Add(paragraph);
+                    pageBreak = false;
+                }
+                PdfWriter.WriteDocument(save.FileName, paragraphs);
                 return true;
             }
         }

@@ -97,6 +97,8 @@ namespace DevExpress.XtraBars.Ribbon
             {
                 var strip = group.ItemLinks.Strip;
                 strip.Dock = DockStyle.Left;
+                // A strip docked at the side would stack its items; a group lays them out in a row.
+                strip.LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow;
                 strip.AutoSize = true;
                 Strip.Controls.Add(strip);
             }

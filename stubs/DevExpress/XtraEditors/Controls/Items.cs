@@ -52,7 +52,24 @@ namespace DevExpress.XtraEditors.Controls
 
         public string Description { get; set; }
 
-        public CheckState CheckState { get; set; }
+        private CheckState _checkState;
+
+        public CheckState CheckState
+        {
+            get { return _checkState; }
+            set
+            {
+                if (_checkState == value)
+                {
+                    return;
+                }
+                _checkState = value;
+                CheckStateChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>Raised when CheckState changes, so the owning editor's value follows.</summary>
+        internal event EventHandler CheckStateChanged;
 
         public override string ToString()
         {
@@ -62,6 +79,15 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CheckedListBoxItemCollection : Collection<CheckedListBoxItem>
     {
+        /// <summary>Raised when an item of the collection is checked or unchecked.</summary>
+        internal event EventHandler ItemCheckStateChanged;
+
+        protected override void InsertItem(int index, CheckedListBoxItem item)
+        {
+            base.InsertItem(index, item);
+            item.CheckStateChanged += (s, e) => ItemCheckStateChanged?.Invoke(s, e);
+        }
+
         public CheckedListBoxItem Add(object value, string description)
         {
             var item = new CheckedListBoxItem(value, description);

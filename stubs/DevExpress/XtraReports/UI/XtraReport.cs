@@ -20,7 +20,7 @@ namespace DevExpress.XtraReports.UI
             Lines = lines;
         }
 
-        internal List<string> Lines { get; private set; }
+        public List<string> Lines { get; private set; }
     }
 
     [ToolboxItem(false)]

@@ -1,0 +1,9 @@
+namespace Common
+{
+    /// <summary>
+    /// Utility helpers; ActionsShared imports the class with `using static` and calls none of its members yet.
+    /// </summary>
+    public static class UtilityHelpers
+    {
+    }
+}

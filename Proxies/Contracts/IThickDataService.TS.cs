@@ -1,0 +1,23 @@
+using System.ServiceModel;
+using Entities;
+
+namespace Proxies
+{
+    /// <summary>
+    /// Carrier real-time inquiry (017): the shared copy of the WARP cache file.
+    /// </summary>
+    public partial interface IThickDataService
+    {
+        /// <summary>
+        /// The stored WARP cache file; null when none has been stored.
+        /// </summary>
+        [OperationContract]
+        WarpCach GetWarpCache();
+
+        /// <summary>
+        /// Stores the WARP cache file, replacing the one stored before.
+        /// </summary>
+        [OperationContract]
+        void SaveWarpCache(byte[] data);
+    }
+}
