@@ -9,6 +9,13 @@ namespace VELLENO
         {
             AddMenuItem("File", "Exit", Close);
             AddMenuItem("Policies", "Carrier inquiry", () => new TS.CarrierInquiryForm().Show());
+            AddMenuItem("Raters", "Rate quote", () => Raters.Forms.RaterPickers.RateQuote(this));
+            AddMenuItem("Raters", "TurboRater", () => Raters.Forms.RaterPickers.OpenTurboRater(this));
+            AddMenuItem("Raters", "Import rater file", () => Raters.Forms.RaterPickers.ImportRaterFile(this));
+            AddMenuItem("Reports", "Letters", Reports.Merge.Forms.LetterPickerForm.MergeLetters);
+            AddMenuItem("Reports", "Letter templates", Reports.Merge.Forms.LetterPickerForm.EditTemplate);
+            AddMenuItem("Reports", "Saved letters", Reports.Merge.Forms.LetterPickerForm.OpenSavedLetter);
+            AddMenuItem("Reports", "Accounting reports", () => new ReportsAccounting.Forms.AccountingReportForm().Show());
         }
     }
 }

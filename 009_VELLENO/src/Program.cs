@@ -48,6 +48,8 @@ namespace VELLENO
             Guid superUserUID;
             if (Guid.TryParse(ConfigurationManager.AppSettings["SuperUserUID"], out superUserUID)) SystemGlobals.SuperUserUID = superUserUID;
 
+            Raters.Classes.RaterShared.RaterCustomerEditForm = Raters.Forms.RaterPickers.EditCustomer;
+
             using (var mainForm = new MainForm())
             {
                 SystemGlobals.MainForm = mainForm;

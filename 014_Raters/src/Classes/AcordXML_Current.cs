@@ -1,5 +1,4 @@
 using AcordXML;
-using Common.Util;
 using Entities;
 using Entities.Risks;
 using Proxies;
@@ -17,7 +16,7 @@ namespace Raters.Classes
     {
         private static readonly IndustryCode_Type _curCd = new IndustryCode_Type { Value = "USD" };
 
-        private static List<Risk> _vehicleList { get; set; }
+        private static List<Entities.Risks.Risk> _vehicleList { get; set; }
 
         private static List<Contact> _driverList { get; set; }
 
@@ -845,7 +844,7 @@ namespace Raters.Classes
             }
         }
 
-        private static PersVeh_Type CreatePersVeh(Risk risk, NewQuoteProperties quoteProperties)
+        private static PersVeh_Type CreatePersVeh(Entities.Risks.Risk risk, NewQuoteProperties quoteProperties)
         {
             if (risk.Vehicle == null)
             {

@@ -130,7 +130,7 @@ namespace Raters.Classes
             var persAutoPolicyQuoteInqRq = new AcordXML_v0127.PersAutoPolicyQuoteInqRq_Type
             {
                 RqUID = quoteProperties.Quote.UID.ToString(),
-                TransactionRequestDt = new AcordXML_v0127.DateTime { Value = quoteProperties.Quote.EntryStamp.ToString("yyyy-MM-ddTHH:mm:ss:zzz") },
+                TransactionRequestDt = quoteProperties.Quote.EntryStamp,
                 CurCd = _curCd,
                 ACORDStandardVersionCd = CreateACORDStandardVersion(),
                 Producer = { CreateProducer(quoteProperties.Customer.AgencyUID) },
@@ -156,7 +156,7 @@ namespace Raters.Classes
             var homePolicyQuoteInqRq = new AcordXML_v0127.HomePolicyQuoteInqRq_Type
             {
                 RqUID = quoteProperties.Quote.UID.ToString(),
-                TransactionRequestDt = new AcordXML_v0127.DateTime { Value = quoteProperties.Quote.EntryStamp.ToString("yyyy-MM-ddTHH:mm:ss:zzz") },
+                TransactionRequestDt = quoteProperties.Quote.EntryStamp,
                 CurCd = _curCd,
                 ACORDStandardVersionCd = CreateACORDStandardVersion(),
                 Producer = { CreateProducer(quoteProperties.Customer.AgencyUID) },
@@ -482,7 +482,7 @@ namespace Raters.Classes
         /// code becomes Other with no use code. The stored number keeps only its digits, so "(555)
         /// 123-4567" becomes "5551234567".
         /// </summary>
-        private static AcordXML_v0127.PhoneInfo_Type CreatePhoneInfo(PhoneNumber vellenoPhoneNumber)
+        private static AcordXML_v0127.PhoneInfo_Type CreatePhoneInfo(Entities.PhoneNumber vellenoPhoneNumber)
         {
             var phoneType = AcordXML_v0127.PhoneType.Other;
             var communicationUseCodes = new List<AcordXML_v0127.CommunicationUse>();

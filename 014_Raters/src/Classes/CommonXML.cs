@@ -13,11 +13,11 @@ namespace Raters.Classes
         /// Builds the producer from the agency record. The agency UID becomes the AgencyId, and the
         /// agency display name and short name fill the commercial and index names.
         /// </summary>
-        public Producer CreateProducer(Guid agencyUID)
+        public JalroVex.Producer CreateProducer(Guid agencyUID)
         {
             var vellenoAgency = ProxyManager.ThinDataServiceProxy.GetAgency(agencyUID);
 
-            var producer = new Producer
+            var producer = new JalroVex.Producer
             {
                 ItemIdInfo = new ItemIdInfo
                 {
@@ -679,7 +679,7 @@ namespace Raters.Classes
         /// Builds a vehicle from a risk. Risks without a vehicle return null. The Id is "V" plus
         /// the agency vehicle number, so 1 gives "V1", or "VX" plus count when there is no number.
         /// </summary>
-        public PersVeh CreatePersVeh(Risk risk, int count, PoliciesView policy)
+        public PersVeh CreatePersVeh(Entities.Risks.Risk risk, int count, PoliciesView policy)
         {
             if (risk.Vehicle == null)
             {

@@ -1,5 +1,5 @@
 using JalroVex;
-using JalroVex.Enumerations;
+using static JalroVex.Enumerations;
 using Entities;
 using Entities.Risks;
 using LiquidTechnologies.Runtime.Net40;

@@ -336,7 +336,7 @@ namespace Raters.Classes
             var userName = "QUAVEVEL_USERNAME";
             var password = "QUAVEVEL_PASSWORD";
             var accountUserName = quaveVelUserName;
-            var url = "https://services.quavevel.com/QuaveVelWebService/quavevelFileUpload.asmx";
+            var url = Properties.Settings.Default.Raters_QuaveVelFileUpload_QuaveVelFileUpload;
             #endregion
             var uploadRequest = new UploadRequestType
             {
@@ -448,7 +448,7 @@ namespace Raters.Classes
             try
             {
                 var iTurboRater = new BridgeReceiver();
-                var iTurboResult = iTurboRater.PerformBridgeWithFileName(vendorData: fileData, contentType: BridgeContentType.XML, vendorName: vendorName, requestingInsuranceLine: TurboRater.InsuranceLine.PersonalAuto, requiredUsername: userName, optionalTelneniaFilepath: filePath);
+                var iTurboResult = iTurboRater.PerformBridgeWithFileName(bridgeData: fileData, contentType: BridgeContentType.XML, customFormatName: vendorName, lineOfInsurance: TurboRater.InsuranceLine.PersonalAuto, userName: userName, importFileName: filePath);
 
                 if (iTurboResult.Status == TurboRater.BridgeStatus.Success)
                 {
@@ -553,7 +553,7 @@ namespace Raters.Classes
             payload = "{\"DataFlow\": \"roundtrip\", \"VendorId\": \"Telnenia\", \"DataStream\": \"" + input + "\"}";
 
             // Creating REST Client
-            var client = new RestClient($"https://{"SERVICES"}.bostonsoftware.com{"/services/sppapi/integration/stageintegration"}");
+            var client = new RestClient(Properties.Settings.Default.BostonSoftwareURL);
             client.Timeout = -1;
             var request = new RestRequest(Method.POST);
 
@@ -592,7 +592,7 @@ namespace Raters.Classes
             #endregion
 
             #region Sending File To PL Rater
-            var client = new RestClient("https://rating.vertafore.com/userinterface/webimport/import.asmx/ImportData");
+            var client = new RestClient(Properties.Settings.Default.PLRaterURL);
             client.Timeout = -1;
             var request = new RestRequest(Method.POST);
             request.AddHeader("Content-Type", "application/x-www-form-urlencoded");

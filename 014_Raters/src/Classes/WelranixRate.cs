@@ -46,7 +46,7 @@ namespace Raters.Classes
 
         public CustomLabel LoadingLabel { get; set; }
 
-        public TurboRater.ApiClients.Imp.IImpClient ImpClient { get; set; }
+        public global::TurboRater.ApiClients.Imp.IImpClient ImpClient { get; set; }
 
         public string BearerToken { get; }
         public readonly Guid LiveIMPAccountID = Guid.Parse("00000000-0000-0000-0000-000000000001");
@@ -82,14 +82,14 @@ namespace Raters.Classes
         }
         #endregion
 
-        public TurboRater.ApiClients.Imp.ImpClient CreateIMPClient(bool useLive = true)
+        public global::TurboRater.ApiClients.Imp.ImpClient CreateIMPClient(bool useLive = true)
         {
-            TurboRater.ApiClients.Imp.ImpClient impClient;
+            global::TurboRater.ApiClients.Imp.ImpClient impClient;
             if (useLive)
             {
-                impClient = new TurboRater.ApiClients.Imp.ImpClient()
+                impClient = new global::TurboRater.ApiClients.Imp.ImpClient()
                 {
-                    BaseUrl = "https://www.itcratingservices.com/webservices/imp/",
+                    BaseUrl = Properties.Settings.Default.WelranixRateIMPURL,
                     JSSerializer = new JavaScriptSerializer
                     {
                         MaxJsonLength = 50000000
@@ -99,9 +99,9 @@ namespace Raters.Classes
             }
             else
             {
-                impClient = new TurboRater.ApiClients.Imp.ImpClient()
+                impClient = new global::TurboRater.ApiClients.Imp.ImpClient()
                 {
-                    BaseUrl = "https://ratingqa.itcdataservices.com/webservices/imp/",
+                    BaseUrl = Properties.Settings.Default.WelranixRateIMPTestURL,
                     JSSerializer = new JavaScriptSerializer
                     {
                         MaxJsonLength = 50000000
@@ -158,7 +158,7 @@ namespace Raters.Classes
         {
             var adminUser = WelranixRateAdminUser();
             var credential = ImpClient.TurboRaterLogin(BearerToken, ImpClient.IMPAccountID, Guid.Parse(adminUser));
-            string url = string.Format("{0}?Credential={1}&CSSFileName=VELLENOAdmin.css", "https://autorating.turborater.com/", credential);
+            string url = string.Format("{0}?Credential={1}&CSSFileName=VELLENOAdmin.css", Properties.Settings.Default.WelranixRateSiteURL, credential);
             Browser.Load(url);
         }
 
@@ -184,7 +184,7 @@ namespace Raters.Classes
             if (bool_validuser)
             {
                 var credential = ImpClient.TurboRaterLogin(BearerToken, ImpClient.IMPAccountID, user_id);
-                string url = string.Format("{0}?Credential={1}&CSSFileName=IMSEULA.css", "https://autorating.turborater.com/", credential);
+                string url = string.Format("{0}?Credential={1}&CSSFileName=IMSEULA.css", Properties.Settings.Default.WelranixRateSiteURL, credential);
                 Browser.Load(url);
             }
             //Else Html
@@ -235,7 +235,7 @@ namespace Raters.Classes
         {
             // Loading events can arrive off the UI thread, so the label is updated through the
             // main form.
-            Methods.InvokeMethod(new MethodInvoker(() =>
+            Common.Methods.InvokeMethod(new MethodInvoker(() =>
             {
                 this.LoadingLabel.Visible = e.IsLoading;
             }), SystemGlobals.MainForm);
@@ -247,16 +247,16 @@ namespace Raters.Classes
         {
             switch (xrd.InsuranceLine)
             {
-                case TurboRater.Insurance.InsuranceLine.PersonalAuto:
+                case global::TurboRater.Insurance.InsuranceLine.PersonalAuto:
                     CreateAUPolicy(xrd);
                     break;
-                case TurboRater.Insurance.InsuranceLine.PersonalHomeOwner:
+                case global::TurboRater.Insurance.InsuranceLine.PersonalHomeOwner:
                     CreateHOPolicy(xrd);
                     break;
-                case TurboRater.Insurance.InsuranceLine.MotorCycle:
+                case global::TurboRater.Insurance.InsuranceLine.MotorCycle:
                     CreateMCPolicy(xrd);
                     break;
-                case TurboRater.Insurance.InsuranceLine.DwellingFire:
+                case global::TurboRater.Insurance.InsuranceLine.DwellingFire:
                     CreateDFPolicy(xrd);
                     break;
                 default:
@@ -389,24 +389,24 @@ namespace Raters.Classes
             return quote;
         }
 
-        private static string ReturnQuoteType(TurboRater.Insurance.InsuranceLine line)
+        private static string ReturnQuoteType(global::TurboRater.Insurance.InsuranceLine line)
         {
             switch (line)
             {
-                case TurboRater.Insurance.InsuranceLine.PersonalAuto:
+                case global::TurboRater.Insurance.InsuranceLine.PersonalAuto:
                     return "AUTOP";
-                case TurboRater.Insurance.InsuranceLine.PersonalHomeOwner:
+                case global::TurboRater.Insurance.InsuranceLine.PersonalHomeOwner:
                     return "HOME";
-                case TurboRater.Insurance.InsuranceLine.MotorCycle:
+                case global::TurboRater.Insurance.InsuranceLine.MotorCycle:
                     return "CYCL";
-                case TurboRater.Insurance.InsuranceLine.DwellingFire:
+                case global::TurboRater.Insurance.InsuranceLine.DwellingFire:
                     return "DFIRE";
                 default:
                     return "UNKWN";
             }
         }
 
-        public static TurboRater.Insurance.InsuranceLine ConvertQuoteType(string line)
+        public static global::TurboRater.Insurance.InsuranceLine ConvertQuoteType(string line)
         {
             switch (line)
             {
@@ -428,7 +428,7 @@ namespace Raters.Classes
             return ImpClient.LoadPolicy(BearerToken, xrd.InsuranceLine, xrd.ITCQuoteNumber, BridgeContentType.JSON);
         }
 
-        private TurboRater.Insurance.AU.AUPolicy AddCustomerInformation(WelranixRateData xrd, AUPolicy auPolicy)
+        private global::TurboRater.Insurance.AU.AUPolicy AddCustomerInformation(WelranixRateData xrd, AUPolicy auPolicy)
         {
             int driverCount = 1;
 
@@ -658,7 +658,7 @@ namespace Raters.Classes
 
         }
 
-        private TurboRater.Insurance.AU.AUPolicy AddPolicyInformation(WelranixRateData xrd, AUPolicy auPolicy)
+        private global::TurboRater.Insurance.AU.AUPolicy AddPolicyInformation(WelranixRateData xrd, AUPolicy auPolicy)
         {
             var policy = ProxyManager.ThinDataServiceProxy.GetPolicy(xrd.PolicyUID);
             xrd.CustomerUID = policy.CustomerUID;
@@ -790,7 +790,7 @@ namespace Raters.Classes
             return auPolicy;
         }
 
-        private void SetCoverages(TurboRater.Insurance.AU.AUCar auCar, Entities.Risks.Risk risk, WelranixRateData xrd)
+        private void SetCoverages(global::TurboRater.Insurance.AU.AUCar auCar, Entities.Risks.Risk risk, WelranixRateData xrd)
         {
             foreach (var cov in risk.Coverages)
             {
@@ -798,7 +798,7 @@ namespace Raters.Classes
             }
         }
 
-        private void SetDefaultCoverages(TurboRater.Insurance.AU.AUCar auCar, TurboRater.USState usState, WelranixRateData xrd)
+        private void SetDefaultCoverages(global::TurboRater.Insurance.AU.AUCar auCar, global::TurboRater.USState usState, WelranixRateData xrd)
         {
             var ratingState = GetRatingState(true, usState);
 
@@ -813,7 +813,7 @@ namespace Raters.Classes
 
         }
 
-        private void ProcessCoverage(TurboRater.Insurance.AU.AUCar auCar, object coverage, WelranixRateData xrd)
+        private void ProcessCoverage(global::TurboRater.Insurance.AU.AUCar auCar, object coverage, WelranixRateData xrd)
         {
             var covCode = string.Empty;
             var limit = 0;

@@ -16,7 +16,7 @@ namespace Raters.QuaveVelFileUpload {
         
         /// <remarks/>
         public QuaveVelFileUpload() {
-            this.Url = "https://services.quavevel.com/QuaveVelWebService/quavevelFileUpload.asmx";
+            this.Url = global::Raters.Properties.Settings.Default.Raters_QuaveVelFileUpload_QuaveVelFileUpload;
         }
         
         /// <remarks/>

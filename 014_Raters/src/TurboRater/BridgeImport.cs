@@ -11,7 +11,7 @@ namespace Raters.TurboRater {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="BridgeReceiverSoap", Namespace="http://autorating.iwantinsurance.com")]
-    public class BridgeReceiver : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class BridgeReceiver : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback GetBridgeInstructionsOperationCompleted;
         

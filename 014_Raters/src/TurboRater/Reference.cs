@@ -6,69 +6,7 @@ namespace Raters.TurboRater {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BridgeReceiverSoap", Namespace="http://autorating.iwantinsurance.com")]
     public partial class BridgeReceiver : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback PerformBridgeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PerformBinaryBridgeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetBridgeInstructionsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ExecuteBridgeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ExecuteBinaryBridgeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PerformBridgeWithFileNameOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PerformBinaryBridgeWithFileNameOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PerformBridgeWithAMSQuoteParameterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PerformBinaryBridgeWithAMSQuoteParameterOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PerformBridgeWithSourceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PerformBinaryBridgeWithSourceOperationCompleted;
-        
-        /// <remarks/>
-        public BridgeReceiver() {
-            this.Url = "https://www.iwantautorating.com/BridgeReceiver.asmx";
-        }
-        
-        /// <remarks/>
-        public event PerformBridgeCompletedEventHandler PerformBridgeCompleted;
-        
-        /// <remarks/>
-        public event PerformBinaryBridgeCompletedEventHandler PerformBinaryBridgeCompleted;
-        
-        /// <remarks/>
-        public event GetBridgeInstructionsCompletedEventHandler GetBridgeInstructionsCompleted;
-        
-        /// <remarks/>
-        public event ExecuteBridgeCompletedEventHandler ExecuteBridgeCompleted;
-        
-        /// <remarks/>
-        public event ExecuteBinaryBridgeCompletedEventHandler ExecuteBinaryBridgeCompleted;
-        
-        /// <remarks/>
-        public event PerformBridgeWithFileNameCompletedEventHandler PerformBridgeWithFileNameCompleted;
-        
-        /// <remarks/>
-        public event PerformBinaryBridgeWithFileNameCompletedEventHandler PerformBinaryBridgeWithFileNameCompleted;
-        
-        /// <remarks/>
-        public event PerformBridgeWithAMSQuoteParameterCompletedEventHandler PerformBridgeWithAMSQuoteParameterCompleted;
-        
-        /// <remarks/>
-        public event PerformBinaryBridgeWithAMSQuoteParameterCompletedEventHandler PerformBinaryBridgeWithAMSQuoteParameterCompleted;
-        
-        /// <remarks/>
-        public event PerformBridgeWithSourceCompletedEventHandler PerformBridgeWithSourceCompleted;
-        
-        /// <remarks/>
-        public event PerformBinaryBridgeWithSourceCompletedEventHandler PerformBinaryBridgeWithSourceCompleted;
     }
     
     /// <remarks/>

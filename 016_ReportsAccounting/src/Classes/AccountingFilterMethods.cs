@@ -128,7 +128,7 @@ namespace ReportsAccounting.Classes
         }
 
         /// <summary>Appends SQL conjuction to string builder which will be used o build SQL query</summary>
-        public static void AppendSqlConjunction(StringBuilder builder, bool orConjunction = false)
+        public static void AppendSqlConjunction(this StringBuilder builder, bool orConjunction = false)
         {
             // If conjuntion is not "OR" it is assumed to be "AND" automatically
             string conjunction = orConjunction ? " OR " : " AND ";
@@ -269,7 +269,7 @@ namespace ReportsAccounting.Classes
             {
                 // Users without admin rights only see expense rows for their own default producer.
                 // This assignment replaces any condition collected earlier in addToWhere.
-                addToWhere = string.Format("(ProducerUID = {0})", SystemGlobals.User.DefaultProducerUID);
+                addToWhere = string.Format("(ProducerUID = '{0}')", SystemGlobals.User.DefaultProducerUID);
             }
 
             // When no right removes anything, the query comes back unchanged, and no WHERE or AND
@@ -287,7 +287,7 @@ namespace ReportsAccounting.Classes
         /// <summary>
         /// Adds a parameter to list of parameters and to existing query
         /// </summary>
-        public static string AddParameter(List<ParameterItem> listParameters, int parameterCount, object value)
+        public static string AddParameter(this List<ParameterItem> listParameters, int parameterCount, object value)
         {
             // The counter is incremented before use, so a caller passing 0 gets Par1. The
             // increment does not reach the caller's variable. The caller has to advance its own
@@ -302,7 +302,7 @@ namespace ReportsAccounting.Classes
         }
 
         /// <summary>Splits the query in smaller pices to process</summary>
-        public static List<string> GetQueryPieces(string originalQuery, string fieldName, bool applyConjunction = false)
+        public static List<string> GetQueryPieces(this string originalQuery, string fieldName, bool applyConjunction = false)
         {
             // Splitting on ')' breaks the query into condition fragments. Each fragment loses its
             // closing parenthesis but keeps the text that comes before it.
@@ -313,9 +313,9 @@ namespace ReportsAccounting.Classes
                 // Empty fragments, such as the one after a trailing ')', are dropped first, so
                 // pieces[0] is the first real condition.
                 pieces = pieces.Where(p => !string.IsNullOrEmpty(p)).ToArray();
-                // Only the first fragment is split on the literal text "OR". This is
-                // case-sensitive and is not limited to whole words.
-                pieces = System.Text.RegularExpressions.Regex.Split(pieces[0], "OR");
+                // Only the first fragment is split on the word OR (case-sensitive), not on "OR"
+                // inside a name.
+                pieces = System.Text.RegularExpressions.Regex.Split(pieces[0], @"\bOR\b");
             }
 
             // Only the fragments that mention fieldName are kept. The result is empty when the
@@ -324,7 +324,7 @@ namespace ReportsAccounting.Classes
         }
 
         /// <summary>Parses the parameter name out of a string</summary>
-        public static string GetParameterNameFromString(string original)
+        public static string GetParameterNameFromString(this string original)
         {
             StringBuilder param = new StringBuilder();
 
@@ -433,9 +433,9 @@ namespace ReportsAccounting.Classes
             // untouched.
             if (report == null) return;
             string sqlText = report.SqlQueryText;
-            // FilterRoot holds the serialized parameter list saved with the report. If it does not
+            // Parameters holds the serialized parameter list saved with the report. If it does not
             // deserialize to a List<ParameterItem>, the cast yields null and parsing stops.
-            List<ParameterItem> parameters = Common.Methods.DeserializeByteArrayToObject(report.FilterRoot) as List<ParameterItem>;
+            List<ParameterItem> parameters = Common.Methods.DeserializeByteArrayToObject(report.Parameters) as List<ParameterItem>;
             if (parameters == null || string.IsNullOrEmpty(sqlText)) return;
 
             // Parse sql to both types of filters
@@ -539,9 +539,9 @@ namespace ReportsAccounting.Classes
                                     foreach (var ctrl4 in ((LayoutControlGroup)ctrl3).Items)
                                     {
                                         LayoutControlItem blog = (ctrl4 as LayoutControlItem);
-                                        // The Contains check runs against the layout item cast to
-                                        // IFilterControl, not against blog.Control.
-                                        if (blog != null && blog.Control is IFilterControl && !resultControls.Contains((ctrl4 as LayoutControlItem) as IFilterControl))
+                                        // The Contains check stops a control that is reached twice
+                                        // from being listed twice.
+                                        if (blog != null && blog.Control is IFilterControl && !resultControls.Contains(blog.Control as IFilterControl))
                                         {
                                             resultControls.Add(blog.Control as IFilterControl);
                                         }

@@ -110,6 +110,11 @@ namespace ReportsAccounting.Filters
             if (string.IsNullOrEmpty(piece))
                 return;
 
+            // Leading " AND " is the conjunction from the saved query, not part of the range, and
+            // must go before checking for "AND".
+            if (piece.StartsWith(" AND "))
+                piece = piece.Remove(0, 5);
+
             // A piece containing "AND" is read as the range form. For "(F >= @a AND F <= @b)",
             // split[0] holds @a and split[1] holds @b.
             bool isFromWhere = piece.Contains("AND");

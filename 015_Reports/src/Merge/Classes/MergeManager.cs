@@ -168,10 +168,10 @@ namespace Reports.Merge.Classes
                     wordDoc = ProxyManager.ReportingServiceProxy.GetWordDocFromTemplate(_templateData.UID);
                 }
 
-                // counter is the position of the current item within ds, passed as the end index
-                // to SaveMergedRTF; it starts at zero for every call, so it lines up with
-                // _entityUIDs only when ds starts at the first record.
-                var counter = 0;
+                // counter is the position of the current item within the whole data source, passed
+                // as the end index to SaveMergedRTF, so it lines up with _entityUIDs whichever
+                // record ds starts at.
+                var counter = _dataSource.IndexOf(ds.FirstOrDefault());
                 foreach (var item in ds)
                 {
 
@@ -648,7 +648,7 @@ namespace Reports.Merge.Classes
                 {
                     // Printing a fresh merge saves every record in the selected range as a locked
                     // letter before the print activity is logged.
-                    if (CreateMergedLetter(true, _vellenoForm._mergeOptions.FirstRecordIndex, _vellenoForm._mergeOptions.LastRecordIndex))
+                    if (CreateMergedLetter(true, _vellenoForm._mergeOptions.FirstRecordIndex, _vellenoForm._mergeOptions.LastRecordIndex + 1))
                     {
                         if (_letter != null)
                         {
@@ -728,7 +728,7 @@ namespace Reports.Merge.Classes
                 // otherwise an opened saved letter is updated keeping its current lock state.
                 if (_vellenoForm != null && !_vellenoForm.Editing && _rtfList.Count > 0)
                 {
-                    CreateMergedLetter(false);
+                    CreateMergedLetter(false, 0, _dataSource.Count);
                 }
                 else if (_letter != null && _vellenoForm != null)
                 {

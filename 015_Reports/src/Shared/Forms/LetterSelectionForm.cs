@@ -1,0 +1,11 @@
+using CustomControls;
+
+namespace Reports.Shared.Forms
+{
+    /// <summary>
+    /// The window a letter report's letter is chosen in.
+    /// </summary>
+    public class LetterSelectionForm : EVLAFENForm
+    {
+    }
+}

@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DevExpress.XtraRichEdit;
+using Entities.Merge;
+using Proxies;
+using ReportEntities;
+using ReportEntities.Reports;
+using ReportEntities.ReportViews;
+using Reports.Main.Forms;
+using Reports.Merge.Classes;
+using Reports.Shared.Forms;
+using ReportsAccounting.Filters;
+using SystemShared;
+using Xunit;
+
+namespace VELLENO.Tests
+{
+    [Collection("Server")]
+    public class ReportsTests
+    {
+        private const string Letter = @"{\rtf1\ansi\deff0{\fonttbl{\f0 Times New Roman;}}\f0\fs24 {\field{\*\fldinst MERGEFIELD DisplayName}{\fldrslt DisplayName}}\par Dear {\field{\*\fldinst MERGEFIELD FirstName}{\fldrslt FirstName}},\par Welcome.\par}";
+
+        private static readonly Guid WelcomeLetterUID = new Guid("d5000000-0000-0000-0000-000000000001");
+        private static readonly Guid SavedSearchCategoryUID = new Guid("d3000000-0000-0000-0000-000000000005");
+        private static readonly Guid InvoiceLayoutUID = new Guid("d2000000-0000-0000-0000-000000000001");
+
+        private static List<object> Customers()
+        {
+            return new List<object>
+            {
+                new CustomerReport { EntityUID = Guid.NewGuid(), DisplayName = "Harold Jensen", FirstName = "Harold" },
+                new CustomerReport { EntityUID = Guid.NewGuid(), DisplayName = "Maria Lopez", FirstName = "Maria" },
+                new CustomerReport { EntityUID = Guid.NewGuid(), DisplayName = "Lakeside Marina LLC", FirstName = "Ann" }
+            };
+        }
+
+        private static string TextOf(string rtf)
+        {
+            using (var server = new RichEditDocumentServer())
+            {
+                server.RtfText = rtf;
+                return server.Text;
+            }
+        }
+
+        private static MergeManager BlindMerge(List<object> customers, out string rtf)
+        {
+            var template = new MergeTemplateView { UID = WelcomeLetterUID, DisplayName = "Welcome Letter", RtfContent = Letter };
+            var manager = new MergeManager(template, customers) { DatasetCode = new ReportDatasetCode { Code = "CUSRR" } };
+            rtf = manager.RunBlindMergeInVELLENO();
+            return manager;
+        }
+
+        [Fact]
+        public void BlindMergeFillsTheTemplatesMergeFieldsFromTheFirstRecord()
+        {
+            string rtf;
+            BlindMerge(Customers().Take(2).ToList(), out rtf);
+
+            string text = TextOf(rtf);
+            Assert.Contains("Harold Jensen", text);
+            Assert.Contains("Dear Harold,", text);
+            Assert.DoesNotContain("Maria", text);
+        }
+
+        [Fact]
+        public void PrintingARangeSavesOneLockedLetterPerRecordAgainstThatRecord()
+        {
+            using (TestServer.Start())
+            {
+                SystemGlobals.User = ProxyManager.ThickDataServiceProxy.GetUserByLogin("alice");
+                List<object> customers = Customers();
+                string rtf;
+                MergeManager manager = BlindMerge(customers, out rtf);
+
+                // The range of the second and third records, as a print of records 2 to 3 hands it over.
+                manager.RunBlindMergeInVELLENO(customers.GetRange(1, 2), "Welcome", "Printed welcome", true);
+
+                Guid[] uids = customers.Cast<CustomerReport>().Select(c => c.EntityUID).ToArray();
+                Assert.Empty(ProxyManager.ReportingServiceProxy.GetMergedLetterViews(uids[0], false));
+                for (int i = 1; i < 3; i++)
+                {
+                    MergedLetterView view = Assert.Single(ProxyManager.ReportingServiceProxy.GetMergedLetterViews(uids[i], false));
+                    Assert.True(view.Locked);
+                    MergedLetter letter = ProxyManager.ReportingServiceProxy.GetMergedLetter(view.UID);
+                    Assert.Equal("Welcome", letter.DisplayName);
+                    Assert.Contains(((CustomerReport)customers[i]).DisplayName, TextOf(letter.RTF));
+                }
+            }
+        }
+
+        [Fact]
+        public void SavingAReportKeepsItsFilterQueryParametersAndDisplayFieldsAndItsFiltersReopen()
+        {
+            using (TestServer.Start())
+            {
+                SystemGlobals.User = ProxyManager.ThickDataServiceProxy.GetUserByLogin("alice");
+                ReportDataset invoices = ProxyManager.ReportingServiceProxy.ReturnDatasets().Single(d => d.SearchCode == "INVSR");
+                var saved = new Report { UID = Guid.NewGuid(), DisplayName = "Unpaid invoices", CategoryUID = SavedSearchCategoryUID, LayoutUID = InvoiceLayoutUID, Locked = false };
+                saved.ReportDisplayFields.Add(new ReportDisplayField { DatasetCode = "CIRR", FieldName = "CustomerName" });
+                saved.ReportDisplayFields.Add(new ReportDisplayField { DatasetCode = "CIRR", FieldName = "Amount" });
+                saved.Parameters = Common.Methods.SerializeObjectToByteArray(new List<ParameterItem> { new ParameterItem("Par1", false), new ParameterItem("Par2", 100m), new ParameterItem("Par3", 2000m) });
+                saved.SqlQueryText = "WHERE (Paid = @Par1) AND (Amount >= @Par2 AND Amount <= @Par3)";
+
+                var page = new InvoiceReceiptFilterControl(invoices);
+                page.SetupControl(true, saved);
+                Guid uid;
+                using (var form = new SaveReportForm())
+                {
+                    // A search report saved over itself is saved as soon as the dialog shows.
+                    form.Open(saved, ReportConstants.SaveType.Overwrite, true, null, null, null, page, new ReportMainForm(), null, false);
+                    uid = form.GetUidFromSave();
+                }
+
+                Assert.Equal(saved.UID, uid);
+                Report stored = ProxyManager.ReportingServiceProxy.ReturnInvoiceReceiptReports().Single(r => r.UID == uid);
+                Assert.StartsWith("WHERE (Amount >= @Par1 AND Amount <= @Par2) AND (Paid = @Par3) AND  (AgencyUID in ('a0000000-0000-0000-0000-000000000001'))", stored.SqlQueryText);
+                var parameters = (List<ParameterItem>)Common.Methods.DeserializeByteArrayToObject(stored.Parameters);
+                Assert.Equal(new object[] { 100m, 2000m, false }, parameters.Select(p => p.Value).ToArray());
+                Assert.Equal(new[] { "CustomerName", "Amount" }, ProxyManager.ReportingServiceProxy.ReturnDisplayFields(uid).Select(f => f.FieldName).ToArray());
+
+                var reopened = new InvoiceReceiptFilterControl(invoices);
+                reopened.SetupControl(true, stored);
+                Assert.Equal("(Amount >= @Par1 AND Amount <= @Par2) AND (Paid = @Par3)", reopened.GenerateSQL());
+            }
+        }
+    }
+}
