@@ -25,7 +25,7 @@ namespace ActionsShared.Classes
         public static List<Guid> GetUserUIDs(
             AssignedUserDetails details,
             Guid? entityUID,
-            Guid? policyUID)
+            Guid? policyUID = null)
         {
             var list = new List<Guid>();
             // Explicit users win outright and the customer and policy flags are then ignored.
@@ -124,7 +124,7 @@ namespace ActionsShared.Classes
         public static string GetAgencyFromUsers(
             AssignedUserDetails details,
             Guid? entityUID,
-            Guid? policyUID)
+            Guid? policyUID = null)
         {
             var userUIDs = GetUserUIDs(details,entityUID,policyUID);
             if(!userUIDs.Any()) { return String.Empty; }

@@ -128,7 +128,7 @@ namespace ActionsShared.Classes
                 CreateAction(schedule, actionHeader.UID, userUID, "");
                 // Fires the "SRSA" trigger for the entity only after the whole series has been
                 // copied and the outcome recorded.
-                FireTrigger(entityUID, null, userUID, "SRSA", actionHeader.UID);
+                FireTrigger(entityUID, null, userUID, "SRSA", actionHeader.UID, false);
             }
             catch (Exception ex)
             {

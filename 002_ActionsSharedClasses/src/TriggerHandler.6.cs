@@ -19,6 +19,7 @@ using CommonGeneral.Entities;
 using ReportEntities.ReportEntityExtensions;
 using ReportEntities.Reports;
 using Constants;
+using MergeAction = Entities.Merge.MergeAction;
 
 namespace ActionsShared.Classes
 {

@@ -5,6 +5,7 @@ using System.Threading;
 using Common;
 using Entities;
 using Entities.Actions;
+using Methods = Common.Methods;
 
 // ReSharper disable once CheckNamespace
 namespace ActionsShared.Classes

@@ -53,6 +53,8 @@ namespace VELLENO
             using (var mainForm = new MainForm())
             {
                 SystemGlobals.MainForm = mainForm;
+                // A NOTE action of the workflow engine shows its note to the user.
+                ActionsShared.Classes.TriggerHandler.PerformNotePrompt = note => Common.Methods.InvokeMethod(() => MessageBox.Show(SystemGlobals.MainForm, ((Entities.Note)note).Text, "Note"), SystemGlobals.MainForm);
                 Client = new MessageClient
                 {
                     ApplicationUID = SystemGlobals.ApplicationUID,
