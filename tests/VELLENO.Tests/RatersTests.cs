@@ -29,6 +29,7 @@ namespace VELLENO.Tests
     {
         private static readonly Guid HillCustomer = Guid.Parse("14000001-0000-0000-0000-000000000001");
         private static readonly Guid HillQuote = Guid.Parse("1400000b-0000-0000-0000-000000000001");
+        private static readonly Guid HillPolicy = Guid.Parse("14000006-0000-0000-0000-000000000001");
         private const string UserChoiceKey = @"Software\Microsoft\Windows\Shell\Associations\UrlAssociations\http\UserChoice";
 
         private readonly TestServer _server;
@@ -370,6 +371,36 @@ namespace VELLENO.Tests
             Assert.Equal(new[] { "Import Error" }, _captions);
             Assert.Equal(customers, Data.GetEntitiesView("C").Count);
             Assert.True(File.Exists(file));
+        }
+
+        #endregion
+
+        #region Policy export
+
+        [Fact]
+        public void PolicySyncOfAnAutoPolicyCarriesItsTermInsuredsDriversAndVehicles()
+        {
+            var acord = new PolicySyncRsXML().CreatePolicySyncRsXML(HillPolicy);
+
+            var document = XDocument.Parse(acord.ToXml());
+            Assert.Equal("PA-1001", Elements(document, "PolicyNumber").Single().Value);
+            Assert.Equal(new[] { "2025-03-01", "2026-03-01" }, Elements(document, "ContractTerm").Single().Elements().Select(e => e.Value));
+            Assert.Equal(2, Elements(document, "InsuredOrPrincipal").Count());
+            Assert.Equal(new[] { "D1", "D2", "D3" }, Elements(document, "PersDriver").Select(d => (string)d.Attribute("id")));
+            Assert.Equal(new[] { "1FTEW1EP5JFA12345", "2HGFB2F59FH512345" }, Elements(document, "VehIdentificationNumber").Select(v => v.Value).OrderBy(v => v));
+            Assert.Equal("Prairie Mutual Insurance", Elements(document, "RemarkText").Single().Value);
+        }
+
+        [Fact]
+        public void NewAcordDocumentOfAQuoteCarriesItsApplicantsDriversAndVehicles()
+        {
+            var properties = new NewQuoteProperties();
+            properties.SetQuoteProperties(HillQuote);
+
+            var document = XDocument.Parse(new NewAcordXML().CreateAcordXMLDocument(properties).ToXml());
+            Assert.Equal(2, Elements(document, "InsuredOrPrincipal").Count());
+            Assert.Equal(3, Elements(document, "PersDriver").Count());
+            Assert.Equal(new[] { "1FTEW1EP5JFA12345", "2HGFB2F59FH512345" }, Elements(document, "VehIdentificationNumber").Select(v => v.Value).OrderBy(v => v));
         }
 
         #endregion

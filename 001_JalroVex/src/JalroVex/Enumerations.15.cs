@@ -331,6 +331,10 @@ case InsuredPrincipalRoleTypeA.PreferredContact: return "PreferredContact";
 case InsuredPrincipalRoleTypeA.PreferredInsuranceBuyingContact: return "PreferredInsuranceBuyingContact";
 case InsuredPrincipalRoleTypeA.PrimaryContact: return "PrimaryContact";
 case InsuredPrincipalRoleTypeA.Principal: return "Principal";
+case InsuredPrincipalRoleTypeA.Applicant: return "Applicant";
+case InsuredPrincipalRoleTypeA.Driver: return "Driver";
+case InsuredPrincipalRoleTypeA.PNI: return "PNI";
+case InsuredPrincipalRoleTypeA.UNK: return "UNK";
 default:
 throw new LtInvalidValueException("Unknown enumeration value for JalroVex.Enumerations.InsuredPrincipalRoleTypeA [" + enumValue.ToString() + "]");
 }
@@ -371,6 +375,14 @@ case "PrimaryContact":
 return InsuredPrincipalRoleTypeA.PrimaryContact;
 case "Principal":
 return InsuredPrincipalRoleTypeA.Principal;
+case "Applicant":
+return InsuredPrincipalRoleTypeA.Applicant;
+case "Driver":
+return InsuredPrincipalRoleTypeA.Driver;
+case "PNI":
+return InsuredPrincipalRoleTypeA.PNI;
+case "UNK":
+return InsuredPrincipalRoleTypeA.UNK;
 default:
 throw new LtInvalidValueException("Unknown enumeration value for JalroVex.Enumerations.InsuredPrincipalRoleTypeA [" + enumValue + "]");
 }

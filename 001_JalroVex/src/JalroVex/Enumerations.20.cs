@@ -1391,7 +1391,7 @@ namespace JalroVex
 		///  
 		public static System.String BillingMethodAToString(JalroVex.Enumerations.BillingMethodA enumValue)
 		{
-			// Only the three declared members map to strings. An integer cast to BillingMethodA
+			// Only the declared members map to strings. An integer cast to BillingMethodA
 			// that matches no member falls through and throws, so invalid values are never written
 			// out as XML.
 			switch (enumValue)
@@ -1404,6 +1404,12 @@ namespace JalroVex
 
 			case JalroVex.Enumerations.BillingMethodA.CPB:
 				return "CPB";
+
+			case JalroVex.Enumerations.BillingMethodA.AgencyBill:
+				return "AgencyBill";
+
+			case JalroVex.Enumerations.BillingMethodA.DirectBill:
+				return "DirectBill";
 			}
 
 			// The message prints the enum value itself. For an undefined cast value this appears
@@ -1428,7 +1434,7 @@ namespace JalroVex
 			string enumSpaceCollapsed = WhitespaceUtils.Collapse(enumValue);
 
 			// The codes here must stay in step with BillingMethodAToString, so that
-			// FromString(ToString(x)) returns x for each of AB, CAB and CPB.
+			// FromString(ToString(x)) returns x for each declared member.
 			switch (enumSpaceCollapsed)
 			{
 			case "AB":
@@ -1439,9 +1445,15 @@ namespace JalroVex
 
 			case "CPB":
 				return Enumerations.BillingMethodA.CPB;
+
+			case "AgencyBill":
+				return Enumerations.BillingMethodA.AgencyBill;
+
+			case "DirectBill":
+				return Enumerations.BillingMethodA.DirectBill;
 			}
 
-			// Anything other than the three codes throws, including an empty or all-whitespace
+			// Anything other than the declared codes throws, including an empty or all-whitespace
 			// string, since it collapses to a value that matches no case.
 			throw new LtInvalidValueException("Unknown enumeration value for JalroVex.Enumerations.BillingMethodA [" + enumValue + "]");
 		}
@@ -1460,7 +1472,7 @@ namespace JalroVex
 			foreach (JalroVex.Enumerations.BillingMethodA enumItem in System.Enum.GetValues(enumArray))
 			{
 				// Routing through BillingMethodAToString means the result holds exactly the
-				// strings the writer emits: three entries, one per member.
+				// strings the writer emits: one entry per member.
 				coll.Add(BillingMethodAToString(enumItem));
 			}
 

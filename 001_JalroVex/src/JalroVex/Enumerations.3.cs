@@ -307,8 +307,8 @@ namespace JalroVex
 	}
 
 	/// <summary>
-	/// Single-letter codes. The same letters appear in AutoAntiTheftDeviceA, but each type converts
-	/// only its own values.
+	/// Single-letter codes, plus COMM_AUTO and PERS_AUTO. The same letters appear in
+	/// AutoAntiTheftDeviceA, but each type converts only its own values.
 	/// </summary>
 	public static string BroadLineBusinessAToString(BroadLineBusinessA enumValue)
 	{
@@ -324,6 +324,10 @@ namespace JalroVex
 				return "P";
 			case BroadLineBusinessA.S: 
 				return "S";
+			case BroadLineBusinessA.COMM_AUTO: 
+				return "COMM_AUTO";
+			case BroadLineBusinessA.PERS_AUTO: 
+				return "PERS_AUTO";
 		}
 		throw new LtInvalidValueException("Unknown enumeration value for JalroVex.Enumerations.BroadLineBusinessA [" + enumValue.ToString() + "]");
 	}
@@ -342,6 +346,10 @@ namespace JalroVex
 				return BroadLineBusinessA.P;
 			case "S": 
 				return BroadLineBusinessA.S;
+			case "COMM_AUTO": 
+				return BroadLineBusinessA.COMM_AUTO;
+			case "PERS_AUTO": 
+				return BroadLineBusinessA.PERS_AUTO;
 		}
 		throw new LtInvalidValueException("Unknown enumeration value for JalroVex.Enumerations.BroadLineBusinessA [" + enumValue + "]");
 	}

@@ -952,6 +952,16 @@ namespace JalroVex
 					return "StreetAddress";
 				case Enumerations.AddressTypeA.Terminal:																// Terminal = Terminal
 					return "Terminal";
+				case Enumerations.AddressTypeA.G:																// G = G
+					return "G";
+				case Enumerations.AddressTypeA.L:																// L = L
+					return "L";
+				case Enumerations.AddressTypeA.M:																// M = M
+					return "M";
+				case Enumerations.AddressTypeA.MA:																// MA = MA
+					return "MA";
+				case Enumerations.AddressTypeA.P:																// P = P
+					return "P";
 				// Reached only for a value outside the declared members.
 				default:
 					throw new LtInvalidValueException("Unknown enumeration value for " + "JalroVex.Enumerations.AddressTypeA" + 
@@ -1054,6 +1064,16 @@ namespace JalroVex
 					return Enumerations.AddressTypeA.StreetAddress;
 				case "Terminal":																					// Terminal = Terminal
 					return Enumerations.AddressTypeA.Terminal;
+				case "G":																					// G = G
+					return Enumerations.AddressTypeA.G;
+				case "L":																					// L = L
+					return Enumerations.AddressTypeA.L;
+				case "M":																					// M = M
+					return Enumerations.AddressTypeA.M;
+				case "MA":																					// MA = MA
+					return Enumerations.AddressTypeA.MA;
+				case "P":																					// P = P
+					return Enumerations.AddressTypeA.P;
 				default:
 					// The message shows the input before collapsing.
 					throw new LtInvalidValueException("Unknown enumeration value for " + "JalroVex.Enumerations.AddressTypeA" + 

@@ -661,6 +661,10 @@ namespace JalroVex
                return "StateProvRegistration";
             case RegistrationTypeA.VesselRegistration:
                return "VesselRegistration";
+            case RegistrationTypeA.LICENSE_PLATE_NUMBER:
+               return "LICENSE_PLATE_NUMBER";
+            case RegistrationTypeA.PLT:
+               return "PLT";
             default:
                throw new LiquidTechnologies.Runtime.Net40.LtInvalidValueException("Unknown enumeration value for JalroVex.Enumerations.RegistrationTypeA [" + enumValue.ToString() + "]");
          }
@@ -684,6 +688,10 @@ namespace JalroVex
                return RegistrationTypeA.StateProvRegistration;
             case "VesselRegistration":
                return RegistrationTypeA.VesselRegistration;
+            case "LICENSE_PLATE_NUMBER":
+               return RegistrationTypeA.LICENSE_PLATE_NUMBER;
+            case "PLT":
+               return RegistrationTypeA.PLT;
             default:
                throw new LiquidTechnologies.Runtime.Net40.LtInvalidValueException("Unknown enumeration value for JalroVex.Enumerations.RegistrationTypeA [" + enumValue + "]");
          }

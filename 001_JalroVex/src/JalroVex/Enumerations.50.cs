@@ -1204,6 +1204,14 @@ namespace JalroVex
                     {
                         return "WORKV";
                     }
+                case Enumerations.LineOfBusinessA.BUSINESSOWNERS:
+                    {
+                        return "BUSINESSOWNERS";
+                    }
+                case Enumerations.LineOfBusinessA.PRIVATE_PASSENGER_AUTO:
+                    {
+                        return "PRIVATE_PASSENGER_AUTO";
+                    }
                 default:
                     {
                         // This branch is reached only for an integer cast to LineOfBusinessA that

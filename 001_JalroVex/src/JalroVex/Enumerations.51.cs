@@ -340,6 +340,12 @@ namespace JalroVex
                 case "WORKV":
                     return LineOfBusinessA.WORKV;
 
+                case "BUSINESSOWNERS":
+                    return LineOfBusinessA.BUSINESSOWNERS;
+
+                case "PRIVATE_PASSENGER_AUTO":
+                    return LineOfBusinessA.PRIVATE_PASSENGER_AUTO;
+
                 // The message shows the caller's original string, not the collapsed one, so the
                 // reported value may contain whitespace that played no part in the match.
                 default:
@@ -450,6 +456,20 @@ namespace JalroVex
                     return "Phone";
                 case Enumerations.PhoneTypeA.TTY:
                     return "TTY";
+                case Enumerations.PhoneTypeA.B:
+                    return "B";
+                case Enumerations.PhoneTypeA.C:
+                    return "C";
+                case Enumerations.PhoneTypeA.F:
+                    return "F";
+                case Enumerations.PhoneTypeA.H:
+                    return "H";
+                case Enumerations.PhoneTypeA.O:
+                    return "O";
+                case Enumerations.PhoneTypeA.P:
+                    return "P";
+                case Enumerations.PhoneTypeA.T:
+                    return "T";
             }
             // The switch statement that includes the previous line MUST end with a throw if no value is found.
             throw new LiquidTechnologies.Runtime.Net40.LtInvalidValueException("Unknown enumeration value for JalroVex.Enumerations.PhoneTypeA [" + enumValue.ToString() + "]");
@@ -483,6 +503,27 @@ namespace JalroVex
 
                 case "TTY":
                     return PhoneTypeA.TTY;
+
+                case "B":
+                    return PhoneTypeA.B;
+
+                case "C":
+                    return PhoneTypeA.C;
+
+                case "F":
+                    return PhoneTypeA.F;
+
+                case "H":
+                    return PhoneTypeA.H;
+
+                case "O":
+                    return PhoneTypeA.O;
+
+                case "P":
+                    return PhoneTypeA.P;
+
+                case "T":
+                    return PhoneTypeA.T;
             }
             // The switch statement that includes the previous line MUST end with a throw if no value is found.
             throw new LiquidTechnologies.Runtime.Net40.LtInvalidValueException("Unknown enumeration value for JalroVex.Enumerations.PhoneTypeA [" + enumValue + "]");

@@ -194,6 +194,7 @@ namespace JalroVex
 				case LicenseTypeA.ProducerNonResidence : return "ProducerNonResidence";
 				case LicenseTypeA.ProducerResidence : return "ProducerResidence";
 				case LicenseTypeA.SurplusLines : return "SurplusLines";
+				case LicenseTypeA.OPERATOR : return "OPERATOR";
 				default: throw new LtInvalidValueException("Unknown enumeration value for JalroVex.Enumerations.LicenseTypeA [" + enumValue + "]");
 			}
 		}
@@ -216,6 +217,7 @@ namespace JalroVex
 				case "ProducerNonResidence": return LicenseTypeA.ProducerNonResidence;
 				case "ProducerResidence": return LicenseTypeA.ProducerResidence;
 				case "SurplusLines": return LicenseTypeA.SurplusLines;
+				case "OPERATOR": return LicenseTypeA.OPERATOR;
 				default: throw new LtInvalidValueException("Unknown enumeration value for JalroVex.Enumerations.LicenseTypeA [" + enumValue + "]");
 			}
 		}

@@ -251,6 +251,10 @@ namespace JalroVex
                 case CommunicationUseA.Day: return "Day";
                 case CommunicationUseA.Evening: return "Evening";
                 case CommunicationUseA.Home: return "Home";
+                case CommunicationUseA.BILL: return "BILL";
+                case CommunicationUseA.P: return "P";
+                case CommunicationUseA.PERS: return "PERS";
+                case CommunicationUseA.R: return "R";
                 default:         throw new LtInvalidValueException("Unknown enumeration value for JalroVex.Enumerations.CommunicationUseA ["+enumValue+"]");
             }
         }
@@ -267,6 +271,10 @@ namespace JalroVex
                 case "Day": return Enumerations.CommunicationUseA.Day;
                 case "Evening": return Enumerations.CommunicationUseA.Evening;
                 case "Home": return Enumerations.CommunicationUseA.Home;
+                case "BILL": return Enumerations.CommunicationUseA.BILL;
+                case "P": return Enumerations.CommunicationUseA.P;
+                case "PERS": return Enumerations.CommunicationUseA.PERS;
+                case "R": return Enumerations.CommunicationUseA.R;
                 default:   throw new LtInvalidValueException("Unknown enumeration value for JalroVex.Enumerations.CommunicationUseA ["+enumValue+"]");
             }
         }

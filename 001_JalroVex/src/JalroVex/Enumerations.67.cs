@@ -163,6 +163,11 @@ namespace JalroVex
             Storage,
             StreetAddress,
             Terminal,
+            G,
+            L,
+            M,
+            MA,
+            P,
         }
 
         public enum AgeGroupA : int
@@ -783,6 +788,8 @@ namespace JalroVex
             AB,
             CAB,
             CPB,
+            AgencyBill,
+            DirectBill,
         }
 
         public enum BinderPurposeA : int
@@ -847,6 +854,8 @@ namespace JalroVex
             F,
             P,
             S,
+            COMM_AUTO,
+            PERS_AUTO,
         }
 
         public enum BroadcastA : int

@@ -795,7 +795,11 @@ namespace JalroVex
             Business, 
             Day, 
             Evening, 
-            Home
+            Home, 
+            BILL, 
+            P, 
+            PERS, 
+            R
         }
         public enum CommunityProgramTypeA
         {

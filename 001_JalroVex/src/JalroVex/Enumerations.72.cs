@@ -629,6 +629,14 @@ namespace JalroVex
             PrimaryContact,
             /// Principal
             Principal,
+            /// Applicant
+            Applicant,
+            /// Driver
+            Driver,
+            /// PNI
+            PNI,
+            /// UNK
+            UNK,
         }
         
         /// <summary>
@@ -1314,6 +1322,8 @@ namespace JalroVex
             ProducerResidence,
             /// SurplusLines
             SurplusLines,
+            /// OPERATOR
+            OPERATOR,
         }
         
         /// <summary>
@@ -1822,6 +1832,10 @@ namespace JalroVex
             WORKP,
             /// WORKV
             WORKV,
+            /// BUSINESSOWNERS
+            BUSINESSOWNERS,
+            /// PRIVATE_PASSENGER_AUTO
+            PRIVATE_PASSENGER_AUTO,
         }
         
         /// <summary>

@@ -606,6 +606,13 @@ namespace JalroVex
 			Pager,
 			Phone,
 			TTY,
+			B,
+			C,
+			F,
+			H,
+			O,
+			P,
+			T,
 		}
 		public enum PilotProfPhaseA
 		{

@@ -22,7 +22,7 @@ namespace JalroVex
         /// field reads as the first member.
         /// </summary>
         public enum RegistrationTypeA : int {
-            CityRegistration = 0, LicensePlate = 1, OtherRegistration = 2, StateProvRegistration = 3, VesselRegistration = 4 
+            CityRegistration = 0, LicensePlate = 1, OtherRegistration = 2, StateProvRegistration = 3, VesselRegistration = 4, LICENSE_PLATE_NUMBER = 5, PLT = 6 
         }
 
         public enum ReinstatementReasonA : int {

@@ -663,6 +663,7 @@ namespace JalroVex
             FEIN,
             SSN,
             Unemployment,
+            SS,
         }
         /// <summary>
         /// There are only two members, Liab = 0 and Prop = 1. A default-initialised field reads as
