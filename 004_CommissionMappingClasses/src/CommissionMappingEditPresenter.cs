@@ -20,13 +20,18 @@ namespace CommissionMapping.Classes
 
         public Entities.Accounting.CommissionMapping CommissionMapping => _entity as Entities.Accounting.CommissionMapping;
 
+        public CommissionMappingEditPresenter(ICommissionMappingEditView view)
+            : base(view)
+        {
+        }
+
         protected override void UpdateView(string uidText)
         {
             if (HasView)
             {
-                // Add mode gets a fixed caption because there is no description yet; any other
+                // A new mapping gets a fixed caption because there is no description yet; any other
                 // state shows the current mapping's description.
-                string caption = _view.DataState == Constants.DataState.Add ?
+                string caption = _view.DataState == CustomControls.Constants.DataState.New ?
                     "New Commission Mapping" :
                     $"Editing Commission Mapping {CommissionMapping.Description}";
                 _view.BuildCaption(caption, string.Empty, string.Empty);

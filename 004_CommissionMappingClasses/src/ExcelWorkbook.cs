@@ -217,14 +217,14 @@ namespace CommissionMapping.Classes
                 foreach (var row in sheets.Rows)
                 {
                     name = ((DataRow)row)["TABLE_NAME"].ToString();
-                    // The trailing '$' is trimmed for display only, so the name chosen in the
-                    // dialog has no '$' while the single-sheet path keeps it.
+                    // The trailing '$' is trimmed for display only; the name chosen in the
+                    // dialog is turned back into the sheet's table name below.
                     sheetNames.Add(name.TrimEnd('$'));
                 }
                 using (ExcelSheetForm sheetForm = new ExcelSheetForm(sheetNames))
                 {
                     sheetForm.ShowDialog(false);
-                    name = sheetForm._sheetName;
+                    name = sheets.Rows.Cast<DataRow>().Select(r => r["TABLE_NAME"].ToString()).FirstOrDefault(n => n.TrimEnd('$') == sheetForm._sheetName);
                     return name;
                 }
             }

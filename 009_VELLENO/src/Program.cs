@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Linq;
 using System.ServiceModel;
 using System.Windows.Forms;
 using Entities;
@@ -65,12 +66,25 @@ namespace VELLENO
                     LoginTime = DateTime.Now
                 };
                 ProxyManager.MessageServiceProxy.RegisterClient(Client);
+                // The chat list exists and hears the switchboard before it starts; a message sent while this
+                // user was away opens when the main form shows.
+                new InstantMessenger.Forms.InstantMessengerMainForm();
+                VELLENOCore.Core.Shared.Globals.MessageSwitchboard.InstantMessageReceived += InstantMessenger.Classes.InstantMessageMethods.ReceiveInstantMessage;
+                VELLENOCore.Core.Shared.Globals.MessageSwitchboard.ClientConnected += InstantMessenger.Classes.InstantMessageMethods.UpdateUsers;
+                VELLENOCore.Core.Shared.Globals.MessageSwitchboard.Start();
+                mainForm.Shown += (s, e) =>
+                {
+                    foreach (var offline in ProxyManager.ThickDataServiceProxy.GetOfflineMessages(user.UID).GroupBy(m => m.SenderUID))
+                        InstantMessenger.Classes.InstantMessageMethods.OpenOfflineMessage(offline.ToList(), offline.Key);
+                };
+                ServiceHost appCommunicationHost = HostAppCommunicationService();
                 try
                 {
                     Application.Run(mainForm);
                 }
                 finally
                 {
+                    if (appCommunicationHost != null) appCommunicationHost.Abort();
                     try
                     {
                         ProxyManager.MessageServiceProxy.UnregisterClient(SystemGlobals.ApplicationUID);
@@ -80,6 +94,31 @@ namespace VELLENO
                         // The server may be gone already; it drops clients it no longer hears from.
                     }
                 }
+            }
+        }
+
+        /// <summary>
+        /// Opens AppCommunicationService for the other programs on this machine (127.0.0.1, the settings'
+        /// AppCommunicationPort). When another VELLENO here has the port, this one goes without (logged).
+        /// </summary>
+        private static ServiceHost HostAppCommunicationService()
+        {
+            int port;
+            if (!Int32.TryParse(ConfigurationManager.AppSettings["AppCommunicationPort"], out port)) port = 8741;
+            var host = new ServiceHost(typeof(AppCommunicationService));
+            var binding = ProxyManager.CreateBinding();
+            host.AddServiceEndpoint(typeof(Common.IAppCommunicationService), binding, ProxyManager.GetServiceAddress("AppCommunicationService", "127.0.0.1", port));
+            host.AddServiceEndpoint(typeof(Common.IAppCommunicationServiceAlternate), binding, ProxyManager.GetServiceAddress("AppCommunicationServiceAlternate", "127.0.0.1", port));
+            try
+            {
+                host.Open();
+                return host;
+            }
+            catch (Exception ex)
+            {
+                host.Abort();
+                Common.LogMethods.AppendToLog(Common.LogMethods.CreateLog("AppCommunication"), String.Format("Port {0}: {1}", port, ex.Message));
+                return null;
             }
         }
     }

@@ -127,7 +127,7 @@ namespace AL3.Classes
 
             string tempFilePath = System.IO.Path.GetDirectoryName(al3File.FilePath) + "\\" + System.Guid.NewGuid().ToString() + ".dat";
 
-            using (System.IO.StreamReader sr = new System.IO.StreamReader(al3File.FilePath, System.Text.Encoding.Default))
+            using (System.IO.StreamReader sr = new System.IO.StreamReader(al3File.FilePath, System.Text.Encoding.GetEncoding(1252)))
             {
                 using (System.IO.TextWriter tw = new System.IO.StreamWriter(tempFilePath))
                 {
@@ -226,6 +226,7 @@ namespace AL3.Classes
                             // so a group starting "5BPI123" is 123 characters long and the next
                             // group starts right after it.
                             lineLength = Convert.ToInt16(file.Substring(thisLength, 7).Substring(4));
+                            if (lineLength == 0) throw new ArgumentOutOfRangeException("lineLength");
                             pos = thisLength + lineLength;
                             // Records are buffered and written in batches of about a hundred to
                             // limit the number of writes.
@@ -301,6 +302,7 @@ namespace AL3.Classes
             string backUpFolder = VELLENOCore.Core.Shared.Globals.AL3BackupPath;
 
             string messageHeader = string.Empty;
+            string messageTermination = string.Empty;
             int totalNumberTransactions = 0;
             int currentLeftOver = 1;
             int fileToWriteTo = 1;
@@ -323,9 +325,9 @@ namespace AL3.Classes
             // line before counting.
             if (lineCount == 1)
             {
-                // Put each transaction group on its own line
+                // Put each transaction group and the message termination group on its own line
                 string fileText = System.IO.File.ReadAllText(path);
-                fileText = fileText.Replace("2TRG", Environment.NewLine + "2TRG");
+                fileText = fileText.Replace("2TRG", Environment.NewLine + "2TRG").Replace("3MTG", Environment.NewLine + "3MTG");
                 System.IO.File.WriteAllText(newPath, fileText);
             }
             else
@@ -342,6 +344,10 @@ namespace AL3.Classes
                 else if (line.StartsWith("2TRG"))
                 {
                     totalNumberTransactions++;
+                }
+                else if (line.StartsWith("3MTG"))
+                {
+                    messageTermination = line;
                 }
             }
 
@@ -392,7 +398,7 @@ namespace AL3.Classes
                                     currentLeftOver++;
                                 }
 
-                            } while (currentLeftOver <= transLimit);
+                            } while (currentLeftOver <= transLimit + 1 && newLine != null);
                         }
                         else if (currentLeftOver > 1 && !readFrom.EndOfStream)
                         {
@@ -419,8 +425,10 @@ namespace AL3.Classes
                                     }
                                     currentLeftOver++;
                                 }
-                            } while (currentLeftOver <= transLimit);
+                            } while (currentLeftOver <= transLimit + 1 && newLine != null);
                         }
+                        // Each piece ends with the termination group, which saves its last transaction.
+                        if (newLine != null) sw.WriteLine(messageTermination);
                         fileToWriteTo++;
                     }
                 }
@@ -433,7 +441,7 @@ namespace AL3.Classes
                         sw.WriteLine(messageHeader);
                         /*In case there is another extra one hanging around */
                         int leftOverCount = 0;
-                        while (leftOverCount < extraTransactions)
+                        while (newLine != null)
                         {
                             if (!newLine.StartsWith("2TRG") && !newLine.StartsWith("1MHG")) // not transaction yet
                             {

@@ -1,5 +1,4 @@
 using Entities;
-using VELLENOCore.Accounting.Classes;
 using VELLENOCore.Claims.Classes;
 using VELLENOCore.PolicyAlerts.Classes;
 using SystemShared;

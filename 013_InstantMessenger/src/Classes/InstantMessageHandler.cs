@@ -1,6 +1,7 @@
 using Common;
 using Entities.Conversation;
 using Entities.Messaging;
+using Message = Entities.Messaging.Message;
 using VELLENOCore.Core.Shared;
 using InstantMessenger.Forms;
 using Proxies;
@@ -22,9 +23,9 @@ namespace InstantMessenger.Classes
         #region Private Fields
 
         /// <summary>
-        /// Conversation UIDs with an invitation being handled. An entry is removed only after its
-        /// window has been opened, so a repeat invitation for the same conversation is dropped
-        /// meanwhile.
+        /// Conversation UIDs with an invitation or a leaving being handled. An entry is removed once
+        /// its window has been opened or told, so a repeat invitation for the same conversation is
+        /// dropped meanwhile.
         /// </summary>
         private List<Guid> _queuedConversations = new List<Guid>();
         /// <summary>
@@ -202,6 +203,7 @@ namespace InstantMessenger.Classes
                         if (imForm != null)
                         {
                             imForm.UserLeftConversation((Guid)(message.SenderUID));
+                            _queuedConversations.Remove(conversationUID);
                         }
                         else
                         {
@@ -219,9 +221,6 @@ namespace InstantMessenger.Classes
                                     imForm.Open(conversation, true);
                                     imForm.Show();
                                 }, SystemGlobals.MainForm);
-                                // The conversation is unqueued only on this path and after a
-                                // confirmed invitation. Other paths leave it queued, which blocks
-                                // later invitations for that conversation.
                                 _queuedConversations.Remove(conversationUID);
                             }
                             else

@@ -9,13 +9,12 @@ using DevExpress.Utils;
 using DevExpress.XtraWaitForm;
 using Entities;
 using InstantMessenger.Classes;
-using InstantMessenger.Classes.Constants;
+using static InstantMessenger.Classes.Constants;
 using InstantMessenger.Controls;
 using VELLENOCore.Core.Shared;
 using VELLENOGlyphs;
 using Proxies;
 using SystemShared;
-using SystemShared.Messages;
 
 namespace InstantMessenger.Forms
 {
@@ -119,16 +118,7 @@ namespace InstantMessenger.Forms
 			{
 				if (Users.Any(u => u.UID == user.UID))
 				{
-					// When only active users are shown, an update removes the existing entry
-					// instead of refreshing its status.
-					if (!activeOnlyBarCheckItem.Checked)
-					{
-						userGroupContainerControl1.UpdateUserStatus(user.UID, false);
-					}
-					else
-					{
-						userGroupContainerControl1.RemoveUser(user.UID);
-					}
+					userGroupContainerControl1.UpdateUserStatus(user.UID, false);
 				}
 				else
 				{

@@ -2,7 +2,6 @@ using CustomControls;
 using DevExpress.XtraBars;
 using Entities;
 using VELLENOCore.Activities.Controls;
-using Common = VELLENOCore.Core.Shared.Common;
 using VELLENOCore.Core.Shared;
 using VELLENOCore.Entity.Controls;
 using VELLENOCore.FileCenter.Classes;
