@@ -191,7 +191,7 @@ namespace VELLENOServer
         {
             return Store.Current.Read(d =>
             {
-                Customer customer = FindCustomer(d, customerUID);
+                Customer customer = d.Find(d.Customers, customerUID);
                 return customer == null ? Guid.Empty : producer ? customer.ProducerUID : customer.CSRUID;
             });
         }
@@ -242,14 +242,9 @@ namespace VELLENOServer
             });
         }
 
-        private static Customer FindCustomer(StoreData d, Guid customerUID)
-        {
-            return d.Find(d.Customers, customerUID);
-        }
-
         private static Contact FindPrimaryContact(StoreData d, Guid customerUID)
         {
-            Customer customer = FindCustomer(d, customerUID);
+            Customer customer = d.Find(d.Customers, customerUID);
             return customer == null ? null : d.Find(d.Contacts, customer.PrimaryContactUID);
         }
 
@@ -257,7 +252,7 @@ namespace VELLENOServer
         {
             Store.Current.Write(d =>
             {
-                Customer customer = FindCustomer(d, customerUID);
+                Customer customer = d.Find(d.Customers, customerUID);
                 if (customer == null) throw new FaultException(String.Format("No customer {0}", customerUID));
                 change(d, customer);
             });

@@ -16,6 +16,11 @@ namespace VELLENOServer
     {
         private readonly object _lock = new object();
 
+        /// <summary>
+        /// One resolver for every serializer, so each record type's contract is worked out once.
+        /// </summary>
+        private static readonly FlatContractResolver Resolver = new FlatContractResolver();
+
         public static Store Current { get; set; }
 
         public Store(string dataFile, string seedFolder)
@@ -34,7 +39,7 @@ namespace VELLENOServer
         {
             return JsonSerializer.Create(new JsonSerializerSettings
             {
-                ContractResolver = new FlatContractResolver(),
+                ContractResolver = Resolver,
                 Formatting = Formatting.Indented,
                 NullValueHandling = writeNulls ? NullValueHandling.Include : NullValueHandling.Ignore,
                 DateTimeZoneHandling = DateTimeZoneHandling.RoundtripKind
