@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Description;
@@ -21,6 +24,7 @@ namespace Proxies
 
         private static readonly object _lock = new object();
         private static readonly Dictionary<Type, ICommunicationObject> _channels = new Dictionary<Type, ICommunicationObject>();
+        private static readonly Dictionary<Type, object> _callers = new Dictionary<Type, object>();
         private static readonly Dictionary<Type, ChannelFactory> _factories = new Dictionary<Type, ChannelFactory>();
         private static string _serverAddress;
         private static int? _serverPort;
@@ -88,6 +92,7 @@ namespace Proxies
                 foreach (var channel in _channels.Values) Close(channel);
                 foreach (var factory in _factories.Values) Close(factory);
                 _channels.Clear();
+                _callers.Clear();
                 _factories.Clear();
             }
         }
@@ -140,7 +145,7 @@ namespace Proxies
                 if (_channels.TryGetValue(typeof(T), out channel)
                     && channel.State != CommunicationState.Faulted && channel.State != CommunicationState.Closed)
                 {
-                    return (T)channel;
+                    return (T)_callers[typeof(T)];
                 }
                 if (channel != null) Close(channel);
 
@@ -158,7 +163,8 @@ namespace Proxies
                 // the first call of every channel created after it.
                 ((ICommunicationObject)created).Open();
                 _channels[typeof(T)] = (ICommunicationObject)created;
-                return created;
+                _callers[typeof(T)] = new OneCallAtATime(typeof(T), created).GetTransparentProxy();
+                return (T)_callers[typeof(T)];
             }
         }
 
@@ -176,5 +182,35 @@ namespace Proxies
         }
 
         #endregion METHODS
+
+        /// <summary>
+        /// A channel whose calls from several threads go one at a time: under Mono two calls at once on one
+        /// session channel may each get the other's reply.
+        /// </summary>
+        private sealed class OneCallAtATime : RealProxy
+        {
+            private readonly object _channel;
+
+            public OneCallAtATime(Type contract, object channel) : base(contract)
+            {
+                _channel = channel;
+            }
+
+            public override IMessage Invoke(IMessage message)
+            {
+                var call = (IMethodCallMessage)message;
+                lock (this)
+                {
+                    try
+                    {
+                        return new ReturnMessage(call.MethodBase.Invoke(_channel, call.Args), call.Args, call.ArgCount, call.LogicalCallContext, call);
+                    }
+                    catch (TargetInvocationException ex)
+                    {
+                        return new ReturnMessage(ex.InnerException, call);
+                    }
+                }
+            }
+        }
     }
 }

@@ -7,6 +7,8 @@ using Entities;
 using Proxies;
 using SystemShared;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("VELLENO.Tests")]
+
 namespace VELLENO
 {
     static class Program
@@ -25,6 +27,12 @@ namespace VELLENO
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // An error in an event handler is shown as the framework shows it on Windows: Continue goes on, Quit ends.
+            Application.ThreadException += (s, e) =>
+            {
+                using (var dialog = new ThreadExceptionDialog(e.Exception))
+                    if (dialog.ShowDialog() == DialogResult.Abort) Application.Exit();
+            };
 
             string login = args.Length > 0 ? args[0] : ConfigurationManager.AppSettings["DefaultUser"];
             User user;
@@ -38,9 +46,10 @@ namespace VELLENO
                     ProxyManager.ServerAddress, ProxyManager.ServerPort, Environment.NewLine, ex.Message), "VELLENO");
                 return;
             }
-            if (user == null)
+            string refusal = SignInRefusal(user, login);
+            if (refusal != null)
             {
-                MessageBox.Show(String.Format("There is no user with the login name \"{0}\".", login), "VELLENO");
+                MessageBox.Show(refusal, "VELLENO");
                 return;
             }
 
@@ -87,6 +96,9 @@ namespace VELLENO
                     if (appCommunicationHost != null) appCommunicationHost.Abort();
                     try
                     {
+                        // Leaving the open conversations as their windows do, so the next message to this user goes the offline way.
+                        foreach (var window in Application.OpenForms.OfType<InstantMessenger.Forms.InstantMessengerWindowForm>().Where(w => w.CurrentConversation != null).ToList())
+                            InstantMessenger.Classes.InstantMessageMethods.LeaveConversation(window.CurrentConversation.UID);
                         ProxyManager.MessageServiceProxy.UnregisterClient(SystemGlobals.ApplicationUID);
                     }
                     catch (Exception)
@@ -95,6 +107,16 @@ namespace VELLENO
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Why the user found for the login name may not sign in (unknown, or inactive); null when they may.
+        /// </summary>
+        internal static string SignInRefusal(User user, string login)
+        {
+            if (user == null) return String.Format("There is no user with the login name \"{0}\".", login);
+            if (!user.Active) return String.Format("The user \"{0}\" is inactive.", login);
+            return null;
         }
 
         /// <summary>

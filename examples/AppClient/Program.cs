@@ -3,6 +3,7 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Net.Sockets;
 using System.ServiceModel;
 
 namespace AppClient
@@ -34,11 +35,18 @@ namespace AppClient
             int port;
             if (!int.TryParse(ConfigurationManager.AppSettings["AppCommunicationPort"], out port)) port = 8741;
             var address = new EndpointAddress(string.Format("net.tcp://127.0.0.1:{0}/AppCommunicationService", port));
+            string command = args.Length > 0 ? args[0] : string.Empty;
+            int count = command == "wakeup" ? 1 : command == "transfer" ? 2 : command == "phone" ? 4 : 0;
+            if (count == 0 || args.Length < count)
+            {
+                Console.WriteLine("AppClient.exe wakeup | transfer FILE | phone NUMBER DIRECTION STATUS");
+                return 1;
+            }
             var factory = new ChannelFactory<IAppCommunicationService>(new NetTcpBinding(SecurityMode.None), address);
-            IAppCommunicationService velleno = factory.CreateChannel();
             try
             {
-                switch (args.Length > 0 ? args[0] : string.Empty)
+                IAppCommunicationService velleno = factory.CreateChannel();
+                switch (command)
                 {
                     case "wakeup":
                         velleno.WakeUp();
@@ -50,15 +58,12 @@ namespace AppClient
                     case "phone":
                         velleno.PhoneBridge(args[1], args[2], args[3]);
                         break;
-                    default:
-                        Console.WriteLine("AppClient.exe wakeup | transfer FILE | phone NUMBER DIRECTION STATUS");
-                        return 1;
                 }
                 ((IClientChannel)velleno).Close();
                 Console.WriteLine("VELLENO took the call.");
                 return 0;
             }
-            catch (Exception ex) when (ex is CommunicationException || ex is TimeoutException)
+            catch (Exception ex) when (ex is CommunicationException || ex is TimeoutException || ex is SocketException)
             {
                 Console.WriteLine("No VELLENO answers on {0}: {1}", address.Uri, ex.Message);
                 return 2;

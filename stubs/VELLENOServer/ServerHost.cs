@@ -2,6 +2,7 @@
 using System;
 using System.ServiceModel;
 using System.ServiceModel.Description;
+using System.Threading;
 using Proxies;
 
 namespace VELLENOServer
@@ -30,6 +31,11 @@ namespace VELLENOServer
         public void Open()
         {
             _host = new ServiceHost(typeof(DataService));
+            // Each running program holds about four sessions, and Mono serves each open session's receive on a
+            // thread-pool thread of its own: neither the default throttle (ten sessions) nor the pool's
+            // starting size may hold back a program that signs in beside the others.
+            _host.Description.Behaviors.Add(new ServiceThrottlingBehavior { MaxConcurrentSessions = 1000, MaxConcurrentCalls = 1000, MaxConcurrentInstances = 1000 });
+            ThreadPool.SetMinThreads(200, 200);
             Add(typeof(IThinDataService), "ThinDataService");
             Add(typeof(IThickDataService), "ThickDataService");
             Add(typeof(IReportingService), "ReportingService");

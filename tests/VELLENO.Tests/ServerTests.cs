@@ -118,8 +118,11 @@ namespace VELLENO.Tests
                 User bob = ProxyManager.ThickDataServiceProxy.GetUserByLogin("bob");
                 var aliceApp = new MessageClient { ApplicationUID = Guid.NewGuid(), UserUID = alice.UID, DisplayName = alice.DisplayName };
                 var bobApp = new MessageClient { ApplicationUID = Guid.NewGuid(), UserUID = bob.UID, DisplayName = bob.DisplayName };
+                // The phone system registers with no user: it hears the calls but is no signed-in program.
+                var phone = new MessageClient { ApplicationUID = Guid.NewGuid(), DisplayName = "Phone System" };
                 bus.RegisterClient(aliceApp);
                 bus.RegisterClient(bobApp);
+                bus.RegisterClient(phone);
 
                 Assert.Equal(new[] { "Alice Archer", "Bob Baker" }, bus.GetCurrentClients().Select(c => c.DisplayName).OrderBy(n => n));
 
@@ -133,9 +136,33 @@ namespace VELLENO.Tests
                 Assert.Equal("Main Street Insurance Agency", ((Agency)received.GetPayload()).DisplayName);
                 Assert.Empty(bus.GetMessages(bobApp.ApplicationUID));
                 Assert.Equal("CC", bus.GetMessages(aliceApp.ApplicationUID).Single().Channel);
+                Assert.Equal("CC", bus.GetMessages(phone.ApplicationUID).Single().Channel);
 
                 bus.UnregisterClient(bobApp.ApplicationUID);
                 Assert.Equal(alice.UID, bus.GetCurrentClients().Single().UserUID);
+            }
+        }
+    
+        [Fact]
+        public void CallsFromSeveralThreadsAtOnceEachGetTheirOwnReply()
+        {
+            using (TestServer.Start())
+            {
+                string[] logins = { "admin", "alice", "bob", "carol" };
+                var wrong = new System.Collections.Concurrent.ConcurrentBag<string>();
+                var threads = Enumerable.Range(0, 8).Select(i => new System.Threading.Thread(() =>
+                {
+                    for (int call = 0; call < 20; call++)
+                    {
+                        string login = logins[(i + call) % logins.Length];
+                        string got = ProxyManager.ThickDataServiceProxy.GetUserByLogin(login).Login;
+                        if (got != login) wrong.Add(login + " got " + got);
+                    }
+                })).ToList();
+                threads.ForEach(t => t.Start());
+                threads.ForEach(t => t.Join());
+
+                Assert.Empty(wrong);
             }
         }
     }

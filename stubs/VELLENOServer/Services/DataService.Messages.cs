@@ -61,7 +61,8 @@ namespace VELLENOServer
             {
                 foreach (var gone in _clients.Where(c => DateTime.Now - _lastSeen[c.ApplicationUID] > ClientTimeout).ToList())
                     UnregisterClient(gone.ApplicationUID);
-                return _clients.ToList();
+                // The programs signed in for a user; a helper such as the phone system only sends and polls.
+                return _clients.Where(c => c.UserUID != Guid.Empty).ToList();
             }
         }
 
