@@ -210,7 +210,8 @@ namespace DevExpress.XtraRichEdit.Internal
 
         /// <summary>
         /// Merges the template once for each record from first to last (all when last is negative)
-        /// into the target; the fields stay fields, their results set from the record.
+        /// into the target; each merge field gives way to its value from the record as plain text,
+        /// the other fields stay fields.
         /// </summary>
         public static DocModel MailMerge(DocModel template, IList records, int first, int last, bool newSection, IList<IUriStreamProvider> providers)
         {
@@ -225,6 +226,10 @@ namespace DevExpress.XtraRichEdit.Internal
             {
                 var paragraphs = template.Paragraphs.Select(p => p.Clone()).ToList();
                 UpdateFields(paragraphs, records[i], true, providers);
+                foreach (var p in paragraphs)
+                {
+                    p.Inlines = p.Inlines.SelectMany(inline => (inline as FieldRun)?.Kind == "MERGEFIELD" ? ((FieldRun)inline).Result.Cast<Inline>() : new[] { inline }).ToList();
+                }
                 if (result.Paragraphs.Count > 0)
                 {
                     var previous = result.Paragraphs[result.Paragraphs.Count - 1];
