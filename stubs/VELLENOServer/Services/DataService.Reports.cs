@@ -18,12 +18,12 @@ namespace VELLENOServer
     public partial class DataService
     {
         /// <summary>
-        /// The tables report SQL can name: the customer dataset and the invoice and receipt datasets (the
-        /// search and the result table of each hold the same rows).
+        /// The tables report SQL can name: the customer and policy datasets and the invoice and receipt
+        /// datasets (the search and the result table of each hold the same rows).
         /// </summary>
         private static readonly string[] ReportTables =
         {
-            "CustomerReport=CustomerReports",
+            "CustomerReport=CustomerReports", "PolicyReport=PolicyReports",
             "InvoiceSearch=CustomerInvoices", "CustomerInvoiceReport=CustomerInvoices",
             "ReceiptSearch=CustomerReceipts", "CustomerReceiptReport=CustomerReceipts"
         };

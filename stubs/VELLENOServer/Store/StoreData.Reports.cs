@@ -95,6 +95,33 @@ namespace VELLENOServer
         }
 
         /// <summary>
+        /// The policy dataset's rows, made from the policies with their latest term and their customer's row
+        /// of the customer dataset (a table for report SQL, not kept in the data file).
+        /// </summary>
+        public List<PolicyReport> PolicyReports
+        {
+            get
+            {
+                var customers = CustomerReports;
+                var terms = Records<StoredPolicyTerm>();
+                return Records<Policy>().Select(p =>
+                {
+                    var row = new PolicyReport();
+                    CustomerReport customer = customers.FirstOrDefault(c => c.EntityUID == p.CustomerUID);
+                    if (customer != null)
+                        foreach (var property in typeof(CustomerReport).GetProperties()) property.SetValue(row, property.GetValue(customer));
+                    PolicyTerm term = terms.FirstOrDefault(t => t.UID == p.LatestTerm)?.Term;
+                    row.PolicyUID = p.UID;
+                    row.PolicyNumber = p.PolicyNumber;
+                    row.EffectiveDate = term?.EffectiveDate;
+                    row.ExpirationDate = term?.ExpirationDate;
+                    row.Premium = term?.FullTermPremium;
+                    return row;
+                }).ToList();
+            }
+        }
+
+        /// <summary>
         /// The records of the list of T that some area keeps (empty when no area keeps one).
         /// </summary>
         public List<T> Records<T>()
