@@ -109,6 +109,54 @@ namespace VELLENO.Tests
         }
 
         [Fact]
+        public void SavedTaskComesBackWithItsAssigneesDatesTagsAndPolicyAfterTheDataFileIsReopened()
+        {
+            var customerUID = new Guid("02000001-0000-0000-0000-000000000001");
+            var policyUID = new Guid("02000005-0000-0000-0000-000000000001");
+            var categoryUID = Guid.NewGuid();
+            var due = new DateTime(2026, 7, 3, 9, 30, 0);
+            using (var server = TestServer.Start())
+            {
+                User alice = ProxyManager.ThickDataServiceProxy.GetUserByLogin("alice");
+                User carol = ProxyManager.ThickDataServiceProxy.GetUserByLogin("carol");
+                NoteHeader task = ProxyManager.ThinDataServiceProxy.NewNote(customerUID);
+                task.ToggleTaskAssigned();
+                task.CategoryUID = categoryUID;
+                task.Description = "Review the premium change with the customer";
+                task.EntryUserUID = alice.UID;
+                task.Notes[0].EntryUserUID = alice.UID;
+                task.Notes[0].Text = "Call Gloria";
+                task.Task.CreatedByUID = alice.UID;
+                task.Task.PrimaryUserUID = carol.UID;
+                task.Task.DueDate = due;
+                task.Task.Priority = "H";
+                task.Task.Status = "N";
+                task.Task.TaskResources.Add(new TaskResource { UserUID = alice.UID, VerificationStatus = "A" });
+                task.Task.TaskResources.Add(new TaskResource { UserUID = carol.UID, VerificationStatus = "A" });
+                task.Tags.Add(ProxyManager.ThinDataServiceProxy.GetActionTag());
+                task.LinkPolicy(policyUID);
+                ProxyManager.ThinDataServiceProxy.SaveNote(task, ProxyManager.ThickDataServiceProxy.GetUserByLogin("bob").UID, false);
+
+                server.Restart();
+                NoteHeader read = Assert.Single(ProxyManager.ThinDataServiceProxy.GetNoteHeaders(customerUID));
+
+                Assert.Equal(task.UID, read.UID);
+                Assert.Equal(categoryUID, read.CategoryUID);
+                Assert.Equal(alice.UID, read.EntryUserUID);
+                Assert.Equal("Call Gloria", read.Notes.Single().Text);
+                Assert.Equal(carol.UID, read.Task.PrimaryUserUID);
+                Assert.Equal(alice.UID, read.Task.CreatedByUID);
+                Assert.Equal(due, read.Task.DueDate);
+                Assert.Equal("H", read.Task.Priority);
+                Assert.Equal("N", read.Task.Status);
+                Assert.Equal(new[] { alice.UID, carol.UID }, read.Task.TaskResources.Select(r => r.UserUID));
+                Assert.All(read.Task.TaskResources, r => Assert.Equal("A", r.VerificationStatus));
+                Assert.Equal("Action", read.Tags.Single().DisplayName);
+                Assert.Equal(policyUID, read.PolicyUIDs.Single());
+            }
+        }
+
+        [Fact]
         public void RegisteredClientsSeeEachOtherAndGetTheMessagesAddressedToThem()
         {
             using (TestServer.Start())

@@ -112,7 +112,7 @@ namespace VELLENOServer
         {
             var header = new NoteHeader { UID = Guid.NewGuid() };
             header.Notes.Add(new Note());
-            Store.Current.Write(d => d.NoteEntries.Add(new NoteEntry { UID = header.UID, EntityUID = entityUID, EntryStamp = DateTime.Now }));
+            Store.Current.Write(d => { d.NewNoteEntities[header.UID] = entityUID; });
             return header;
         }
 
@@ -121,15 +121,31 @@ namespace VELLENOServer
             Store.Current.Write(d =>
             {
                 NoteEntry entry = d.NoteEntries.FirstOrDefault(n => n.UID == note.UID);
-                if (entry == null) d.NoteEntries.Add(entry = new NoteEntry { UID = note.UID, EntryStamp = DateTime.Now });
+                if (entry == null)
+                {
+                    Guid entityUID;
+                    d.NewNoteEntities.TryGetValue(note.UID, out entityUID);
+                    d.NewNoteEntities.Remove(note.UID);
+                    d.NoteEntries.Add(entry = new NoteEntry { UID = note.UID, EntityUID = entityUID, EntryStamp = DateTime.Now });
+                }
                 Note first = note.Notes.FirstOrDefault();
                 entry.UserUID = userUID;
+                entry.EntryUserUID = note.EntryUserUID;
+                entry.CategoryUID = note.CategoryUID;
                 entry.Description = note.Description;
                 entry.IsTask = note.Task != null;
+                entry.Task = note.Task;
                 entry.NoteType = first?.NoteType;
                 entry.IsEmail = first?.Email != null;
+                entry.Email = first?.Email;
                 entry.RTF = first?.RTF;
                 entry.Text = first?.Text;
+                d.NoteResources.RemoveAll(r => r.NoteUID == note.UID);
+                d.NoteResources.AddRange((note.Task?.TaskResources ?? Enumerable.Empty<TaskResource>()).Select(r => new NoteResource { NoteUID = note.UID, UserUID = r.UserUID, VerificationStatus = r.VerificationStatus }));
+                d.NoteTags.RemoveAll(t => t.NoteUID == note.UID);
+                d.NoteTags.AddRange(note.Tags.Select(t => new NoteTag { NoteUID = note.UID, DisplayName = t.DisplayName, Active = t.Active }));
+                d.RecordLinks.RemoveAll(l => l.ParentUID == note.UID);
+                d.RecordLinks.AddRange(note.PolicyUIDs.Select(p => new RecordLink { ParentUID = note.UID, ChildUID = p }));
             });
         }
 

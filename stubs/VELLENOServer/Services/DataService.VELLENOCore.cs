@@ -152,14 +152,20 @@ namespace VELLENOServer
         #region Notes and Activities
 
         /// <summary>
-        /// The saved notes on the record (a note made and never saved has no user).
+        /// The saved notes on the record, each with its task (and the task's resources), e-mail, tags and
+        /// linked policies.
         /// </summary>
         public List<NoteHeader> GetNoteHeaders(Guid parentUID)
         {
-            return Store.Current.Read(d => d.NoteEntries.Where(n => n.EntityUID == parentUID && n.UserUID != Guid.Empty).Select(n =>
+            return Store.Current.Read(d => d.NoteEntries.Where(n => n.EntityUID == parentUID).Select(n =>
             {
-                var header = new NoteHeader { UID = n.UID, Description = n.Description, EntryUserUID = n.UserUID, EntryDate = n.EntryStamp };
-                header.Notes.Add(new Note { EntryUserUID = n.UserUID, NoteType = n.NoteType, RTF = n.RTF, Text = n.Text });
+                var header = new NoteHeader { UID = n.UID, CategoryUID = n.CategoryUID, Description = n.Description, EntryUserUID = n.EntryUserUID, EntryDate = n.EntryStamp, Task = d.Copy(n.Task) };
+                header.Notes.Add(new Note { EntryUserUID = n.EntryUserUID, NoteType = n.NoteType, RTF = n.RTF, Text = n.Text, Email = d.Copy(n.Email) });
+                foreach (NoteResource resource in d.NoteResources.Where(r => r.NoteUID == n.UID))
+                    header.Task.TaskResources.Add(new TaskResource { UserUID = resource.UserUID, VerificationStatus = resource.VerificationStatus });
+                foreach (NoteTag tag in d.NoteTags.Where(t => t.NoteUID == n.UID))
+                    header.Tags.Add(new Tag { DisplayName = tag.DisplayName, Active = tag.Active });
+                header.PolicyUIDs.AddRange(d.RecordLinks.Where(l => l.ParentUID == n.UID).Select(l => l.ChildUID));
                 return header;
             }).ToList());
         }

@@ -28,6 +28,18 @@ namespace VELLENOServer
         public List<NoteEntry> NoteEntries { get; set; } = new List<NoteEntry>();
 
         [DataMember]
+        public List<NoteResource> NoteResources { get; set; } = new List<NoteResource>();
+
+        [DataMember]
+        public List<NoteTag> NoteTags { get; set; } = new List<NoteTag>();
+
+        /// <summary>
+        /// The entity of each note started and not saved yet (not kept in the data file: a note is kept
+        /// once saved).
+        /// </summary>
+        public Dictionary<Guid, Guid> NewNoteEntities { get; } = new Dictionary<Guid, Guid>();
+
+        [DataMember]
         public List<ReportDataset> ReportDatasets { get; set; } = new List<ReportDataset>();
 
         [DataMember]
@@ -148,19 +160,47 @@ namespace VELLENOServer
     }
 
     /// <summary>
-    /// A note, task or e-mail filed with an entity (a NoteHeader with its first Note, kept flat).
+    /// A note, task or e-mail filed with an entity (a NoteHeader with its first Note, kept flat: its task's
+    /// resources in NoteResources, its tags in NoteTags, the policies it is linked to in RecordLinks).
     /// </summary>
     public class NoteEntry
     {
         public Guid UID { get; set; }
         public Guid EntityUID { get; set; }
+        /// <summary>
+        /// The user who saved it.
+        /// </summary>
         public Guid UserUID { get; set; }
+        public Guid EntryUserUID { get; set; }
+        public Guid? CategoryUID { get; set; }
         public string Description { get; set; }
         public string NoteType { get; set; }
         public bool IsTask { get; set; }
         public bool IsEmail { get; set; }
         public string RTF { get; set; }
         public string Text { get; set; }
+        public NoteTask Task { get; set; }
+        public NoteEmail Email { get; set; }
         public DateTime EntryStamp { get; set; }
+    }
+
+    /// <summary>
+    /// A user a note's task works with.
+    /// </summary>
+    [DataContract(IsReference = true)]
+    public class NoteResource : TaskResource
+    {
+        [DataMember]
+        public Guid NoteUID { get; set; }
+    }
+
+    /// <summary>
+    /// A tag a note is marked with.
+    /// </summary>
+    [DataContract(IsReference = true)]
+    public class NoteTag : Tag
+    {
+        [DataMember]
+        public Guid NoteUID { get; set; }
     }
 }
