@@ -1,9 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 using ActionsShared.Classes;
 using Entities;
 using Entities.Actions;
+using Entities.Merge;
+using Proxies;
 using VELLENOServer;
 using Xunit;
 
@@ -18,6 +22,9 @@ namespace VELLENO.Tests
     {
         private static readonly Guid CustomerUID = new Guid("02000001-0000-0000-0000-000000000001");
         private static readonly Guid TransactionUID = new Guid("02000007-0000-0000-0000-000000000001");
+        private static readonly Guid PolicyUID = new Guid("02000005-0000-0000-0000-000000000001");
+        private static readonly Guid SeriesUID = new Guid("02000010-0000-0000-0000-000000000001");
+        private static readonly Guid CustomersDatasetUID = new Guid("d1000000-0000-0000-0000-000000000001");
         private static readonly Guid AliceUID = new Guid("c0000000-0000-0000-0000-000000000002");
         private static readonly Guid TaskScheduleUID = new Guid("02000012-0000-0000-0000-000000000001");
         private static readonly Guid StatusScheduleUID = new Guid("02000012-0000-0000-0000-000000000002");
@@ -32,6 +39,52 @@ namespace VELLENO.Tests
         private static T Read<T>(Func<StoreData, T> read)
         {
             return Store.Current.Read(read);
+        }
+
+        /// <summary>
+        /// A letter template on the customer dataset that also names a policy's field.
+        /// </summary>
+        private static Guid SaveLetterTemplate()
+        {
+            var template = new MergeTemplate
+            {
+                UID = Guid.NewGuid(), DisplayName = "Premium change", DataCategoryUID = CustomersDatasetUID,
+                RTF = @"{\rtf1\ansi\deff0{\fonttbl{\f0 Times New Roman;}}\f0\fs24 {\field{\*\fldinst MERGEFIELD DisplayName}{\fldrslt DisplayName}}\par Dear {\field{\*\fldinst MERGEFIELD FirstName}{\fldrslt FirstName}},\par Your premium on {\field{\*\fldinst MERGEFIELD PolicyNumber}{\fldrslt PolicyNumber}} changed.\par}"
+            };
+            ProxyManager.ReportingServiceProxy.SaveMergeTemplate(template);
+            return template.UID;
+        }
+
+        private static ActionSchedule SaveSchedule(Guid headerUID, string actionTypeCode, object details)
+        {
+            ActionSchedule schedule = ActionCrudMethods.CreateActionSchedule(headerUID);
+            schedule.ActionTypeCode = actionTypeCode;
+            schedule.ActionDetailsXML = Methods.SerializeObjectToXML(details);
+            ActionCrudMethods.SaveActionObject(schedule);
+            return schedule;
+        }
+
+        /// <summary>
+        /// Runs examples/FireTrigger as built (from its own folder, with the assemblies beside it) against the
+        /// test server, in an application domain of its own.
+        /// </summary>
+        private static void RunFireTriggerExample(int percent)
+        {
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "examples", "FireTrigger", "bin", "Debug");
+            XDocument config = XDocument.Load(Path.Combine(folder, "FireTrigger.exe.config"));
+            config.Descendants("add").Single(a => (string)a.Attribute("key") == "ServerPort").SetAttributeValue("value", ProxyManager.ServerPort);
+            string configFile = Path.Combine(Path.GetTempPath(), "FireTrigger_" + Guid.NewGuid().ToString("N") + ".config");
+            config.Save(configFile);
+            AppDomain domain = AppDomain.CreateDomain("FireTrigger", null, new AppDomainSetup { ApplicationBase = Path.GetFullPath(folder), ConfigurationFile = configFile });
+            try
+            {
+                Assert.Equal(0, domain.ExecuteAssembly(Path.Combine(folder, "FireTrigger.exe"), new[] { percent.ToString() }));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                File.Delete(configFile);
+            }
         }
 
         [Fact]
@@ -186,6 +239,78 @@ namespace VELLENO.Tests
                 Assert.All(refused, a => Assert.Equal("C", a.StatusCode));
                 Assert.All(refused, a => Assert.Equal(Guid.Empty, a.RecordUID));
                 Assert.Single(Read(d => d.MergeActions));
+            }
+        }
+    
+        [Fact]
+        public void LetterTextAndEmailFiredFromTheFireTriggerExampleCarryTheCustomersValuesAndLeaveNoBlankNotes()
+        {
+            using (TestServer.Start())
+            {
+                Guid template = SaveLetterTemplate();
+                SaveSchedule(SeriesUID, "LTTR", new MergeLetterDetails { TemplateUID = template });
+                SaveSchedule(SeriesUID, "TXT", new TextDetails { Description = "Premium change", Template = template });
+                SaveSchedule(SeriesUID, "EMAIL", new EmailDetails { Subject = "Premium change", Template = template });
+
+                RunFireTriggerExample(25);
+
+                // LTTR: merged over the attached transaction's policy, with the customer's and the policy's values.
+                MergedLetter letter = Read(d => d.MergedLetters.Single());
+                Assert.Equal(CustomerUID, letter.EntityUID);
+                string text = CommonMethods.GetTextFromRtf(letter.RTF);
+                Assert.Contains("Garcia, Gloria", text);
+                Assert.Contains("Dear Gloria,", text);
+                Assert.Contains("Your premium on PA-2040 changed.", text);
+
+                // TXT and EMAIL are queued; the text and the e-mail built from them when sent carry the values.
+                MergeActionEntry queuedText = Read(d => d.MergeActions.Single(m => m.MergeActionSection == "TXT"));
+                NoteHeader sms = TriggerHandler.CreateText(ActionCrudMethods.GetActionSchedule(queuedText.ScheduleUID), queuedText.EntityUID, queuedText.RecordUID, queuedText.RecordType, AliceUID);
+                Assert.Equal("SMS", sms.Notes[0].NoteType);
+                Assert.Contains("Dear Gloria,", sms.Notes[0].Text);
+                MergeActionEntry queuedEmail = Read(d => d.MergeActions.Single(m => m.MergeActionSection == "EMAIL"));
+                NoteHeader email = TriggerHandler.CreateEmail(ActionCrudMethods.GetActionSchedule(queuedEmail.ScheduleUID), queuedEmail.EntityUID, queuedEmail.RecordUID, AliceUID);
+                Assert.Equal("gloria.garcia@example.com", email.Notes[0].Email.SendTo);
+                Assert.Contains("Dear Gloria,", email.Notes[0].Text);
+
+                // Only the saved task is a note on the customer: the text and e-mail started are not.
+                Assert.Equal(new[] { "Review the premium change with the customer" }, ProxyManager.ThinDataServiceProxy.GetNoteHeaders(CustomerUID).Select(n => n.Description));
+                Assert.Single(Read(d => d.NoteEntries));
+            }
+        }
+
+        [Fact]
+        public void NotePromptAndTaskTemplateCarryThePolicysValuesAndOnlyTheSavedTaskIsKept()
+        {
+            Note prompted = null;
+            TriggerHandler.PerformNotePrompt = note => prompted = (Note)note;
+            try
+            {
+                using (TestServer.Start())
+                {
+                    Guid template = SaveLetterTemplate();
+                    ActionHeader header = ActionCrudMethods.CreateActionHeader(AliceUID);
+                    ActionCrudMethods.SaveActionObject(header);
+                    ActionTrigger trigger = ActionCrudMethods.CreateActionTrigger(header.UID, "H");
+                    trigger.TriggerTypeCode = "ALERT";
+                    ActionCrudMethods.SaveActionObject(trigger);
+                    SaveSchedule(header.UID, "NOTE", new NoteDetails { Description = "Call about the premium", Stamp = template });
+                    var task = new TaskDetails { Description = "Send the new premium", Template = template, Priority = "N" };
+                    task.PrimaryUser.CustomerCSR = true;
+                    SaveSchedule(header.UID, "TASK", task);
+
+                    TriggerHandler.FireTrigger(CustomerUID, TriggerHandler.BuildTriggerDictionary("POL", PolicyUID), AliceUID, "ALERT", "PRMCH", true);
+
+                    Assert.Contains("Dear Gloria,", prompted.Text);
+                    Assert.Contains("Your premium on PA-2040 changed.", prompted.Text);
+                    NoteEntry saved = Read(d => d.NoteEntries.Single());
+                    Assert.True(saved.IsTask);
+                    Assert.Contains("Dear Gloria,", saved.Text);
+                    Assert.Contains("Your premium on PA-2040 changed.", saved.Text);
+                }
+            }
+            finally
+            {
+                TriggerHandler.PerformNotePrompt = null;
             }
         }
     }
