@@ -38,6 +38,7 @@ namespace VELLENO.Tests
         private readonly string _programLog;
         private readonly object _previousBrowser;
         private readonly List<string> _captions = new List<string>();
+        private readonly Queue<string> _picks = new Queue<string>();
         private System.Windows.Forms.Timer _answerer;
 
         public RatersTests()
@@ -118,7 +119,8 @@ namespace VELLENO.Tests
 
         /// <summary>
         /// From now on answers every message box (recording its caption) with the first of the buttons that
-        /// it shows, and every CustomMessageBox with customButton.
+        /// it shows, every CustomMessageBox with customButton, and each "Pick a ..." list with the entry
+        /// holding the next of _picks.
         /// </summary>
         private void AnswerDialogs(string customButton, params string[] buttons)
         {
@@ -137,6 +139,13 @@ namespace VELLENO.Tests
                         _captions.Add(form.Text);
                         foreach (var text in buttons)
                             if (ClickButton(form, text)) break;
+                    }
+                    else if (form.Text.StartsWith("Pick a") && _picks.Count > 0)
+                    {
+                        var list = form.Controls.OfType<ListBox>().Single();
+                        var pick = _picks.Dequeue();
+                        list.SelectedIndex = list.Items.Cast<string>().ToList().FindIndex(i => i.Contains(pick));
+                        ClickButton(form, "Ok");
                     }
                 }
             };
@@ -236,35 +245,40 @@ namespace VELLENO.Tests
         #region TurboRater (WelranixRate)
 
         [Fact]
-        public void TurboRaterRatingOfACustomerSavesAQuoteWithItsCarAndOneResultPerCompany()
+        public void TurboRaterRatingOfACustomersPolicySendsItsCarsDriversAndDatesAndSavesAQuoteWithOneResultPerCompany()
         {
-            var xrd = new WelranixRateData
-            {
-                CustomerUID = HillCustomer,
-                InsuranceLine = TurboRater.Insurance.InsuranceLine.PersonalAuto,
-                RatingState = TurboRater.USState.Illinois
-            };
+            WelranixRateData xrd;
             AnswerDialogs("OK", "OK");
+            foreach (var pick in new[] { "Hill, Henry", "AUTOP", "PA-1001" }) _picks.Enqueue(pick);
 
             using (var main = new Form())
-            using (var form = new WelranixRateForm(xrd))
             {
                 main.Show();
-                form.Show();
-                Assert.StartsWith(_services.BaseUrl + "turborater/quote/1?Credential=", form.WelranixRate.Browser.Address);
-                ClickButton(form, "Ok");
+                RaterPickers.OpenTurboRater(main);
+                using (var form = Application.OpenForms.OfType<WelranixRateForm>().Single())
+                {
+                    Assert.StartsWith(_services.BaseUrl + "turborater/quote/1?Credential=", form.WelranixRate.Browser.Address);
+                    xrd = form.XRD;
+                    ClickButton(form, "Ok");
+                }
             }
 
             var quote = Data.GetQuote(xrd.QuoteUID);
             Assert.Equal(HillCustomer, quote.CustomerUID);
             Assert.Equal("WelranixR", quote.RaterCode);
-            Assert.Equal(3, quote.NumberOfDrivers);
+            Assert.Equal(new DateTime(2026, 3, 1), quote.EffectiveDate);
+            Assert.Equal(new int?[] { 3, 2 }, new int?[] { quote.NumberOfDrivers, quote.NumberOfVehicles });
             var line = quote.QuoteLines.Single();
             Assert.Equal("AUTOP", line.QuoteType);
-            Assert.Equal(DateTime.Today.Year.ToString(), line.Risks.Single().Description);
-            var results = line.QuoteLineTransactions.Single().QuoteLineTransactionResults.OrderBy(r => r.Amount).ToList();
+            Assert.Equal(new DateTime(2027, 3, 1), line.PolicyExpirationDate);
+            var sent = line.QuoteLineTransactions.Single();
+            var tags = sent.SentXML.Split('\n').Select(l => l.Trim().Trim('"').Split(new[] { "\",\"" }, StringSplitOptions.None)).Where(t => t.Length == 3).ToList();
+            Assert.Equal(new[] { "2015 Honda Civic 2HGFB2F59FH512345", "2018 Ford F-150 1FTEW1EP5JFA12345" },
+                tags.Where(t => t[1].StartsWith("car")).GroupBy(t => t[1]).Select(g => string.Join(" ", new[] { "year", "maker", "model", "vin" }.Select(n => g.Single(t => t[0] == n)[2]))).OrderBy(c => c));
+            Assert.Equal(new[] { "Harry", "Helen", "Henry" }, tags.Where(t => t[0] == "firstname").Select(t => t[2]).OrderBy(n => n));
+            var results = sent.QuoteLineTransactionResults.OrderBy(r => r.Amount).ToList();
             Assert.Equal(new[] { "Prairie Mutual Insurance", "Great Lakes Casualty", "Heartland Auto & Home" }, results.Select(r => r.ITCCompanyName));
-            Assert.All(results, r => Assert.True(r.Amount > 0 && r.TermLength == 6));
+            Assert.All(results, r => Assert.True(r.Amount > 0 && r.TermLength == 12));
             Assert.Empty(_captions);
         }
 

@@ -37,7 +37,7 @@ namespace Raters.Forms
 
         /// <summary>
         /// Opens TurboRater for a picked customer: a picked quote that was rated there before shows its
-        /// page, otherwise a new rating starts from the customer.
+        /// page, otherwise a new rating starts from the customer and the picked policy.
         /// </summary>
         public static void OpenTurboRater(IWin32Window owner)
         {
@@ -55,6 +55,7 @@ namespace Raters.Forms
             var xrd = new WelranixRateData
             {
                 CustomerUID = customerUID,
+                PolicyUID = PickPolicy(owner, customerUID),
                 Applicant = customer.PrimaryContactUID,
                 CoApplicant = customer.SecondaryContactUID ?? Guid.Empty,
                 InsuranceLine = WelranixRate.GetInsuranceLine(),
@@ -128,6 +129,16 @@ namespace Raters.Forms
             var quotes = ProxyManager.ThinDataServiceProxy.GetQuotes(customerUID).OrderByDescending(q => q.EntryStamp);
             var picked = Pick(owner, "Pick a Quote", quotes, q => string.Format("{0:d}  {1}  {2}", q.EntryStamp, q.QuoteLines.Select(l => l.QuoteType).FirstOrDefault(), q.RaterCode));
             return picked == null ? null : ProxyManager.ThinDataServiceProxy.GetQuote(picked.UID);
+        }
+
+        /// <summary>
+        /// One of the customer's policies, or Guid.Empty.
+        /// </summary>
+        private static Guid PickPolicy(IWin32Window owner, Guid customerUID)
+        {
+            var policies = ProxyManager.ThinDataServiceProxy.GetUserPolicies(SystemGlobals.User.UID).Where(p => p.CustomerUID == customerUID);
+            var picked = Pick(owner, "Pick a Policy", policies, p => p.PolicyNumber);
+            return picked == null ? Guid.Empty : picked.UID;
         }
 
         private static T Pick<T>(IWin32Window owner, string title, IEnumerable<T> records, Func<T, string> text) where T : class
