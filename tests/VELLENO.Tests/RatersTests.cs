@@ -226,6 +226,21 @@ namespace VELLENO.Tests
         }
 
         [Fact]
+        public void EzLynxFileCarriesTheCoveragesAndOwnershipTheQuoteHasAndNoOthers()
+        {
+            AnswerDialogs("OK", "OK");
+
+            new Raters.Classes.Raters().CreateRaterXML(Rater("EZL"), Data.GetQuote(HillQuote));
+
+            var document = XDocument.Parse(_services.Received.Single(r => r.Service == "QuaveVel").Content);
+            Func<XElement, string> values = parent => string.Join(" ", parent.Elements().Select(e => e.Name.LocalName + "=" + e.Value));
+            Assert.Equal("BI=100/300 PD=50000 MP=5000", values(Elements(document, "GeneralCoverage").Single()));
+            Assert.Equal(new[] { "OtherCollisionDeductible=500", "OtherCollisionDeductible=500 CollisionDeductible=500" }, Elements(document, "VehicleCoverage").Select(values).OrderBy(v => v));
+            Assert.Equal(2, Elements(document, "VehicleUse").Count());
+            Assert.Empty(Elements(document, "Ownership"));
+        }
+
+        [Fact]
         public void WinRaterRefusesAQuoteOutsideMassachusettsAndSendsNothing()
         {
             var quote = Data.GetQuote(HillQuote);

@@ -2,7 +2,8 @@ namespace Raters.XML.EzAuto {
     using System.Xml.Serialization;
     
     // The EzAuto upload document (QuaveVel's EZAUTO format) as EzAuto.cs and CreateXML.cs build it:
-    // the classes and enumeration values those files use, in the form xsd.exe gives them.
+    // the classes and enumeration values those files use, in the form xsd.exe gives them. An element the
+    // builder sets only at times is nullable with its XSpecified beside it, so that unset it stays out.
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
     [System.SerializableAttribute()]
@@ -782,12 +783,17 @@ namespace Raters.XML.EzAuto {
     public partial class PersonalInfoType {
         public NameType Name { get; set; }
         [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime DOB { get; set; }
-        public GenderType Gender { get; set; }
-        public MaritalStatusType MaritalStatus { get; set; }
-        public RelationType Relation { get; set; }
+        public System.DateTime? DOB { get; set; }
+        public bool DOBSpecified { get { return this.DOB.HasValue; } }
+        public GenderType? Gender { get; set; }
+        public bool GenderSpecified { get { return this.Gender.HasValue; } }
+        public MaritalStatusType? MaritalStatus { get; set; }
+        public bool MaritalStatusSpecified { get { return this.MaritalStatus.HasValue; } }
+        public RelationType? Relation { get; set; }
+        public bool RelationSpecified { get { return this.Relation.HasValue; } }
         public string SSN { get; set; }
-        public EducationType Education { get; set; }
+        public EducationType? Education { get; set; }
+        public bool EducationSpecified { get { return this.Education.HasValue; } }
         public string Industry { get; set; }
         public string YearsWithEmployer { get; set; }
         public BooleanType LicensedToDrive { get; set; }
@@ -810,7 +816,8 @@ namespace Raters.XML.EzAuto {
         public DetailAddrType Addr1 { get; set; }
         public string Addr2 { get; set; }
         public string City { get; set; }
-        public StateCodeType StateCode { get; set; }
+        public StateCodeType? StateCode { get; set; }
+        public bool StateCodeSpecified { get { return this.StateCode.HasValue; } }
         public string Zip5 { get; set; }
         public string Zip4 { get; set; }
         public string County { get; set; }
@@ -904,23 +911,34 @@ namespace Raters.XML.EzAuto {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quavevel.com/XMLSchema/EzAuto")]
     public partial class DriverTypeType {
         public NameType Name { get; set; }
-        public GenderType Gender { get; set; }
+        public GenderType? Gender { get; set; }
+        public bool GenderSpecified { get { return this.Gender.HasValue; } }
         [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime DOB { get; set; }
+        public System.DateTime? DOB { get; set; }
+        public bool DOBSpecified { get { return this.DOB.HasValue; } }
         public string DLNumber { get; set; }
-        public DLStateCodeType DLState { get; set; }
+        public DLStateCodeType? DLState { get; set; }
+        public bool DLStateSpecified { get { return this.DLState.HasValue; } }
         [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime DateLicensed { get; set; }
+        public System.DateTime? DateLicensed { get; set; }
+        public bool DateLicensedSpecified { get { return this.DateLicensed.HasValue; } }
         public string AgeLicensed { get; set; }
-        public MaritalStatusType MaritalStatus { get; set; }
-        public RelationType Relation { get; set; }
+        public MaritalStatusType? MaritalStatus { get; set; }
+        public bool MaritalStatusSpecified { get { return this.MaritalStatus.HasValue; } }
+        public RelationType? Relation { get; set; }
+        public bool RelationSpecified { get { return this.Relation.HasValue; } }
         public string Industry { get; set; }
         public string SSN { get; set; }
-        public BooleanType GoodStudent { get; set; }
-        public BooleanType Student100 { get; set; }
-        public BooleanType DriverTraining { get; set; }
-        public BooleanType GoodDriver { get; set; }
-        public BooleanType MATDriver { get; set; }
+        public BooleanType? GoodStudent { get; set; }
+        public bool GoodStudentSpecified { get { return this.GoodStudent.HasValue; } }
+        public BooleanType? Student100 { get; set; }
+        public bool Student100Specified { get { return this.Student100.HasValue; } }
+        public BooleanType? DriverTraining { get; set; }
+        public bool DriverTrainingSpecified { get { return this.DriverTraining.HasValue; } }
+        public BooleanType? GoodDriver { get; set; }
+        public bool GoodDriverSpecified { get { return this.GoodDriver.HasValue; } }
+        public BooleanType? MATDriver { get; set; }
+        public bool MATDriverSpecified { get { return this.MATDriver.HasValue; } }
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string id { get; set; }
     }
@@ -945,15 +963,19 @@ namespace Raters.XML.EzAuto {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quavevel.com/XMLSchema/EzAuto")]
     public partial class VehicleUseType {
-        public UseageType Useage { get; set; }
+        public UseageType? Useage { get; set; }
+        public bool UseageSpecified { get { return this.Useage.HasValue; } }
         public string OneWayMiles { get; set; }
-        public DaysPerWeekType DaysPerWeek { get; set; }
+        public DaysPerWeekType? DaysPerWeek { get; set; }
+        public bool DaysPerWeekSpecified { get { return this.DaysPerWeek.HasValue; } }
         public WeeksPerMonthType WeeksPerMonth { get; set; }
         public string AnnualMiles { get; set; }
         public string Odometer { get; set; }
-        public PerformanceType Performance { get; set; }
+        public PerformanceType? Performance { get; set; }
+        public bool PerformanceSpecified { get { return this.Performance.HasValue; } }
         public string CostNew { get; set; }
-        public AutoOwnershipType Ownership { get; set; }
+        public AutoOwnershipType? Ownership { get; set; }
+        public bool OwnershipSpecified { get { return this.Ownership.HasValue; } }
         public BooleanType NewVehicle { get; set; }
         public BooleanType Carpool { get; set; }
         public BooleanType UsedForDelivery { get; set; }
@@ -976,21 +998,30 @@ namespace Raters.XML.EzAuto {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quavevel.com/XMLSchema/EzAuto")]
     public partial class GeneralCoverageType {
-        public BIType BI { get; set; }
-        public PDType PD { get; set; }
-        public MPType MP { get; set; }
-        public UMType UM { get; set; }
-        public UIMType UIM { get; set; }
+        public BIType? BI { get; set; }
+        public bool BISpecified { get { return this.BI.HasValue; } }
+        public PDType? PD { get; set; }
+        public bool PDSpecified { get { return this.PD.HasValue; } }
+        public MPType? MP { get; set; }
+        public bool MPSpecified { get { return this.MP.HasValue; } }
+        public UMType? UM { get; set; }
+        public bool UMSpecified { get { return this.UM.HasValue; } }
+        public UIMType? UIM { get; set; }
+        public bool UIMSpecified { get { return this.UIM.HasValue; } }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.quavevel.com/XMLSchema/EzAuto")]
     public partial class VehicleCoverageType {
-        public OtherCollisionDeductibleType OtherCollisionDeductible { get; set; }
-        public CollisionDeductibleType CollisionDeductible { get; set; }
-        public TowingDeductibleType TowingDeductible { get; set; }
-        public RentalDeductibleType RentalDeductible { get; set; }
+        public OtherCollisionDeductibleType? OtherCollisionDeductible { get; set; }
+        public bool OtherCollisionDeductibleSpecified { get { return this.OtherCollisionDeductible.HasValue; } }
+        public CollisionDeductibleType? CollisionDeductible { get; set; }
+        public bool CollisionDeductibleSpecified { get { return this.CollisionDeductible.HasValue; } }
+        public TowingDeductibleType? TowingDeductible { get; set; }
+        public bool TowingDeductibleSpecified { get { return this.TowingDeductible.HasValue; } }
+        public RentalDeductibleType? RentalDeductible { get; set; }
+        public bool RentalDeductibleSpecified { get { return this.RentalDeductible.HasValue; } }
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string id { get; set; }
     }
