@@ -30,6 +30,7 @@ namespace VELLENO.Tests
         private static readonly Guid HillCustomer = Guid.Parse("14000001-0000-0000-0000-000000000001");
         private static readonly Guid HillQuote = Guid.Parse("1400000b-0000-0000-0000-000000000001");
         private static readonly Guid HillPolicy = Guid.Parse("14000006-0000-0000-0000-000000000001");
+        private static readonly Guid MasseyQuote = Guid.Parse("1400000b-0000-0000-0000-000000000002");
         private const string UserChoiceKey = @"Software\Microsoft\Windows\Shell\Associations\UrlAssociations\http\UserChoice";
 
         private readonly TestServer _server;
@@ -238,6 +239,20 @@ namespace VELLENO.Tests
             Assert.Equal(new[] { "OtherCollisionDeductible=500", "OtherCollisionDeductible=500 CollisionDeductible=500" }, Elements(document, "VehicleCoverage").Select(values).OrderBy(v => v));
             Assert.Equal(2, Elements(document, "VehicleUse").Count());
             Assert.Empty(Elements(document, "Ownership"));
+        }
+
+        [Theory]
+        [InlineData("WIN", "BostonSoftware")]
+        [InlineData("PLR", "PLRater")]
+        public void WinRaterAndPLRaterGetTheAcordFileWithABareRoot(string raterCode, string service)
+        {
+            AnswerDialogs("OK", "OK");
+
+            new Raters.Classes.Raters().CreateRaterXML(Rater(raterCode), Data.GetQuote(MasseyQuote));
+
+            var received = _services.Received.Single(r => r.Service == service).Content;
+            Assert.StartsWith("<ACORD>", received.Substring(received.IndexOf("?>") + 2).TrimStart());
+            Assert.Contains("4T1B11HK5KU712345", received);
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Serialization;
@@ -188,9 +189,8 @@ namespace Raters.Classes
         }
 
         /// <summary>
-        /// Rewrites the file in place. Only "WIN" changes anything, and only when the root tag
-        /// matches that exact namespaced text, attribute order included. Otherwise the file is
-        /// written back unchanged.
+        /// Rewrites the file in place. Only "WIN" changes anything: the namespaced root tag, its
+        /// namespaces in whichever order the serializer wrote them, becomes a bare &lt;ACORD&gt;.
         /// </summary>
         private static void UpdateXMLFile(string fileOutPath, String raterType)
         {
@@ -200,7 +200,7 @@ namespace Raters.Classes
                 string fulldata = sr.ReadToEnd();
 
                 if (raterType == "WIN")
-                    fulldata = fulldata.Replace("<ACORD xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns=\"http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/\">", "<ACORD>");
+                    fulldata = Regex.Replace(fulldata, "<ACORD xmlns[^>]*>", "<ACORD>");
 
                 replacedxml = fulldata;
             }
@@ -644,7 +644,7 @@ namespace Raters.Classes
         private static void ConvertXML(string path)
         {
             string input = File.ReadAllText(path);
-            input = input.Replace("<ACORD xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns=\"http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/\">", "<ACORD>");
+            input = Regex.Replace(input, "<ACORD xmlns[^>]*>", "<ACORD>");
             File.WriteAllText(path, input);
         }
 
