@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraRichEdit;
 using Entities.Merge;
 using Proxies;
@@ -9,6 +11,8 @@ using ReportEntities.Reports;
 using ReportEntities.ReportViews;
 using Reports.Main.Forms;
 using Reports.Merge.Classes;
+using Reports.Merge.Forms;
+using Reports.Shared.Classes;
 using Reports.Shared.Forms;
 using ReportsAccounting.Filters;
 using SystemShared;
@@ -86,6 +90,36 @@ namespace VELLENO.Tests
                     MergedLetter letter = ProxyManager.ReportingServiceProxy.GetMergedLetter(view.UID);
                     Assert.Equal("Welcome", letter.DisplayName);
                     Assert.Contains(((CustomerReport)customers[i]).DisplayName, TextOf(letter.RTF));
+                }
+            }
+        }
+
+        [Fact]
+        public void InsertMergeFieldOffersTheDatasetsLetterFieldsByDescriptionAndTheInsertedFieldMergesTheRecord()
+        {
+            using (TestServer.Start())
+            {
+                // As at the program's start: nothing but the letters' own lookups has loaded the custom fields.
+                SystemTypes.ReportCustomFields = null;
+                ReportDatasetCode code = UtilityMethods.GetDatasetCode("CUSRR");
+                MergeTemplateView template = ProxyManager.ReportingServiceProxy.GetMergeTemplateViews(code.SectionCode, "LTTR").Single(t => t.UID == WelcomeLetterUID);
+                List<object> customer = Customers().Take(1).ToList();
+                ((CustomerReport)customer[0]).Email = "harold@example.com";
+                var rtfs = new List<string>();
+                using (var form = new MergeVELLENO(template, customer, ref rtfs, true) { DatasetCode = code.Code })
+                {
+                    form.OpenMerge();
+                    ContextMenuStrip menu = form.REC.Controls.OfType<RichTextBox>().Single().ContextMenuStrip;
+                    menu.Show(form.REC, Point.Empty);
+                    ToolStripMenuItem insert = menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Insert Merge Field");
+                    Assert.Equal(new[] { "Address", "City", "Customer Name", "E-mail", "First Name", "Last Name", "State", "Zip Code" },
+                        insert.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text).ToArray());
+
+                    insert.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "E-mail").PerformClick();
+                    menu.Close();
+                    Assert.Contains("MERGEFIELD Email", form.REC.RtfText);
+                    form.REC.Options.MailMerge.ViewMergedData = true;
+                    Assert.Contains("harold@example.com", form.REC.Text);
                 }
             }
         }

@@ -29,7 +29,7 @@ namespace Reports.Shared.Classes
         }
 
         /// <summary>
-        /// Loads the datasets and their codes once.
+        /// Loads the datasets, their codes and their custom (filter and letter) fields once.
         /// </summary>
         public static List<ReportDataset> ReturnDatasets()
         {
@@ -37,6 +37,8 @@ namespace Reports.Shared.Classes
                 SystemTypes.ReportDatasets = DatasourceMethods.GetReportDatasets();
             if (SystemTypes.ReportDatasetCodes == null)
                 SystemTypes.ReportDatasetCodes = DatasourceMethods.GetDatasetNameCodes();
+            if (SystemTypes.ReportCustomFields == null)
+                SystemTypes.ReportCustomFields = DatasourceMethods.GetReportCustomFields();
             return SystemTypes.ReportDatasets;
         }
     }
