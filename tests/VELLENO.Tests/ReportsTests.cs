@@ -125,6 +125,27 @@ namespace VELLENO.Tests
         }
 
         [Fact]
+        public void WordMergeOfATemplateAsThePickersHandItOverHoldsEachRecordsLetter()
+        {
+            using (TestServer.Start())
+            {
+                // The pickers' templates carry no content of their own.
+                MergeTemplateView template = ProxyManager.ReportingServiceProxy.GetMergeTemplateViews("CUST", "LTTR").Single(t => t.UID == WelcomeLetterUID);
+                var rtfs = new List<string>();
+                var word = new WordMerge(template, Customers().Take(2).ToList(), ref rtfs);
+                word.RunBlindMerge(false);
+                word.Save();
+                word.CleanUpFiles();
+
+                string text = TextOf(Assert.Single(rtfs));
+                Assert.Contains("Harold Jensen", text);
+                Assert.Contains("Dear Harold,", text);
+                Assert.Contains("Maria Lopez", text);
+                Assert.Contains("Dear Maria,", text);
+            }
+        }
+
+        [Fact]
         public void SavingAReportKeepsItsFilterQueryParametersAndDisplayFieldsAndItsFiltersReopen()
         {
             using (TestServer.Start())

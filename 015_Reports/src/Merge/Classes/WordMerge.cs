@@ -144,6 +144,10 @@ namespace Reports.Merge.Classes
             using (var template = new RichEditDocumentServer())
             using (var merged = new RichEditDocumentServer())
             {
+                // The templates the pickers hand over carry no content; it is fetched as the merge window does.
+                if (string.IsNullOrEmpty(_template.RtfContent))
+                    _template.RtfContent = ProxyManager.ReportingServiceProxy.GetRtfContentFromTemplate(_template.UID);
+
                 if (string.IsNullOrEmpty(_template.RtfContent) && _template.IsWordDoc)
                 {
                     byte[] document = ProxyManager.ReportingServiceProxy.GetWordDocFromTemplate(_template.UID);
