@@ -253,6 +253,7 @@ namespace VELLENO.Tests
             var received = _services.Received.Single(r => r.Service == service).Content;
             Assert.StartsWith("<ACORD>", received.Substring(received.IndexOf("?>") + 2).TrimStart());
             Assert.Contains("4T1B11HK5KU712345", received);
+            WaitFor(() => File.Exists(_programLog) && File.ReadAllText(_programLog).Contains("argument: http"));
         }
 
         [Fact]
