@@ -145,8 +145,9 @@ namespace CustomControls
         static void ButtonClick(object sender, EventArgs e)
         {
             _buttonResult = (DialogResults) ((CustomSimpleButton) sender).Tag;
-            // Disposing the form ends the modal loop, so clicking a button closes the box.
-            _msgBox.Dispose();
+            // Closing the form ends the modal loop, so clicking a button closes the box and the
+            // other windows are enabled again (disposing it leaves them disabled under Mono).
+            _msgBox.Close();
         }
 
         private void ButtonSize(CustomMessageBoxProperties obj)
@@ -154,33 +155,34 @@ namespace CustomControls
             var sbutt = new SimpleButton();
             Graphics gr = _msgBox.CreateGraphics();
             // The width never goes below a default SimpleButton's width, even when all captions
-            // are shorter.
+            // are shorter. Each caption is given 8 px more, the room of the button's frame (it lays
+            // its caption out 4 px inside each edge); a caption as wide as the button wraps.
             MaxWidth = sbutt.Size.Width;
             if (!string.IsNullOrEmpty(obj.MessageBoxButton1Text))
             {
                 var b1s = gr.MeasureString(obj.MessageBoxButton1Text, sbutt.Font);
-                int w = (int)b1s.Width;
+                int w = (int)b1s.Width + 8;
                 if (w > MaxWidth)
                     MaxWidth = w;
             }
             if (obj.MessageBoxButton2Visible && !string.IsNullOrEmpty(obj.MessageBoxButton2Text))
             {
                 var b1s = gr.MeasureString(obj.MessageBoxButton2Text, sbutt.Font);
-                int w = (int)b1s.Width;
+                int w = (int)b1s.Width + 8;
                 if (w > MaxWidth)
                     MaxWidth = w;
             }
             if (obj.MessageBoxButton3Visible && !string.IsNullOrEmpty(obj.MessageBoxButton3Text))
             {
                 var b1s = gr.MeasureString(obj.MessageBoxButton3Text, sbutt.Font);
-                int w = (int) b1s.Width;
+                int w = (int) b1s.Width + 8;
                 if (w > MaxWidth)
                     MaxWidth = w;
             }
 
             if (obj.MessageBoxButton4Visible && !string.IsNullOrEmpty(obj.MessageBoxButton4Text))
             {
-                int w = (int) gr.MeasureString(obj.MessageBoxButton4Text, sbutt.Font).Width;
+                int w = (int) gr.MeasureString(obj.MessageBoxButton4Text, sbutt.Font).Width + 8;
                 if (w > MaxWidth)
                     MaxWidth = w;
             }

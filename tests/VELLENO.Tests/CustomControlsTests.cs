@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -155,6 +156,20 @@ namespace VELLENO.Tests
         private static AL3Group Group(string code, int sequence)
         {
             return new AL3Group { UID = Guid.NewGuid(), AL3GroupCode = code, SequenceNumber = sequence };
+        }
+
+        /// <summary>
+        /// How wide the dark pixels of the control's middle rows spread, inside a 5-pixel frame.
+        /// </summary>
+        private static int InkWidth(Control control)
+        {
+            using (var bitmap = new Bitmap(control.Width, control.Height))
+            {
+                control.DrawToBitmap(bitmap, new Rectangle(Point.Empty, control.Size));
+                var inked = Enumerable.Range(5, control.Width - 10)
+                    .Where(x => Enumerable.Range(control.Height / 2 - 4, 8).Any(y => bitmap.GetPixel(x, y).GetBrightness() < 0.4f)).ToList();
+                return inked.Count == 0 ? 0 : inked.Last() - inked.First() + 1;
+            }
         }
 
         #endregion
@@ -360,6 +375,46 @@ namespace VELLENO.Tests
         }
 
         #endregion
+
+        [Fact]
+        public void CustomMessageBoxDrawsItsButtonTextsWholeAndLeavesTheOtherWindowsEnabled()
+        {
+            var properties = new CustomMessageBoxProperties
+            {
+                MessageBoxFormTitle = "Quote Action Required",
+                MessageBoxTitle = "Select Current or Create New Quote",
+                MessageBoxButton1Text = "Create New",
+                MessageBoxButton2Visible = true,
+                MessageBoxButton2Text = "Select Current",
+                MessageBoxIcon = CustomMessageBox.Icon.Question
+            };
+            var inkWidths = new Dictionary<string, int>();
+            var textWidths = new Dictionary<string, float>();
+            using (var mainForm = new Form())
+            using (var box = new CustomMessageBox())
+            {
+                mainForm.Show();
+                AnswerDialog(f =>
+                {
+                    if (!(f is CustomMessageBox) || !f.Visible) return false;
+                    using (var graphics = f.CreateGraphics())
+                    {
+                        foreach (var button in ControlsOf<Button>(f))
+                        {
+                            inkWidths[button.Text] = InkWidth(button);
+                            textWidths[button.Text] = graphics.MeasureString(button.Text, button.Font).Width;
+                        }
+                    }
+                    return ClickButton(f, "Select Current");
+                });
+
+                Assert.Equal(CustomMessageBox.DialogResults.Button2, box.ShowDialog(properties));
+                Assert.True(mainForm.Enabled);
+            }
+            // The whole caption is drawn on one line: its ink is about as wide as its text.
+            Assert.Equal(new[] { "Create New", "Select Current" }, inkWidths.Keys.OrderBy(k => k));
+            Assert.All(inkWidths, w => Assert.InRange(w.Value, textWidths[w.Key] * 0.8f, textWidths[w.Key]));
+        }
 
         [Fact]
         public void CustomMessageBoxReturnsTheButtonPressedEvenForALongUnbrokenMessage()

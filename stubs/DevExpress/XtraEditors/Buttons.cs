@@ -37,6 +37,11 @@ namespace DevExpress.XtraEditors
 
         public IStyleController StyleController { get; set; }
 
+        /// <summary>Kept, not handed to the WinForms button: DevExpress centres the caption on the
+        /// whole button, where the WinForms one lays it out inside the padding and shows none when
+        /// that leaves no room (a 23-pixel button with a padding of 5).</summary>
+        public new Padding Padding { get; set; }
+
         /// <summary>NoBorder and UltraFlat give a flat button; Default a standard one.</summary>
         public BorderStyles ButtonStyle
         {
