@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Windows.Forms;
 using AL3.Classes;
+using AL3.Forms;
 using DevExpress.XtraEditors;
 using Entities;
 using Entities.Accounting;
@@ -305,6 +307,53 @@ namespace VELLENO.Tests
                 var drivers = ProxyManager.ThinDataServiceProxy.GetContacts(new Guid("13000001-0000-0000-0000-000000000001"))
                     .Where(c => c.Driver != null).ToDictionary(c => c.DisplayName, c => c.Driver.CompanyDriverNumber);
                 Assert.Equal(new Dictionary<string, int> { { "Harold Jensen", 1 }, { "Helen Jensen", 2 } }, drivers);
+            }
+        }
+
+        [Fact]
+        public void ASecondImportOfTheDownloadsWindowTakesAFileComeAfterItOpenedWithoutARefresh()
+        {
+            using (TestServer.Start())
+            {
+                SystemGlobals.User = ProxyManager.ThickDataServiceProxy.GetUserByLogin("alice");
+                SystemGlobals.User.AL3DownloadPaths = _folder;
+                string[] names = { "first.al3", "second.al3" };
+                foreach (string name in names)
+                    File.Delete(Path.Combine(VELLENOCore.Core.Shared.Globals.AL3BackupPath, name));
+                string message = Header("PRAIRIEMUT0001") + Transaction("RWL") + Policy("HO7654321", "HOME") + Termination();
+                WriteFile(names[0], message);
+                using (var mainForm = new Form())
+                using (var form = new AL3DownloadsForm())
+                using (var answerer = new Timer { Interval = 200 })
+                {
+                    // A message box the import shows (its error) is kept and closed.
+                    var shown = new List<string>();
+                    answerer.Tick += (s, e) =>
+                    {
+                        foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox") && f.Visible).ToList())
+                        {
+                            shown.Add(dialog.Text);
+                            dialog.Close();
+                        }
+                    };
+                    answerer.Start();
+                    mainForm.Show();
+                    form.Show();
+                    Button import = form.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<Button>()).Single(b => b.Text == "Import");
+                    WriteFile(names[1], message);
+
+                    import.PerformClick();
+                    import.PerformClick();
+
+                    Assert.Empty(shown);
+                    Assert.Empty(form.Controls.OfType<DataGridView>().Single().Rows);
+                }
+                Assert.Empty(Directory.GetFiles(_folder));
+                foreach (string name in names)
+                {
+                    Assert.Equal(1, Store.Current.Read(d => d.AL3MessageHeaders.Count(h => h.FileName == name)));
+                    File.Delete(Path.Combine(VELLENOCore.Core.Shared.Globals.AL3BackupPath, name));
+                }
             }
         }
 

@@ -116,6 +116,10 @@ namespace AL3.Forms
             }
             finally
             {
+                // The list is read again, as Refresh does: imported files have left the folders.
+                string status = statusLabel.Text;
+                LoadFiles();
+                statusLabel.Text = status + "; " + statusLabel.Text;
                 buttonPanel.Enabled = true;
                 Cursor = Cursors.Default;
             }
