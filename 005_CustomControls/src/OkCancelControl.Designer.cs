@@ -13,10 +13,15 @@ namespace CustomControls
                 OkClick = null;
                 CancelClick = null;
                 OptionalClick = null;
-                panelControl4.Dispose();
-                optionalButton.Dispose();
-                cancelButton.Dispose();
-                okButton.Dispose();
+                // Not from the finalizer: the child controls are finalized on their own (under Mono a
+                // double-buffered button disposed there frees its back buffer twice and ends the program).
+                if (disposing)
+                {
+                    panelControl4.Dispose();
+                    optionalButton.Dispose();
+                    cancelButton.Dispose();
+                    okButton.Dispose();
+                }
             }
             catch (Exception)
             {
