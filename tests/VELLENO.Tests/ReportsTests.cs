@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraRichEdit;
+using DocumentFormat.OpenXml.Packaging;
 using Entities.Merge;
 using Proxies;
 using ReportEntities;
@@ -17,6 +18,7 @@ using Reports.Shared.Forms;
 using ReportsAccounting.Filters;
 using SystemShared;
 using Xunit;
+using W = DocumentFormat.OpenXml.Wordprocessing;
 
 namespace VELLENO.Tests
 {
@@ -134,6 +136,12 @@ namespace VELLENO.Tests
                 var rtfs = new List<string>();
                 var word = new WordMerge(template, Customers().Take(2).ToList(), ref rtfs);
                 word.RunBlindMerge(false);
+                string[] paragraphs;
+                using (WordprocessingDocument docx = WordprocessingDocument.Open(word.FilePath, false))
+                {
+                    paragraphs = docx.MainDocumentPart.Document.Body.Elements<W.Paragraph>()
+                        .Select(p => p.Descendants<W.Break>().Any(b => b.Type != null && b.Type.Value == W.BreakValues.Page) ? "\f" : p.InnerText).ToArray();
+                }
                 word.Save();
                 word.CleanUpFiles();
 
@@ -142,6 +150,63 @@ namespace VELLENO.Tests
                 Assert.Contains("Dear Harold,", text);
                 Assert.Contains("Maria Lopez", text);
                 Assert.Contains("Dear Maria,", text);
+
+                // The second record's letter starts on a page of its own.
+                int pageBreak = Array.IndexOf(paragraphs, "\f");
+                Assert.Equal(1, paragraphs.Count(p => p == "\f"));
+                Assert.True(pageBreak > Array.IndexOf(paragraphs, "Dear Harold,"));
+                Assert.Equal("Maria Lopez", paragraphs[pageBreak + 1]);
+            }
+        }
+
+        [Fact]
+        public void OpeningAndClosingTheTemplateEditorLeavesTheFinalizerNoControlToDispose()
+        {
+            using (TestServer.Start())
+            {
+                // Reports > Letter templates > Welcome Letter, closed unsaved. The picker is shown with
+                // ShowDialog(true), so it is never disposed and its controls are finalized. A control
+                // disposing its children there (under Mono a button's back buffer is then freed twice)
+                // ends VELLENO from the finalizer thread; this test host ignores that, so the disposal
+                // itself is watched.
+                int testThread = System.Threading.Thread.CurrentThread.ManagedThreadId;
+                int disposedByFinalizer = 0;
+                var timer = new Timer { Interval = 300 };
+                Form seen = null;
+                int ticks = 0;
+                timer.Tick += (s, e) =>
+                {
+                    LetterPickerForm picker = Application.OpenForms.OfType<LetterPickerForm>().FirstOrDefault();
+                    MergeVELLENO editor = Application.OpenForms.OfType<MergeVELLENO>().FirstOrDefault();
+                    // Each window stays up a second, as for a user, before it is answered.
+                    Form shown = (Form)picker ?? editor;
+                    ticks = shown == seen ? ticks + 1 : 0;
+                    seen = shown;
+                    if (ticks < 4)
+                        return;
+                    if (picker != null)
+                    {
+                        foreach (Control child in picker.Controls.OfType<CustomControls.OkCancelControl>().Single().Controls)
+                            child.Disposed += (c, a) => { if (System.Threading.Thread.CurrentThread.ManagedThreadId != testThread) disposedByFinalizer++; };
+                        ListBox templates = picker.Controls.OfType<ListBox>().Single(l => !(l is CheckedListBox));
+                        templates.SelectedItem = templates.Items.Cast<MergeTemplateView>().Single(t => t.UID == WelcomeLetterUID);
+                        picker.DialogResult = DialogResult.OK;
+                    }
+                    else if (editor != null)
+                        editor.Close();
+                };
+                timer.Start();
+                for (int i = 0; i < 3; i++)
+                {
+                    LetterPickerForm.EditTemplate();
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                }
+                timer.Dispose();
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+
+                Assert.Equal(0, disposedByFinalizer);
             }
         }
 

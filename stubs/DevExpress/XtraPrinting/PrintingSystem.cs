@@ -40,7 +40,8 @@ namespace DevExpress.XtraPrinting
             var rich = Component as RichEditControl;
             if (rich != null)
             {
-                return rich.Document.Text.Replace("\r\n", "\n").Split('\n');
+                // A section break ("\f" in the text) prints as a page break line.
+                return rich.Document.Text.Replace("\r\n", "\n").Replace("\f", "\n\f\n").Split('\n');
             }
             var report = Component as XtraReports.UI.XtraReport;
             if (report != null)

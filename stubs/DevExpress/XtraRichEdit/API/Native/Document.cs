@@ -157,10 +157,10 @@ namespace DevExpress.XtraRichEdit.API.Native
             set { Host.SetModel(RtfReader.Read(value)); }
         }
 
-        /// <summary>The shown text, paragraphs separated by "\r\n".</summary>
+        /// <summary>The shown text, paragraphs separated by "\r\n"; a section break ends its paragraph with "\f" instead, as the real control's text marks it.</summary>
         public string Text
         {
-            get { return string.Join("\r\n", Host.Model.Paragraphs.Select(p => p.Text)); }
+            get { return string.Concat(Host.Model.Paragraphs.Select((p, i) => (i == 0 ? string.Empty : Host.Model.Paragraphs[i - 1].End == ParaEnd.Section ? "\f" : "\r\n") + p.Text)); }
         }
 
         public FieldCollection Fields { get; private set; }
