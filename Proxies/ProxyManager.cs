@@ -23,8 +23,7 @@ namespace Proxies
         public const int DefaultServerPort = 8731;
 
         private static readonly object _lock = new object();
-        private static readonly Dictionary<Type, ICommunicationObject> _channels = new Dictionary<Type, ICommunicationObject>();
-        private static readonly Dictionary<Type, object> _callers = new Dictionary<Type, object>();
+        private static readonly Dictionary<Type, OneCallAtATime> _channels = new Dictionary<Type, OneCallAtATime>();
         private static readonly Dictionary<Type, ChannelFactory> _factories = new Dictionary<Type, ChannelFactory>();
         private static string _serverAddress;
         private static int? _serverPort;
@@ -89,10 +88,9 @@ namespace Proxies
         {
             lock (_lock)
             {
-                foreach (var channel in _channels.Values) Close(channel);
+                foreach (var channel in _channels.Values) Close(channel.Channel);
                 foreach (var factory in _factories.Values) Close(factory);
                 _channels.Clear();
-                _callers.Clear();
                 _factories.Clear();
             }
         }
@@ -141,13 +139,13 @@ namespace Proxies
         {
             lock (_lock)
             {
-                ICommunicationObject channel;
+                OneCallAtATime channel;
                 if (_channels.TryGetValue(typeof(T), out channel)
-                    && channel.State != CommunicationState.Faulted && channel.State != CommunicationState.Closed)
+                    && channel.Channel.State != CommunicationState.Faulted && channel.Channel.State != CommunicationState.Closed)
                 {
-                    return (T)_callers[typeof(T)];
+                    return (T)channel.GetTransparentProxy();
                 }
-                if (channel != null) Close(channel);
+                if (channel != null) Close(channel.Channel);
 
                 ChannelFactory factory;
                 if (!_factories.TryGetValue(typeof(T), out factory) || factory.State != CommunicationState.Created && factory.State != CommunicationState.Opened)
@@ -162,9 +160,9 @@ namespace Proxies
                 // Opened at once: under Mono a created channel left to open on its first call stalls
                 // the first call of every channel created after it.
                 ((ICommunicationObject)created).Open();
-                _channels[typeof(T)] = (ICommunicationObject)created;
-                _callers[typeof(T)] = new OneCallAtATime(typeof(T), created).GetTransparentProxy();
-                return (T)_callers[typeof(T)];
+                channel = new OneCallAtATime(typeof(T), (ICommunicationObject)created);
+                _channels[typeof(T)] = channel;
+                return (T)channel.GetTransparentProxy();
             }
         }
 
@@ -189,12 +187,12 @@ namespace Proxies
         /// </summary>
         private sealed class OneCallAtATime : RealProxy
         {
-            private readonly object _channel;
-
-            public OneCallAtATime(Type contract, object channel) : base(contract)
+            public OneCallAtATime(Type contract, ICommunicationObject channel) : base(contract)
             {
-                _channel = channel;
+                Channel = channel;
             }
+
+            public ICommunicationObject Channel { get; private set; }
 
             public override IMessage Invoke(IMessage message)
             {
@@ -203,7 +201,7 @@ namespace Proxies
                 {
                     try
                     {
-                        return new ReturnMessage(call.MethodBase.Invoke(_channel, call.Args), call.Args, call.ArgCount, call.LogicalCallContext, call);
+                        return new ReturnMessage(call.MethodBase.Invoke(Channel, call.Args), call.Args, call.ArgCount, call.LogicalCallContext, call);
                     }
                     catch (TargetInvocationException ex)
                     {
