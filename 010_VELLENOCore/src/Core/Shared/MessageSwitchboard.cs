@@ -34,13 +34,6 @@ namespace VELLENOCore.Core.Shared
         #region Private Fields
 
         private System.Threading.Timer _timer;
-        /// <summary>
-        /// The looks at the server go through a channel of their own: under Mono, calls on one channel
-        /// from two threads at once get each other's replies.
-        /// </summary>
-        private ChannelFactory<IMessageService> _factory;
-        private IMessageService _channel;
-        private Uri _channelAddress;
         private readonly object _pollLock = new object();
         private readonly HashSet<Guid> _knownClients = new HashSet<Guid>();
         /// <summary>
@@ -56,7 +49,6 @@ namespace VELLENOCore.Core.Shared
         public void Dispose()
         {
             if (_timer != null) _timer.Dispose();
-            CloseChannel();
         }
 
         #endregion
@@ -143,7 +135,7 @@ namespace VELLENOCore.Core.Shared
             if (!Monitor.TryEnter(_pollLock)) return;
             try
             {
-                IMessageService channel = OpenChannel();
+                IMessageService channel = ProxyManager.MessageServiceProxy;
                 foreach (var client in channel.GetCurrentClients())
                 {
                     if (client.ApplicationUID != SystemGlobals.ApplicationUID && _knownClients.Add(client.ApplicationUID))
@@ -175,9 +167,8 @@ namespace VELLENOCore.Core.Shared
             }
             catch (Exception ex)
             {
-                // The next look tries again on a new channel. Only what is not the server being out of
-                // reach just now is logged.
-                CloseChannel();
+                // The next look tries again (on a new channel once this one has faulted). Only what is not
+                // the server being out of reach just now is logged.
                 if (!(ex is CommunicationException || ex is TimeoutException || ex is System.IO.IOException))
                     SystemGlobals.EventTracking.LogException(MethodBase.GetCurrentMethod(), ex, false);
             }
@@ -185,33 +176,6 @@ namespace VELLENOCore.Core.Shared
             {
                 Monitor.Exit(_pollLock);
             }
-        }
-
-        /// <summary>
-        /// The looks' channel, opened again when it has failed or the program now uses another server.
-        /// </summary>
-        private IMessageService OpenChannel()
-        {
-            Uri address = ProxyManager.GetServiceAddress("MessageService", ProxyManager.ServerAddress, ProxyManager.ServerPort);
-            if (_channel != null && (_channelAddress != address || ((ICommunicationObject)_channel).State != CommunicationState.Opened))
-                CloseChannel();
-            if (_channel == null)
-            {
-                _factory = new ChannelFactory<IMessageService>(ProxyManager.CreateBinding(), new EndpointAddress(address));
-                ProxyManager.AllowLargeGraphs(_factory.Endpoint);
-                _channel = _factory.CreateChannel();
-                ((ICommunicationObject)_channel).Open();
-                _channelAddress = address;
-            }
-            return _channel;
-        }
-
-        private void CloseChannel()
-        {
-            if (_channel != null) ((ICommunicationObject)_channel).Abort();
-            if (_factory != null) _factory.Abort();
-            _channel = null;
-            _factory = null;
         }
 
         /// <summary>
