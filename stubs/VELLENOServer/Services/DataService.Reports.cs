@@ -112,7 +112,8 @@ namespace VELLENOServer
         {
             var header = new NoteHeader { UID = Guid.NewGuid() };
             header.Notes.Add(new Note());
-            Store.Current.Write(d => { d.NewNoteEntities[header.UID] = entityUID; });
+            // Only remembered in memory (under the store's lock): there is nothing for the data file yet.
+            Store.Current.Read(d => d.NewNoteEntities[header.UID] = entityUID);
             return header;
         }
 
