@@ -10,6 +10,7 @@ using NPOI.XSSF.UserModel;
 using Proxies;
 using SystemShared;
 using Xunit;
+using static VELLENO.Tests.Dialogs;
 
 namespace VELLENO.Tests
 {
@@ -84,15 +85,6 @@ namespace VELLENO.Tests
         private static List<object[]> RowsOf(DataTable table)
         {
             return table.Rows.Cast<DataRow>().Select(r => r.ItemArray).ToList();
-        }
-
-        private static IEnumerable<T> ControlsOf<T>(Control parent) where T : Control
-        {
-            foreach (Control child in parent.Controls)
-            {
-                if (child is T) yield return (T)child;
-                foreach (var inner in ControlsOf<T>(child)) yield return inner;
-            }
         }
 
         /// <summary>

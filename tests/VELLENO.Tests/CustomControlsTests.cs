@@ -12,6 +12,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using Entities;
 using Xunit;
+using static VELLENO.Tests.Dialogs;
 
 namespace VELLENO.Tests
 {
@@ -95,51 +96,6 @@ namespace VELLENO.Tests
             {
                 ControlsOf<FlatButton>(addDeleteToolbarControl).Single(b => b.ToolTip == toolTip).PerformClick();
             }
-        }
-
-        private static IEnumerable<T> ControlsOf<T>(Control parent) where T : Control
-        {
-            foreach (Control child in parent.Controls)
-            {
-                if (child is T)
-                    yield return (T)child;
-                foreach (var inner in ControlsOf<T>(child))
-                    yield return inner;
-            }
-        }
-
-        /// <summary>
-        /// Runs the answer on each open form from a timer until it reports that it answered one.
-        /// </summary>
-        private static void AnswerDialog(Func<Form, bool> answer)
-        {
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (answer(form))
-                    {
-                        timer.Stop();
-                        timer.Dispose();
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-        }
-
-        private static bool ClickButton(Control form, string text)
-        {
-            var button = ControlsOf<Button>(form).FirstOrDefault(b => b.Visible && b.Text.Replace("&", "") == text);
-            if (button == null) return false;
-            button.PerformClick();
-            return true;
-        }
-
-        private static bool AnswerMessageBox(Form form, string button)
-        {
-            return form.GetType().Name.Contains("MessageBox") && ClickButton(form, button);
         }
 
         /// <summary>

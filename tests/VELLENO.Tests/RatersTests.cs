@@ -16,6 +16,7 @@ using Raters.Forms;
 using RaterServices;
 using SystemShared;
 using Xunit;
+using static VELLENO.Tests.Dialogs;
 
 namespace VELLENO.Tests
 {
@@ -151,21 +152,6 @@ namespace VELLENO.Tests
                 }
             };
             _answerer.Start();
-        }
-
-        private static bool ClickButton(Control parent, string text)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                var button = child as Button;
-                if (button != null && button.Visible && button.Text.Replace("&", "") == text)
-                {
-                    button.PerformClick();
-                    return true;
-                }
-                if (ClickButton(child, text)) return true;
-            }
-            return false;
         }
 
         private static void WaitFor(Func<bool> condition)

@@ -17,6 +17,7 @@ using VELLENOCore.FileCenter.Forms;
 using VELLENOCore.Notes.Forms;
 using VELLENO;
 using Xunit;
+using static VELLENO.Tests.Dialogs;
 
 namespace VELLENO.Tests
 {
@@ -65,49 +66,9 @@ namespace VELLENO.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
-        private static IEnumerable<T> ControlsOf<T>(Control parent) where T : Control
-        {
-            foreach (Control child in parent.Controls)
-            {
-                if (child is T)
-                    yield return (T)child;
-                foreach (var inner in ControlsOf<T>(child))
-                    yield return inner;
-            }
-        }
-
         private static List<string> Descriptions(FileHeaderGridControl grid)
         {
             return ((IEnumerable<FileHeadersView>)grid.DataSource).Select(f => f.Description).OrderBy(d => d).ToList();
-        }
-
-        /// <summary>
-        /// Runs the answer on each open form from a timer until it reports that it answered one.
-        /// </summary>
-        private static void AnswerDialog(Func<Form, bool> answer)
-        {
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (answer(form))
-                    {
-                        timer.Stop();
-                        timer.Dispose();
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-        }
-
-        private static bool ClickButton(Control form, string text)
-        {
-            var button = ControlsOf<Button>(form).FirstOrDefault(b => b.Visible && b.Text.Replace("&", "") == text);
-            if (button == null) return false;
-            button.PerformClick();
-            return true;
         }
 
         /// <summary>
@@ -119,11 +80,6 @@ namespace VELLENO.Tests
             if (fileName == null || form.Text != "Open") return false;
             fileName.Text = path;
             return ClickButton(form, "Open");
-        }
-
-        private static bool AnswerMessageBox(Form form, string button)
-        {
-            return form.GetType().Name.Contains("MessageBox") && ClickButton(form, button);
         }
 
         #endregion
