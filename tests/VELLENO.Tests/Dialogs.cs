@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace VELLENO.Tests
@@ -11,6 +12,12 @@ namespace VELLENO.Tests
     /// </summary>
     internal static class Dialogs
     {
+        /// <summary>A form's or control's private field, such as a designer's control or bar item.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
         public static IEnumerable<T> ControlsOf<T>(Control parent) where T : Control
         {
             foreach (Control child in parent.Controls)

@@ -420,6 +420,7 @@ namespace VELLENO.Tests
             Assert.Equal(new[] { "D1", "D2", "D3" }, Elements(document, "PersDriver").Select(d => (string)d.Attribute("id")));
             Assert.Equal(new[] { "1FTEW1EP5JFA12345", "2HGFB2F59FH512345" }, Elements(document, "VehIdentificationNumber").Select(v => v.Value).OrderBy(v => v));
             Assert.Equal("Prairie Mutual Insurance", Elements(document, "RemarkText").Single().Value);
+            Assert.Equal(new[] { "BI", "COLL", "COMP", "MEDPM", "PD" }, Elements(document, "CoverageCd").Select(c => c.Value).Distinct().OrderBy(c => c));
         }
 
         [Fact]

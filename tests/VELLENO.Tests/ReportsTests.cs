@@ -18,6 +18,7 @@ using Reports.Shared.Forms;
 using ReportsAccounting.Filters;
 using SystemShared;
 using Xunit;
+using static VELLENO.Tests.Dialogs;
 using W = DocumentFormat.OpenXml.Wordprocessing;
 
 namespace VELLENO.Tests
@@ -122,6 +123,31 @@ namespace VELLENO.Tests
                     Assert.Contains("MERGEFIELD Email", form.REC.RtfText);
                     form.REC.Options.MailMerge.ViewMergedData = true;
                     Assert.Contains("harold@example.com", form.REC.Text);
+                }
+            }
+        }
+
+        [Fact]
+        public void ThePreviewHidesABlankFieldsLineForThatRecordOnlyAndLeavingItKeepsTheTemplatesFields()
+        {
+            using (TestServer.Start())
+            {
+                var template = new MergeTemplateView { UID = WelcomeLetterUID, DisplayName = "Welcome Letter", RtfContent = Letter.Replace(@"\par Dear", @"\par {\field{\*\fldinst MERGEFIELD Address1}{\fldrslt Address1}}\par Dear") };
+                List<object> customers = Customers();
+                ((CustomerReport)customers[1]).Address1 = "12 Harbor Rd";
+                var rtfs = new List<string>();
+                using (var form = new MergeVELLENO(template, customers, ref rtfs, true) { DatasetCode = "CUSRR" })
+                {
+                    form.OpenMerge();
+                    var viewMergedData = Field<DevExpress.XtraBars.BarItem>(form, "toggleViewMergedDataItem1");
+                    viewMergedData.PerformClick();
+                    Assert.Equal(new[] { "Harold Jensen", "Dear Harold,", "Welcome." }, form.REC.Text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries));
+
+                    Field<DevExpress.XtraBars.BarItem>(form, "btnNextRecord").PerformClick();
+                    Assert.Contains("12 Harbor Rd", form.REC.Text);
+
+                    viewMergedData.PerformClick();
+                    Assert.Contains("MERGEFIELD Address1", form.REC.RtfText);
                 }
             }
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using Entities;
@@ -59,11 +58,6 @@ namespace VELLENO.Tests
             desktop.Display(entityUID, "C");
             Application.DoEvents();
             return desktop;
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         private static List<string> Descriptions(FileHeaderGridControl grid)

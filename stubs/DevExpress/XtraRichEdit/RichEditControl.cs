@@ -49,7 +49,8 @@ namespace DevExpress.XtraRichEdit
             _box.TextChanged += BoxTextChanged;
             _box.KeyDown += BoxKeyDown;
             _box.ContextMenuStrip = CreateContextMenu();
-            _host.ModelChanged += (s, e) => OnModelChanged();
+            _host.ModelChanged += (s, e) => OnModelChanged(true);
+            _host.ViewChanged += (s, e) => OnModelChanged(false);
             _host.BeforeRead = ReadView;
             InnerControl = new InnerRichEditControl(this);
             ShowCaretInReadOnly = true;
@@ -161,7 +162,7 @@ namespace DevExpress.XtraRichEdit
             PdfWriter.WriteDocument(fileName, PdfExport.Paragraphs(_host.Model));
         }
 
-        private void OnModelChanged()
+        private void OnModelChanged(bool contentChanged)
         {
             if (_readingView)
             {
@@ -182,7 +183,10 @@ namespace DevExpress.XtraRichEdit
             }
             _shownText = _box.Text;
             _viewDirty = false;
-            OnContentChanged();
+            if (contentChanged)
+            {
+                OnContentChanged();
+            }
         }
 
         private void BoxTextChanged(object sender, EventArgs e)

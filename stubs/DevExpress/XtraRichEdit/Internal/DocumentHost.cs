@@ -26,6 +26,12 @@ namespace DevExpress.XtraRichEdit.Internal
         /// <summary>Raised after the model was changed through the document API.</summary>
         public event EventHandler ModelChanged;
 
+        /// <summary>
+        /// Raised after a change that leaves the body's content as it was: the fields switched between
+        /// data and names, or a header's or text box's change.
+        /// </summary>
+        public event EventHandler ViewChanged;
+
         /// <summary>Asked for before the model is read, so pending edits on screen are taken in.</summary>
         public Action BeforeRead { get; set; }
 
@@ -59,6 +65,11 @@ namespace DevExpress.XtraRichEdit.Internal
         public void Changed()
         {
             ModelChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        public void ViewOnlyChanged()
+        {
+            ViewChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public void RegisterProvider(IUriStreamProvider provider)
@@ -96,7 +107,7 @@ namespace DevExpress.XtraRichEdit.Internal
                 return;
             }
             MergeEngine.UpdateFields(Model.Paragraphs, MergeEngine.CurrentRecord(Options.MailMerge.DataSource), Options.MailMerge.ViewMergedData, Providers);
-            Changed();
+            ViewOnlyChanged();
         }
 
         private class DefaultCommandFactory : IRichEditCommandFactoryService

@@ -26,6 +26,12 @@ namespace DevExpress.XtraRichEdit.API.Native
 
         internal DocumentHost Host { get; private set; }
 
+        /// <summary>A header's or text box's change is drawn again; only the main document's raises ContentChanged.</summary>
+        internal virtual void Changed()
+        {
+            Host.ViewOnlyChanged();
+        }
+
         internal List<Para> Body
         {
             get { return _paragraphs(); }
@@ -72,7 +78,7 @@ namespace DevExpress.XtraRichEdit.API.Native
             {
                 DocOps.Delete(Body, range.Start.Value, range.Length);
             }
-            Host.Changed();
+            Changed();
         }
 
         /// <summary>Adds text at the end; line breaks start new paragraphs.</summary>
@@ -98,7 +104,7 @@ namespace DevExpress.XtraRichEdit.API.Native
                     last.Inlines.Add(new TextRun { Value = lines[i], Format = last.MarkFormat.Clone() });
                 }
             }
-            Host.Changed();
+            Changed();
             return new DocumentRange(start, (text ?? string.Empty).Length);
         }
 
@@ -138,7 +144,7 @@ namespace DevExpress.XtraRichEdit.API.Native
                     f.Lang = properties.Language.Value.Latin.LCID;
                 }
             });
-            Host.Changed();
+            Changed();
         }
     }
 
@@ -149,6 +155,11 @@ namespace DevExpress.XtraRichEdit.API.Native
         {
             Fields = new FieldCollection(this);
             Sections = new SectionCollection(this);
+        }
+
+        internal override void Changed()
+        {
+            Host.Changed();
         }
 
         public string RtfText

@@ -49,7 +49,7 @@ namespace DevExpress.XtraRichEdit.API.Native
 
         public void EndUpdateHeader(SubDocument header)
         {
-            _document.Host.Changed();
+            header.Changed();
         }
     }
 
@@ -184,7 +184,7 @@ namespace DevExpress.XtraRichEdit.API.Native
         {
             var shape = new ShapeModel { Right = 1440, Bottom = 1440 };
             _shapes.Add(shape);
-            _owner.Host.Changed();
+            _owner.Changed();
             return new Shape(_owner, shape);
         }
     }
