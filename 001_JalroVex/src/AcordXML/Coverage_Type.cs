@@ -158,9 +158,15 @@ namespace AcordXML {
                 this._expirationDt = value;
             }
         }
+        private decimal _rate;
+        private bool _rateSpecified;
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 16)]
-        public decimal Rate { get; set; }
+        public decimal Rate
+        {
+            get { return this._rate; }
+            set { this._rate = value; this._rateSpecified = true; }
+        }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 17)]
         public PremiumBase PremiumBasisCd { get; set; }
@@ -241,9 +247,15 @@ namespace AcordXML {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 24)]
         public CURRENCY MinPremAmt { get; set; }
+        private decimal _proRateFactor;
+        private bool _proRateFactorSpecified;
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 25)]
-        public decimal ProRateFactor { get; set; }
+        public decimal ProRateFactor
+        {
+            get { return this._proRateFactor; }
+            set { this._proRateFactor = value; this._proRateFactorSpecified = true; }
+        }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 26)]
         public IndustryCode_Type RatingClassificationCd { get; set; }
@@ -435,7 +447,7 @@ namespace AcordXML {
         
         public virtual bool ShouldSerializeRate()
         {
-            return Rate != null;
+            return this._rateSpecified;
         }
         
         public virtual bool ShouldSerializePremiumBasisCd()
@@ -460,7 +472,7 @@ namespace AcordXML {
         
         public virtual bool ShouldSerializeProRateFactor()
         {
-            return ProRateFactor != null;
+            return this._proRateFactorSpecified;
         }
         
         public virtual bool ShouldSerializeRatingClassificationCd()
