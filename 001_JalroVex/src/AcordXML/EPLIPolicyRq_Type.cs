@@ -345,16 +345,16 @@ namespace AcordXML {
             return ((ItemIdInfo != null));
         }
         public virtual bool ShouldSerializeTransactionRequestDt() {
-            return ((TransactionRequestDt != null));
+            return ((TransactionRequestDt != default(System.DateTime)));
         }
         public virtual bool ShouldSerializeActivityDt() {
             return ((ActivityDt != null));
         }
         public virtual bool ShouldSerializeTransactionEffectiveDt() {
-            return ((TransactionEffectiveDt != null));
+            return ((TransactionEffectiveDt != default(System.DateTime)));
         }
         public virtual bool ShouldSerializeTransactionEffectiveDt1() {
-            return ((TransactionEffectiveDt1 != null));
+            return ((TransactionEffectiveDt1 != default(System.DateTime)));
         }
         public virtual bool ShouldSerializeCurCd() {
             return ((CurCd != null));
