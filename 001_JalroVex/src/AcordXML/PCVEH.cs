@@ -885,6 +885,8 @@ namespace AcordXML {
         #region Class Fields
 
 
+        private decimal _value;
+
         private bool _shouldSerializeValue;
 
         private static System.Xml.Serialization.XmlSerializer serializerXml;
@@ -909,8 +911,13 @@ namespace AcordXML {
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
-            get;
-            set;
+            get {
+                return this._value;
+            }
+            set {
+                this._value = value;
+                this._shouldSerializeValue = true;
+            }
         }
 
         /// <summary>
@@ -1095,6 +1102,8 @@ namespace AcordXML {
         #region Class Fields
 
 
+        private int _value;
+
         private bool _shouldSerializeValue;
 
         private static System.Xml.Serialization.XmlSerializer serializerXml;
@@ -1119,8 +1128,13 @@ namespace AcordXML {
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
-            get;
-            set;
+            get {
+                return this._value;
+            }
+            set {
+                this._value = value;
+                this._shouldSerializeValue = true;
+            }
         }
 
         /// <summary>
