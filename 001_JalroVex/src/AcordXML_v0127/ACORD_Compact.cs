@@ -14,6 +14,7 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeFormsRequestedCd;
         private bool _shouldSerializeACORDStandardVersionCd;
         private bool _shouldSerializeBroadLOBCd;
+        private BroadLineBusiness _broadLOBCd;
         private System.Collections.Generic.List<CodeList_Type> _codeList;
         private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
         private System.Collections.Generic.List<ChangeStatus_Type> _changeStatus;
@@ -98,8 +99,13 @@ namespace AcordXML_v0127 {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public BroadLineBusiness BroadLOBCd {
-            get;
-            set;
+            get {
+                return this._broadLOBCd;
+            }
+            set {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
 
         /// <remarks/>
