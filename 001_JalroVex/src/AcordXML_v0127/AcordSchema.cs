@@ -43,17 +43,17 @@ namespace AcordXML_v0127
     [System.Xml.Serialization.XmlElement(Order = 7)]
     public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
     [System.Xml.Serialization.XmlElement(Order = 8)]
-    public BroadLineBusiness BroadLOBCd { get; set; }
+    public BroadLineBusiness BroadLOBCd { get { return _broadLOBCd; } set { _broadLOBCd = value; _shouldSerializeBroadLOBCd = true; } }
     [System.Xml.Serialization.XmlElement(Order = 9)]
-    public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+    public ACORDStandardVersion ACORDStandardVersionCd { get { return _acordStandardVersionCd; } set { _acordStandardVersionCd = value; _shouldSerializeACORDStandardVersionCd = true; } }
     [System.Xml.Serialization.XmlElement(Order = 10)]
     public bool PendManualProcessingInd { get; set; }
     [System.Xml.Serialization.XmlElement(Order = 11)]
     public bool AppetiteRequestInd { get; set; }
     [System.Xml.Serialization.XmlElement(Order = 12)]
-    public FormsRequested FormsRequestedCd { get; set; }
+    public FormsRequested FormsRequestedCd { get { return _formsRequestedCd; } set { _formsRequestedCd = value; _shouldSerializeFormsRequestedCd = true; } }
     [System.Xml.Serialization.XmlElement(Order = 13)]
-    public SaveStatus SaveIndicationCd { get; set; }
+    public SaveStatus SaveIndicationCd { get { return _saveIndicationCd; } set { _saveIndicationCd = value; _shouldSerializeSaveIndicationCd = true; } }
     [System.Xml.Serialization.XmlElement("Producer", Order = 14)]
     public System.Collections.Generic.List<Producer_Type> Producer
     {
@@ -121,6 +121,10 @@ namespace AcordXML_v0127
     private bool _shouldSerializeFormsRequestedCd;
     private bool _shouldSerializeACORDStandardVersionCd;
     private bool _shouldSerializeBroadLOBCd;
+    private BroadLineBusiness _broadLOBCd;
+    private ACORDStandardVersion _acordStandardVersionCd;
+    private FormsRequested _formsRequestedCd;
+    private SaveStatus _saveIndicationCd;
     private System.Collections.Generic.List<CodeList_Type> _codeList;
     private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
     private System.Collections.Generic.List<Producer_Type> _producer;
@@ -326,17 +330,17 @@ namespace AcordXML_v0127
     [System.Xml.Serialization.XmlElement(Order = 8)]
     public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
     [System.Xml.Serialization.XmlElement(Order = 9)]
-    public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+    public ACORDStandardVersion ACORDStandardVersionCd { get { return _acordStandardVersionCd; } set { _acordStandardVersionCd = value; _shouldSerializeACORDStandardVersionCd = true; } }
     [System.Xml.Serialization.XmlElement(Order = 10)]
     public bool AppetiteRequestInd { get; set; }
     [System.Xml.Serialization.XmlElement(Order = 11)]
-    public AppetiteType RiskAppetiteCd { get; set; }
+    public AppetiteType RiskAppetiteCd { get { return _riskAppetiteCd; } set { _riskAppetiteCd = value; _shouldSerializeRiskAppetiteCd = true; } }
     [System.Xml.Serialization.XmlElement(Order = 12)]
-    public FormsRequested FormsRequestedCd { get; set; }
+    public FormsRequested FormsRequestedCd { get { return _formsRequestedCd; } set { _formsRequestedCd = value; _shouldSerializeFormsRequestedCd = true; } }
     [System.Xml.Serialization.XmlElement(Order = 13)]
     public URLType ResponseURL { get; set; }
     [System.Xml.Serialization.XmlElement(Order = 14)]
-    public SaveStatus SaveIndicationCd { get; set; }
+    public SaveStatus SaveIndicationCd { get { return _saveIndicationCd; } set { _saveIndicationCd = value; _shouldSerializeSaveIndicationCd = true; } }
     [System.Xml.Serialization.XmlElement("Producer", Order = 15)]
     public System.Collections.Generic.List<Producer_Type> Producer
     {
@@ -406,6 +410,10 @@ namespace AcordXML_v0127
     private bool _shouldSerializeFormsRequestedCd;
     private bool _shouldSerializeRiskAppetiteCd;
     private bool _shouldSerializeACORDStandardVersionCd;
+    private ACORDStandardVersion _acordStandardVersionCd;
+    private AppetiteType _riskAppetiteCd;
+    private FormsRequested _formsRequestedCd;
+    private SaveStatus _saveIndicationCd;
     private System.Collections.Generic.List<CodeList_Type> _codeList;
     private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
     private System.Collections.Generic.List<Producer_Type> _producer;
