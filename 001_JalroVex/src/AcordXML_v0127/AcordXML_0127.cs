@@ -21,6 +21,14 @@ namespace AcordXML_v0127 {
         
         private System.Collections.Generic.List<ConversionRate_Type> conversionRateField;
         
+        private ACORDStandardVersion aCORDStandardVersionCdField;
+        
+        private AppetiteType riskAppetiteCdField;
+        
+        private FormsRequested formsRequestedCdField;
+        
+        private SaveStatus saveIndicationCdField;
+        
         private System.Collections.Generic.List<ModInfo_Type> modInfoField;
         
         private System.Collections.Generic.List<Producer_Type> producerField;
@@ -103,8 +111,13 @@ namespace AcordXML_v0127 {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+            get {
+                return this.aCORDStandardVersionCdField;
+            }
+            set {
+                this.aCORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
@@ -115,14 +128,24 @@ namespace AcordXML_v0127 {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public AppetiteType RiskAppetiteCd {
-            get;
-            set;
+            get {
+                return this.riskAppetiteCdField;
+            }
+            set {
+                this.riskAppetiteCdField = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd {
-            get;
-            set;
+            get {
+                return this.formsRequestedCdField;
+            }
+            set {
+                this.formsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
@@ -133,8 +156,13 @@ namespace AcordXML_v0127 {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public SaveStatus SaveIndicationCd {
-            get;
-            set;
+            get {
+                return this.saveIndicationCdField;
+            }
+            set {
+                this.saveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ModInfo", Order=15)]
@@ -399,6 +427,14 @@ namespace AcordXML_v0127 {
         
         private System.Collections.Generic.List<ConversionRate_Type> conversionRateField;
         
+        private BroadLineBusiness broadLOBCdField;
+        
+        private ACORDStandardVersion aCORDStandardVersionCdField;
+        
+        private FormsRequested formsRequestedCdField;
+        
+        private SaveStatus saveIndicationCdField;
+        
         private System.Collections.Generic.List<ChangeStatus_Type> changeStatusField;
         
         private System.Collections.Generic.List<ReplacementInfo_Type> replacementInfoField;
@@ -477,14 +513,24 @@ namespace AcordXML_v0127 {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public BroadLineBusiness BroadLOBCd {
-            get;
-            set;
+            get {
+                return this.broadLOBCdField;
+            }
+            set {
+                this.broadLOBCdField = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+            get {
+                return this.aCORDStandardVersionCdField;
+            }
+            set {
+                this.aCORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
@@ -501,14 +547,24 @@ namespace AcordXML_v0127 {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd {
-            get;
-            set;
+            get {
+                return this.formsRequestedCdField;
+            }
+            set {
+                this.formsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public SaveStatus SaveIndicationCd {
-            get;
-            set;
+            get {
+                return this.saveIndicationCdField;
+            }
+            set {
+                this.saveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ChangeStatus", Order=14)]
@@ -779,6 +835,14 @@ namespace AcordXML_v0127 {
         private System.Collections.Generic.List<CodeList_Type> codeListField;
         
         private System.Collections.Generic.List<ConversionRate_Type> conversionRateField;
+        
+        private ACORDStandardVersion aCORDStandardVersionCdField;
+        
+        private AppetiteType riskAppetiteCdField;
+        
+        private FormsRequested formsRequestedCdField;
+        
+        private SaveStatus saveIndicationCdField;
 
         private static System.Xml.Serialization.XmlSerializer _serializerXml;
 
@@ -852,8 +916,13 @@ namespace AcordXML_v0127 {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+            get {
+                return this.aCORDStandardVersionCdField;
+            }
+            set {
+                this.aCORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
@@ -864,14 +933,24 @@ namespace AcordXML_v0127 {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public AppetiteType RiskAppetiteCd {
-            get;
-            set;
+            get {
+                return this.riskAppetiteCdField;
+            }
+            set {
+                this.riskAppetiteCdField = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd {
-            get;
-            set;
+            get {
+                return this.formsRequestedCdField;
+            }
+            set {
+                this.formsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
@@ -882,8 +961,13 @@ namespace AcordXML_v0127 {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public SaveStatus SaveIndicationCd {
-            get;
-            set;
+            get {
+                return this.saveIndicationCdField;
+            }
+            set {
+                this.saveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
 
         private static System.Xml.Serialization.XmlSerializer SerializerXml {
