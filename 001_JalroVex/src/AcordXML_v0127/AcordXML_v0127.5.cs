@@ -17,6 +17,14 @@ namespace AcordXML_v0127
 
         private bool _shouldSerializeBroadLOBCd;
 
+        private BroadLineBusiness _broadLOBCd;
+
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+
+        private FormsRequested _formsRequestedCd;
+
+        private SaveStatus _saveIndicationCd;
+
         private static System.Xml.Serialization.XmlSerializer _serializerXml;
 
         private System.Collections.Generic.List<CodeList_Type> _codeList;
@@ -264,10 +272,18 @@ namespace AcordXML_v0127
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get { return this._broadLOBCd; }
+            set { this._broadLOBCd = value; this._shouldSerializeBroadLOBCd = true; }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get { return this._aCORDStandardVersionCd; }
+            set { this._aCORDStandardVersionCd = value; this._shouldSerializeACORDStandardVersionCd = true; }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public bool PendManualProcessingInd { get; set; }
@@ -276,10 +292,18 @@ namespace AcordXML_v0127
         public bool AppetiteRequestInd { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get { return this._formsRequestedCd; }
+            set { this._formsRequestedCd = value; this._shouldSerializeFormsRequestedCd = true; }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get { return this._saveIndicationCd; }
+            set { this._saveIndicationCd = value; this._shouldSerializeSaveIndicationCd = true; }
+        }
 
         private static System.Xml.Serialization.XmlSerializer SerializerXml
         {
@@ -499,6 +523,14 @@ namespace AcordXML_v0127
 
         private bool _shouldSerializeRiskAppetiteCd;
 
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+
+        private AppetiteType _riskAppetiteCd;
+
+        private FormsRequested _formsRequestedCd;
+
+        private SaveStatus _saveIndicationCd;
+
         private bool _shouldSerializeACORDStandardVersionCd;
 
         private static System.Xml.Serialization.XmlSerializer _serializerXml;
@@ -565,22 +597,38 @@ namespace AcordXML_v0127
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get { return this._aCORDStandardVersionCd; }
+            set { this._aCORDStandardVersionCd = value; this._shouldSerializeACORDStandardVersionCd = true; }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public bool AppetiteRequestInd { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get { return this._riskAppetiteCd; }
+            set { this._riskAppetiteCd = value; this._shouldSerializeRiskAppetiteCd = true; }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get { return this._formsRequestedCd; }
+            set { this._formsRequestedCd = value; this._shouldSerializeFormsRequestedCd = true; }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public URLType ResponseURL { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get { return this._saveIndicationCd; }
+            set { this._saveIndicationCd = value; this._shouldSerializeSaveIndicationCd = true; }
+        }
 
         private static System.Xml.Serialization.XmlSerializer SerializerXml
         {
