@@ -159,6 +159,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.BroadLOBCdField = value;
+                this._shouldSerializeBroadLOBCd = true;
             }
         }
         
@@ -209,6 +210,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.SaveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         
