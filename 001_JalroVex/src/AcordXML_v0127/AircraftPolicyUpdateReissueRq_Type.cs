@@ -16,6 +16,10 @@ namespace AcordXML_v0127 {
 		private bool _shouldSerializeFormsRequestedCd;
 		private bool _shouldSerializeACORDStandardVersionCd;
 		private bool _shouldSerializeBroadLOBCd;
+		private BroadLineBusiness _broadLOBCd;
+		private ACORDStandardVersion _aCORDStandardVersionCd;
+		private FormsRequested _formsRequestedCd;
+		private SaveStatus _saveIndicationCd;
 		private System.Collections.Generic.List<CodeList_Type> _codeList;
 		private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
 		private System.Collections.Generic.List<ChangeStatus_Type> _changeStatus;
@@ -63,17 +67,17 @@ namespace AcordXML_v0127 {
 		[System.Xml.Serialization.XmlElementAttribute(Order=7)]
 		public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order=8)]
-		public BroadLineBusiness BroadLOBCd { get; set; }
+		public BroadLineBusiness BroadLOBCd { get { return this._broadLOBCd; } set { this._broadLOBCd = value; this._shouldSerializeBroadLOBCd = true; } }
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd { get { return this._aCORDStandardVersionCd; } set { this._aCORDStandardVersionCd = value; this._shouldSerializeACORDStandardVersionCd = true; } }
 		[System.Xml.Serialization.XmlElementAttribute(Order=10)]
 		public Boolean PendManualProcessingInd { get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order=11)]
 		public Boolean AppetiteRequestInd { get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order=12)]
-		public FormsRequested FormsRequestedCd { get; set; }
+		public FormsRequested FormsRequestedCd { get { return this._formsRequestedCd; } set { this._formsRequestedCd = value; this._shouldSerializeFormsRequestedCd = true; } }
 		[System.Xml.Serialization.XmlElementAttribute(Order=13)]
-		public SaveStatus SaveIndicationCd { get; set; }
+		public SaveStatus SaveIndicationCd { get { return this._saveIndicationCd; } set { this._saveIndicationCd = value; this._shouldSerializeSaveIndicationCd = true; } }
 		[System.Xml.Serialization.XmlElementAttribute(Order=14)]
 		public System.Collections.Generic.List<ChangeStatus_Type> ChangeStatus {
 			get {
