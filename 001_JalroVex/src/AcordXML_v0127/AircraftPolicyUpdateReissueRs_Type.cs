@@ -16,6 +16,10 @@ namespace AcordXML_v0127 {
 		private bool _shouldSerializeFormsRequestedCd;
 		private bool _shouldSerializeRiskAppetiteCd;
 		private bool _shouldSerializeACORDStandardVersionCd;
+		private ACORDStandardVersion _aCORDStandardVersionCd;
+		private AppetiteType _riskAppetiteCd;
+		private FormsRequested _formsRequestedCd;
+		private SaveStatus _saveIndicationCd;
 		private System.Collections.Generic.List<CodeList_Type> _codeList;
 		private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
 		private static System.Xml.Serialization.XmlSerializer _serializerXml;
@@ -58,17 +62,49 @@ namespace AcordXML_v0127 {
 		[System.Xml.Serialization.XmlElementAttribute(Order=8)]
 		public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd {
+			get {
+				return this._aCORDStandardVersionCd;
+			}
+			set {
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
 		[System.Xml.Serialization.XmlElementAttribute(Order=10)]
 		public Boolean AppetiteRequestInd { get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order=11)]
-		public AppetiteType RiskAppetiteCd { get; set; }
+		public AppetiteType RiskAppetiteCd {
+			get {
+				return this._riskAppetiteCd;
+			}
+			set {
+				this._riskAppetiteCd = value;
+				this._shouldSerializeRiskAppetiteCd = true;
+			}
+		}
 		[System.Xml.Serialization.XmlElementAttribute(Order=12)]
-		public FormsRequested FormsRequestedCd { get; set; }
+		public FormsRequested FormsRequestedCd {
+			get {
+				return this._formsRequestedCd;
+			}
+			set {
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
+		}
 		[System.Xml.Serialization.XmlElementAttribute(Order=13)]
 		public URLType ResponseURL { get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order=14)]
-		public SaveStatus SaveIndicationCd { get; set; }
+		public SaveStatus SaveIndicationCd {
+			get {
+				return this._saveIndicationCd;
+			}
+			set {
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
+		}
 		private static System.Xml.Serialization.XmlSerializer SerializerXml {
 			get {
 				if ((_serializerXml == null)) {
