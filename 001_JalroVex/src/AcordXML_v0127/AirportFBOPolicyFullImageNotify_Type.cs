@@ -30,6 +30,12 @@ namespace AcordXML_v0127 {
         
         private bool _shouldSerializeBroadLOBCd;
         
+        private BroadLineBusiness _broadLOBCd;
+        
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+        
+        private CycleBusinessPurpose _businessPurposeTypeCd;
+        
         [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
         public string RqUID {
             get;
@@ -114,14 +120,24 @@ namespace AcordXML_v0127 {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public BroadLineBusiness BroadLOBCd {
-            get;
-            set;
+            get {
+                return this._broadLOBCd;
+            }
+            set {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+            get {
+                return this._aCORDStandardVersionCd;
+            }
+            set {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
@@ -201,8 +217,13 @@ namespace AcordXML_v0127 {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=20)]
         public CycleBusinessPurpose BusinessPurposeTypeCd {
-            get;
-            set;
+            get {
+                return this._businessPurposeTypeCd;
+            }
+            set {
+                this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=21)]
