@@ -36,18 +36,22 @@ namespace AcordXML_v0127
 		private bool _shouldSerializeFormsRequestedCd;
 		private bool _shouldSerializeRiskAppetiteCd;
 		private bool _shouldSerializeACORDStandardVersionCd;
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 		[XmlElement(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd { get { return _aCORDStandardVersionCd; } set { _aCORDStandardVersionCd = value; _shouldSerializeACORDStandardVersionCd = true; } }
 		[XmlElement(Order=10)]
 		public Boolean AppetiteRequestInd { get; set; }
+		private AppetiteType _riskAppetiteCd;
 		[XmlElement(Order=11)]
-		public AppetiteType RiskAppetiteCd { get; set; }
+		public AppetiteType RiskAppetiteCd { get { return _riskAppetiteCd; } set { _riskAppetiteCd = value; _shouldSerializeRiskAppetiteCd = true; } }
+		private FormsRequested _formsRequestedCd;
 		[XmlElement(Order=12)]
-		public FormsRequested FormsRequestedCd { get; set; }
+		public FormsRequested FormsRequestedCd { get { return _formsRequestedCd; } set { _formsRequestedCd = value; _shouldSerializeFormsRequestedCd = true; } }
 		[XmlElement(Order=13)]
 		public URLType ResponseURL { get; set; }
+		private SaveStatus _saveIndicationCd;
 		[XmlElement(Order=14)]
-		public SaveStatus SaveIndicationCd { get; set; }
+		public SaveStatus SaveIndicationCd { get { return _saveIndicationCd; } set { _saveIndicationCd = value; _shouldSerializeSaveIndicationCd = true; } }
 
 		private List<CodeList_Type> _codeList;
 
