@@ -60,6 +60,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._systemTypeCd = value;
+                this._shouldSerializeSystemTypeCd = true;
             }
         }
         
@@ -100,6 +101,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._aASModelCd = value;
+                this._shouldSerializeAASModelCd = true;
             }
         }
         
