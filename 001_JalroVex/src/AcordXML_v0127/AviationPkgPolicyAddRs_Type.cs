@@ -186,6 +186,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -206,6 +207,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
             }
         }
         
@@ -216,6 +218,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -236,6 +239,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         
