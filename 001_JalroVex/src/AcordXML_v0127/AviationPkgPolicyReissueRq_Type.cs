@@ -99,11 +99,37 @@ namespace AcordXML_v0127
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return _broadLOBCd;
+            }
+            set
+            {
+                _broadLOBCd = value;
+                _shouldSerializeBroadLOBCd = true;
+            }
+        }
+
+        private BroadLineBusiness _broadLOBCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return _aCORDStandardVersionCd;
+            }
+            set
+            {
+                _aCORDStandardVersionCd = value;
+                _shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=10)]
@@ -115,11 +141,37 @@ namespace AcordXML_v0127
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return _formsRequestedCd;
+            }
+            set
+            {
+                _formsRequestedCd = value;
+                _shouldSerializeFormsRequestedCd = true;
+            }
+        }
+
+        private FormsRequested _formsRequestedCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return _saveIndicationCd;
+            }
+            set
+            {
+                _saveIndicationCd = value;
+                _shouldSerializeSaveIndicationCd = true;
+            }
+        }
+
+        private SaveStatus _saveIndicationCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement("ModInfo", Order=14)]
