@@ -17,13 +17,21 @@ namespace AcordXML_v0127
 
         private bool _shouldSerializeSaveIndicationCd = false;
 
+        private SaveStatus _saveIndicationCd;
+
         private bool _shouldSerializeFormsRequestedCd = false;
+
+        private FormsRequested _formsRequestedCd;
 
         private System.Collections.Generic.List<ModInfo_Type> _modInfo = new System.Collections.Generic.List<ModInfo_Type>();
 
         private bool _shouldSerializeRiskAppetiteCd = false;
 
+        private AppetiteType _riskAppetiteCd;
+
         private bool _shouldSerializeACORDStandardVersionCd = false;
+
+        private ACORDStandardVersion _acordStandardVersionCd;
 
         private System.Collections.Generic.List<Producer_Type> _producer = new System.Collections.Generic.List<Producer_Type>();
 
@@ -103,7 +111,7 @@ namespace AcordXML_v0127
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd { get { return _acordStandardVersionCd; } set { _acordStandardVersionCd = value; _shouldSerializeACORDStandardVersionCd = true; } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=10)]
@@ -111,11 +119,11 @@ namespace AcordXML_v0127
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd { get { return _riskAppetiteCd; } set { _riskAppetiteCd = value; _shouldSerializeRiskAppetiteCd = true; } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd { get { return _formsRequestedCd; } set { _formsRequestedCd = value; _shouldSerializeFormsRequestedCd = true; } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=13)]
@@ -123,7 +131,7 @@ namespace AcordXML_v0127
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd { get { return _saveIndicationCd; } set { _saveIndicationCd = value; _shouldSerializeSaveIndicationCd = true; } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement("ModInfo", Order=15)]
