@@ -73,12 +73,24 @@ namespace AcordXML_v0127 {
 
         [XmlElement(Order=8)]
         public BroadLineBusiness BroadLOBCd {
-            get; set;
+            get {
+                return this._broadLOBCd;
+            }
+            set {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
 
         [XmlElement(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd {
-            get; set;
+            get {
+                return this._aCORDStandardVersionCd;
+            }
+            set {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
 
         [XmlElement(Order=10)]
@@ -93,12 +105,24 @@ namespace AcordXML_v0127 {
 
         [XmlElement(Order=12)]
         public FormsRequested FormsRequestedCd {
-            get; set;
+            get {
+                return this._formsRequestedCd;
+            }
+            set {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
 
         [XmlElement(Order=13)]
         public SaveStatus SaveIndicationCd {
-            get; set;
+            get {
+                return this._saveIndicationCd;
+            }
+            set {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
 
         [XmlElement("ChangeStatus", Order=14)]
@@ -244,6 +268,14 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeFormsRequestedCd;
         private bool _shouldSerializeACORDStandardVersionCd;
         private bool _shouldSerializeBroadLOBCd;
+
+        private SaveStatus _saveIndicationCd;
+
+        private FormsRequested _formsRequestedCd;
+
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+
+        private BroadLineBusiness _broadLOBCd;
 
         private System.Collections.Generic.List<CodeList_Type> _codeList;
 
