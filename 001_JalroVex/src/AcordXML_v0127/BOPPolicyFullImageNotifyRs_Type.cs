@@ -17,6 +17,8 @@ namespace AcordXML_v0127
 
 		private bool _shouldSerializeBroadLOBCd;
 
+		private BroadLineBusiness _broadLOBCd;
+
 		private System.Collections.Generic.List<CodeList_Type> _codeList;
 
 		private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
@@ -111,7 +113,18 @@ namespace AcordXML_v0127
 
 		/// <remarks/>
 		[XmlElement(Order = 8)]
-		public BroadLineBusiness BroadLOBCd { get; set; }
+		public BroadLineBusiness BroadLOBCd
+		{
+			get
+			{
+				return _broadLOBCd;
+			}
+			set
+			{
+				_broadLOBCd = value;
+				_shouldSerializeBroadLOBCd = true;
+			}
+		}
 
 		/// <remarks/>
 		[XmlElement(Order = 9)]
