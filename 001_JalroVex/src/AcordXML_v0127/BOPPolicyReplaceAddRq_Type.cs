@@ -37,6 +37,18 @@ namespace AcordXML_v0127
 		private bool _shouldSerializeBroadLOBCd = false;
 
 		/// <exclude/>
+		private BroadLineBusiness _broadLOBCd;
+
+		/// <exclude/>
+		private ACORDStandardVersion _aCORDStandardVersionCd;
+
+		/// <exclude/>
+		private FormsRequested _formsRequestedCd;
+
+		/// <exclude/>
+		private SaveStatus _saveIndicationCd;
+
+		/// <exclude/>
 		private System.Collections.Generic.List<CodeList_Type> _codeList;
 
 		/// <exclude/>
@@ -172,8 +184,15 @@ namespace AcordXML_v0127
 		[XmlElement(Order=8)]
 		public BroadLineBusiness BroadLOBCd
 		{
-			get;
-			set;
+			get
+			{
+				return _broadLOBCd;
+			}
+			set
+			{
+				_broadLOBCd = value;
+				_shouldSerializeBroadLOBCd = true;
+			}
 		}
 		
 		/// <summary>
@@ -182,8 +201,15 @@ namespace AcordXML_v0127
 		[XmlElement(Order=9)]
 		public ACORDStandardVersion ACORDStandardVersionCd
 		{
-			get;
-			set;
+			get
+			{
+				return _aCORDStandardVersionCd;
+			}
+			set
+			{
+				_aCORDStandardVersionCd = value;
+				_shouldSerializeACORDStandardVersionCd = true;
+			}
 		}
 		
 		[XmlElement(Order=10)]
@@ -203,8 +229,15 @@ namespace AcordXML_v0127
 		[XmlElement(Order=12)]
 		public FormsRequested FormsRequestedCd
 		{
-			get;
-			set;
+			get
+			{
+				return _formsRequestedCd;
+			}
+			set
+			{
+				_formsRequestedCd = value;
+				_shouldSerializeFormsRequestedCd = true;
+			}
 		}
 		
 		/// <summary>
@@ -213,8 +246,15 @@ namespace AcordXML_v0127
 		[XmlElement(Order=13)]
 		public SaveStatus SaveIndicationCd
 		{
-			get;
-			set;
+			get
+			{
+				return _saveIndicationCd;
+			}
+			set
+			{
+				_saveIndicationCd = value;
+				_shouldSerializeSaveIndicationCd = true;
+			}
 		}
 		
 		[XmlElement("ChangeStatus", Order=14)]
