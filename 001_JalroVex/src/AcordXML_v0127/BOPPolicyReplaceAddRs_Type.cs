@@ -37,6 +37,18 @@ namespace AcordXML_v0127
 		private bool _shouldSerializeACORDStandardVersionCd = false;
 
 		/// <exclude/>
+		private ACORDStandardVersion _aCORDStandardVersionCd;
+
+		/// <exclude/>
+		private AppetiteType _riskAppetiteCd;
+
+		/// <exclude/>
+		private FormsRequested _formsRequestedCd;
+
+		/// <exclude/>
+		private SaveStatus _saveIndicationCd;
+
+		/// <exclude/>
 		private System.Collections.Generic.List<CodeList_Type> _codeList;
 
 		/// <exclude/>
@@ -158,8 +170,15 @@ namespace AcordXML_v0127
 		[XmlElement(Order=9)]
 		public ACORDStandardVersion ACORDStandardVersionCd
 		{
-			get;
-			set;
+			get
+			{
+				return _aCORDStandardVersionCd;
+			}
+			set
+			{
+				_aCORDStandardVersionCd = value;
+				_shouldSerializeACORDStandardVersionCd = true;
+			}
 		}
 		
 		[XmlElement(Order=10)]
@@ -172,15 +191,29 @@ namespace AcordXML_v0127
 		[XmlElement(Order=11)]
 		public AppetiteType RiskAppetiteCd
 		{
-			get;
-			set;
+			get
+			{
+				return _riskAppetiteCd;
+			}
+			set
+			{
+				_riskAppetiteCd = value;
+				_shouldSerializeRiskAppetiteCd = true;
+			}
 		}
 		
 		[XmlElement(Order=12)]
 		public FormsRequested FormsRequestedCd
 		{
-			get;
-			set;
+			get
+			{
+				return _formsRequestedCd;
+			}
+			set
+			{
+				_formsRequestedCd = value;
+				_shouldSerializeFormsRequestedCd = true;
+			}
 		}
 		
 		/// <summary>
@@ -199,8 +232,15 @@ namespace AcordXML_v0127
 		[XmlElement(Order=14)]
 		public SaveStatus SaveIndicationCd
 		{
-			get;
-			set;
+			get
+			{
+				return _saveIndicationCd;
+			}
+			set
+			{
+				_saveIndicationCd = value;
+				_shouldSerializeSaveIndicationCd = true;
+			}
 		}
 		
 		#region XmlSerializer Infrastructure
