@@ -27,6 +27,12 @@ namespace AcordXML_v0127
         
         private bool _shouldSerializeCoverageCd;
         
+        private Coverages _coverageCd;
+        
+        private TaxFeeSurcharge _taxFeeSurchargeCd;
+        
+        private RateScaleType _commissionRateCd;
+        
         private static XmlSerializer _serializerXml;
 
         /// <summary>
@@ -47,8 +53,13 @@ namespace AcordXML_v0127
         /// </summary>
         [XmlElement(Order=1)]
         public Coverages CoverageCd {
-            get;
-            set;
+            get {
+                return _coverageCd;
+            }
+            set {
+                _coverageCd = value;
+                _shouldSerializeCoverageCd = true;
+            }
         }
         
         /// <summary>
@@ -70,8 +81,13 @@ namespace AcordXML_v0127
         /// </summary>
         [XmlElement(Order=3)]
         public TaxFeeSurcharge TaxFeeSurchargeCd {
-            get;
-            set;
+            get {
+                return _taxFeeSurchargeCd;
+            }
+            set {
+                _taxFeeSurchargeCd = value;
+                _shouldSerializeTaxFeeSurchargeCd = true;
+            }
         }
         
         /// <summary>
@@ -119,8 +135,13 @@ namespace AcordXML_v0127
         /// </summary>
         [XmlElement(Order=8)]
         public RateScaleType CommissionRateCd {
-            get;
-            set;
+            get {
+                return _commissionRateCd;
+            }
+            set {
+                _commissionRateCd = value;
+                _shouldSerializeCommissionRateCd = true;
+            }
         }
         
         /// <summary>
