@@ -161,6 +161,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.broadLOBCdField = value;
+                this._shouldSerializeBroadLOBCd = true;
             }
         }
 
@@ -171,6 +172,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
 
@@ -279,6 +281,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.businessPurposeTypeCdField = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
             }
         }
         
