@@ -17,6 +17,14 @@ public class BoilerMachineryPolicyQuoteInqRq_Type {
     
     private bool _shouldSerializeBroadLOBCd;
     
+    private BroadLineBusiness _broadLOBCd;
+    
+    private ACORDStandardVersion _aCORDStandardVersionCd;
+    
+    private FormsRequested _formsRequestedCd;
+    
+    private SaveStatus _saveIndicationCd;
+    
     private System.Collections.Generic.List<CodeList_Type> _codeList;
     
     private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
@@ -78,10 +86,26 @@ public class BoilerMachineryPolicyQuoteInqRq_Type {
     public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
     
     [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-    public BroadLineBusiness BroadLOBCd { get; set; }
+    public BroadLineBusiness BroadLOBCd {
+        get {
+            return this._broadLOBCd;
+        }
+        set {
+            this._broadLOBCd = value;
+            this._shouldSerializeBroadLOBCd = true;
+        }
+    }
     
     [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-    public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+    public ACORDStandardVersion ACORDStandardVersionCd {
+        get {
+            return this._aCORDStandardVersionCd;
+        }
+        set {
+            this._aCORDStandardVersionCd = value;
+            this._shouldSerializeACORDStandardVersionCd = true;
+        }
+    }
     
     [System.Xml.Serialization.XmlElementAttribute(Order=10)]
     public bool PendManualProcessingInd { get; set; }
@@ -90,10 +114,26 @@ public class BoilerMachineryPolicyQuoteInqRq_Type {
     public bool AppetiteRequestInd { get; set; }
     
     [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-    public FormsRequested FormsRequestedCd { get; set; }
+    public FormsRequested FormsRequestedCd {
+        get {
+            return this._formsRequestedCd;
+        }
+        set {
+            this._formsRequestedCd = value;
+            this._shouldSerializeFormsRequestedCd = true;
+        }
+    }
     
     [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-    public SaveStatus SaveIndicationCd { get; set; }
+    public SaveStatus SaveIndicationCd {
+        get {
+            return this._saveIndicationCd;
+        }
+        set {
+            this._saveIndicationCd = value;
+            this._shouldSerializeSaveIndicationCd = true;
+        }
+    }
     
     [System.Xml.Serialization.XmlElementAttribute("Producer", Order=14)]
     public System.Collections.Generic.List<Producer_Type> Producer {
