@@ -81,7 +81,15 @@ namespace AcordXML_v0127 {
         public AssignedIdentifier RENTADEXEditVersionApplied {get; set;}
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public ACORDStandardVersion ACORDStandardVersionCd {get; set;}
+        public ACORDStandardVersion ACORDStandardVersionCd {
+            get {
+                return this._aCORDStandardVersionCd;
+            }
+            set {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public PCPOLICY Policy {get; set;}
@@ -194,7 +202,15 @@ namespace AcordXML_v0127 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=21)]
-        public CycleBusinessPurpose BusinessPurposeTypeCd {get; set;}
+        public CycleBusinessPurpose BusinessPurposeTypeCd {
+            get {
+                return this._businessPurposeTypeCd;
+            }
+            set {
+                this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
+            }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=22)]
         public System.Collections.Generic.List<RemarkText> RemarkText {
@@ -228,6 +244,10 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeBusinessPurposeTypeCd;
         
         private bool _shouldSerializeACORDStandardVersionCd;
+        
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+        
+        private CycleBusinessPurpose _businessPurposeTypeCd;
         
         private static System.Xml.Serialization.XmlSerializer _serializerXml;
         
