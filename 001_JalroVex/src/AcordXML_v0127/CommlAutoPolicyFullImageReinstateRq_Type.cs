@@ -32,6 +32,14 @@ namespace AcordXML_v0127
         private bool _shouldSerializeACORDStandardVersionCd;
 
         private bool _shouldSerializeBroadLOBCd;
+
+        private BroadLineBusiness _broadLOBCd;
+
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+
+        private FormsRequested _formsRequestedCd;
+
+        private SaveStatus _saveIndicationCd;
         
         private static System.Xml.Serialization.XmlSerializer _serializerXml;
         [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
@@ -81,10 +89,10 @@ namespace AcordXML_v0127
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd { get { return _broadLOBCd; } set { _broadLOBCd = value; _shouldSerializeBroadLOBCd = true; } }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd { get { return _aCORDStandardVersionCd; } set { _aCORDStandardVersionCd = value; _shouldSerializeACORDStandardVersionCd = true; } }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public Boolean PendManualProcessingInd { get; set; }
@@ -93,10 +101,10 @@ namespace AcordXML_v0127
         public Boolean AppetiteRequestInd { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd { get { return _formsRequestedCd; } set { _formsRequestedCd = value; _shouldSerializeFormsRequestedCd = true; } }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd { get { return _saveIndicationCd; } set { _saveIndicationCd = value; _shouldSerializeSaveIndicationCd = true; } }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public ReinstateInfo_Type ReinstateInfo { get; set; }
