@@ -25,6 +25,14 @@ namespace AcordXML_v0127 {
 		
 		private bool _shouldSerializeBroadLOBCd;
 
+		private BroadLineBusiness _broadLOBCd;
+
+		private ACORDStandardVersion _aCORDStandardVersionCd;
+
+		private FormsRequested _formsRequestedCd;
+
+		private SaveStatus _saveIndicationCd;
+
 		private System.Collections.Generic.List<CodeList_Type> _codeList;
 
 		private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
@@ -133,16 +141,30 @@ namespace AcordXML_v0127 {
 		[XmlElementAttribute(Order=8)]
 		public BroadLineBusiness BroadLOBCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._broadLOBCd;
+			}
+			set
+			{
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
 		}
 
 		/// <remarks/>
 		[XmlElementAttribute(Order=9)]
 		public ACORDStandardVersion ACORDStandardVersionCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
 		}
 
 		/// <remarks/>
@@ -165,16 +187,30 @@ namespace AcordXML_v0127 {
 		[XmlElementAttribute(Order=12)]
 		public FormsRequested FormsRequestedCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
 		}
 
 		/// <remarks/>
 		[XmlElementAttribute(Order=13)]
 		public SaveStatus SaveIndicationCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
 		}
 
 		/// <remarks/>
