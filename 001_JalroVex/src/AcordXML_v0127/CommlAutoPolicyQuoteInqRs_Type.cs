@@ -16,6 +16,8 @@ namespace AcordXML_v0127
         
         private bool _shouldSerializeRiskAppetiteCd;
         
+        private AppetiteType _riskAppetiteCd;
+        
         private bool _shouldSerializeACORDStandardVersionCd;
         
         private System.Collections.Generic.List<CodeList_Type> _codeList;
@@ -110,7 +112,18 @@ namespace AcordXML_v0127
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public AppetiteType RiskAppetiteCd {get; set;}
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
