@@ -241,6 +241,7 @@ namespace AcordXML_v0127
         set
         {
             this._aCORDStandardVersionCd = value;
+            this._shouldSerializeACORDStandardVersionCd = true;
         }
     }
     
@@ -281,6 +282,7 @@ namespace AcordXML_v0127
         set
         {
             this._riskAppetiteCd = value;
+            this._shouldSerializeRiskAppetiteCd = true;
         }
     }
     
@@ -305,6 +307,7 @@ namespace AcordXML_v0127
         set
         {
             this._formsRequestedCd = value;
+            this._shouldSerializeFormsRequestedCd = true;
         }
     }
     
@@ -352,6 +355,7 @@ namespace AcordXML_v0127
         set
         {
             this._saveIndicationCd = value;
+            this._shouldSerializeSaveIndicationCd = true;
         }
     }
     
