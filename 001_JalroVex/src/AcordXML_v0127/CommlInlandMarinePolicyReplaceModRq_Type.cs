@@ -26,6 +26,10 @@ namespace AcordXML_v0127
 		private bool _shouldSerializeFormsRequestedCd;
 		private bool _shouldSerializeACORDStandardVersionCd;
 		private bool _shouldSerializeBroadLOBCd;
+		private BroadLineBusiness _broadLOBCd;
+		private ACORDStandardVersion _aCORDStandardVersionCd;
+		private FormsRequested _formsRequestedCd;
+		private SaveStatus _saveIndicationCd;
 		private List<CodeList_Type> _codeList;
 		private List<ConversionRate_Type> _conversionRate;
 		private List<ChangeStatus_Type> _changeStatus;
@@ -161,8 +165,15 @@ namespace AcordXML_v0127
 		[XmlElement(Order=8)]
 		public BroadLineBusiness BroadLOBCd
 		{
-			get;
-			set;
+			get
+			{
+				return _broadLOBCd;
+			}
+			set
+			{
+				_broadLOBCd = value;
+				_shouldSerializeBroadLOBCd = true;
+			}
 		}
 
 		/// <summary>
@@ -171,8 +182,15 @@ namespace AcordXML_v0127
 		[XmlElement(Order=9)]
 		public ACORDStandardVersion ACORDStandardVersionCd
 		{
-			get;
-			set;
+			get
+			{
+				return _aCORDStandardVersionCd;
+			}
+			set
+			{
+				_aCORDStandardVersionCd = value;
+				_shouldSerializeACORDStandardVersionCd = true;
+			}
 		}
 
 		/// <summary>
@@ -205,8 +223,15 @@ namespace AcordXML_v0127
 		[XmlElement(Order=12)]
 		public FormsRequested FormsRequestedCd
 		{
-			get;
-			set;
+			get
+			{
+				return _formsRequestedCd;
+			}
+			set
+			{
+				_formsRequestedCd = value;
+				_shouldSerializeFormsRequestedCd = true;
+			}
 		}
 
 		/// <summary>
@@ -216,8 +241,15 @@ namespace AcordXML_v0127
 		[XmlElement(Order=13)]
 		public SaveStatus SaveIndicationCd
 		{
-			get;
-			set;
+			get
+			{
+				return _saveIndicationCd;
+			}
+			set
+			{
+				_saveIndicationCd = value;
+				_shouldSerializeSaveIndicationCd = true;
+			}
 		}
 
 		[XmlElement("ChangeStatus", Order=14)]
