@@ -125,6 +125,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -145,6 +146,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.riskAppetiteCdField = value;
+                this._shouldSerializeRiskAppetiteCd = true;
             }
         }
         
@@ -155,6 +157,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.formsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -175,6 +178,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.saveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         
