@@ -21,6 +21,14 @@ namespace AcordXML_v0127
         
         private bool _shouldSerializeACORDStandardVersionCd;
         
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+        
+        private AppetiteType _riskAppetiteCd;
+        
+        private FormsRequested _formsRequestedCd;
+        
+        private SaveStatus _saveIndicationCd;
+        
         private System.Collections.Generic.List<CodeList_Type> _codeList;
         
         private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
@@ -83,7 +91,15 @@ namespace AcordXML_v0127
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd {
+            get {
+                return this._aCORDStandardVersionCd;
+            }
+            set {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
@@ -91,11 +107,27 @@ namespace AcordXML_v0127
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd {
+            get {
+                return this._riskAppetiteCd;
+            }
+            set {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd {
+            get {
+                return this._formsRequestedCd;
+            }
+            set {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
@@ -103,7 +135,15 @@ namespace AcordXML_v0127
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd {
+            get {
+                return this._saveIndicationCd;
+            }
+            set {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
                 
         private static System.Xml.Serialization.XmlSerializer _serializerXml;
 
