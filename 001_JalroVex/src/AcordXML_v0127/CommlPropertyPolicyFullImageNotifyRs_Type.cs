@@ -25,6 +25,8 @@ namespace AcordXML_v0127
 		
 		private bool _shouldSerializeBroadLOBCd;
 
+		private BroadLineBusiness _broadLOBCd;
+
 		private List<CodeList_Type> _codeList;
 	
 		private List<ConversionRate_Type> _conversionRate;
@@ -115,7 +117,15 @@ namespace AcordXML_v0127
 		}
 
 		[XmlElement(Order=8)]
-		public BroadLineBusiness BroadLOBCd {get; set;}
+		public BroadLineBusiness BroadLOBCd {
+			get {
+				return this._broadLOBCd;
+			}
+			set {
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
+		}
 
 		/// <summary>
 		/// Refer to IL003 or most current version of ACORD Standards -- ACORD Standards Version Code identification
