@@ -26,6 +26,12 @@ namespace AcordXML_v0127
         
         private bool _shouldSerializeBroadLOBCd;
         
+        private CycleBusinessPurpose _businessPurposeTypeCd;
+        
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+        
+        private BroadLineBusiness _broadLOBCd;
+        
         private List<CodeList_Type> _codeList;
         
         private List<ConversionRate_Type> _conversionRate;
@@ -104,10 +110,28 @@ namespace AcordXML_v0127
         }
         
         [XmlElement(Order=7)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get {
+                return this._broadLOBCd;
+            }
+            set {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
         
         [XmlElement(Order=8)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get {
+                return this._aCORDStandardVersionCd;
+            }
+            set {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
         
         [XmlElement(Order=14)]
         public List<InsuredOrPrincipal_Type> InsuredOrPrincipal
@@ -212,7 +236,16 @@ namespace AcordXML_v0127
         }
 
         [XmlElement(Order=22)]
-        public CycleBusinessPurpose BusinessPurposeTypeCd { get; set; }
+        public CycleBusinessPurpose BusinessPurposeTypeCd
+        {
+            get {
+                return this._businessPurposeTypeCd;
+            }
+            set {
+                this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
+            }
+        }
         
         [XmlElement(Order=23)]
         public CancelNonRenewInfo_Type CancelNonRenewInfo { get; set; }
