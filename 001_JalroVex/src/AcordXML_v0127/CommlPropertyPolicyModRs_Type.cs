@@ -30,6 +30,10 @@ namespace AcordXML_v0127
 		private bool _shouldSerializeFormsRequestedCd;
 		private bool _shouldSerializeRiskAppetiteCd;
 		private bool _shouldSerializeACORDStandardVersionCd;
+		private ACORDStandardVersion _aCORDStandardVersionCd;
+		private AppetiteType _riskAppetiteCd;
+		private FormsRequested _formsRequestedCd;
+		private SaveStatus _saveIndicationCd;
 		private static System.Xml.Serialization.XmlSerializer _serializerXml;
 		#endregion
 
@@ -100,7 +104,18 @@ namespace AcordXML_v0127
 		/// <remarks/>
 
 		[XmlElement(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return _aCORDStandardVersionCd;
+			}
+			set
+			{
+				_aCORDStandardVersionCd = value;
+				_shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
 
 		/// <remarks/>
 		[XmlElement("ModInfo", Order=15)]
@@ -282,11 +297,33 @@ namespace AcordXML_v0127
 
 		/// <remarks/>
 		[XmlElement(Order=11)]
-		public AppetiteType RiskAppetiteCd { get; set; }
+		public AppetiteType RiskAppetiteCd
+		{
+			get
+			{
+				return _riskAppetiteCd;
+			}
+			set
+			{
+				_riskAppetiteCd = value;
+				_shouldSerializeRiskAppetiteCd = true;
+			}
+		}
 
 		/// <remarks/>
 		[XmlElement(Order=12)]
-		public FormsRequested FormsRequestedCd { get; set; }
+		public FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return _formsRequestedCd;
+			}
+			set
+			{
+				_formsRequestedCd = value;
+				_shouldSerializeFormsRequestedCd = true;
+			}
+		}
 
 		/// <remarks/>
 		[XmlElement(Order=13)]
@@ -294,7 +331,18 @@ namespace AcordXML_v0127
 
 		/// <remarks/>
 		[XmlElement(Order=14)]
-		public SaveStatus SaveIndicationCd { get; set; }
+		public SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return _saveIndicationCd;
+			}
+			set
+			{
+				_saveIndicationCd = value;
+				_shouldSerializeSaveIndicationCd = true;
+			}
+		}
 
 		private static System.Xml.Serialization.XmlSerializer SerializerXml
 		{
