@@ -184,6 +184,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.broadLOBCdField = value;
+                this._shouldSerializeBroadLOBCd = true;
             }
         }
         
@@ -195,6 +196,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -228,6 +230,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.formsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -239,6 +242,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.saveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         
