@@ -84,16 +84,42 @@ namespace AcordXML_v0127
 
         private bool _shouldSerializeBroadLOBCd;
 
+        private BroadLineBusiness _broadLOBCd;
+
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
 
         private bool _shouldSerializeACORDStandardVersionCd;
 
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
@@ -105,15 +131,41 @@ namespace AcordXML_v0127
 
         private bool _shouldSerializeFormsRequestedCd;
 
+        private FormsRequested _formsRequestedCd;
+
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
 
         private bool _shouldSerializeSaveIndicationCd;
 
+        private SaveStatus _saveIndicationCd;
+
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ModInfo", Order=14)]
