@@ -96,9 +96,22 @@ namespace AcordXML_v0127
 
         private bool _shouldSerializeRiskAppetiteCd;
 
+        private AppetiteType _riskAppetiteCd;
+
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
 
         private bool _shouldSerializeFormsRequestedCd;
 
