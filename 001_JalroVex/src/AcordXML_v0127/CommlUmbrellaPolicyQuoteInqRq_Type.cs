@@ -162,6 +162,7 @@ namespace AcordXML_v0127
             set
             {
                 this.broadLOBCdField = value;
+                this._shouldSerializeBroadLOBCd = true;
             }
         }
 
