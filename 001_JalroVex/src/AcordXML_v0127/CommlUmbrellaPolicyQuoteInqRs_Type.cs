@@ -177,6 +177,7 @@ namespace AcordXML_v0127
             set
             {
                 this.aCORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
 
@@ -207,6 +208,7 @@ namespace AcordXML_v0127
             set
             {
                 this.riskAppetiteCdField = value;
+                this._shouldSerializeRiskAppetiteCd = true;
             }
         }
 
@@ -222,6 +224,7 @@ namespace AcordXML_v0127
             set
             {
                 this.formsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
 
@@ -252,6 +255,7 @@ namespace AcordXML_v0127
             set
             {
                 this.saveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
 
