@@ -17,6 +17,14 @@ namespace AcordXML_v0127
         
         private bool _shouldSerializeBroadLOBCd;
         
+        private BroadLineBusiness _broadLOBCd;
+        
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+        
+        private FormsRequested _formsRequestedCd;
+        
+        private SaveStatus _saveIndicationCd;
+        
         private System.Collections.Generic.List<CodeList_Type> _codeList;
         
         private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
@@ -63,11 +71,11 @@ namespace AcordXML_v0127
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd { get { return this._broadLOBCd; } set { this._broadLOBCd = value; this._shouldSerializeBroadLOBCd = true; } }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd { get { return this._aCORDStandardVersionCd; } set { this._aCORDStandardVersionCd = value; this._shouldSerializeACORDStandardVersionCd = true; } }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
@@ -79,11 +87,11 @@ namespace AcordXML_v0127
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd { get { return this._formsRequestedCd; } set { this._formsRequestedCd = value; this._shouldSerializeFormsRequestedCd = true; } }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd { get { return this._saveIndicationCd; } set { this._saveIndicationCd = value; this._shouldSerializeSaveIndicationCd = true; } }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]
