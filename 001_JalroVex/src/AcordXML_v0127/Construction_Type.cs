@@ -27,6 +27,18 @@ namespace AcordXML_v0127
         private bool _shouldSerializeBldgEffectivenessGradeTypeCd;
         private bool _shouldSerializeFoundationCd;
         private bool _shouldSerializeSidingCd;
+        private SidingType _sidingCd;
+        private Foundation _foundationCd;
+        private BuildingEffectivenessGradeType _bldgEffectivenessGradeTypeCd;
+        private CoverageOption _coverageToWallsCd;
+        private EarthquakeBuildingGround _earthquakeBldgGroundCd;
+        private StormShutterType _stormShuttersCd;
+        private WindowBars _windowBarsCd;
+        private EarthquakeRetrofit _earthquakeRetrofitCd;
+        private RoofGeometryType _roofGeometryTypeCd;
+        private ConstructionReason _constructionReasonCd;
+        private IncludedExcludedIndicator _unattachedMaterialsCd;
+        private WindstormMitigation _windstormMitigationProgramCd;
         private List<ConstructionType> _constructionCd;
         private List<RoofingMaterial_Type> _roofingMaterial;
         private List<ElectricalPanel> _electricalPanelCd;
@@ -58,7 +70,7 @@ namespace AcordXML_v0127
         public Year EIFSInstalledYr { get; set; }
 
         [XmlElement(Order=3)]
-        public SidingType SidingCd { get; set; }
+        public SidingType SidingCd { get { return _sidingCd; } set { _sidingCd = value; _shouldSerializeSidingCd = true; } }
 
         [XmlElement(Order=4)]
         public PercentLong SidingPct { get; set; }
@@ -82,13 +94,13 @@ namespace AcordXML_v0127
         public Date YearBuilt { get; set; }
 
         [XmlElement(Order=11)]
-        public Foundation FoundationCd { get; set; }
+        public Foundation FoundationCd { get { return _foundationCd; } set { _foundationCd = value; _shouldSerializeFoundationCd = true; } }
 
         [XmlElement(Order=12)]
         public OpenEnum BldgCodeEffectivenessGradeCd { get; set; }
 
         [XmlElement(Order=13)]
-        public BuildingEffectivenessGradeType BldgEffectivenessGradeTypeCd { get; set; }
+        public BuildingEffectivenessGradeType BldgEffectivenessGradeTypeCd { get { return _bldgEffectivenessGradeTypeCd; } set { _bldgEffectivenessGradeTypeCd = value; _shouldSerializeBldgEffectivenessGradeTypeCd = true; } }
 
         [XmlElement(Order=14)]
         public MEASUREMENT BldgArea { get; set; }
@@ -106,10 +118,10 @@ namespace AcordXML_v0127
         public Long NumBasements { get; set; }
 
         [XmlElement(Order=19)]
-        public CoverageOption CoverageToWallsCd { get; set; }
+        public CoverageOption CoverageToWallsCd { get { return _coverageToWallsCd; } set { _coverageToWallsCd = value; _shouldSerializeCoverageToWallsCd = true; } }
 
         [XmlElement(Order=20)]
-        public EarthquakeBuildingGround EarthquakeBldgGroundCd { get; set; }
+        public EarthquakeBuildingGround EarthquakeBldgGroundCd { get { return _earthquakeBldgGroundCd; } set { _earthquakeBldgGroundCd = value; _shouldSerializeEarthquakeBldgGroundCd = true; } }
 
         [XmlElement("RoofingMaterial", Order=21)]
         public List<RoofingMaterial_Type> RoofingMaterial
@@ -129,10 +141,10 @@ namespace AcordXML_v0127
         }
 
         [XmlElement(Order=22)]
-        public StormShutterType StormShuttersCd { get; set; }
+        public StormShutterType StormShuttersCd { get { return _stormShuttersCd; } set { _stormShuttersCd = value; _shouldSerializeStormShuttersCd = true; } }
 
         [XmlElement(Order=23)]
-        public WindowBars WindowBarsCd { get; set; }
+        public WindowBars WindowBarsCd { get { return _windowBarsCd; } set { _windowBarsCd = value; _shouldSerializeWindowBarsCd = true; } }
 
         [XmlElement(Order=24)]
         public Boolean HurricaneResistiveGlassInd { get; set; }
@@ -141,7 +153,7 @@ namespace AcordXML_v0127
         public OpenEnum EarthquakeBldgClassCd { get; set; }
 
         [XmlElement(Order=26)]
-        public EarthquakeRetrofit EarthquakeRetrofitCd { get; set; }
+        public EarthquakeRetrofit EarthquakeRetrofitCd { get { return _earthquakeRetrofitCd; } set { _earthquakeRetrofitCd = value; _shouldSerializeEarthquakeRetrofitCd = true; } }
 
         [XmlElement(Order=27)]
         public OpenEnum EarthquakeContentsGradeCd { get; set; }
@@ -227,13 +239,13 @@ namespace AcordXML_v0127
         }
 
         [XmlElement(Order=36)]
-        public RoofGeometryType RoofGeometryTypeCd { get; set; }
+        public RoofGeometryType RoofGeometryTypeCd { get { return _roofGeometryTypeCd; } set { _roofGeometryTypeCd = value; _shouldSerializeRoofGeometryTypeCd = true; } }
 
         [XmlElement(Order=37)]
         public Long NumOpenSides { get; set; }
 
         [XmlElement(Order=38)]
-        public ConstructionReason ConstructionReasonCd { get; set; }
+        public ConstructionReason ConstructionReasonCd { get { return _constructionReasonCd; } set { _constructionReasonCd = value; _shouldSerializeConstructionReasonCd = true; } }
 
         [XmlElement(Order=39)]
         public PercentLong InteriorConstructionPct { get; set; }
@@ -251,7 +263,7 @@ namespace AcordXML_v0127
         public Boolean StructuralChangesInd { get; set; }
 
         [XmlElement(Order=44)]
-        public IncludedExcludedIndicator UnattachedMaterialsCd { get; set; }
+        public IncludedExcludedIndicator UnattachedMaterialsCd { get { return _unattachedMaterialsCd; } set { _unattachedMaterialsCd = value; _shouldSerializeUnattachedMaterialsCd = true; } }
 
         [XmlElement(Order=45)]
         public Boolean OccupiedDuringConstructionInd { get; set; }
@@ -266,7 +278,7 @@ namespace AcordXML_v0127
         public C255 DemolishionOrRemodelingDesc { get; set; }
 
         [XmlElement(Order=49)]
-        public WindstormMitigation WindstormMitigationProgramCd { get; set; }
+        public WindstormMitigation WindstormMitigationProgramCd { get { return _windstormMitigationProgramCd; } set { _windstormMitigationProgramCd = value; _shouldSerializeWindstormMitigationProgramCd = true; } }
 
         [XmlElement(Order=50)]
         public C255 FinancedDesc { get; set; }
