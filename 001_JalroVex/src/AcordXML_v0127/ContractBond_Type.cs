@@ -13,6 +13,10 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeWorkOnHandBasisCd;
 
         private bool _shouldSerializePaymentScheduleCd;
+
+        private Frequency _paymentScheduleCd;
+
+        private SuretyTermsType _workOnHandBasisCd;
         
         private static System.Xml.Serialization.XmlSerializer _serializerXml;
 
@@ -162,8 +166,13 @@ namespace AcordXML_v0127 {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=24)]
         public Frequency PaymentScheduleCd {
-            get;
-            set;
+            get {
+                return _paymentScheduleCd;
+            }
+            set {
+                _paymentScheduleCd = value;
+                _shouldSerializePaymentScheduleCd = true;
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=25)]
@@ -210,8 +219,13 @@ namespace AcordXML_v0127 {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=32)]
         public SuretyTermsType WorkOnHandBasisCd {
-            get;
-            set;
+            get {
+                return _workOnHandBasisCd;
+            }
+            set {
+                _workOnHandBasisCd = value;
+                _shouldSerializeWorkOnHandBasisCd = true;
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=33)]
