@@ -12,12 +12,19 @@ namespace AcordXML_v0127 {
         
         private bool _shouldSerializeEmployeeScheduleCd;
         
+        private EmployeeScheduleType _employeeScheduleCd;
+        
         private static System.Xml.Serialization.XmlSerializer _serializerXml;
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public EmployeeScheduleType EmployeeScheduleCd {
-            get;
-            set;
+            get {
+                return _employeeScheduleCd;
+            }
+            set {
+                _employeeScheduleCd = value;
+                _shouldSerializeEmployeeScheduleCd = true;
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
