@@ -50,7 +50,11 @@ namespace AcordXML_v0127
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get { return _aCORDStandardVersionCd; }
+            set { _aCORDStandardVersionCd = value; _shouldSerializeACORDStandardVersionCd = true; }
+        }
 
         /// <summary>
         /// When true the app serializes ACORDStandardVersionCd
@@ -66,7 +70,11 @@ namespace AcordXML_v0127
         public System.Boolean AppetiteRequestInd { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get { return _riskAppetiteCd; }
+            set { _riskAppetiteCd = value; _shouldSerializeRiskAppetiteCd = true; }
+        }
 
         /// <summary>
         /// When true the app serializes RiskAppetiteCd
@@ -79,7 +87,11 @@ namespace AcordXML_v0127
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get { return _formsRequestedCd; }
+            set { _formsRequestedCd = value; _shouldSerializeFormsRequestedCd = true; }
+        }
 
         /// <summary>
         /// When true the app serializes FormsRequestedCd
@@ -95,7 +107,11 @@ namespace AcordXML_v0127
         public URLType ResponseURL { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get { return _saveIndicationCd; }
+            set { _saveIndicationCd = value; _shouldSerializeSaveIndicationCd = true; }
+        }
 
         /// <summary>
         /// When true the app serializes SaveIndicationCd
@@ -312,6 +328,10 @@ namespace AcordXML_v0127
         private bool _shouldSerializeFormsRequestedCd;
         private bool _shouldSerializeRiskAppetiteCd;
         private bool _shouldSerializeACORDStandardVersionCd;
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+        private AppetiteType _riskAppetiteCd;
+        private FormsRequested _formsRequestedCd;
+        private SaveStatus _saveIndicationCd;
         
         private System.Collections.Generic.List<CodeList_Type> _codeList;
         
