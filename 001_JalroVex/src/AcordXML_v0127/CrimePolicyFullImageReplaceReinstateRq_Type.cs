@@ -47,7 +47,7 @@ namespace AcordXML_v0127
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd { get { return _broadLOBCd; } set { _broadLOBCd = value; _shouldSerializeBroadLOBCd = true; } }
 
         /// <summary>
         /// When true the app serializes BroadLOBCd
@@ -60,7 +60,7 @@ namespace AcordXML_v0127
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd { get { return _aCORDStandardVersionCd; } set { _aCORDStandardVersionCd = value; _shouldSerializeACORDStandardVersionCd = true; } }
 
         /// <summary>
         /// When true the app serializes ACORDStandardVersionCd
@@ -79,7 +79,7 @@ namespace AcordXML_v0127
         public System.Boolean AppetiteRequestInd { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd { get { return _formsRequestedCd; } set { _formsRequestedCd = value; _shouldSerializeFormsRequestedCd = true; } }
 
         /// <summary>
         /// When true the app serializes FormsRequestedCd
@@ -92,7 +92,7 @@ namespace AcordXML_v0127
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd { get { return _saveIndicationCd; } set { _saveIndicationCd = value; _shouldSerializeSaveIndicationCd = true; } }
 
         /// <summary>
         /// When true the app serializes SaveIndicationCd
@@ -320,6 +320,11 @@ namespace AcordXML_v0127
         private bool _shouldSerializeFormsRequestedCd;
         private bool _shouldSerializeACORDStandardVersionCd;
         private bool _shouldSerializeBroadLOBCd;
+
+        private BroadLineBusiness _broadLOBCd;
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+        private FormsRequested _formsRequestedCd;
+        private SaveStatus _saveIndicationCd;
         
         private System.Collections.Generic.List<CodeList_Type> _codeList;
         
