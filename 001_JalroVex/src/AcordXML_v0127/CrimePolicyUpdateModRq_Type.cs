@@ -18,6 +18,8 @@ namespace AcordXML_v0127 {
         
         private bool _shouldSerializeBroadLOBCd;
         
+        private BroadLineBusiness _broadLOBCd;
+        
         private System.Collections.Generic.List<CodeList_Type> _codeList;
         
         private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
@@ -94,7 +96,15 @@ namespace AcordXML_v0127 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd {
+            get {
+                return this._broadLOBCd;
+            }
+            set {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
