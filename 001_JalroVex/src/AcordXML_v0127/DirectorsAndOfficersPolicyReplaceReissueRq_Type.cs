@@ -32,6 +32,14 @@ namespace AcordXML_v0127
 
         private bool _shouldSerializeBroadLOBCd;
 
+        private BroadLineBusiness _broadLOBCd;
+
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+
+        private FormsRequested _formsRequestedCd;
+
+        private AcordXML_v0127.SaveStatus _saveIndicationCd;
+
         private System.Collections.Generic.List<AcordXML_v0127.CodeList_Type> _codeList;
 
         private System.Collections.Generic.List<AcordXML_v0127.ConversionRate_Type> _conversionRate;
@@ -99,10 +107,10 @@ namespace AcordXML_v0127
         public AcordXML_v0127.AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd { get { return _broadLOBCd; } set { _broadLOBCd = value; _shouldSerializeBroadLOBCd = true; } }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd { get { return _aCORDStandardVersionCd; } set { _aCORDStandardVersionCd = value; _shouldSerializeACORDStandardVersionCd = true; } }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public bool PendManualProcessingInd { get; set; }
@@ -111,7 +119,7 @@ namespace AcordXML_v0127
         public bool AppetiteRequestInd { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd { get { return _formsRequestedCd; } set { _formsRequestedCd = value; _shouldSerializeFormsRequestedCd = true; } }
 
         [System.Xml.Serialization.XmlElementAttribute("ChangeStatus", Order=14)]
         public System.Collections.Generic.List<AcordXML_v0127.ChangeStatus_Type> ChangeStatus { 
@@ -238,7 +246,7 @@ namespace AcordXML_v0127
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public AcordXML_v0127.SaveStatus SaveIndicationCd { get; set; }
+        public AcordXML_v0127.SaveStatus SaveIndicationCd { get { return _saveIndicationCd; } set { _saveIndicationCd = value; _shouldSerializeSaveIndicationCd = true; } }
 
         private static System.Xml.Serialization.XmlSerializer SerializerXml
         {
