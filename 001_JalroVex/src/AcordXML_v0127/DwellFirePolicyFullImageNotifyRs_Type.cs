@@ -15,6 +15,10 @@ namespace AcordXML_v0127  {
         
         private bool _shouldSerializeBroadLOBCd;
         
+        private BroadLineBusiness _broadLOBCd;
+        
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+        
         private System.Collections.Generic.List<CodeList_Type> _codeList;
         
         private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
@@ -88,10 +92,26 @@ namespace AcordXML_v0127  {
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd {
+            get {
+                return this._broadLOBCd;
+            }
+            set {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd {
+            get {
+                return this._aCORDStandardVersionCd;
+            }
+            set {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
 
         [System.Xml.Serialization.XmlElementAttribute("Producer", Order=10)]
         public System.Collections.Generic.List<Producer_Type> Producer {
