@@ -53,10 +53,10 @@ namespace AcordXML_v0127 {
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 
         [XmlElement(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd { get { return this._broadLOBCd; } set { this._broadLOBCd = value; this._shouldSerializeBroadLOBCd = true; } }
 
         [XmlElement(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd { get { return this._aCORDStandardVersionCd; } set { this._aCORDStandardVersionCd = value; this._shouldSerializeACORDStandardVersionCd = true; } }
 
         [XmlElement(Order=10)]
         public Boolean PendManualProcessingInd { get; set; }
@@ -65,10 +65,10 @@ namespace AcordXML_v0127 {
         public Boolean AppetiteRequestInd { get; set; }
 
         [XmlElement(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd { get { return this._formsRequestedCd; } set { this._formsRequestedCd = value; this._shouldSerializeFormsRequestedCd = true; } }
 
         [XmlElement(Order=13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd { get { return this._saveIndicationCd; } set { this._saveIndicationCd = value; this._shouldSerializeSaveIndicationCd = true; } }
 
         [XmlElement("ModInfo", Order=14)]
         public System.Collections.Generic.List<ModInfo_Type> ModInfo {
@@ -362,6 +362,14 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeACORDStandardVersionCd;
         
         private bool _shouldSerializeBroadLOBCd;
+        
+        private BroadLineBusiness _broadLOBCd;
+        
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+        
+        private FormsRequested _formsRequestedCd;
+        
+        private SaveStatus _saveIndicationCd;
         
         private System.Collections.Generic.List<CodeList_Type> _codeList;
         
