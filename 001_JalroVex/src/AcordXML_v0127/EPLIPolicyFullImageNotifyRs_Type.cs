@@ -164,6 +164,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._BroadLOBCdField = value;
+                this._shouldSerializeBroadLOBCdField = true;
             }
         }
         
@@ -175,6 +176,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._ACORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVershonCdField = true;
             }
         }
         
@@ -264,6 +266,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._BusinessPurposeTypeCdField = value;
+                this._shouldSerializeBusinessPurposeTypeCdField = true;
             }
         }
         
