@@ -222,6 +222,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._SaveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCdField = true;
             }
         }
         
