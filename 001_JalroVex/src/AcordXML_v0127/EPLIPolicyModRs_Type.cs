@@ -37,6 +37,14 @@ namespace AcordXML_v0127
 
         private bool _shouldSerializeACORDStandardVersionCd;
 
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+
+        private AppetiteType _riskAppetiteCd;
+
+        private FormsRequested _formsRequestedCd;
+
+        private SaveStatus _saveIndicationCd;
+
         [XmlElement(DataType = "token", Order = 0)]
         public string RqUID { get; set; }
 
@@ -73,22 +81,38 @@ namespace AcordXML_v0127
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 
         [XmlElement(Order = 9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get { return _aCORDStandardVersionCd; }
+            set { _aCORDStandardVersionCd = value; _shouldSerializeACORDStandardVersionCd = true; }
+        }
 
         [XmlElement(Order = 10)]
         public Boolean AppetiteRequestInd { get; set; }
 
         [XmlElement(Order = 11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get { return _riskAppetiteCd; }
+            set { _riskAppetiteCd = value; _shouldSerializeRiskAppetiteCd = true; }
+        }
 
         [XmlElement(Order = 12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get { return _formsRequestedCd; }
+            set { _formsRequestedCd = value; _shouldSerializeFormsRequestedCd = true; }
+        }
 
         [XmlElement(Order = 13)]
         public URLType ResponseURL { get; set; }
 
         [XmlElement(Order = 14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get { return _saveIndicationCd; }
+            set { _saveIndicationCd = value; _shouldSerializeSaveIndicationCd = true; }
+        }
 
         [XmlElement("ModInfo", Order = 15)]
         public System.Collections.Generic.List<ModInfo_Type> ModInfo
