@@ -24,6 +24,14 @@ namespace AcordXML_v0127 {
         
         private bool _shouldSerializeACORDStandardVersionCd;
         
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+        
+        private AppetiteType _riskAppetiteCd;
+        
+        private FormsRequested _formsRequestedCd;
+        
+        private SaveStatus _saveIndicationCd;
+        
         private System.Collections.Generic.List<CodeList_Type> _codeList;
         
         private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
@@ -162,8 +170,13 @@ namespace AcordXML_v0127 {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+            get {
+                return this._aCORDStandardVersionCd;
+            }
+            set {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
         
         /// <remarks/>
@@ -176,15 +189,25 @@ namespace AcordXML_v0127 {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public AppetiteType RiskAppetiteCd {
-            get;
-            set;
+            get {
+                return this._riskAppetiteCd;
+            }
+            set {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd {
-            get;
-            set;
+            get {
+                return this._formsRequestedCd;
+            }
+            set {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
         
         /// <remarks/>
@@ -197,8 +220,13 @@ namespace AcordXML_v0127 {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public SaveStatus SaveIndicationCd {
-            get;
-            set;
+            get {
+                return this._saveIndicationCd;
+            }
+            set {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
         
         /// <remarks/>
