@@ -91,7 +91,7 @@ namespace AcordXML_v0127
         /// LOB at the policy level. Use ACORD LineOfBusiness for the LOBCd
         /// </summary>
         [XmlElement(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd { get { return _broadLOBCd; } set { _broadLOBCd = value; _shouldSerializeBroadLOBCd = true; } }
 
         public virtual bool ShouldSerializeBroadLOBCd()
         {
@@ -102,7 +102,7 @@ namespace AcordXML_v0127
         }
 
         [XmlElement(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd { get { return _aCORDStandardVersionCd; } set { _aCORDStandardVersionCd = value; _shouldSerializeACORDStandardVersionCd = true; } }
 
         public virtual bool ShouldSerializeACORDStandardVersionCd()
         {
@@ -122,7 +122,7 @@ namespace AcordXML_v0127
         public Boolean AppetiteRequestInd { get; set; }
 
         [XmlElement(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd { get { return _formsRequestedCd; } set { _formsRequestedCd = value; _shouldSerializeFormsRequestedCd = true; } }
 
         public virtual bool ShouldSerializeFormsRequestedCd()
         {
@@ -133,7 +133,7 @@ namespace AcordXML_v0127
         }
 
         [XmlElement(Order=13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd { get { return _saveIndicationCd; } set { _saveIndicationCd = value; _shouldSerializeSaveIndicationCd = true; } }
 
         public virtual bool ShouldSerializeSaveIndicationCd()
         {
@@ -244,6 +244,14 @@ namespace AcordXML_v0127
         private static XmlSerializer _serializerXml;
         
         private bool _shouldSerializeBroadLOBCd;
+        
+        private BroadLineBusiness _broadLOBCd;
+        
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+        
+        private FormsRequested _formsRequestedCd;
+        
+        private SaveStatus _saveIndicationCd;
         
         private bool _shouldSerializeACORDStandardVersionCd;
         
