@@ -208,9 +208,15 @@ namespace AcordXML_v0127 {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+            get {
+                return _aCORDStandardVersionCd;
+            }
+            set {
+                _aCORDStandardVersionCd = value;
+                _shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
@@ -222,16 +228,28 @@ namespace AcordXML_v0127 {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public AppetiteType RiskAppetiteCd {
-            get;
-            set;
+            get {
+                return _riskAppetiteCd;
+            }
+            set {
+                _riskAppetiteCd = value;
+                _shouldSerializeRiskAppetiteCd = true;
+            }
         }
+        private AppetiteType _riskAppetiteCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd {
-            get;
-            set;
+            get {
+                return _formsRequestedCd;
+            }
+            set {
+                _formsRequestedCd = value;
+                _shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
@@ -243,9 +261,15 @@ namespace AcordXML_v0127 {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public SaveStatus SaveIndicationCd {
-            get;
-            set;
+            get {
+                return _saveIndicationCd;
+            }
+            set {
+                _saveIndicationCd = value;
+                _shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=18)]
