@@ -201,6 +201,7 @@ namespace AcordXML_v0127
             set
             {
                 this.broadLOBCdField = value;
+                this._shouldSerializeBroadLOBCd = true;
             }
         }
         
