@@ -29,6 +29,14 @@ namespace AcordXML_v0127
 		
 		private bool _shouldSerializeBroadLOBCd;
 		
+		private BroadLineBusiness _broadLOBCd;
+		
+		private ACORDStandardVersion _aCORDStandardVersionCd;
+		
+		private FormsRequested _formsRequestedCd;
+		
+		private SaveStatus _saveIndicationCd;
+		
 		private System.Collections.Generic.List<CodeList_Type> _codeList;
 		
 		private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;
@@ -271,16 +279,30 @@ namespace AcordXML_v0127
 		[System.Xml.Serialization.XmlElementAttribute(Order=8)]
 		public BroadLineBusiness BroadLOBCd
 		{
-			get;
-			set;
+			get
+			{
+				return _broadLOBCd;
+			}
+			set
+			{
+				_broadLOBCd = value;
+				_shouldSerializeBroadLOBCd = true;
+			}
 		}
 
 		/// <remarks/>
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
 		public ACORDStandardVersion ACORDStandardVersionCd
 		{
-			get;
-			set;
+			get
+			{
+				return _aCORDStandardVersionCd;
+			}
+			set
+			{
+				_aCORDStandardVersionCd = value;
+				_shouldSerializeACORDStandardVersionCd = true;
+			}
 		}
 
 		/// <remarks/>
@@ -303,16 +325,30 @@ namespace AcordXML_v0127
 		[System.Xml.Serialization.XmlElementAttribute(Order=12)]
 		public FormsRequested FormsRequestedCd
 		{
-			get;
-			set;
+			get
+			{
+				return _formsRequestedCd;
+			}
+			set
+			{
+				_formsRequestedCd = value;
+				_shouldSerializeFormsRequestedCd = true;
+			}
 		}
 
 		/// <remarks/>
 		[System.Xml.Serialization.XmlElementAttribute(Order=13)]
 		public SaveStatus SaveIndicationCd
 		{
-			get;
-			set;
+			get
+			{
+				return _saveIndicationCd;
+			}
+			set
+			{
+				_saveIndicationCd = value;
+				_shouldSerializeSaveIndicationCd = true;
+			}
 		}
 
 		/// <remarks/>
