@@ -52,7 +52,7 @@ namespace AcordXML_v0127
         /// BroadLineOfBusiness (BroadLOBCd) is used in all homeowners, personal auto, personal umbrella, personal inland marine, farm/ranch, watercraft and recreational vehicle XML messages for structural consistency in the Acord ePolicy data model.  Within the context of a personal line message, BroadLOBCd will always have a value of PER.
         /// </summary>
         [XmlElement(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd { get { return this._broadLOBCd; } set { this._broadLOBCd = value; this._shouldSerializeBroadLOBCd = true; } }
         
         /// <summary>
         /// ACORD Standard Version that applies as set forth in a corresponding appendix or documentation.
@@ -60,7 +60,7 @@ namespace AcordXML_v0127
         /// Note: The PSA Committee determines the minimum standard version required for the different personal and commercial lines standards data transactions and sets it as the value of this element in the instances. ACORD plans to document the value in each of the specifications.
         /// </summary>
         [XmlElement(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd { get { return this._aCORDStandardVersionCd; } set { this._aCORDStandardVersionCd = value; this._shouldSerializeACORDStandardVersionCd = true; } }
         
         /// <summary>
         /// Indicator that the transaction is documented or archived, but not sent for manual processing.
@@ -82,13 +82,13 @@ namespace AcordXML_v0127
         ///                 You must understand which of your systems is the target for processing.
         /// </summary>
         [XmlElement(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd { get { return this._formsRequestedCd; } set { this._formsRequestedCd = value; this._shouldSerializeFormsRequestedCd = true; } }
         
         /// <summary>
         /// Used to specify status of the request in managing the transaction in this message. Draft suggests that it can be used to edit and save information; Quote is used to perform quotes as well as save info like drafts; Issue will attempt to bind the submission.
         /// </summary>
         [XmlElement(Order=13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd { get { return this._saveIndicationCd; } set { this._saveIndicationCd = value; this._shouldSerializeSaveIndicationCd = true; } }
         
         [XmlElement("ModInfo", Order=14)]
         public System.Collections.Generic.List<ModInfo_Type> ModInfo {
@@ -260,6 +260,14 @@ namespace AcordXML_v0127
         private bool _shouldSerializeACORDStandardVersionCd;
 
         private bool _shouldSerializeBroadLOBCd;
+
+        private BroadLineBusiness _broadLOBCd;
+
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+
+        private FormsRequested _formsRequestedCd;
+
+        private SaveStatus _saveIndicationCd;
 
         private System.Collections.Generic.List<CodeList_Type> _codeList;
 
