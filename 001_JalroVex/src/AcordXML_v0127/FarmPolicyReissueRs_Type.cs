@@ -57,7 +57,15 @@ namespace AcordXML_v0127
         /// Note: The PSA Committee determines the minimum standard version required for the different personal and commercial lines standards data transactions and sets it as the value of this element in the instances. ACORD plans to document the value in each of the specifications.
         /// </summary>
         [XmlElement(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd {
+            get {
+                return this._aCORDStandardVersionCd;
+            }
+            set {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
         
         /// <summary>
         /// Indicator that identifies whether the consumer has requested information regarding a risk tolerance of the client. If not included, the consumer is indicating that no risk appetite information is being requested.
@@ -69,7 +77,15 @@ namespace AcordXML_v0127
         /// Type of appetite determination desired. 
         /// </summary>
         [XmlElement(Order=11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd {
+            get {
+                return this._riskAppetiteCd;
+            }
+            set {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
         
         /// <summary>
         /// Type/version of forms requested to be returned in the transaction. Forms are the textual content of a given policy (non-numerical data). You can use “None” to reduce the response greatly, but still get the values requested in the FormsRequestedCd element. 
@@ -77,13 +93,29 @@ namespace AcordXML_v0127
         ///                 You must understand which of your systems is the target for processing. The values should be “none” or the same as requested in the sender’s message.
         /// </summary>
         [XmlElement(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd {
+            get {
+                return this._formsRequestedCd;
+            }
+            set {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
         
         [XmlElement(Order=13)]
         public URLType ResponseURL { get; set; }
         
         [XmlElement(Order=14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd {
+            get {
+                return this._saveIndicationCd;
+            }
+            set {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
         
         [XmlElement("ModInfo", Order=15)]
         public System.Collections.Generic.List<ModInfo_Type> ModInfo {
@@ -258,6 +290,14 @@ namespace AcordXML_v0127
         private bool _shouldSerializeRiskAppetiteCd;
 
         private bool _shouldSerializeACORDStandardVersionCd;
+
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+
+        private AppetiteType _riskAppetiteCd;
+
+        private FormsRequested _formsRequestedCd;
+
+        private SaveStatus _saveIndicationCd;
 
         private System.Collections.Generic.List<CodeList_Type> _codeList;
 
