@@ -129,18 +129,20 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public BroadLineBusiness BroadLOBCd
         {
-            get;
-            set;
+            get { return this._broadLOBCd; }
+            set { this._broadLOBCd = value; this._shouldSerializeBroadLOBCd = true; }
         }
+        private BroadLineBusiness _broadLOBCd;
         /// <summary>
         /// Indicates the version of ACORD Standards being used.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get { return this._aCORDStandardVersionCd; }
+            set { this._aCORDStandardVersionCd = value; this._shouldSerializeACORDStandardVersionCd = true; }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         /// <summary>
         /// True indicates that the policy application has been pended for manual processing. False indicates no manual processign, meaning the other party can use the information as-is.
         /// </summary>
@@ -165,18 +167,20 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd
         {
-            get;
-            set;
+            get { return this._formsRequestedCd; }
+            set { this._formsRequestedCd = value; this._shouldSerializeFormsRequestedCd = true; }
         }
+        private FormsRequested _formsRequestedCd;
         /// <summary>
         /// How should the server react to save. Save indications include “SaveOne” which means save the information under a new GUID and “SaveOnly” which means don't do any processing (underwriting or rating) just store the data.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public SaveStatus SaveIndicationCd
         {
-            get;
-            set;
+            get { return this._saveIndicationCd; }
+            set { this._saveIndicationCd = value; this._shouldSerializeSaveIndicationCd = true; }
         }
+        private SaveStatus _saveIndicationCd;
 
         /// <summary>
         /// Indicates change status of a policy, location, risk, coverage or coverable object.  A status change can also be made at the endorsement or risk levels; in these cases the endorsement or risk levels override the policy and/or risk levels respectively.  Also, it could override or clarify any miscellaneous information provided at the general level in SupplementalRemarkText.
