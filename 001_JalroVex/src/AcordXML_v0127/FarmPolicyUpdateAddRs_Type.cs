@@ -155,6 +155,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -175,6 +176,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
             }
         }
         
@@ -185,6 +187,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -205,6 +208,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         
