@@ -25,6 +25,12 @@ namespace AcordXML_v0127
 		
 		private bool _shouldSerializeBroadLOBCd;
 		
+		private BroadLineBusiness _broadLOBCd;
+		
+		private ACORDStandardVersion _aCORDStandardVersionCd;
+		
+		private CycleBusinessPurpose _businessPurposeTypeCd;
+		
 		private List<CodeList_Type> _codeList;
 		
 		private List<ConversionRate_Type> _conversionRate;
@@ -141,8 +147,15 @@ namespace AcordXML_v0127
 		[XmlElementAttribute("BroadLOBCd", Order=7)]
 		public BroadLineBusiness BroadLOBCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._broadLOBCd;
+			}
+			set
+			{
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
 		}
 		
 		/// <summary>
@@ -151,8 +164,15 @@ namespace AcordXML_v0127
 		[XmlElementAttribute("ACORDStandardVersionCd", Order=8)]
 		public ACORDStandardVersion ACORDStandardVersionCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
 		}
 		
 		/// <summary>
@@ -361,8 +381,15 @@ namespace AcordXML_v0127
 		[XmlElementAttribute("BusinessPurposeTypeCd", Order=22)]
 		public CycleBusinessPurpose BusinessPurposeTypeCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._businessPurposeTypeCd;
+			}
+			set
+			{
+				this._businessPurposeTypeCd = value;
+				this._shouldSerializeBusinessPurposeTypeCd = true;
+			}
 		}
 		
 		/// <summary>
