@@ -44,6 +44,14 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeFormsRequestedCd;
         
         private bool _shouldSerializeSaveIndicationCd;
+
+        private BroadLineBusiness _broadLOBCd;
+
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+
+        private FormsRequested _formsRequestedCd;
+
+        private SaveStatus _saveIndicationCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
@@ -258,15 +266,15 @@ namespace AcordXML_v0127 {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public BroadLineBusiness BroadLOBCd {
-            get;
-            set;
+            get { return this._broadLOBCd; }
+            set { this._broadLOBCd = value; this._shouldSerializeBroadLOBCd = true; }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+            get { return this._aCORDStandardVersionCd; }
+            set { this._aCORDStandardVersionCd = value; this._shouldSerializeACORDStandardVersionCd = true; }
         }
         
         /// <remarks/>
@@ -286,15 +294,15 @@ namespace AcordXML_v0127 {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd {
-            get;
-            set;
+            get { return this._formsRequestedCd; }
+            set { this._formsRequestedCd = value; this._shouldSerializeFormsRequestedCd = true; }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public SaveStatus SaveIndicationCd {
-            get;
-            set;
+            get { return this._saveIndicationCd; }
+            set { this._saveIndicationCd = value; this._shouldSerializeSaveIndicationCd = true; }
         }
         
         /// <remarks/>
