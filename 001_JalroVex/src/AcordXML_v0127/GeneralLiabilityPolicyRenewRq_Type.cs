@@ -21,6 +21,10 @@ namespace AcordXML_v0127
         private bool _shouldSerializeFormsRequestedCd;
         private bool _shouldSerializeACORDStandardVersionCd;
         private bool _shouldSerializeBroadLOBCd;
+        private SaveStatus _saveIndicationCd;
+        private FormsRequested _formsRequestedCd;
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+        private BroadLineBusiness _broadLOBCd;
         
         /// <summary>
         /// RqUID(String)
@@ -124,8 +128,8 @@ namespace AcordXML_v0127
         [XmlElement(Order=8)]
         public BroadLineBusiness BroadLOBCd
         {
-            get;
-            set;
+            get { return _broadLOBCd; }
+            set { _broadLOBCd = value; _shouldSerializeBroadLOBCd = true; }
         }
         
         /// <summary>
@@ -134,8 +138,8 @@ namespace AcordXML_v0127
         [XmlElement(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get { return _aCORDStandardVersionCd; }
+            set { _aCORDStandardVersionCd = value; _shouldSerializeACORDStandardVersionCd = true; }
         }
         
         /// <summary>
@@ -164,8 +168,8 @@ namespace AcordXML_v0127
         [XmlElement(Order=12)]
         public FormsRequested FormsRequestedCd
         {
-            get;
-            set;
+            get { return _formsRequestedCd; }
+            set { _formsRequestedCd = value; _shouldSerializeFormsRequestedCd = true; }
         }
         
         /// <summary>
@@ -174,8 +178,8 @@ namespace AcordXML_v0127
         [XmlElement(Order=13)]
         public SaveStatus SaveIndicationCd
         {
-            get;
-            set;
+            get { return _saveIndicationCd; }
+            set { _saveIndicationCd = value; _shouldSerializeSaveIndicationCd = true; }
         }
         
         #region ModInfo
