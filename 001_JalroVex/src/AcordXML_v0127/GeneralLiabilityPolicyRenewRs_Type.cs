@@ -134,9 +134,10 @@ namespace AcordXML_v0127
         [XmlElement(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get { return _aCORDStandardVersionCd; }
+            set { _aCORDStandardVersionCd = value; _shouldSerializeACORDStandardVersionCd = true; }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         /// AppetiteRequestInd(Boolean)
@@ -154,9 +155,10 @@ namespace AcordXML_v0127
         [XmlElement(Order=11)]
         public AppetiteType RiskAppetiteCd
         {
-            get;
-            set;
+            get { return _riskAppetiteCd; }
+            set { _riskAppetiteCd = value; _shouldSerializeRiskAppetiteCd = true; }
         }
+        private AppetiteType _riskAppetiteCd;
         
         /// <summary>
         /// FormsRequestedCd(FormsRequested)
@@ -164,9 +166,10 @@ namespace AcordXML_v0127
         [XmlElement(Order=12)]
         public FormsRequested FormsRequestedCd
         {
-            get;
-            set;
+            get { return _formsRequestedCd; }
+            set { _formsRequestedCd = value; _shouldSerializeFormsRequestedCd = true; }
         }
+        private FormsRequested _formsRequestedCd;
         
         /// <summary>
         /// ResponseURL(URLType)
@@ -184,9 +187,10 @@ namespace AcordXML_v0127
         [XmlElement(Order=14)]
         public SaveStatus SaveIndicationCd
         {
-            get;
-            set;
+            get { return _saveIndicationCd; }
+            set { _saveIndicationCd = value; _shouldSerializeSaveIndicationCd = true; }
         }
+        private SaveStatus _saveIndicationCd;
         
         #region ModInfo
         private List<ModInfo_Type> _modInfo;
