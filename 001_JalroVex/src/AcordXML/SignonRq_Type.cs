@@ -55,7 +55,19 @@ namespace AcordXML
 
         [XmlElement(Order = 8)]
         [RegularExpression("\\d")]
-        public bool SuppressEcho { get; set; }
+        public bool SuppressEcho
+        {
+            get
+            {
+                return this._suppressEcho;
+            }
+            set
+            {
+                this._suppressEcho = value;
+                this._shouldSerializeSuppressEcho = true;
+            }
+        }
+        private bool _suppressEcho;
 
         #region XML serialization conditional properties
         private bool _shouldSerializeSuppressEcho;

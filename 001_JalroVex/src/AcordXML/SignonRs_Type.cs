@@ -31,7 +31,19 @@ namespace AcordXML
 
         [XmlElement(Order = 3)]
         [RegularExpression("\\d")]
-        public bool GenSessKey { get; set; }
+        public bool GenSessKey
+        {
+            get
+            {
+                return this._genSessKey;
+            }
+            set
+            {
+                this._genSessKey = value;
+                this._shouldSerializeGenSessKey = true;
+            }
+        }
+        private bool _genSessKey;
 
         [XmlElement(Order = 4)]
         [Required]

@@ -29,7 +29,19 @@ namespace AcordXML
 
         [XmlElement(Order = 2)]
         [RegularExpression("\\d")]
-        public bool GenSessKey { get; set; }
+        public bool GenSessKey
+        {
+            get
+            {
+                return this._genSessKey;
+            }
+            set
+            {
+                this._genSessKey = value;
+                this._shouldSerializeGenSessKey = true;
+            }
+        }
+        private bool _genSessKey;
 
         #region XML serialization conditional properties
         private bool _shouldSerializeGenSessKey;

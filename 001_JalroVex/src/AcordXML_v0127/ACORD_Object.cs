@@ -20,9 +20,17 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         private bool _shouldSerializeACORDStandardVersionCd;
         public virtual bool ShouldSerializeACORDStandardVersionCd()
         {
@@ -95,9 +103,17 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public AppetiteType RiskAppetiteCd
         {
-            get;
-            set;
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
         }
+        private AppetiteType _riskAppetiteCd;
         private bool _shouldSerializeRiskAppetiteCd;
         public virtual bool ShouldSerializeRiskAppetiteCd()
         {
@@ -108,9 +124,17 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd
         {
-            get;
-            set;
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
         private bool _shouldSerializeFormsRequestedCd;
         public virtual bool ShouldSerializeFormsRequestedCd()
         {
@@ -139,9 +163,17 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public SaveStatus SaveIndicationCd
         {
-            get;
-            set;
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
         private bool _shouldSerializeSaveIndicationCd;
         public virtual bool ShouldSerializeSaveIndicationCd()
         {
@@ -355,9 +387,17 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         private bool _shouldSerializeACORDStandardVersionCd;
         public virtual bool ShouldSerializeACORDStandardVersionCd()
         {
@@ -374,9 +414,17 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public BroadLineBusiness BroadLOBCd
         {
-            get;
-            set;
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
+        private BroadLineBusiness _broadLOBCd;
         private bool _shouldSerializeBroadLOBCd;
         public virtual bool ShouldSerializeBroadLOBCd()
         {
@@ -442,9 +490,17 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd
         {
-            get;
-            set;
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
         private bool _shouldSerializeFormsRequestedCd;
         public virtual bool ShouldSerializeFormsRequestedCd()
         {
@@ -466,9 +522,17 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public SaveStatus SaveIndicationCd
         {
-            get;
-            set;
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
         private bool _shouldSerializeSaveIndicationCd;
         public virtual bool ShouldSerializeSaveIndicationCd()
         {
@@ -753,9 +817,17 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         private bool _shouldSerializeACORDStandardVersionCd;
         public virtual bool ShouldSerializeACORDStandardVersionCd()
         {
@@ -828,9 +900,17 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public AppetiteType RiskAppetiteCd
         {
-            get;
-            set;
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
         }
+        private AppetiteType _riskAppetiteCd;
         private bool _shouldSerializeRiskAppetiteCd;
         public virtual bool ShouldSerializeRiskAppetiteCd()
         {
@@ -841,9 +921,17 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd
         {
-            get;
-            set;
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
         private bool _shouldSerializeFormsRequestedCd;
         public virtual bool ShouldSerializeFormsRequestedCd()
         {
@@ -875,9 +963,17 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public SaveStatus SaveIndicationCd
         {
-            get;
-            set;
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
         private bool _shouldSerializeSaveIndicationCd;
         public virtual bool ShouldSerializeSaveIndicationCd()
         {

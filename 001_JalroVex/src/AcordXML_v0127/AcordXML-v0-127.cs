@@ -48,13 +48,37 @@ namespace AcordXML_v0127 {
         /// Used if the format of the reply response pertains to only one line of business. For example, it is common for carriers to support monoline message exchange for lines of business, such as Commercial Auto or Personal Auto. This element is used in such an environment. It is not used by a carrier that can handle both Commercial Auto and Personal Auto (or any two lines of business) in the same request response. In the environment where monolining of the business occurs, it is likely that the LOBCd mentioned elsewhere in the reply will equal the BroadLOBCd provided at this level.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
         
         /// <summary>
         /// Code list value of the Standard Version attribute of the root element of message response. For example, ACORD Standard version for a particular transaction.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         /// Common information about the Policy in the message reply.
@@ -96,7 +120,19 @@ namespace AcordXML_v0127 {
         /// Code list value of the business purpose obtained from acord.org/standards/pc_surety/standards_codelist/fw in the Browse mode. For example, the entity is closing the business, providing the API for testing, providing the XML, performing a dry run of the test, providing the results of the test.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=28)]
-        public CycleBusinessPurpose BusinessPurposeTypeCd { get; set; }
+        public CycleBusinessPurpose BusinessPurposeTypeCd
+        {
+            get
+            {
+                return this._businessPurposeTypeCd;
+            }
+            set
+            {
+                this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
+            }
+        }
+        private CycleBusinessPurpose _businessPurposeTypeCd;
         
         /// <summary>
         /// Contains further Cancel or Non-renew information. Used if the Cancellation Status code contains information pertaining to Cancel or Non-renew.
@@ -614,13 +650,37 @@ namespace AcordXML_v0127 {
         /// Used if the format of the request pertains to only one line of business. For example, it is common for carriers to support monoline message exchange for lines of business, such as Commercial Auto or Personal Auto. This element is used in such an environment. It is not used by a carrier that can handle both Commercial Auto and Personal Auto (or any two lines of business) in the same request response. In the environment where monolining of the business occurs, it is likely that the LOBCd mentioned elsewhere in the request will equal the BroadLOBCd provided at this level.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
         
         /// <summary>
         /// Code list value of the Standard Version attribute of the root element of message request. For example, ACORD Standard version for a particular transaction.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         /// Contains information about the sender of this notify message. For example, Content Business name, GenerationIdentifier, URLAddress and CommentText of the sender.
@@ -686,7 +746,19 @@ namespace AcordXML_v0127 {
         /// Code list value of the business purpose obtained from acord.org/standards/pc_surety/standards_codelist/fw in the Browse mode. For example, the entity is closing the business, providing the API for testing, providing the XML, performing a dry run of the test, providing the results of the test.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=31)]
-        public CycleBusinessPurpose BusinessPurposeTypeCd { get; set; }
+        public CycleBusinessPurpose BusinessPurposeTypeCd
+        {
+            get
+            {
+                return this._businessPurposeTypeCd;
+            }
+            set
+            {
+                this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
+            }
+        }
+        private CycleBusinessPurpose _businessPurposeTypeCd;
         
         /// <summary>
         /// Contains further Cancel or Non-renew information. Used if the Cancellation Status code contains information pertaining to Cancel or Non-renew.

@@ -154,6 +154,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.broadLOBCdField = value;
+                this._shouldSerializeBroadLOBCd = true;
             }
         }
         
@@ -177,6 +178,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -222,6 +224,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.formsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -245,6 +248,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.saveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         
@@ -795,6 +799,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -829,6 +834,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.riskAppetiteCdField = value;
+                this._shouldSerializeRiskAppetiteCd = true;
             }
         }
         
@@ -852,6 +858,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.formsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -886,6 +893,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.saveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         

@@ -183,6 +183,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.broadLOBCdField = value;
+                this._shouldSerializeBroadLOBCd = true;
             }
         }
         
@@ -193,6 +194,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -223,6 +225,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.formsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -233,6 +236,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.saveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         
@@ -799,6 +803,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -819,6 +824,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.riskAppetiteCdField = value;
+                this._shouldSerializeRiskAppetiteCd = true;
             }
         }
         
@@ -829,6 +835,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.formsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -849,6 +856,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.saveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         

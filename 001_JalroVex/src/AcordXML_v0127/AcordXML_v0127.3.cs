@@ -287,6 +287,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._windClassCd = value;
+                this._shouldSerializeWindClassCd = true;
             }
         }
         
@@ -337,6 +338,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._seacoastOrOtherBodyWaterProximityCd = value;
+                this._shouldSerializeSeacoastOrOtherBodyWaterProximityCd = true;
             }
         }
         
@@ -473,6 +475,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._areaTypeSurroundingsCd = value;
+                this._shouldSerializeAreaTypeSurroundingsCd = true;
             }
         }
         
@@ -566,6 +569,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._neighborhoodCd = value;
+                this._shouldSerializeNeighborhoodCd = true;
             }
         }
         
@@ -606,6 +610,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._interestCd = value;
+                this._shouldSerializeInterestCd = true;
             }
         }
         

@@ -251,9 +251,17 @@ namespace AcordXML_v0127 {
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public BroadLineBusiness BroadLOBCd
         {
-            get;
-            set;
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
+        private BroadLineBusiness _broadLOBCd;
         
         /// <summary>
         /// Identifies the version (date) of the ACORD Standard that defines and
@@ -265,9 +273,17 @@ namespace AcordXML_v0127 {
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         /// Default for this element is 0 (false). True indicates a
@@ -300,9 +316,17 @@ namespace AcordXML_v0127 {
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd
         {
-            get;
-            set;
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
         
         /// <summary>
         /// When save = false or not sent the APP:
@@ -319,9 +343,17 @@ namespace AcordXML_v0127 {
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public SaveStatus SaveIndicationCd
         {
-            get;
-            set;
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
 
         private static System.Xml.Serialization.XmlSerializer SerializerXml
         {
@@ -594,9 +626,17 @@ namespace AcordXML_v0127 {
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         /// True indicates risk should be presented for Decision. Default for this
@@ -615,9 +655,17 @@ namespace AcordXML_v0127 {
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public AppetiteType RiskAppetiteCd
         {
-            get;
-            set;
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
         }
+        private AppetiteType _riskAppetiteCd;
         
         /// <summary>
         /// The Forms Requested
@@ -625,9 +673,17 @@ namespace AcordXML_v0127 {
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd
         {
-            get;
-            set;
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public URLType ResponseURL
@@ -651,9 +707,17 @@ namespace AcordXML_v0127 {
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public SaveStatus SaveIndicationCd
         {
-            get;
-            set;
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
 
         private static System.Xml.Serialization.XmlSerializer SerializerXml
         {
@@ -1055,9 +1119,17 @@ namespace AcordXML_v0127 {
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public BroadLineBusiness BroadLOBCd
         {
-            get;
-            set;
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
+        private BroadLineBusiness _broadLOBCd;
         
         /// <summary>
         /// Identifies the version (date) of the ACORD Standard that defines and
@@ -1069,9 +1141,17 @@ namespace AcordXML_v0127 {
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         /// Default for this element is 0 (false). True indicates a
@@ -1104,9 +1184,17 @@ namespace AcordXML_v0127 {
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd
         {
-            get;
-            set;
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
         
         /// <summary>
         /// When save = false or not sent the APP:
@@ -1123,9 +1211,17 @@ namespace AcordXML_v0127 {
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public SaveStatus SaveIndicationCd
         {
-            get;
-            set;
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
 
         private static System.Xml.Serialization.XmlSerializer SerializerXml
         {

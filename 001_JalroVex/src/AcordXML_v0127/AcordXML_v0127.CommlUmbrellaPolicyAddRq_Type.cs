@@ -170,6 +170,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.ACORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -200,6 +201,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.FormsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         

@@ -173,6 +173,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.ACORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -193,6 +194,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.RiskAppetiteCdField = value;
+                this._shouldSerializeRiskAppetiteCd = true;
             }
         }
         
@@ -203,6 +205,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.FormsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -223,6 +226,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.SaveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         

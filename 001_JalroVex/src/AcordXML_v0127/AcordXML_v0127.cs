@@ -121,13 +121,37 @@ namespace AcordXML_v0127 {
         /// Identifies the type of line of business that this message is specifically designed to support.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
 
         /// <summary>
         /// Reference to a code list that provides the available versions of XML accord standards. AL3 defaults to the current release supported.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <summary>
         /// Indicates whether or not record should remain in a manual processing state &gt; Values: 0 = "No", 1 = "Yes".
@@ -146,14 +170,38 @@ namespace AcordXML_v0127 {
         /// Code to be used to indicate which format of the image in the attachment is to be returned.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order = 12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         /// <summary>
         /// Actions or status for the stored information. It can be used to represent each of the basic functions of maintaining storable data objects
         ///	"Create", "Update" or "Delete" as if the components is set to a particular action it is the action performed at that level and above.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order = 13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         /// <summary>
         /// Provides the ability for the requester to explicitly load or synchronize processing values currently in the receivers system. The reconcile, overwrite or
@@ -633,7 +681,19 @@ namespace AcordXML_v0127 {
         /// Reference to a code list that provides the available versions of XML accord standards. AL3 defaults to the current release supported.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <summary>
         /// Identifies request is seeking an appetite response.
@@ -645,13 +705,37 @@ namespace AcordXML_v0127 {
         /// Appetite response from Insurer providing Producer 3 broad categories of "High", "Medium", "Low".
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order = 11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
+        private AppetiteType _riskAppetiteCd;
 
         /// <summary>
         /// Code to be used to indicate which format of the image in the attachment is to be returned.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order = 12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         /// <summary>
         /// URL to web users interface for customer support purposes. Insurer should not send if vendor is expected to do customization.
@@ -664,7 +748,19 @@ namespace AcordXML_v0127 {
         ///	"Create", "Update" or "Delete" as if the components is set to a particular action it is the action performed at that level and above.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order = 14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         private static System.Xml.Serialization.XmlSerializer SerializerXml {
             get {

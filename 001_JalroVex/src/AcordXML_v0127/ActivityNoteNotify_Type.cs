@@ -68,10 +68,34 @@ namespace AcordXML_v0127 {
 		}
 
 		[XmlElement(Order = 7)]
-		public BroadLineBusiness BroadLOBCd { get; set; }
+		public BroadLineBusiness BroadLOBCd
+		{
+			get
+			{
+				return this._broadLOBCd;
+			}
+			set
+			{
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
+		}
+		private BroadLineBusiness _broadLOBCd;
 
 		[XmlElement(Order = 8)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		[XmlElement(Order = 9)]
 		public C255 NotifySender { get; set; }
@@ -100,10 +124,34 @@ namespace AcordXML_v0127 {
 		public PartialPolicy_Type PartialPolicy { get; set; }
 
 		[XmlElement(Order = 15)]
-		public ActivityNoteType ActivityNoteTypeCd { get; set; }
+		public ActivityNoteType ActivityNoteTypeCd
+		{
+			get
+			{
+				return this._activityNoteTypeCd;
+			}
+			set
+			{
+				this._activityNoteTypeCd = value;
+				this._shouldSerializeActivityNoteTypeCd = true;
+			}
+		}
+		private ActivityNoteType _activityNoteTypeCd;
 
 		[XmlElement(Order = 16)]
-		public CycleBusinessPurpose BusinessPurposeTypeCd { get; set; }
+		public CycleBusinessPurpose BusinessPurposeTypeCd
+		{
+			get
+			{
+				return this._businessPurposeTypeCd;
+			}
+			set
+			{
+				this._businessPurposeTypeCd = value;
+				this._shouldSerializeBusinessPurposeTypeCd = true;
+			}
+		}
+		private CycleBusinessPurpose _businessPurposeTypeCd;
 
 		[XmlElement(Order = 17)]
 		public ClaimsOccurrence_Type ClaimsOccurrence { get; set; }
@@ -115,7 +163,19 @@ namespace AcordXML_v0127 {
 		public BalanceInfo_Type BalanceInfo { get; set; }
 
 		[XmlElement(Order = 20)]
-		public BillingAccountStatus BillingAccountStatusCd { get; set; }
+		public BillingAccountStatus BillingAccountStatusCd
+		{
+			get
+			{
+				return this._billingAccountStatusCd;
+			}
+			set
+			{
+				this._billingAccountStatusCd = value;
+				this._shouldSerializeBillingAccountStatusCd = true;
+			}
+		}
+		private BillingAccountStatus _billingAccountStatusCd;
 
 		[XmlElement("RemarkText", Order = 21)]
 		public List<RemarkText> RemarkText {

@@ -118,17 +118,33 @@ namespace AcordXML_v0127
     [XmlElementAttribute(Order = 8)]
     public BroadLineBusiness BroadLOBCd
     {
-      get;
-      set;
+        get
+        {
+            return this._broadLOBCd;
+        }
+        set
+        {
+            this._broadLOBCd = value;
+            this._shouldSerializeBroadLOBCd = true;
+        }
     }
+    private BroadLineBusiness _broadLOBCd;
 
     /// <remarks/>
     [XmlElementAttribute(Order = 9)]
     public ACORDStandardVersion ACORDStandardVersionCd
     {
-      get;
-      set;
+        get
+        {
+            return this._aCORDStandardVersionCd;
+        }
+        set
+        {
+            this._aCORDStandardVersionCd = value;
+            this._shouldSerializeACORDStandardVersionCd = true;
+        }
     }
+    private ACORDStandardVersion _aCORDStandardVersionCd;
 
     /// <remarks/>
     [XmlElementAttribute(Order = 10)]
@@ -150,17 +166,33 @@ namespace AcordXML_v0127
     [XmlElementAttribute(Order = 12)]
     public FormsRequested FormsRequestedCd
     {
-      get;
-      set;
+        get
+        {
+            return this._formsRequestedCd;
+        }
+        set
+        {
+            this._formsRequestedCd = value;
+            this._shouldSerializeFormsRequestedCd = true;
+        }
     }
+    private FormsRequested _formsRequestedCd;
 
     /// <remarks/>
     [XmlElementAttribute(Order = 13)]
     public SaveStatus SaveIndicationCd
     {
-      get;
-      set;
+        get
+        {
+            return this._saveIndicationCd;
+        }
+        set
+        {
+            this._saveIndicationCd = value;
+            this._shouldSerializeSaveIndicationCd = true;
+        }
     }
+    private SaveStatus _saveIndicationCd;
 
     /// <remarks/>
     [XmlElementAttribute("Producer", Order = 14)]

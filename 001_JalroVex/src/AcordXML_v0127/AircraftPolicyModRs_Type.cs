@@ -173,7 +173,19 @@ namespace AcordXML_v0127
         /// value to indicate the version of the schema against which the message is defined.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <summary>
         /// Set to 1 to denote the carrier should perform an appetite check based upon information passed on the request and respond with whether the submission is within appetite. 0 denotes no appetite check is necessary.
@@ -186,14 +198,38 @@ namespace AcordXML_v0127
         /// Assign a value to specify the appetite set against which the appetite check should be performed.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
+        private AppetiteType _riskAppetiteCd;
 
 
         /// <summary>
         /// Defines indication when Original Forms (not existing Forms on policy) should be returned by the data provider.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         /// <summary>
         /// Allows the sender to indicate a target URL at which the destination system could redirect to view policy information in a Web BASED application.
@@ -206,7 +242,19 @@ namespace AcordXML_v0127
         /// If this value is 1, it means that no data is saved and this is only an indication.  Otherwise, set to 0.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         /// <summary>
         /// <br>

@@ -72,11 +72,35 @@ namespace AcordXML_v0127 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public AcordXML_v0127.BroadLineBusiness BroadLOBCd { get; set; }
+        public AcordXML_v0127.BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private AcordXML_v0127.BroadLineBusiness _broadLOBCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public AcordXML_v0127.ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public AcordXML_v0127.ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private AcordXML_v0127.ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
@@ -88,11 +112,35 @@ namespace AcordXML_v0127 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public AcordXML_v0127.FormsRequested FormsRequestedCd { get; set; }
+        public AcordXML_v0127.FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private AcordXML_v0127.FormsRequested _formsRequestedCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public AcordXML_v0127.SaveStatus SaveIndicationCd { get; set; }
+        public AcordXML_v0127.SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private AcordXML_v0127.SaveStatus _saveIndicationCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ChangeStatus", Order=14)]

@@ -76,7 +76,19 @@ namespace AcordXML_v0127 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public AcordXML_v0127.ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public AcordXML_v0127.ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private AcordXML_v0127.ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
@@ -84,11 +96,35 @@ namespace AcordXML_v0127 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public AcordXML_v0127.AppetiteType RiskAppetiteCd { get; set; }
+        public AcordXML_v0127.AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
+        private AcordXML_v0127.AppetiteType _riskAppetiteCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public AcordXML_v0127.FormsRequested FormsRequestedCd { get; set; }
+        public AcordXML_v0127.FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private AcordXML_v0127.FormsRequested _formsRequestedCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
@@ -96,7 +132,19 @@ namespace AcordXML_v0127 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public AcordXML_v0127.SaveStatus SaveIndicationCd { get; set; }
+        public AcordXML_v0127.SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private AcordXML_v0127.SaveStatus _saveIndicationCd;
 
         private static System.Xml.Serialization.XmlSerializer SerializerXml {
             get {

@@ -172,6 +172,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
             }
         }
         
@@ -182,6 +183,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -212,6 +214,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -222,6 +225,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         

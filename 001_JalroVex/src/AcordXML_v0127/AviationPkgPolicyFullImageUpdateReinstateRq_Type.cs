@@ -70,8 +70,17 @@ namespace AcordXML_v0127
 		[System.Xml.Serialization.XmlElementAttribute(Order=8)]
 		public BroadLineBusiness BroadLOBCd
 		{
-			get; set;
+			get
+			{
+				return this._broadLOBCd;
+			}
+			set
+			{
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
 		}
+		private BroadLineBusiness _broadLOBCd;
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		private bool _shouldSerializeBroadLOBCd;
@@ -85,8 +94,17 @@ namespace AcordXML_v0127
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
 		public ACORDStandardVersion ACORDStandardVersionCd
 		{
-			get; set;
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
 		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		private bool _shouldSerializeACORDStandardVersionCd;
@@ -112,8 +130,17 @@ namespace AcordXML_v0127
 		[System.Xml.Serialization.XmlElementAttribute(Order=12)]
 		public FormsRequested FormsRequestedCd
 		{
-			get; set;
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
 		}
+		private FormsRequested _formsRequestedCd;
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		private bool _shouldSerializeFormsRequestedCd;
@@ -127,8 +154,17 @@ namespace AcordXML_v0127
 		[System.Xml.Serialization.XmlElementAttribute(Order=13)]
 		public SaveStatus SaveIndicationCd
 		{
-			get; set;
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
 		}
+		private SaveStatus _saveIndicationCd;
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		private bool _shouldSerializeSaveIndicationCd;

@@ -76,8 +76,17 @@ namespace AcordXML_v0127
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
 		public ACORDStandardVersion ACORDStandardVersionCd
 		{
-			get; set;
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
 		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		private bool _shouldSerializeACORDStandardVersionCd;
@@ -97,8 +106,17 @@ namespace AcordXML_v0127
 		[System.Xml.Serialization.XmlElementAttribute(Order=11)]
 		public AppetiteType RiskAppetiteCd
 		{
-			get; set;
+			get
+			{
+				return this._riskAppetiteCd;
+			}
+			set
+			{
+				this._riskAppetiteCd = value;
+				this._shouldSerializeRiskAppetiteCd = true;
+			}
 		}
+		private AppetiteType _riskAppetiteCd;
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		private bool _shouldSerializeRiskAppetiteCd;
@@ -112,8 +130,17 @@ namespace AcordXML_v0127
 		[System.Xml.Serialization.XmlElementAttribute(Order=12)]
 		public FormsRequested FormsRequestedCd
 		{
-			get; set;
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
 		}
+		private FormsRequested _formsRequestedCd;
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		private bool _shouldSerializeFormsRequestedCd;
@@ -133,8 +160,17 @@ namespace AcordXML_v0127
 		[System.Xml.Serialization.XmlElementAttribute(Order=14)]
 		public SaveStatus SaveIndicationCd
 		{
-			get; set;
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
 		}
+		private SaveStatus _saveIndicationCd;
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		private bool _shouldSerializeSaveIndicationCd;

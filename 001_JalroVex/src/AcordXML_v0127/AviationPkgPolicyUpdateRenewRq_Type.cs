@@ -85,13 +85,37 @@ namespace AcordXML_v0127
 		public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 
 		[XmlElement(Order  = 8)] 
-		public BroadLineBusiness BroadLOBCd { get; set; }
+		public BroadLineBusiness BroadLOBCd
+		{
+			get
+			{
+				return this._broadLOBCd;
+			}
+			set
+			{
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
+		}
+		private BroadLineBusiness _broadLOBCd;
 
 		/// <summary>
 		/// Indicates the major version number of the ACORD standard used. New major versions indicate structural changes in the standard have occurred, such as the introduction of new aggregates, the removal of existing aggregates or schema datatype changes that will result in schema validation errors if previous versions of the schema are used.
 		/// </summary>
 		[XmlElement(Order  = 9)] 
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		[XmlElement(Order  = 10)] 
 		public Boolean PendManualProcessingInd { get; set; }
@@ -106,13 +130,37 @@ namespace AcordXML_v0127
 		/// Identifies whether forms suppression
 		/// </summary>
 		[XmlElement(Order  = 12)] 
-		public FormsRequested FormsRequestedCd { get; set; }
+		public FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
+		}
+		private FormsRequested _formsRequestedCd;
 
 		/// <summary>
 		/// Processing indicator to save a new or changed record
 		/// </summary>
 		[XmlElement(Order  = 13)] 
-		public SaveStatus SaveIndicationCd { get; set; }
+		public SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
+		}
+		private SaveStatus _saveIndicationCd;
 
 		/// <summary>
 		/// Indicates the status(es) of the business object changes

@@ -94,7 +94,19 @@ namespace AcordXML_v0127
 		/// Indicates the major version number of the ACORD standard used. New major versions indicate structural changes in the standard have occurred, such as the introduction of new aggregates, the removal of existing aggregates or schema datatype changes that will result in schema validation errors if previous versions of the schema are used.
 		/// </summary>
 		[XmlElement(Order  = 9)] 
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		/// <summary>
 		/// true if an appetite request is to be provided in this transaction.
@@ -103,13 +115,37 @@ namespace AcordXML_v0127
 		public Boolean AppetiteRequestInd { get; set; }
 
 		[XmlElement(Order  = 11)] 
-		public AppetiteType RiskAppetiteCd { get; set; }
+		public AppetiteType RiskAppetiteCd
+		{
+			get
+			{
+				return this._riskAppetiteCd;
+			}
+			set
+			{
+				this._riskAppetiteCd = value;
+				this._shouldSerializeRiskAppetiteCd = true;
+			}
+		}
+		private AppetiteType _riskAppetiteCd;
 
 		/// <summary>
 		/// Identifies whether forms suppression
 		/// </summary>
 		[XmlElement(Order  = 12)] 
-		public FormsRequested FormsRequestedCd { get; set; }
+		public FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
+		}
+		private FormsRequested _formsRequestedCd;
 
 		/// <summary>
 		/// URL address for response
@@ -121,7 +157,19 @@ namespace AcordXML_v0127
 		/// Processing indicator to save a new or changed record
 		/// </summary>
 		[XmlElement(Order  = 14)] 
-		public SaveStatus SaveIndicationCd { get; set; }
+		public SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
+		}
+		private SaveStatus _saveIndicationCd;
 
 		private bool _shouldSerializeSaveIndicationCd;
 

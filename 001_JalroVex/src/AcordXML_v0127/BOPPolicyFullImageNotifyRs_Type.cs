@@ -128,7 +128,19 @@ namespace AcordXML_v0127
 
 		/// <remarks/>
 		[XmlElement(Order = 9)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		/// <remarks/>
 		[XmlElement("Producer", Order = 10)]
@@ -248,7 +260,19 @@ namespace AcordXML_v0127
 
 		/// <remarks/>
 		[XmlElement(Order = 18)]
-		public CycleBusinessPurpose BusinessPurposeTypeCd { get; set; }
+		public CycleBusinessPurpose BusinessPurposeTypeCd
+		{
+			get
+			{
+				return this._businessPurposeTypeCd;
+			}
+			set
+			{
+				this._businessPurposeTypeCd = value;
+				this._shouldSerializeBusinessPurposeTypeCd = true;
+			}
+		}
+		private CycleBusinessPurpose _businessPurposeTypeCd;
 
 		private static System.Xml.Serialization.XmlSerializer _serializerXml;
 

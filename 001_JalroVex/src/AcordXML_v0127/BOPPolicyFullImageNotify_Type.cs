@@ -91,11 +91,35 @@ namespace AcordXML_v0127
 
 		/// <remarks/>
 		[XmlElement(Order = 7)]
-		public BroadLineBusiness BroadLOBCd { get; set; }
+		public BroadLineBusiness BroadLOBCd
+		{
+			get
+			{
+				return this._broadLOBCd;
+			}
+			set
+			{
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
+		}
+		private BroadLineBusiness _broadLOBCd;
 
 		/// <remarks/>
 		[XmlElement(Order = 8)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		/// <remarks/>
 		[XmlElement(Order = 9)]
@@ -231,7 +255,19 @@ namespace AcordXML_v0127
 
 		/// <remarks/>
 		[XmlElement(Order = 21)]
-		public CycleBusinessPurpose BusinessPurposeTypeCd { get; set; }
+		public CycleBusinessPurpose BusinessPurposeTypeCd
+		{
+			get
+			{
+				return this._businessPurposeTypeCd;
+			}
+			set
+			{
+				this._businessPurposeTypeCd = value;
+				this._shouldSerializeBusinessPurposeTypeCd = true;
+			}
+		}
+		private CycleBusinessPurpose _businessPurposeTypeCd;
 
 		private static System.Xml.Serialization.XmlSerializer _serializerXml;
 

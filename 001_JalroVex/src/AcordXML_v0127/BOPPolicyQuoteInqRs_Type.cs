@@ -116,9 +116,17 @@ namespace AcordXML_v0127
     [XmlElement(Order = 9)]
     public ACORDStandardVersion ACORDStandardVersionCd
     {
-      get;
-      set;
+        get
+        {
+            return this._aCORDStandardVersionCd;
+        }
+        set
+        {
+            this._aCORDStandardVersionCd = value;
+            this._shouldSerializeACORDStandardVersionCd = true;
+        }
     }
+    private ACORDStandardVersion _aCORDStandardVersionCd;
 
     public virtual bool ShouldSerializeACORDStandardVersionCd()
     {
@@ -141,9 +149,17 @@ namespace AcordXML_v0127
     [XmlElement(Order = 11)]
     public AppetiteType RiskAppetiteCd
     {
-      get;
-      set;
+        get
+        {
+            return this._riskAppetiteCd;
+        }
+        set
+        {
+            this._riskAppetiteCd = value;
+            this._shouldSerializeRiskAppetiteCd = true;
+        }
     }
+    private AppetiteType _riskAppetiteCd;
 
     public virtual bool ShouldSerializeRiskAppetiteCd()
     {
@@ -159,9 +175,17 @@ namespace AcordXML_v0127
     [XmlElement(Order = 12)]
     public FormsRequested FormsRequestedCd
     {
-      get;
-      set;
+        get
+        {
+            return this._formsRequestedCd;
+        }
+        set
+        {
+            this._formsRequestedCd = value;
+            this._shouldSerializeFormsRequestedCd = true;
+        }
     }
+    private FormsRequested _formsRequestedCd;
 
     public virtual bool ShouldSerializeFormsRequestedCd()
     {
@@ -184,9 +208,17 @@ namespace AcordXML_v0127
     [XmlElement(Order = 14)]
     public SaveStatus SaveIndicationCd
     {
-      get;
-      set;
+        get
+        {
+            return this._saveIndicationCd;
+        }
+        set
+        {
+            this._saveIndicationCd = value;
+            this._shouldSerializeSaveIndicationCd = true;
+        }
     }
+    private SaveStatus _saveIndicationCd;
 
     public virtual bool ShouldSerializeSaveIndicationCd()
     {

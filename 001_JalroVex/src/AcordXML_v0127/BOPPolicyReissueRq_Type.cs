@@ -109,9 +109,17 @@ namespace AcordXML_v0127
     [XmlElement(Order = 8)]
     public BroadLineBusiness BroadLOBCd
     {
-      get;
-      set;
+        get
+        {
+            return this._broadLOBCd;
+        }
+        set
+        {
+            this._broadLOBCd = value;
+            this._shouldSerializeBroadLOBCd = true;
+        }
     }
+    private BroadLineBusiness _broadLOBCd;
 
     public virtual bool ShouldSerializeBroadLOBCd()
     {
@@ -127,9 +135,17 @@ namespace AcordXML_v0127
     [XmlElement(Order = 9)]
     public ACORDStandardVersion ACORDStandardVersionCd
     {
-      get;
-      set;
+        get
+        {
+            return this._aCORDStandardVersionCd;
+        }
+        set
+        {
+            this._aCORDStandardVersionCd = value;
+            this._shouldSerializeACORDStandardVersionCd = true;
+        }
     }
+    private ACORDStandardVersion _aCORDStandardVersionCd;
 
     public virtual bool ShouldSerializeACORDStandardVersionCd()
     {
@@ -161,9 +177,17 @@ namespace AcordXML_v0127
     [XmlElement(Order = 12)]
     public FormsRequested FormsRequestedCd
     {
-      get;
-      set;
+        get
+        {
+            return this._formsRequestedCd;
+        }
+        set
+        {
+            this._formsRequestedCd = value;
+            this._shouldSerializeFormsRequestedCd = true;
+        }
     }
+    private FormsRequested _formsRequestedCd;
 
     public virtual bool ShouldSerializeFormsRequestedCd()
     {
@@ -179,9 +203,17 @@ namespace AcordXML_v0127
     [XmlElement(Order = 13)]
     public SaveStatus SaveIndicationCd
     {
-      get;
-      set;
+        get
+        {
+            return this._saveIndicationCd;
+        }
+        set
+        {
+            this._saveIndicationCd = value;
+            this._shouldSerializeSaveIndicationCd = true;
+        }
     }
+    private SaveStatus _saveIndicationCd;
 
     public virtual bool ShouldSerializeSaveIndicationCd()
     {

@@ -74,7 +74,19 @@ namespace AcordXML_v0127
 		public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 
 		[XmlElement(Order = 8)]
-		public BroadLineBusiness BroadLOBCd { get; set; }
+		public BroadLineBusiness BroadLOBCd
+		{
+			get
+			{
+				return this._broadLOBCd;
+			}
+			set
+			{
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
+		}
+		private BroadLineBusiness _broadLOBCd;
 
 		public virtual bool ShouldSerializeBroadLOBCd()
 		{
@@ -86,7 +98,19 @@ namespace AcordXML_v0127
 		}
 
 		[XmlElement(Order = 9)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		public virtual bool ShouldSerializeACORDStandardVersionCd()
 		{
@@ -104,7 +128,19 @@ namespace AcordXML_v0127
 		public bool AppetiteRequestInd { get; set; }
 
 		[XmlElement(Order = 12)]
-		public FormsRequested FormsRequestedCd { get; set; }
+		public FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
+		}
+		private FormsRequested _formsRequestedCd;
 
 		public virtual bool ShouldSerializeFormsRequestedCd()
 		{
@@ -116,7 +152,19 @@ namespace AcordXML_v0127
 		}
 
 		[XmlElement(Order = 13)]
-		public SaveStatus SaveIndicationCd { get; set; }
+		public SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
+		}
+		private SaveStatus _saveIndicationCd;
 
 		public virtual bool ShouldSerializeSaveIndicationCd()
 		{

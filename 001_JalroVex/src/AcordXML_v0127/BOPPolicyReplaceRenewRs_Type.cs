@@ -143,6 +143,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -163,6 +164,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.riskAppetiteCdField = value;
+                this._shouldSerializeRiskAppetiteCd = true;
             }
         }
         
@@ -173,6 +175,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.formsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -193,6 +196,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.saveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
 

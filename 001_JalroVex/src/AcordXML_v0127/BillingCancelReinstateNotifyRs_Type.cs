@@ -146,10 +146,19 @@ namespace AcordXML_v0127
         /// edits
         /// </summary>
         [XmlElement(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         /// When set to "Y", the transaction returns information on Appetite violations.
@@ -167,19 +176,37 @@ namespace AcordXML_v0127
         /// When set, the Version value is used to rn the correct Risk Appetite Standard.
         /// </summary>
         [XmlElement(Order=11)]
-        public AppetiteType RiskAppetiteCd {
-            get;
-            set;
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
         }
+        private AppetiteType _riskAppetiteCd;
         
         /// <summary>
         /// What forms the carrier responded with.  ACORD, Non-ACORD, MIGA forms, etc
         /// </summary>
         [XmlElement(Order=12)]
-        public FormsRequested FormsRequestedCd {
-            get;
-            set;
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
         
         /// <summary>
         /// URL where the AMS360 AcordVision can do return processing
@@ -194,10 +221,19 @@ namespace AcordXML_v0127
         /// Used to Save carrier pre issue to a Draft in Vendor's System
         /// </summary>
         [XmlElement(Order=14)]
-        public SaveStatus SaveIndicationCd {
-            get;
-            set;
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
         
         /// <summary>
         /// A list of producer ite

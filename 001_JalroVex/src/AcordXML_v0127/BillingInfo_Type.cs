@@ -131,10 +131,19 @@ namespace AcordXML_v0127
         /// code list.
         /// </summary>
         [XmlElement(Order=8)]
-        public BillingAccountStatus BillingAccountStatusCd {
-            get;
-            set;
+        public BillingAccountStatus BillingAccountStatusCd
+        {
+            get
+            {
+                return this._billingAccountStatusCd;
+            }
+            set
+            {
+                this._billingAccountStatusCd = value;
+                this._shouldSerializeBillingAccountStatusCd = true;
+            }
         }
+        private BillingAccountStatus _billingAccountStatusCd;
         
         /// <summary>
         /// The date when the account is scheduled to be canceled.

@@ -154,6 +154,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.broadLOBCdField = value;
+                this._shouldSerializeBroadLOBCd = true;
             }
         }
 
@@ -164,6 +165,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
 
@@ -312,6 +314,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.businessPurposeTypeCdField = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
             }
         }
 

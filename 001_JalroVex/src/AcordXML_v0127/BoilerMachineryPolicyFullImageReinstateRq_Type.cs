@@ -104,9 +104,19 @@ namespace AcordXML_v0127 {
         ///<para>XML Element Name: BroadLOBCd (SPPRC.BroadLOBCd)</para>
         /// </summary>
         [XmlElement( Order=8 )]
-        public BroadLineBusiness BroadLOBCd {
-            get; set;
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
+        private BroadLineBusiness _broadLOBCd;
         public virtual bool ShouldSerializeACORDStandardVersionCd() {
             if (_shouldSerializeACORDStandardVersionCd) {
                 return true;
@@ -125,9 +135,19 @@ namespace AcordXML_v0127 {
         ///<para>XML Element Name: ACORDStandardVersionCd (ACORDBase.ACORDStandardVersionCd)</para>
         /// </summary>
         [XmlElement( Order=9 )]
-        public ACORDStandardVersion ACORDStandardVersionCd {
-            get; set;
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         [XmlElement( Order=10 )]
         public Boolean PendManualProcessingInd {
             get; set;
@@ -150,9 +170,19 @@ namespace AcordXML_v0127 {
         ///<para>XML Element Name: FormsRequestedCd (GeneralPart.FormsRequestedCd)</para>
         /// </summary>
         [XmlElement( Order=12 )]
-        public FormsRequested FormsRequestedCd {
-            get; set;
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
         public virtual bool ShouldSerializeSaveIndicationCd() {
             if (_shouldSerializeSaveIndicationCd) {
                 return true;
@@ -168,9 +198,19 @@ namespace AcordXML_v0127 {
         ///<para>XML Codelist: SaveStatusType (SPPRC)</para>
         /// </summary>
         [XmlElement( Order=13 )]
-        public SaveStatus SaveIndicationCd {
-            get; set;
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
         /// <summary>
         ///<para>Reinstate Full Image Policy Request (BoilerMachinery) </para>
         ///<para>XML Element Name: ReinstateInfo (BoilerMachineryPolicyFullImageReinstateRq.SPPRC.ReinstateInfo)</para>

@@ -112,9 +112,19 @@ namespace AcordXML_v0127 {
         ///<para>XML Element Name: ACORDStandardVersionCd (ACORDBase.ACORDStandardVersionCd)</para>
         /// </summary>
         [XmlElement( Order=9 )]
-        public ACORDStandardVersion ACORDStandardVersionCd {
-            get; set;
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         [XmlElement( Order=10 )]
         public Boolean AppetiteRequestInd {
             get; set;
@@ -132,9 +142,19 @@ namespace AcordXML_v0127 {
         ///<para>XML Element Name: RiskAppetiteCd (SPPOMain.Quote.RiskAppetiteCd)</para>
         /// </summary>
         [XmlElement( Order=11 )]
-        public AppetiteType RiskAppetiteCd {
-            get; set;
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
         }
+        private AppetiteType _riskAppetiteCd;
         public virtual bool ShouldSerializeFormsRequestedCd() {
             if (_shouldSerializeFormsRequestedCd) {
                 return true;
@@ -149,9 +169,19 @@ namespace AcordXML_v0127 {
         ///<para>XML Element Name: FormsRequestedCd (GeneralPart.FormsRequestedCd)</para>
         /// </summary>
         [XmlElement( Order=12 )]
-        public FormsRequested FormsRequestedCd {
-            get; set;
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
         /// <summary>
         ///<para>Links to a PDF</para>
         ///<para>XML Element Name: ResponseURL (LookupServices.Response.RateResponseDetails.ResponseURL)</para>
@@ -175,9 +205,19 @@ namespace AcordXML_v0127 {
         ///<para>XML Codelist: SaveStatusType (SPPRC)</para>
         /// </summary>
         [XmlElement( Order=14 )]
-        public SaveStatus SaveIndicationCd {
-            get; set;
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
         /// <summary>
         ///<para>Reinstate Full Image Policy Request (BoilerMachinery) </para>
         ///<para>XML Element Name: ReinstateInfo (BoilerMachineryPolicyFullImageReinstateRq.SPPRC.ReinstateInfo)</para>

@@ -79,13 +79,37 @@ namespace AcordXML_v0127
         /// If the transaction being requested is for a submission this value must be the line of business for which the submission is being submitted
         /// </summary>
         [XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
 
         /// <summary>
         /// Indicates which version of the messaging specifications supplied as (or support) for the version of the message
         /// </summary>
         [XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <summary>
         /// Indicator of whether the referral request is followed by further action by a prospective producer and a underwriter, such as pending the first portion of premium and producer commitment , or whether it is a conversation between a producer and an underwriter prospecting the risk. If true, conversation. If false, not / unknown / transaction specific
@@ -103,13 +127,37 @@ namespace AcordXML_v0127
         /// Inquiry/Quote - Applies to draft and final forms List of form codes that should appear in the policy contract typically used on an inquiry or a quote.For requested forms during a Rated Quote; carrier must return all potentially returned given jurisdictions for the InsuredOrPrincipal and locations + general rules. Policy Info: All minimum forms for each broad line through ISO (subsequent forms to be added as needed) Use code CarrierRequest as the catch all for any forms manually entered into the system during bound stage.Forms for a specfic carrier.
         /// </summary>
         [XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         /// <summary>
         /// Indicates the stage of the transaction that is to be saved. If no value or no such element then no save of the XML content will take place, but other actions such as requent a quote, create a submission package for other transaction processing that does not include a save of the XML content
         /// </summary>
         [XmlElementAttribute(Order=13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         /// <summary>
         /// Aggregated exposure information including premiums

@@ -77,7 +77,19 @@ namespace AcordXML_v0127
         /// Indicates which version of the messaging specifications supplied as (or support) for the version of the message
         /// </summary>
         [XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <summary>
         /// The intent of the risk appetite request is to have the underwriter review the key underwriting criteria and provide feedback regarding the acceptability of the risk. The indicator defines whether a risk appetite assessment is requested or not. This intent can also be accompanied by other requests such as: for auto quote, where approximate price of the policy is needed; or for a broker submission, eliminating the need for additional information and saving time for preparation of a complete submission.
@@ -89,13 +101,37 @@ namespace AcordXML_v0127
         /// Indicates the appetite status for a submission at a point of submission evaluation.
         /// </summary>
         [XmlElementAttribute(Order=11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
+        private AppetiteType _riskAppetiteCd;
 
         /// <summary>
         /// Inquiry/Quote - Applies to draft and final forms List of form codes that should appear in the policy contract typically used on an inquiry or a quote.For requested forms during a Rated Quote; carrier must return all potentially returned given jurisdictions for the InsuredOrPrincipal and locations + general rules. Policy Info: All minimum forms for each broad line through ISO (subsequent forms to be added as needed) Use code CarrierRequest as the catch all for any forms manually entered into the system during bound stage.Forms for a specfic carrier.
         /// </summary>
         [XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         /// <summary>
         /// Indicates the response (or request for response) URL to which to the Response XML content should be directed when the response will be asynchronous. This only would be applicable when the AckRequestedCd is indicating an asynchronous response requested. This element is not required but it will be a good idea so that there is assurance that the response can reach the location intended as it can be different than the URL from which the request was received.
@@ -107,7 +143,19 @@ namespace AcordXML_v0127
         /// Indicates the stage of the transaction that is to be saved. If no value or no such element then no save of the XML content will take place, but other actions such as requent a quote, create a submission package for other transaction processing that does not include a save of the XML content
         /// </summary>
         [XmlElementAttribute(Order=14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         /// <summary>
         /// Code list or values or data being conveyed as supporting or informing the content of the exchange

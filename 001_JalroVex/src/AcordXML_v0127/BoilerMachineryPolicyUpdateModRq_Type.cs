@@ -94,9 +94,17 @@ namespace AcordXML_v0127
 		[XmlElement(Order=8)]
 		public BroadLineBusiness BroadLOBCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._broadLOBCd;
+			}
+			set
+			{
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
 		}
+		private BroadLineBusiness _broadLOBCd;
 
 		/// <summary>
 		///Gets a value indicating whether the BroadLOBCd property should be serialized.
@@ -119,9 +127,17 @@ namespace AcordXML_v0127
 		[XmlElement(Order=9)]
 		public ACORDStandardVersion ACORDStandardVersionCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
 		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		/// <summary>
 		///Gets a value indicating whether the ACORDStandardVersionCd property should be serialized.
@@ -158,9 +174,17 @@ namespace AcordXML_v0127
 		[XmlElement(Order=12)]
 		public FormsRequested FormsRequestedCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
 		}
+		private FormsRequested _formsRequestedCd;
 
 		/// <summary>
 		///Gets a value indicating whether the FormsRequestedCd property should be serialized.
@@ -183,9 +207,17 @@ namespace AcordXML_v0127
 		[XmlElement(Order=13)]
 		public SaveStatus SaveIndicationCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
 		}
+		private SaveStatus _saveIndicationCd;
 
 		/// <summary>
 		///Gets a value indicating whether the SaveIndicationCd property should be serialized.

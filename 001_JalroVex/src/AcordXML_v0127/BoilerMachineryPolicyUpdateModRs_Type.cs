@@ -101,9 +101,17 @@ namespace AcordXML_v0127
 		[XmlElement(Order=9)]
 		public ACORDStandardVersion ACORDStandardVersionCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
 		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		/// <summary>
 		///Gets a value indicating whether the ACORDStandardVersionCd property should be serialized.
@@ -133,9 +141,17 @@ namespace AcordXML_v0127
 		[XmlElement(Order=11)]
 		public AppetiteType RiskAppetiteCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._riskAppetiteCd;
+			}
+			set
+			{
+				this._riskAppetiteCd = value;
+				this._shouldSerializeRiskAppetiteCd = true;
+			}
 		}
+		private AppetiteType _riskAppetiteCd;
 
 		/// <summary>
 		///Gets a value indicating whether the RiskAppetiteCd property should be serialized.
@@ -158,9 +174,17 @@ namespace AcordXML_v0127
 		[XmlElement(Order=12)]
 		public FormsRequested FormsRequestedCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
 		}
+		private FormsRequested _formsRequestedCd;
 
 		/// <summary>
 		///Gets a value indicating whether the FormsRequestedCd property should be serialized.
@@ -190,9 +214,17 @@ namespace AcordXML_v0127
 		[XmlElement(Order=14)]
 		public SaveStatus SaveIndicationCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
 		}
+		private SaveStatus _saveIndicationCd;
 
 		/// <summary>
 		///Gets a value indicating whether the SaveIndicationCd property should be serialized.

@@ -65,7 +65,19 @@ namespace AcordXML_v0127 {
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3752.0")]
@@ -75,14 +87,38 @@ namespace AcordXML_v0127 {
         public Boolean AppetiteRequestInd { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
+        private AppetiteType _riskAppetiteCd;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3752.0")]
         private bool _shouldSerializeRiskAppetiteCd;
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3752.0")]
@@ -92,7 +128,19 @@ namespace AcordXML_v0127 {
         public URLType ResponseURL { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3752.0")]
@@ -488,14 +536,38 @@ namespace AcordXML_v0127 {
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3752.0")]
         private bool _shouldSerializeBroadLOBCd;
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3752.0")]
@@ -508,14 +580,38 @@ namespace AcordXML_v0127 {
         public Boolean AppetiteRequestInd { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3752.0")]
         private bool _shouldSerializeFormsRequestedCd;
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3752.0")]
@@ -824,7 +920,19 @@ namespace AcordXML_v0127 {
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3752.0")]
@@ -834,14 +942,38 @@ namespace AcordXML_v0127 {
         public Boolean AppetiteRequestInd { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
+        private AppetiteType _riskAppetiteCd;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3752.0")]
         private bool _shouldSerializeRiskAppetiteCd;
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3752.0")]
@@ -851,7 +983,19 @@ namespace AcordXML_v0127 {
         public URLType ResponseURL { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3752.0")]

@@ -70,11 +70,35 @@ namespace AcordXML_v0127
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
-        public AcordXML_v0127.BroadLineBusiness BroadLOBCd { set; get; }
+        public AcordXML_v0127.BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private AcordXML_v0127.BroadLineBusiness _broadLOBCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public AcordXML_v0127.ACORDStandardVersion ACORDStandardVersionCd { set; get; }
+        public AcordXML_v0127.ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private AcordXML_v0127.ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
@@ -182,7 +206,19 @@ namespace AcordXML_v0127
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=25)]
-        public AcordXML_v0127.CycleBusinessPurpose BusinessPurposeTypeCd { set; get; }
+        public AcordXML_v0127.CycleBusinessPurpose BusinessPurposeTypeCd
+        {
+            get
+            {
+                return this._businessPurposeTypeCd;
+            }
+            set
+            {
+                this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
+            }
+        }
+        private AcordXML_v0127.CycleBusinessPurpose _businessPurposeTypeCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=26)]

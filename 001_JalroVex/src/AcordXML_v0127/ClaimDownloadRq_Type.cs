@@ -77,16 +77,32 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public BroadLineBusiness BroadLOBCd
         {
-            get;
-            set;
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
+        private BroadLineBusiness _broadLOBCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public Requestor_Type Requestor

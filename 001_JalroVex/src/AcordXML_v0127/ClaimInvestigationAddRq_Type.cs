@@ -92,16 +92,32 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public BroadLineBusiness BroadLOBCd
         {
-            get;
-            set;
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
+        private BroadLineBusiness _broadLOBCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public bool ReplacementInd
@@ -120,9 +136,17 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public SearchBasis SearchBasisCd
         {
-            get;
-            set;
+            get
+            {
+                return this._searchBasisCd;
+            }
+            set
+            {
+                this._searchBasisCd = value;
+                this._shouldSerializeSearchBasisCd = true;
+            }
         }
+        private SearchBasis _searchBasisCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public bool ReferralInd
@@ -318,9 +342,17 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=23)]
         public CycleBusinessPurpose BusinessPurposeTypeCd
         {
-            get;
-            set;
+            get
+            {
+                return this._businessPurposeTypeCd;
+            }
+            set
+            {
+                this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
+            }
         }
+        private CycleBusinessPurpose _businessPurposeTypeCd;
         
         [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=24)]
         public System.Collections.Generic.List<RemarkText> RemarkText

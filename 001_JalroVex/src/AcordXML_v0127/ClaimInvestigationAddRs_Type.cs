@@ -104,7 +104,19 @@ namespace AcordXML_v0127
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
@@ -116,7 +128,19 @@ namespace AcordXML_v0127
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public SearchBasis SearchBasisCd { get; set; }
+        public SearchBasis SearchBasisCd
+        {
+            get
+            {
+                return this._searchBasisCd;
+            }
+            set
+            {
+                this._searchBasisCd = value;
+                this._shouldSerializeSearchBasisCd = true;
+            }
+        }
+        private SearchBasis _searchBasisCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
@@ -272,7 +296,19 @@ namespace AcordXML_v0127
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=25)]
-        public CycleBusinessPurpose BusinessPurposeTypeCd { get; set; }
+        public CycleBusinessPurpose BusinessPurposeTypeCd
+        {
+            get
+            {
+                return this._businessPurposeTypeCd;
+            }
+            set
+            {
+                this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
+            }
+        }
+        private CycleBusinessPurpose _businessPurposeTypeCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("RemarkText", Order=26)]

@@ -10,7 +10,19 @@ namespace AcordXML_v0127 {
     public class ClaimsOccurrence_Type {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public ClaimNotice ClaimNoticeCd {get; set;}
+        public ClaimNotice ClaimNoticeCd
+        {
+            get
+            {
+                return this._claimNoticeCd;
+            }
+            set
+            {
+                this._claimNoticeCd = value;
+                this._shouldSerializeClaimNoticeCd = true;
+            }
+        }
+        private ClaimNotice _claimNoticeCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public ItemIdInfo_Type ItemIdInfo {get; set;}
@@ -38,7 +50,19 @@ namespace AcordXML_v0127 {
         public Boolean PolicyRenewalInd {get; set;}
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
-        public ClaimStatus ClaimStatusCd {get; set;}
+        public ClaimStatus ClaimStatusCd
+        {
+            get
+            {
+                return this._claimStatusCd;
+            }
+            set
+            {
+                this._claimStatusCd = value;
+                this._shouldSerializeClaimStatusCd = true;
+            }
+        }
+        private ClaimStatus _claimStatusCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public Date ClaimStatusDt {get; set;}
@@ -140,13 +164,37 @@ namespace AcordXML_v0127 {
         public Boolean LitigationInd {get; set;}
         
         [System.Xml.Serialization.XmlElementAttribute(Order=30)]
-        public LitigationStatus LitigationStatusCd {get; set;}
+        public LitigationStatus LitigationStatusCd
+        {
+            get
+            {
+                return this._litigationStatusCd;
+            }
+            set
+            {
+                this._litigationStatusCd = value;
+                this._shouldSerializeLitigationStatusCd = true;
+            }
+        }
+        private LitigationStatus _litigationStatusCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=31)]
         public Boolean PoliceFireContactedInd {get; set;}
         
         [System.Xml.Serialization.XmlElementAttribute(Order=32)]
-        public LineOfBusiness IncidentClaimTypeCd {get; set;}
+        public LineOfBusiness IncidentClaimTypeCd
+        {
+            get
+            {
+                return this._incidentClaimTypeCd;
+            }
+            set
+            {
+                this._incidentClaimTypeCd = value;
+                this._shouldSerializeIncidentClaimTypeCd = true;
+            }
+        }
+        private LineOfBusiness _incidentClaimTypeCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=33)]
         public C255 IncidentClaimTypeDesc {get; set;}

@@ -105,7 +105,19 @@ namespace AcordXML_v0127 {
         #region BroadLOBCd
 
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
 
         /// <summary>
         /// If BroadLOBCd is specified to be the default, then do NOT serialize it.
@@ -123,7 +135,19 @@ namespace AcordXML_v0127 {
         #region ACORDStandardVersionCd
 
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <summary>
         /// If ACORDStandardVersionCd is specified to be the default, then do NOT serialize it.
@@ -163,7 +187,19 @@ namespace AcordXML_v0127 {
         #region FormsRequestedCd
 
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         /// <summary>
         /// If FormsRequestedCd is specified to be the default, then do NOT serialize it.
@@ -184,7 +220,19 @@ namespace AcordXML_v0127 {
         /// If the value of this element is Draft, the transaction is specified to be saved as pending until successfully submitted by means of a subsequent transaction with a SaveIndicationCd of Final, or "Final" by default if not included.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         /// <summary>
         /// If SaveIndicationCd is specified to be the default, then do NOT serialize it.

@@ -101,7 +101,19 @@ namespace AcordXML_v0127 {
         #region ACORDStandardVersionCd
 
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <summary>
         /// If ACORDStandardVersionCd is specified to be the default, then do NOT serialize it.
@@ -129,7 +141,19 @@ namespace AcordXML_v0127 {
         #region RiskAppetiteCd
 
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
+        private AppetiteType _riskAppetiteCd;
 
         /// <summary>
         /// If RiskAppetiteCd is specified to be the default, then do NOT serialize it.
@@ -147,7 +171,19 @@ namespace AcordXML_v0127 {
         #region FormsRequestedCd
 
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         /// <summary>
         /// If FormsRequestedCd is specified to be the default, then do NOT serialize it.
@@ -178,7 +214,19 @@ namespace AcordXML_v0127 {
         /// If the value of this element is Draft, the transaction is specified to be saved as pending until successfully submitted by means of a subsequent transaction with a SaveIndicationCd of Final, or "Final" by default if not included.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         /// <summary>
         /// If SaveIndicationCd is specified to be the default, then do NOT serialize it.

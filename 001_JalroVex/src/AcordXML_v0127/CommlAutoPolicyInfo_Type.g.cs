@@ -231,17 +231,33 @@ namespace AcordXML_v0127 {
 		[XmlElementAttribute(Order=25)]
 		public CarrierType CarrierTypeCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._carrierTypeCd;
+			}
+			set
+			{
+				this._carrierTypeCd = value;
+				this._shouldSerializeCarrierTypeCd = true;
+			}
 		}
+		private CarrierType _carrierTypeCd;
 
 		/// <remarks/>
 		[XmlElementAttribute(Order=26)]
 		public ShipperType ShipperTypeCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._shipperTypeCd;
+			}
+			set
+			{
+				this._shipperTypeCd = value;
+				this._shouldSerializeShipperTypeCd = true;
+			}
 		}
+		private ShipperType _shipperTypeCd;
 
 		/// <remarks/>
 		[XmlElementAttribute(Order=27)]

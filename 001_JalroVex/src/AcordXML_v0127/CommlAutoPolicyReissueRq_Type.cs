@@ -75,13 +75,37 @@ namespace AcordXML_v0127
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
         
         [XmlElement(Order = 8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
         
         /// <summary>
         /// Indicates whether the sender wants policy data stored (TRUE) or just wants pricing or quote information (FALSE).
         /// </summary>
         [XmlElement(Order = 13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
         
         [XmlElement(Order = 17)]
         public CommlPolicy_Type CommlPolicy { get; set; }
@@ -124,7 +148,19 @@ namespace AcordXML_v0127
         }
         
         [XmlElement(Order = 9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         [XmlElement(Order = 10)]
         public Boolean PendManualProcessingInd { get; set; }
@@ -136,7 +172,19 @@ namespace AcordXML_v0127
         /// ACORD forms and attachments requested by the reviewer.
         /// </summary>
         [XmlElement(Order = 12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
         
         [XmlElement("ModInfo", Order = 14)]
         public System.Collections.Generic.List<ModInfo_Type> ModInfo

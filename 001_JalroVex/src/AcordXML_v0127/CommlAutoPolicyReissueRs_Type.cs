@@ -87,7 +87,19 @@ namespace AcordXML_v0127
         /// ACORD forms and attachments requested by the reviewer.
         /// </summary>
         [XmlElement(Order = 12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
         
         [XmlElement(Order = 13)]
         public URLType ResponseURL { get; set; }
@@ -96,7 +108,19 @@ namespace AcordXML_v0127
         /// Indicates whether the sender wants policy data stored (TRUE) or just wants pricing or quote information (FALSE).
         /// </summary>
         [XmlElement(Order = 14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
         
         [XmlElement(Order = 18)]
         public CommlPolicy_Type CommlPolicy { get; set; }
@@ -142,10 +166,34 @@ namespace AcordXML_v0127
         }
         
         [XmlElement(Order = 9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         [XmlElement(Order = 11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
+        private AppetiteType _riskAppetiteCd;
         
         [XmlElement("ModInfo", Order = 15)]
         public System.Collections.Generic.List<ModInfo_Type> ModInfo

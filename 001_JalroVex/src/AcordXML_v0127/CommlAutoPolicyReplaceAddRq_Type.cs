@@ -357,6 +357,7 @@ namespace AcordXML_v0127
         set
         {
             this._broadLOBCd = value;
+            this._shouldSerializeBroadLOBCd = true;
         }
     }
     
@@ -378,6 +379,7 @@ namespace AcordXML_v0127
         set
         {
             this._aCORDStandardVersionCd = value;
+            this._shouldSerializeACORDStandardVersionCd = true;
         }
     }
     
@@ -450,6 +452,7 @@ namespace AcordXML_v0127
         set
         {
             this._formsRequestedCd = value;
+            this._shouldSerializeFormsRequestedCd = true;
         }
     }
     
@@ -478,6 +481,7 @@ namespace AcordXML_v0127
         set
         {
             this._saveIndicationCd = value;
+            this._shouldSerializeSaveIndicationCd = true;
         }
     }
     

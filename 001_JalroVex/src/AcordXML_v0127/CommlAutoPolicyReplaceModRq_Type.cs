@@ -364,6 +364,7 @@ namespace AcordXML_v0127
         set
         {
             this._broadLOBCd = value;
+            this._shouldSerializeBroadLOBCd = true;
         }
     }
     
@@ -385,6 +386,7 @@ namespace AcordXML_v0127
         set
         {
             this._aCORDStandardVersionCd = value;
+            this._shouldSerializeACORDStandardVersionCd = true;
         }
     }
     
@@ -457,6 +459,7 @@ namespace AcordXML_v0127
         set
         {
             this._formsRequestedCd = value;
+            this._shouldSerializeFormsRequestedCd = true;
         }
     }
     
@@ -485,6 +488,7 @@ namespace AcordXML_v0127
         set
         {
             this._saveIndicationCd = value;
+            this._shouldSerializeSaveIndicationCd = true;
         }
     }
     

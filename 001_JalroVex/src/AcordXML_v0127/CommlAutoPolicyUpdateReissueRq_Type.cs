@@ -155,16 +155,34 @@ namespace AcordXML_v0127 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public AcordXML_v0127.BroadLineBusiness BroadLOBCd {
-            get;
-            set;
+        public AcordXML_v0127.BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
+        private AcordXML_v0127.BroadLineBusiness _broadLOBCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public AcordXML_v0127.ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+        public AcordXML_v0127.ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private AcordXML_v0127.ACORDStandardVersion _aCORDStandardVersionCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public AcordXML_v0127.Boolean PendManualProcessingInd {
@@ -179,16 +197,34 @@ namespace AcordXML_v0127 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public AcordXML_v0127.FormsRequested FormsRequestedCd {
-            get;
-            set;
+        public AcordXML_v0127.FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private AcordXML_v0127.FormsRequested _formsRequestedCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public AcordXML_v0127.SaveStatus SaveIndicationCd {
-            get;
-            set;
+        public AcordXML_v0127.SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private AcordXML_v0127.SaveStatus _saveIndicationCd;
 
         [System.Xml.Serialization.XmlElementAttribute(Order=18)]
         public AcordXML_v0127.CommlPolicy_Type CommlPolicy {
@@ -496,10 +532,19 @@ namespace AcordXML_v0127 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public AcordXML_v0127.ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+        public AcordXML_v0127.ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private AcordXML_v0127.ACORDStandardVersion _aCORDStandardVersionCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public AcordXML_v0127.Boolean AppetiteRequestInd {
@@ -508,16 +553,34 @@ namespace AcordXML_v0127 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public AcordXML_v0127.AppetiteType RiskAppetiteCd {
-            get;
-            set;
+        public AcordXML_v0127.AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
         }
+        private AcordXML_v0127.AppetiteType _riskAppetiteCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public AcordXML_v0127.FormsRequested FormsRequestedCd {
-            get;
-            set;
+        public AcordXML_v0127.FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private AcordXML_v0127.FormsRequested _formsRequestedCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public AcordXML_v0127.URLType ResponseURL {
@@ -526,10 +589,19 @@ namespace AcordXML_v0127 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public AcordXML_v0127.SaveStatus SaveIndicationCd {
-            get;
-            set;
+        public AcordXML_v0127.SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private AcordXML_v0127.SaveStatus _saveIndicationCd;
 
         private static System.Xml.Serialization.XmlSerializer SerializerXml {
             get {

@@ -36,7 +36,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public Risk PropertyClassCd { get; set; }
+        public Risk PropertyClassCd
+        {
+            get
+            {
+                return this._propertyClassCd;
+            }
+            set
+            {
+                this._propertyClassCd = value;
+                this._shouldSerializePropertyClassCd = true;
+            }
+        }
+        private Risk _propertyClassCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
@@ -44,7 +56,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
-        public SubRisk PropertySubClassCd { get; set; }
+        public SubRisk PropertySubClassCd
+        {
+            get
+            {
+                return this._propertySubClassCd;
+            }
+            set
+            {
+                this._propertySubClassCd = value;
+                this._shouldSerializePropertySubClassCd = true;
+            }
+        }
+        private SubRisk _propertySubClassCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]

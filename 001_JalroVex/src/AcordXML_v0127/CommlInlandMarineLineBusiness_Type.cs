@@ -22,7 +22,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public Frequency PremiumAdjustmentFrequencyCd { get; set; }
+        public Frequency PremiumAdjustmentFrequencyCd
+        {
+            get
+            {
+                return this._premiumAdjustmentFrequencyCd;
+            }
+            set
+            {
+                this._premiumAdjustmentFrequencyCd = value;
+                this._shouldSerializePremiumAdjustmentFrequencyCd = true;
+            }
+        }
+        private Frequency _premiumAdjustmentFrequencyCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("CommlIMInfo", Order=1)]

@@ -146,17 +146,33 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public BroadLineBusiness BroadLOBCd
         {
-            get;
-            set;
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
+        private BroadLineBusiness _broadLOBCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("Producer", Order=10)]
@@ -311,9 +327,17 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order=19)]
         public CycleBusinessPurpose BusinessPurposeTypeCd
         {
-            get;
-            set;
+            get
+            {
+                return this._businessPurposeTypeCd;
+            }
+            set
+            {
+                this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
+            }
         }
+        private CycleBusinessPurpose _businessPurposeTypeCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=20)]

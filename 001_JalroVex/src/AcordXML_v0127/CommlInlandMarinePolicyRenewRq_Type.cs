@@ -355,6 +355,7 @@ namespace AcordXML_v0127
 			set
 			{
 				_BroadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
 			}
 		}
 
@@ -368,6 +369,7 @@ namespace AcordXML_v0127
 			set
 			{
 				_ACORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
 			}
 		}
 
@@ -407,6 +409,7 @@ namespace AcordXML_v0127
 			set
 			{
 				_FormsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
 			}
 		}
 
@@ -420,6 +423,7 @@ namespace AcordXML_v0127
 			set
 			{
 				_SaveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
 			}
 		}
 

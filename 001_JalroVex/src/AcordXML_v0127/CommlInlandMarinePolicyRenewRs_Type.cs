@@ -372,6 +372,7 @@ namespace AcordXML_v0127
 			set
 			{
 				_ACORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
 			}
 		}
 
@@ -398,6 +399,7 @@ namespace AcordXML_v0127
 			set
 			{
 				_RiskAppetiteCd = value;
+				this._shouldSerializeRiskAppetiteCd = true;
 			}
 		}
 
@@ -411,6 +413,7 @@ namespace AcordXML_v0127
 			set
 			{
 				_FormsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
 			}
 		}
 
@@ -437,6 +440,7 @@ namespace AcordXML_v0127
 			set
 			{
 				_SaveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
 			}
 		}
 

@@ -151,9 +151,17 @@ namespace AcordXML_v0127
 		[XmlElement(Order=9)]
 		public ACORDStandardVersion ACORDStandardVersionCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
 		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		[XmlElement(Order=10)]
 		public Boolean AppetiteRequestInd
@@ -171,9 +179,17 @@ namespace AcordXML_v0127
 		[XmlElement(Order=11)]
 		public AppetiteType RiskAppetiteCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._riskAppetiteCd;
+			}
+			set
+			{
+				this._riskAppetiteCd = value;
+				this._shouldSerializeRiskAppetiteCd = true;
+			}
 		}
+		private AppetiteType _riskAppetiteCd;
 
 		/// <summary>
 		/// Indicates whether for the quote response, only a minimum forms schedule listing the forms associated
@@ -182,9 +198,17 @@ namespace AcordXML_v0127
 		[XmlElement(Order=12)]
 		public FormsRequested FormsRequestedCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
 		}
+		private FormsRequested _formsRequestedCd;
 
 		/// <summary>
 		/// Points to where to download the full response for the requested return type (such as an ACORD forms
@@ -204,9 +228,17 @@ namespace AcordXML_v0127
 		[XmlElement(Order=14)]
 		public SaveStatus SaveIndicationCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
 		}
+		private SaveStatus _saveIndicationCd;
 
 		private static XmlSerializer SerializerXml {
 			get {

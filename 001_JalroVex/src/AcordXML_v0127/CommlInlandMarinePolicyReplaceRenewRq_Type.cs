@@ -184,19 +184,37 @@ namespace AcordXML_v0127
         /// Gets or sets the Broad LOB Cd.
         /// </summary>
         [XmlElement(Order=8)]
-        public BroadLineBusiness BroadLOBCd {
-            get;
-            set;
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
+        private BroadLineBusiness _broadLOBCd;
 
         /// <summary>
         /// Gets or sets the ACORD Standard Version Cd.
         /// </summary>
         [XmlElement(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <summary>
         /// Gets or sets the Pend Manual Processing Indication.
@@ -220,19 +238,37 @@ namespace AcordXML_v0127
         /// Gets or sets the Forms Requested Cd.
         /// </summary>
         [XmlElement(Order=12)]
-        public FormsRequested FormsRequestedCd {
-            get;
-            set;
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
 
         /// <summary>
         /// Gets or sets the Save Indication Cd.
         /// </summary>
         [XmlElement(Order=13)]
-        public SaveStatus SaveIndicationCd {
-            get;
-            set;
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
 
         /// <summary>
         /// Gets or sets a list of change statuses.

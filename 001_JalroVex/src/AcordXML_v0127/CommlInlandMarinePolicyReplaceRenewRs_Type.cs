@@ -148,10 +148,19 @@ namespace AcordXML_v0127
         /// Gets or sets the ACORD Standard Version Cd.
         /// </summary>
         [XmlElement(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <summary>
         /// Gets or sets the Appetite Request Indication.
@@ -166,19 +175,37 @@ namespace AcordXML_v0127
         /// Gets or sets the Risk Appetite.
         /// </summary>
         [XmlElement(Order=11)]
-        public AppetiteType RiskAppetiteCd {
-            get;
-            set;
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
         }
+        private AppetiteType _riskAppetiteCd;
 
         /// <summary>
         /// Gets or sets the Forms Requested Cd.
         /// </summary>
         [XmlElement(Order=12)]
-        public FormsRequested FormsRequestedCd {
-            get;
-            set;
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
 
         /// <summary>
         /// Gets or sets the Response URL.
@@ -193,10 +220,19 @@ namespace AcordXML_v0127
         /// Gets or sets the Save Indication Cd.
         /// </summary>
         [XmlElement(Order=14)]
-        public SaveStatus SaveIndicationCd {
-            get;
-            set;
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
 
         /// <summary>
         /// Gets the serializer for this class.

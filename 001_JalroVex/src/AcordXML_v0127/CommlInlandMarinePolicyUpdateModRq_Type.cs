@@ -135,6 +135,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.broadLOBCdField = value;
+                this._shouldSerializeBroadLOBCd = true;
             }
         }
 
@@ -145,6 +146,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
 
@@ -175,6 +177,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.formsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -185,6 +188,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.saveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
 

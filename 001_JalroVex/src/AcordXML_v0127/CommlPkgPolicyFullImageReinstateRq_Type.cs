@@ -139,9 +139,17 @@ namespace AcordXML_v0127
         [XmlElement(Order=8)]
         public BroadLineBusiness BroadLOBCd
         {
-            get;
-            set;
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
+        private BroadLineBusiness _broadLOBCd;
 
         private bool _shouldSerializeACORDStandardVersionCd;
 
@@ -151,9 +159,17 @@ namespace AcordXML_v0127
         [XmlElement(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <summary>
         /// Submission requires follow up with customer or insurer.
@@ -185,9 +201,17 @@ namespace AcordXML_v0127
         [XmlElement(Order=12)]
         public FormsRequested FormsRequestedCd
         {
-            get;
-            set;
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
 
         private bool _shouldSerializeSaveIndicationCd;
 
@@ -197,9 +221,17 @@ namespace AcordXML_v0127
         [XmlElement(Order=13)]
         public SaveStatus SaveIndicationCd
         {
-            get;
-            set;
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
 
         /// <summary>
         /// Reinstate Information associated with a cancelled policy.

@@ -146,9 +146,17 @@ namespace AcordXML_v0127
         [XmlElement(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <summary>
         /// Submission requires Appetite Request.
@@ -169,9 +177,17 @@ namespace AcordXML_v0127
         [XmlElement(Order=11)]
         public AppetiteType RiskAppetiteCd
         {
-            get;
-            set;
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
         }
+        private AppetiteType _riskAppetiteCd;
 
         private bool _shouldSerializeFormsRequestedCd;
 
@@ -181,9 +197,17 @@ namespace AcordXML_v0127
         [XmlElement(Order=12)]
         public FormsRequested FormsRequestedCd
         {
-            get;
-            set;
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
 
         /// <summary>
         /// URL indicating the HTML response source.
@@ -204,9 +228,17 @@ namespace AcordXML_v0127
         [XmlElement(Order=14)]
         public SaveStatus SaveIndicationCd
         {
-            get;
-            set;
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
 
         /// <summary>
         /// Reinstate Information associated with a cancelled policy.

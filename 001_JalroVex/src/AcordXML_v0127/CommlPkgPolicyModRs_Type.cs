@@ -165,6 +165,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -187,6 +188,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.riskAppetiteCdField = value;
+                this._shouldSerializeRiskAppetiteCd = true;
             }
         }
         
@@ -198,6 +200,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.formsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -220,6 +223,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.saveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         

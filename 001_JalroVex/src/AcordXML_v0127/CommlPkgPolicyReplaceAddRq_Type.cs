@@ -109,14 +109,38 @@ namespace AcordXML_v0127
 		/// <para>  LOB associated with the policy.</para> 
 		/// </summary>
 		[XmlElement(Order=8)]
-		public BroadLineBusiness BroadLOBCd { get; set; }
+		public BroadLineBusiness BroadLOBCd
+		{
+			get
+			{
+				return this._broadLOBCd;
+			}
+			set
+			{
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
+		}
+		private BroadLineBusiness _broadLOBCd;
 
 		/// <summary>
 		/// <para>  ACORD Standard Version Code</para> 
 		/// <para>  ACORD Standard Version Code that identifies the version used to reflect the content of a given message.</para> 
 		/// </summary>
 		[XmlElement(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		/// <summary>
 		/// <para>  Pend for Manual Processing Indicator</para> 
@@ -137,14 +161,38 @@ namespace AcordXML_v0127
 		/// <para>  Identify whether Forms should be returned on all New work, Rewrite work, Renewals or None.</para> 
 		/// </summary>
 		[XmlElement(Order=12)]
-		public FormsRequested FormsRequestedCd { get; set; }
+		public FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
+		}
+		private FormsRequested _formsRequestedCd;
 
 		/// <summary>
 		/// <para>  Save Indication Code</para> 
 		/// <para>  This code identifies how the the account should be handled after the account is quoted.</para> 
 		/// </summary>
 		[XmlElement(Order=13)]
-		public SaveStatus SaveIndicationCd { get; set; }
+		public SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
+		}
+		private SaveStatus _saveIndicationCd;
 
 		/// <summary>
 		/// <para>  CommlPolicy</para> 

@@ -88,7 +88,19 @@ namespace AcordXML_v0127
 		/// <para>  ACORD Standard Version Code that identifies the version used to reflect the content of a given message.</para> 
 		/// </summary>
 		[XmlElement(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		/// <summary>
 		/// <para>  Appetite Request Indicator</para> 
@@ -102,14 +114,38 @@ namespace AcordXML_v0127
 		/// <para>  Should contain the riskscore returned by the carrier.</para> 
 		/// </summary>
 		[XmlElement(Order=11)]
-		public AppetiteType RiskAppetiteCd { get; set; }
+		public AppetiteType RiskAppetiteCd
+		{
+			get
+			{
+				return this._riskAppetiteCd;
+			}
+			set
+			{
+				this._riskAppetiteCd = value;
+				this._shouldSerializeRiskAppetiteCd = true;
+			}
+		}
+		private AppetiteType _riskAppetiteCd;
 
 		/// <summary>
 		/// <para>  Form Requested Code</para> 
 		/// <para>  Identify whether Forms should be returned on all New work, Rewrite work, Renewals or None.</para> 
 		/// </summary>
 		[XmlElement(Order=12)]
-		public FormsRequested FormsRequestedCd { get; set; }
+		public FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
+		}
+		private FormsRequested _formsRequestedCd;
 
 		/// <summary>
 		/// <para>  Response URL</para> 
@@ -123,7 +159,19 @@ namespace AcordXML_v0127
 		/// <para>  This code identifies how the account should be handled after the account is quoted.</para> 
 		/// </summary>
 		[XmlElement(Order=14)]
-		public SaveStatus SaveIndicationCd { get; set; }
+		public SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
+		}
+		private SaveStatus _saveIndicationCd;
 
 		/// <summary>
 		/// <para>  CodeList</para> 

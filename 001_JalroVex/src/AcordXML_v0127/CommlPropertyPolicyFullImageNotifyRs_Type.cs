@@ -131,7 +131,19 @@ namespace AcordXML_v0127
 		/// Refer to IL003 or most current version of ACORD Standards -- ACORD Standards Version Code identification
 		/// </summary>
 		[XmlElement(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd {get; set;}
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		[XmlElement("Producer", Order=10)]
 		public List<Producer_Type> Producer {
@@ -234,7 +246,19 @@ namespace AcordXML_v0127
 		/// Refer to IL003 or most current version of ACORD Standards.
 		/// </summary>
 		[XmlElement(Order=19)]
-		public CycleBusinessPurpose BusinessPurposeTypeCd {get; set;}
+		public CycleBusinessPurpose BusinessPurposeTypeCd
+		{
+			get
+			{
+				return this._businessPurposeTypeCd;
+			}
+			set
+			{
+				this._businessPurposeTypeCd = value;
+				this._shouldSerializeBusinessPurposeTypeCd = true;
+			}
+		}
+		private CycleBusinessPurpose _businessPurposeTypeCd;
 		[XmlElement(Order=20)]
 		public CancelNonRenewInfo_Type CancelNonRenewInfo {get; set;}
 

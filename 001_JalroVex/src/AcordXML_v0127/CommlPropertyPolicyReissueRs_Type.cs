@@ -190,6 +190,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -210,6 +211,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.riskAppetiteCdField = value;
+                this._shouldSerializeRiskAppetiteCd = true;
             }
         }
         
@@ -220,6 +222,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.formsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -240,6 +243,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.saveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         

@@ -65,7 +65,19 @@ namespace AcordXML_v0127
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 
         [XmlElement(Order = 8, Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
 
         [XmlIgnore]
         private bool _shouldSerializeBroadLOBCd;
@@ -77,7 +89,19 @@ namespace AcordXML_v0127
         }
 
         [XmlElement(Order = 9, Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         [XmlIgnore]
         private bool _shouldSerializeACORDStandardVersionCd;
@@ -95,7 +119,19 @@ namespace AcordXML_v0127
         public Boolean AppetiteRequestInd { get; set; }
 
         [XmlElement(Order = 12, Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         [XmlIgnore]
         private bool _shouldSerializeFormsRequestedCd;
@@ -107,7 +143,19 @@ namespace AcordXML_v0127
         }
 
         [XmlElement(Order = 13, Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         [XmlIgnore]
         private bool _shouldSerializeSaveIndicationCd;

@@ -58,7 +58,19 @@ namespace AcordXML_v0127
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 
         [XmlElement(Order = 9, Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         [XmlIgnore]
         private bool _shouldSerializeACORDStandardVersionCd;
@@ -73,7 +85,19 @@ namespace AcordXML_v0127
         public Boolean AppetiteRequestInd { get; set; }
 
         [XmlElement(Order = 11, Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
+        private AppetiteType _riskAppetiteCd;
 
         [XmlIgnore]
         private bool _shouldSerializeRiskAppetiteCd;
@@ -85,7 +109,19 @@ namespace AcordXML_v0127
         }
 
         [XmlElement(Order = 12, Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         [XmlIgnore]
         private bool _shouldSerializeFormsRequestedCd;
@@ -100,7 +136,19 @@ namespace AcordXML_v0127
         public URLType ResponseURL { get; set; }
 
         [XmlElement(Order = 14, Namespace = "http://www.ACORD.org/standards/PC_Surety/ACORD1/xml/")]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         [XmlIgnore]
         private bool _shouldSerializeSaveIndicationCd;

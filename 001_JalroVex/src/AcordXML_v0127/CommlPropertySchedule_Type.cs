@@ -27,7 +27,19 @@ namespace AcordXML_v0127
         ///ConstructionCd
         /// </summary>
         [XmlElement(Order=0)]
-        public ConstructionType ConstructionCd { get; set; }
+        public ConstructionType ConstructionCd
+        {
+            get
+            {
+                return this._constructionCd;
+            }
+            set
+            {
+                this._constructionCd = value;
+                this._shouldSerializeConstructionCd = true;
+            }
+        }
+        private ConstructionType _constructionCd;
 
         private bool _shouldSerializeConstructionCd;
 
@@ -150,7 +162,19 @@ namespace AcordXML_v0127
         ///SprinkleredCd
         /// </summary>
         [XmlElement(Order=14)]
-        public Response SprinkleredCd { get; set; }
+        public Response SprinkleredCd
+        {
+            get
+            {
+                return this._sprinkleredCd;
+            }
+            set
+            {
+                this._sprinkleredCd = value;
+                this._shouldSerializeSprinkleredCd = true;
+            }
+        }
+        private Response _sprinkleredCd;
 
         private bool _shouldSerializeSprinkleredCd;
     

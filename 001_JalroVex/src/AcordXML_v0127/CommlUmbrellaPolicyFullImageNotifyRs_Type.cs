@@ -78,10 +78,34 @@ namespace AcordXML_v0127
         public OpenEnum CurCd { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         [System.Xml.Serialization.XmlElementAttribute("Producer", Order = 10)]
         public System.Collections.Generic.List<Producer_Type> Producer
@@ -192,7 +216,19 @@ namespace AcordXML_v0127
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 18)]
-        public CycleBusinessPurpose BusinessPurposeTypeCd { get; set; }
+        public CycleBusinessPurpose BusinessPurposeTypeCd
+        {
+            get
+            {
+                return this._businessPurposeTypeCd;
+            }
+            set
+            {
+                this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
+            }
+        }
+        private CycleBusinessPurpose _businessPurposeTypeCd;
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 19)]
         public CancelNonRenewInfo_Type CancelNonRenewInfo { get; set; }

@@ -178,6 +178,7 @@ namespace AcordXML_v0127
             set
             {
                 this.aCORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
 
@@ -223,6 +224,7 @@ namespace AcordXML_v0127
             set
             {
                 this.formsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
 
@@ -238,6 +240,7 @@ namespace AcordXML_v0127
             set
             {
                 this.saveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
 

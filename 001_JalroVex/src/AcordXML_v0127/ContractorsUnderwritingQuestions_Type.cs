@@ -68,10 +68,19 @@ namespace AcordXML_v0127 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
-        public WorkContracted WorkContractedCd {
-            get;
-            set;
+        public WorkContracted WorkContractedCd
+        {
+            get
+            {
+                return this._workContractedCd;
+            }
+            set
+            {
+                this._workContractedCd = value;
+                this._shouldSerializeWorkContractedCd = true;
+            }
         }
+        private WorkContracted _workContractedCd;
 
         [System.Xml.Serialization.XmlElementAttribute("OperationsRoleCd", Order=8)]
         public System.Collections.Generic.List<NatureOperations> OperationsRoleCd {

@@ -87,7 +87,19 @@ namespace AcordXML_v0127
     	
     	/// <summary>Gets or sets the ACORDStandardVersionCd property.</summary>
     	[XmlElementAttribute(Order=9)]
-    	public ACORDStandardVersion ACORDStandardVersionCd {get; set;}
+    	public ACORDStandardVersion ACORDStandardVersionCd
+    	{
+    	    get
+    	    {
+    	        return this._aCORDStandardVersionCd;
+    	    }
+    	    set
+    	    {
+    	        this._aCORDStandardVersionCd = value;
+    	        this._shouldSerializeACORDStandardVersionCd = true;
+    	    }
+    	}
+    	private ACORDStandardVersion _aCORDStandardVersionCd;
     	
     	/// <summary>Gets or sets the AppetiteRequestInd property.</summary>
     	[XmlElementAttribute(Order=10)]
@@ -95,11 +107,35 @@ namespace AcordXML_v0127
     	
     	/// <summary>Gets or sets the RiskAppetiteCd property.</summary>
     	[XmlElementAttribute(Order=11)]
-    	public AppetiteType RiskAppetiteCd {get; set;}
+    	public AppetiteType RiskAppetiteCd
+    	{
+    	    get
+    	    {
+    	        return this._riskAppetiteCd;
+    	    }
+    	    set
+    	    {
+    	        this._riskAppetiteCd = value;
+    	        this._shouldSerializeRiskAppetiteCd = true;
+    	    }
+    	}
+    	private AppetiteType _riskAppetiteCd;
     	
     	/// <summary>Gets or sets the FormsRequestedCd property.</summary>
     	[XmlElementAttribute(Order=12)]
-    	public FormsRequested FormsRequestedCd {get; set;}
+    	public FormsRequested FormsRequestedCd
+    	{
+    	    get
+    	    {
+    	        return this._formsRequestedCd;
+    	    }
+    	    set
+    	    {
+    	        this._formsRequestedCd = value;
+    	        this._shouldSerializeFormsRequestedCd = true;
+    	    }
+    	}
+    	private FormsRequested _formsRequestedCd;
     	
     	/// <summary>Gets or sets the ResponseURL property.</summary>
     	[XmlElementAttribute(Order=13)]
@@ -107,7 +143,19 @@ namespace AcordXML_v0127
     	
     	/// <summary>Gets or sets the SaveIndicationCd property.</summary>
     	[XmlElementAttribute(Order=14)]
-    	public SaveStatus SaveIndicationCd {get; set;}
+    	public SaveStatus SaveIndicationCd
+    	{
+    	    get
+    	    {
+    	        return this._saveIndicationCd;
+    	    }
+    	    set
+    	    {
+    	        this._saveIndicationCd = value;
+    	        this._shouldSerializeSaveIndicationCd = true;
+    	    }
+    	}
+    	private SaveStatus _saveIndicationCd;
     	
     	/// <summary>Gets or sets the CommlPolicy property.</summary>
     	[XmlElementAttribute(Order=17)]

@@ -79,11 +79,35 @@ namespace AcordXML_v0127
     	
     	/// <summary>Gets or sets the BroadLOBCd property.</summary>
     	[XmlElementAttribute(Order=8)]
-    	public BroadLineBusiness BroadLOBCd {get; set;}
+    	public BroadLineBusiness BroadLOBCd
+    	{
+    	    get
+    	    {
+    	        return this._broadLOBCd;
+    	    }
+    	    set
+    	    {
+    	        this._broadLOBCd = value;
+    	        this._shouldSerializeBroadLOBCd = true;
+    	    }
+    	}
+    	private BroadLineBusiness _broadLOBCd;
     	
     	/// <summary>Gets or sets the ACORDStandardVersionCd property.</summary>
     	[XmlElementAttribute(Order=9)]
-    	public ACORDStandardVersion ACORDStandardVersionCd {get; set;}
+    	public ACORDStandardVersion ACORDStandardVersionCd
+    	{
+    	    get
+    	    {
+    	        return this._aCORDStandardVersionCd;
+    	    }
+    	    set
+    	    {
+    	        this._aCORDStandardVersionCd = value;
+    	        this._shouldSerializeACORDStandardVersionCd = true;
+    	    }
+    	}
+    	private ACORDStandardVersion _aCORDStandardVersionCd;
     	
     	/// <summary>Gets or sets the CommlPolicy property.</summary>
     	[XmlElementAttribute(Order=12)]
@@ -95,7 +119,19 @@ namespace AcordXML_v0127
     	
     	/// <summary>Gets or sets the BusinessPurposeTypeCd property.</summary>
     	[XmlElementAttribute(Order=18)]
-    	public CycleBusinessPurpose BusinessPurposeTypeCd {get; set;}
+    	public CycleBusinessPurpose BusinessPurposeTypeCd
+    	{
+    	    get
+    	    {
+    	        return this._businessPurposeTypeCd;
+    	    }
+    	    set
+    	    {
+    	        this._businessPurposeTypeCd = value;
+    	        this._shouldSerializeBusinessPurposeTypeCd = true;
+    	    }
+    	}
+    	private CycleBusinessPurpose _businessPurposeTypeCd;
     	
     	/// <summary>Gets or sets the CancelNonRenewInfo property.</summary>
     	[XmlElementAttribute(Order=19)]

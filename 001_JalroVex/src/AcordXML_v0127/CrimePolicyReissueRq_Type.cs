@@ -202,7 +202,19 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeBroadLOBCd;
 
         [XmlElement(Order = 8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
 
         /// <summary>
         /// This predicate method will be called by the serializer to determine whether or not to serialize the field
@@ -225,7 +237,19 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeACORDStandardVersionCd;
 
         [XmlElement(Order = 9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <summary>
         /// This predicate method will be called by the serializer to determine whether or not to serialize the field
@@ -248,7 +272,19 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeFormsRequestedCd;
 
         [XmlElement(Order = 12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         /// <summary>
         /// This predicate method will be called by the serializer to determine whether or not to serialize the field
@@ -271,7 +307,19 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeSaveIndicationCd;
 
         [XmlElement(Order = 13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         /// <summary>
         /// This predicate method will be called by the serializer to determine whether or not to serialize the field

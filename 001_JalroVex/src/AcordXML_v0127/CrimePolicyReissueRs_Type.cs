@@ -210,7 +210,19 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeACORDStandardVersionCd;
 
         [XmlElement(Order = 9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <summary>
         /// This predicate method will be called by the serializer to determine whether or not to serialize the field
@@ -233,7 +245,19 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeRiskAppetiteCd;
 
         [XmlElement(Order = 11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
+        private AppetiteType _riskAppetiteCd;
 
         /// <summary>
         /// This predicate method will be called by the serializer to determine whether or not to serialize the field
@@ -256,7 +280,19 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeFormsRequestedCd;
 
         [XmlElement(Order = 12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         /// <summary>
         /// This predicate method will be called by the serializer to determine whether or not to serialize the field
@@ -279,7 +315,19 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeSaveIndicationCd;
 
         [XmlElement(Order = 14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         /// <summary>
         /// This predicate method will be called by the serializer to determine whether or not to serialize the field

@@ -103,9 +103,17 @@ public class CrimePolicyReplaceRenewRs_Type
     [XmlElement(Order = 9)]
     public ACORDStandardVersion ACORDStandardVersionCd
     {
-        get;
-        	set;
-	}
+        get
+        {
+            return this._aCORDStandardVersionCd;
+        }
+        set
+        {
+            this._aCORDStandardVersionCd = value;
+            this._shouldSerializeACORDStandardVersionCd = true;
+        }
+    }
+    private ACORDStandardVersion _aCORDStandardVersionCd;
     [XmlElement( Order = 10)]
     public Boolean AppetiteRequestInd
     {
@@ -115,15 +123,31 @@ public class CrimePolicyReplaceRenewRs_Type
     [XmlElement( Order = 11)]
     public AppetiteType RiskAppetiteCd
     {
-        get;
-        	set;
-	}
+        get
+        {
+            return this._riskAppetiteCd;
+        }
+        set
+        {
+            this._riskAppetiteCd = value;
+            this._shouldSerializeRiskAppetiteCd = true;
+        }
+    }
+    private AppetiteType _riskAppetiteCd;
     [XmlElement( Order = 12)]
     public FormsRequested FormsRequestedCd
     {
-        get;
-        	set;
-	}
+        get
+        {
+            return this._formsRequestedCd;
+        }
+        set
+        {
+            this._formsRequestedCd = value;
+            this._shouldSerializeFormsRequestedCd = true;
+        }
+    }
+    private FormsRequested _formsRequestedCd;
     [XmlElement( Order = 13)]
     public URLType ResponseURL
     {
@@ -133,9 +157,17 @@ public class CrimePolicyReplaceRenewRs_Type
     [XmlElement( Order = 14)]
     public SaveStatus SaveIndicationCd
     {
-        get;
-        	set;
-	}
+        get
+        {
+            return this._saveIndicationCd;
+        }
+        set
+        {
+            this._saveIndicationCd = value;
+            this._shouldSerializeSaveIndicationCd = true;
+        }
+    }
+    private SaveStatus _saveIndicationCd;
 
     public virtual bool ShouldSerializeACORDStandardVersionCd()
     {

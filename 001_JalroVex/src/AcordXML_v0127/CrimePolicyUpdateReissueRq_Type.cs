@@ -119,20 +119,38 @@ namespace AcordXML_v0127 {
         ///CodeList deprecated in 1.15 release with replacement in CodeList_Type to allow replacement codelist(s) to be provided through transition period(s).
         ///</summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd {
-            get;
-            set;
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
+        private BroadLineBusiness _broadLOBCd;
         
         /// <summary>
         ///Version of the ACORD RENTADEX being used.
         ///CodeList deprecated in 1.15 release with replacement in CodeList_Type to allow replacement codelist(s) to be provided through transition period(s).
         ///</summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         ///Carrier needs to manually process this request before it can be quoted. The policy has been entered into the carrier's comparative raters and the cost are unacceptable.
@@ -157,20 +175,38 @@ namespace AcordXML_v0127 {
         ///CodeList deprecated in 1.15 release with replacement in CodeList_Type to allow replacement codelist(s) to be provided through transition period(s).
         ///</summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd {
-            get;
-            set;
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
         
         /// <summary>
         ///Whether or not this is a request to bind coverage.  If ommitted the inforamtion is exchange only, if provided then this is a request to bind the coverage
         ///CodeList deprecated in 1.15 release with replacement in CodeList_Type to allow replacement codelist(s) to be provided through transition period(s).
         ///</summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public SaveStatus SaveIndicationCd {
-            get;
-            set;
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
         
         /// <summary>
         ///Any code list information that is being transmitted down

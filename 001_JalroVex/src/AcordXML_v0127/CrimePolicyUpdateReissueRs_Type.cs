@@ -101,10 +101,19 @@ namespace AcordXML_v0127 {
         ///CodeList deprecated in 1.15 release with replacement in CodeList_Type to allow replacement codelist(s) to be provided through transition period(s).
         ///</summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         ///Whether an appetite request to underwrite has been made by producer to the insurer.
@@ -120,20 +129,38 @@ namespace AcordXML_v0127 {
         ///CodeList deprecated in 1.15 release with replacement in CodeList_Type to allow replacement codelist(s) to be provided through transition period(s).
         ///</summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public AppetiteType RiskAppetiteCd {
-            get;
-            set;
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
         }
+        private AppetiteType _riskAppetiteCd;
         
         /// <summary>
         ///Forms requested by insurer.
         ///CodeList deprecated in 1.15 release with replacement in CodeList_Type to allow replacement codelist(s) to be provided through transition period(s).
         ///</summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd {
-            get;
-            set;
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
         
         /// <summary>
         ///URL where the insured can review the quote. STS 1147, quote URL needs to be stored in QuoteDate
@@ -149,10 +176,19 @@ namespace AcordXML_v0127 {
         ///CodeList deprecated in 1.15 release with replacement in CodeList_Type to allow replacement codelist(s) to be provided through transition period(s).
         ///</summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public SaveStatus SaveIndicationCd {
-            get;
-            set;
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
         
         /// <summary>
         ///Any code list information that is being transmitted down

@@ -248,6 +248,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
             }
         }
         
@@ -259,6 +260,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -292,6 +294,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -303,6 +306,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         
@@ -732,6 +736,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -754,6 +759,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
             }
         }
         
@@ -765,6 +771,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -787,6 +794,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         

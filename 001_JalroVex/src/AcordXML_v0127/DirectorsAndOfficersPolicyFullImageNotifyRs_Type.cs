@@ -93,9 +93,33 @@ namespace AcordXML_v0127
     }
 
     [XmlElement(Order = 8)]
-    public BroadLineBusiness BroadLOBCd { get; set; }
+    public BroadLineBusiness BroadLOBCd
+    {
+        get
+        {
+            return this._broadLOBCd;
+        }
+        set
+        {
+            this._broadLOBCd = value;
+            this._shouldSerializeBroadLOBCd = true;
+        }
+    }
+    private BroadLineBusiness _broadLOBCd;
     [XmlElement(Order = 9)]
-    public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+    public ACORDStandardVersion ACORDStandardVersionCd
+    {
+        get
+        {
+            return this._aCORDStandardVersionCd;
+        }
+        set
+        {
+            this._aCORDStandardVersionCd = value;
+            this._shouldSerializeACORDStandardVersionCd = true;
+        }
+    }
+    private ACORDStandardVersion _aCORDStandardVersionCd;
 
     public virtual System.Boolean ShouldSerializeBroadLOBCd()
     {
@@ -212,7 +236,19 @@ namespace AcordXML_v0127
     }
 
     [XmlElement(Order = 18)]
-    public CycleBusinessPurpose BusinessPurposeTypeCd { get; set; }
+    public CycleBusinessPurpose BusinessPurposeTypeCd
+    {
+        get
+        {
+            return this._businessPurposeTypeCd;
+        }
+        set
+        {
+            this._businessPurposeTypeCd = value;
+            this._shouldSerializeBusinessPurposeTypeCd = true;
+        }
+    }
+    private CycleBusinessPurpose _businessPurposeTypeCd;
 
     public virtual System.Boolean ShouldSerializeBusinessPurposeTypeCd()
     {

@@ -281,12 +281,36 @@ namespace AcordXML_v0127
 		/// This coded element specifies what group a certain type of business belongs to.  Examples: Consumer Lines, Commercial Lines, Banking etc.  An agency might specify that they do business in two lines of business such as Commercial and Consumer.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=8)]
-		public BroadLineBusiness BroadLOBCd { get; set; }
+		public BroadLineBusiness BroadLOBCd
+		{
+			get
+			{
+				return this._broadLOBCd;
+			}
+			set
+			{
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
+		}
+		private BroadLineBusiness _broadLOBCd;
 		/// <summary>
 		/// ACORD allows the adoption of many standards sets.  These include the ACORD v1.x standard, the BMS 2.x standard, BMS v2 and the ACORD v2.x standards.  ACORD v1.x is the standard that goes all the way back to the late 1980s.  BMS v2 and ACORD v2 are the latest standards sets.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 		/// <summary>
 		/// This tag is used to identify when the sender (normally a Carrier) wants the receiver (typically a broker) to show messages which indicate that the policy has been referred to a manager for review, or that the policy has been referred to underwriting before issuing a final bind.  This element  should be set to "true" if there are messages from the sender that the receiver should display.
 		/// </summary>
@@ -301,12 +325,36 @@ namespace AcordXML_v0127
 		/// Allows the requestor to indicate which forms to be included in the resulting data
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=12)]
-		public FormsRequested FormsRequestedCd { get; set; }
+		public FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
+		}
+		private FormsRequested _formsRequestedCd;
 		/// <summary>
 		/// This tag is used by the requestor to indicate what action should be taken. For example, if this  tag  has a value of 1, the responder should 'Save' the application or quote. Standards have been driven by email rating
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=13)]
-		public SaveStatus SaveIndicationCd { get; set; }
+		public SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
+		}
+		private SaveStatus _saveIndicationCd;
 		/// <summary>
 		/// This aggregate element contains information about the policy being reinstated.  When a policy is to be reinstated other policies of the same name may not exist on the agency management system of the receiving agency.  For that reason, the name of the insured that is found on the policy that needs to be reinstated is carried in this aggregate structure.  Effective dates of the policy to be reinstated is also carried, as well as the policy number and the number of days that the policy was cancelled.
 		/// </summary>

@@ -279,7 +279,19 @@ namespace AcordXML_v0127
 		/// ACORD allows the adoption of many standards sets.  These include the ACORD v1.x standard, the BMS 2.x standard, BMS v2 and the ACORD v2.x standards.  ACORD v1.x is the standard that goes all the way back to the late 1980s.  BMS v2 and ACORD v2 are the latest standards sets.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		/// <summary>
 		/// To be set to '1' when the appetite indication has been provided without initiating an insurance transaction
@@ -290,12 +302,36 @@ namespace AcordXML_v0127
 		/// The code representing the underwriting status of an application or quote. The responder can use the response to note whether the application or quote should go in the In review, Declined, Referred Declined and Ready status. More than one appetite type can be indicated. Quote and application status are part of the normal ACORD application and quote responses - these elements are provided to support submission of the status in the appetite request
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=11)]
-		public AppetiteType RiskAppetiteCd { get; set; }
+		public AppetiteType RiskAppetiteCd
+		{
+			get
+			{
+				return this._riskAppetiteCd;
+			}
+			set
+			{
+				this._riskAppetiteCd = value;
+				this._shouldSerializeRiskAppetiteCd = true;
+			}
+		}
+		private AppetiteType _riskAppetiteCd;
 		/// <summary>
 		/// Allows the requestor to indicate which forms to be included in the resulting data
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=12)]
-		public FormsRequested FormsRequestedCd { get; set; }
+		public FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
+		}
+		private FormsRequested _formsRequestedCd;
 		/// <summary>
 		/// URL returned by the responder. The Underwriting URL can be displayed in a browser to view additional information
 		/// </summary>
@@ -305,7 +341,19 @@ namespace AcordXML_v0127
 		/// The SaveIndicationCd indicates what action should be taken with the transaction. For example, 1 = Save the application or quote, 2 = Reserve for submission within 30 days.  Standards have been driven by email rating
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=14)]
-		public SaveStatus SaveIndicationCd { get; set; }
+		public SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
+		}
+		private SaveStatus _saveIndicationCd;
 		/// <summary>
 		/// This aggregate element contains information about the policy being reinstated.  When a policy is to be reinstated other policies of the same name may not exist on the agency management system of the receiving agency.  For that reason, the name of the insured that is found on the policy that needs to be reinstated is carried in this aggregate structure.  Effective dates of the policy to be reinstated is also carried, as well as the policy number and the number of days that the policy was cancelled.
 		/// </summary>

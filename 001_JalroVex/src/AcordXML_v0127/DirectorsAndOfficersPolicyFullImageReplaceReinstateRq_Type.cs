@@ -88,7 +88,19 @@ namespace AcordXML_v0127
         /// </summary>
         [XmlElement(Order = 8)]
         /// <remarks />
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
 
         /// <remarks />
         public virtual System.Boolean ShouldSerializeBroadLOBCd()
@@ -103,7 +115,19 @@ namespace AcordXML_v0127
         /// </summary>
         [XmlElement(Order = 9)]
         /// <remarks />
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <remarks />
         public virtual System.Boolean ShouldSerializeACORDStandardVersionCd()
@@ -132,7 +156,19 @@ namespace AcordXML_v0127
         /// </summary>
         [XmlElement(Order = 12)]
         /// <remarks />
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         /// <remarks />
         public virtual System.Boolean ShouldSerializeFormsRequestedCd()
@@ -148,7 +184,19 @@ namespace AcordXML_v0127
         /// </summary>
         [XmlElement(Order = 13)]
         /// <remarks />
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         /// <remarks />
         public virtual System.Boolean ShouldSerializeSaveIndicationCd()

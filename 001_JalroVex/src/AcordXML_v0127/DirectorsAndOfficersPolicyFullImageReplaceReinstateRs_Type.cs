@@ -90,7 +90,19 @@ namespace AcordXML_v0127
         /// </summary>
         [XmlElement(Order = 9)]
         /// <remarks />
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <remarks />
         public virtual System.Boolean ShouldSerializeACORDStandardVersionCd()
@@ -113,7 +125,19 @@ namespace AcordXML_v0127
         /// </summary>
         [XmlElement(Order = 11)]
         /// <remarks />
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
+        private AppetiteType _riskAppetiteCd;
 
         /// <remarks />
         public virtual System.Boolean ShouldSerializeRiskAppetiteCd()
@@ -128,7 +152,19 @@ namespace AcordXML_v0127
         /// </summary>
         [XmlElement(Order = 12)]
         /// <remarks />
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         /// <remarks />
         public virtual System.Boolean ShouldSerializeFormsRequestedCd()
@@ -151,7 +187,19 @@ namespace AcordXML_v0127
         /// </summary>
         [XmlElement(Order = 14)]
         /// <remarks />
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         /// <remarks />
         public virtual System.Boolean ShouldSerializeSaveIndicationCd()

@@ -107,7 +107,19 @@ public class DirectorsAndOfficersPolicyUpdateModRq_Type {
 
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-    public BroadLineBusiness BroadLOBCd {get; set; }
+    public BroadLineBusiness BroadLOBCd
+    {
+        get
+        {
+            return this._broadLOBCd;
+        }
+        set
+        {
+            this._broadLOBCd = value;
+            this._shouldSerializeBroadLOBCd = true;
+        }
+    }
+    private BroadLineBusiness _broadLOBCd;
 
     /// <summary>
     /// Determines whether BroadLOBCd should be serialized.
@@ -125,7 +137,19 @@ public class DirectorsAndOfficersPolicyUpdateModRq_Type {
     }
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-    public ACORDStandardVersion ACORDStandardVersionCd {get; set; }
+    public ACORDStandardVersion ACORDStandardVersionCd
+    {
+        get
+        {
+            return this._aCORDStandardVersionCd;
+        }
+        set
+        {
+            this._aCORDStandardVersionCd = value;
+            this._shouldSerializeACORDStandardVersionCd = true;
+        }
+    }
+    private ACORDStandardVersion _aCORDStandardVersionCd;
 
     /// <summary>
     /// Determines whether ACORDStandardVersionCd should be serialized.
@@ -151,7 +175,19 @@ public class DirectorsAndOfficersPolicyUpdateModRq_Type {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-    public FormsRequested FormsRequestedCd {get; set; }
+    public FormsRequested FormsRequestedCd
+    {
+        get
+        {
+            return this._formsRequestedCd;
+        }
+        set
+        {
+            this._formsRequestedCd = value;
+            this._shouldSerializeFormsRequestedCd = true;
+        }
+    }
+    private FormsRequested _formsRequestedCd;
 
     /// <summary>
     /// Determines whether FormsRequestedCd should be serialized.
@@ -169,7 +205,19 @@ public class DirectorsAndOfficersPolicyUpdateModRq_Type {
     }
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-    public SaveStatus SaveIndicationCd {get; set; }
+    public SaveStatus SaveIndicationCd
+    {
+        get
+        {
+            return this._saveIndicationCd;
+        }
+        set
+        {
+            this._saveIndicationCd = value;
+            this._shouldSerializeSaveIndicationCd = true;
+        }
+    }
+    private SaveStatus _saveIndicationCd;
 
     /// <summary>
     /// Determines whether SaveIndicationCd should be serialized.

@@ -95,7 +95,19 @@ public class DirectorsAndOfficersPolicyUpdateModRs_Type {
 
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-    public ACORDStandardVersion ACORDStandardVersionCd {get; set; }
+    public ACORDStandardVersion ACORDStandardVersionCd
+    {
+        get
+        {
+            return this._aCORDStandardVersionCd;
+        }
+        set
+        {
+            this._aCORDStandardVersionCd = value;
+            this._shouldSerializeACORDStandardVersionCd = true;
+        }
+    }
+    private ACORDStandardVersion _aCORDStandardVersionCd;
 
     /// <summary>
     /// Determines whether ACORDStandardVersionCd should be serialized.
@@ -117,7 +129,19 @@ public class DirectorsAndOfficersPolicyUpdateModRs_Type {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-    public AppetiteType RiskAppetiteCd {get; set; }
+    public AppetiteType RiskAppetiteCd
+    {
+        get
+        {
+            return this._riskAppetiteCd;
+        }
+        set
+        {
+            this._riskAppetiteCd = value;
+            this._shouldSerializeRiskAppetiteCd = true;
+        }
+    }
+    private AppetiteType _riskAppetiteCd;
 
     /// <summary>
     /// Determines whether RiskAppetiteCd should be serialized.
@@ -135,7 +159,19 @@ public class DirectorsAndOfficersPolicyUpdateModRs_Type {
     }
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-    public FormsRequested FormsRequestedCd {get; set; }
+    public FormsRequested FormsRequestedCd
+    {
+        get
+        {
+            return this._formsRequestedCd;
+        }
+        set
+        {
+            this._formsRequestedCd = value;
+            this._shouldSerializeFormsRequestedCd = true;
+        }
+    }
+    private FormsRequested _formsRequestedCd;
 
     /// <summary>
     /// Determines whether FormsRequestedCd should be serialized.
@@ -157,7 +193,19 @@ public class DirectorsAndOfficersPolicyUpdateModRs_Type {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-    public SaveStatus SaveIndicationCd {get; set; }
+    public SaveStatus SaveIndicationCd
+    {
+        get
+        {
+            return this._saveIndicationCd;
+        }
+        set
+        {
+            this._saveIndicationCd = value;
+            this._shouldSerializeSaveIndicationCd = true;
+        }
+    }
+    private SaveStatus _saveIndicationCd;
 
     /// <summary>
     /// Determines whether SaveIndicationCd should be serialized.

@@ -185,7 +185,19 @@ namespace AcordXML_v0127  {
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]
-        public CycleBusinessPurpose BusinessPurposeTypeCd { get; set; }
+        public CycleBusinessPurpose BusinessPurposeTypeCd
+        {
+            get
+            {
+                return this._businessPurposeTypeCd;
+            }
+            set
+            {
+                this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
+            }
+        }
+        private CycleBusinessPurpose _businessPurposeTypeCd;
 
         [System.Xml.Serialization.XmlElementAttribute(Order=18)]
         public CancelNonRenewInfo_Type CancelNonRenewInfo { get; set; }

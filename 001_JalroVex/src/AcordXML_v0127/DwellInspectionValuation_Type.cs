@@ -70,10 +70,19 @@ namespace AcordXML_v0127
         private static System.Xml.Serialization.XmlSerializer _serializerXml;
 
         [XmlElement(Order=0)]
-        public HeatingAndCooling AirConditioningCd {
-            get;
-            set;
+        public HeatingAndCooling AirConditioningCd
+        {
+            get
+            {
+                return this._airConditioningCd;
+            }
+            set
+            {
+                this._airConditioningCd = value;
+                this._shouldSerializeAirConditioningCd = true;
+            }
         }
+        private HeatingAndCooling _airConditioningCd;
         [XmlElement("BuiltInsInfo", Order=1)]
         public System.Collections.Generic.List<BuiltInsInfo_Type> BuiltInsInfo {
             get {
@@ -88,16 +97,34 @@ namespace AcordXML_v0127
         }
 
         [XmlElement(Order=2)]
-        public DwellingStyle DwellStyleCd {
-            get;
-            set;
+        public DwellingStyle DwellStyleCd
+        {
+            get
+            {
+                return this._dwellStyleCd;
+            }
+            set
+            {
+                this._dwellStyleCd = value;
+                this._shouldSerializeDwellStyleCd = true;
+            }
         }
+        private DwellingStyle _dwellStyleCd;
         
         [XmlElement(Order=3)]
-        public ConstructionStyle ConstructionStyleCd {
-            get;
-            set;
+        public ConstructionStyle ConstructionStyleCd
+        {
+            get
+            {
+                return this._constructionStyleCd;
+            }
+            set
+            {
+                this._constructionStyleCd = value;
+                this._shouldSerializeConstructionStyleCd = true;
+            }
         }
+        private ConstructionStyle _constructionStyleCd;
         
         [XmlElement(Order=4)]
         public CURRENCY EstimatedReplCostAmt {
@@ -106,16 +133,34 @@ namespace AcordXML_v0127
         }
         
         [XmlElement(Order=5)]
-        public ReplacementCostEvaluationMethod EvaluationMethodCd {
-            get;
-            set;
+        public ReplacementCostEvaluationMethod EvaluationMethodCd
+        {
+            get
+            {
+                return this._evaluationMethodCd;
+            }
+            set
+            {
+                this._evaluationMethodCd = value;
+                this._shouldSerializeEvaluationMethodCd = true;
+            }
         }
+        private ReplacementCostEvaluationMethod _evaluationMethodCd;
         
         [XmlElement(Order=6)]
-        public GeneralShape GeneralShapeCd {
-            get;
-            set;
+        public GeneralShape GeneralShapeCd
+        {
+            get
+            {
+                return this._generalShapeCd;
+            }
+            set
+            {
+                this._generalShapeCd = value;
+                this._shouldSerializeGeneralShapeCd = true;
+            }
         }
+        private GeneralShape _generalShapeCd;
         
         [XmlElement(Order=7)]
         public MEASUREMENT GroundFloorArea {
@@ -124,16 +169,34 @@ namespace AcordXML_v0127
         }
         
         [XmlElement(Order=8)]
-        public HeatSource HeatSourcePrimaryCd {
-            get;
-            set;
+        public HeatSource HeatSourcePrimaryCd
+        {
+            get
+            {
+                return this._heatSourcePrimaryCd;
+            }
+            set
+            {
+                this._heatSourcePrimaryCd = value;
+                this._shouldSerializeHeatSourcePrimaryCd = true;
+            }
         }
+        private HeatSource _heatSourcePrimaryCd;
         
         [XmlElement(Order=9)]
-        public HeatSource HeatSourceSupplementalCd {
-            get;
-            set;
+        public HeatSource HeatSourceSupplementalCd
+        {
+            get
+            {
+                return this._heatSourceSupplementalCd;
+            }
+            set
+            {
+                this._heatSourceSupplementalCd = value;
+                this._shouldSerializeHeatSourceSupplementalCd = true;
+            }
         }
+        private HeatSource _heatSourceSupplementalCd;
         
         [XmlElement(Order=10)]
         public Long NumCorners {
@@ -148,16 +211,34 @@ namespace AcordXML_v0127
         }
         
         [XmlElement(Order=12)]
-        public Occupancy OccupancyCd {
-            get;
-            set;
+        public Occupancy OccupancyCd
+        {
+            get
+            {
+                return this._occupancyCd;
+            }
+            set
+            {
+                this._occupancyCd = value;
+                this._shouldSerializeOccupancyCd = true;
+            }
         }
+        private Occupancy _occupancyCd;
         
         [XmlElement(Order=13)]
-        public NumberOfStories NumStoriesInDwellingCd {
-            get;
-            set;
+        public NumberOfStories NumStoriesInDwellingCd
+        {
+            get
+            {
+                return this._numStoriesInDwellingCd;
+            }
+            set
+            {
+                this._numStoriesInDwellingCd = value;
+                this._shouldSerializeNumStoriesInDwellingCd = true;
+            }
         }
+        private NumberOfStories _numStoriesInDwellingCd;
 
         [XmlElement(Order=14)]
         public MEASUREMENT TotalArea {
@@ -166,10 +247,19 @@ namespace AcordXML_v0127
         }
         
         [XmlElement(Order=15)]
-        public ReplacementCostEvaluationSystem ValuationProviderCd {
-            get;
-            set;
+        public ReplacementCostEvaluationSystem ValuationProviderCd
+        {
+            get
+            {
+                return this._valuationProviderCd;
+            }
+            set
+            {
+                this._valuationProviderCd = value;
+                this._shouldSerializeValuationProviderCd = true;
+            }
         }
+        private ReplacementCostEvaluationSystem _valuationProviderCd;
         
         [XmlElement("BathroomInfo", Order=16)]
         public System.Collections.Generic.List<BathroomInfo_Type> BathroomInfo {
@@ -308,10 +398,19 @@ namespace AcordXML_v0127
         }
         
         [XmlElement(Order=27)]
-        public InspectionReportSource InspectionReportSourceCd {
-            get;
-            set;
+        public InspectionReportSource InspectionReportSourceCd
+        {
+            get
+            {
+                return this._inspectionReportSourceCd;
+            }
+            set
+            {
+                this._inspectionReportSourceCd = value;
+                this._shouldSerializeInspectionReportSourceCd = true;
+            }
         }
+        private InspectionReportSource _inspectionReportSourceCd;
         
         [XmlElement(Order=28)]
         public CURRENCY MarketValueAmt {

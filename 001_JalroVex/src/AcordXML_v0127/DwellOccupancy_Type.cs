@@ -49,22 +49,49 @@ namespace AcordXML_v0127
         }
         
         [XmlElement(Order=3)]
-        public ResidenceType ResidenceTypeCd {
-            get;
-            set;
+        public ResidenceType ResidenceTypeCd
+        {
+            get
+            {
+                return this._residenceTypeCd;
+            }
+            set
+            {
+                this._residenceTypeCd = value;
+                this._shouldSerializeResidenceTypeCd = true;
+            }
         }
+        private ResidenceType _residenceTypeCd;
         
         [XmlElement(Order=4)]
-        public DwellingUse DwellUseCd {
-            get;
-            set;
+        public DwellingUse DwellUseCd
+        {
+            get
+            {
+                return this._dwellUseCd;
+            }
+            set
+            {
+                this._dwellUseCd = value;
+                this._shouldSerializeDwellUseCd = true;
+            }
         }
+        private DwellingUse _dwellUseCd;
         
         [XmlElement(Order=5)]
-        public OccupancyType OccupancyTypeCd {
-            get;
-            set;
+        public OccupancyType OccupancyTypeCd
+        {
+            get
+            {
+                return this._occupancyTypeCd;
+            }
+            set
+            {
+                this._occupancyTypeCd = value;
+                this._shouldSerializeOccupancyTypeCd = true;
+            }
         }
+        private OccupancyType _occupancyTypeCd;
         
         [XmlElement(Order=6)]
         public MEASUREMENT LengthTimeOccupancyType {

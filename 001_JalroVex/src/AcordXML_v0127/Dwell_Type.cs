@@ -70,10 +70,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public PolicyType PolicyTypeCd {
-            get;
-            set;
+        public PolicyType PolicyTypeCd
+        {
+            get
+            {
+                return this._policyTypeCd;
+            }
+            set
+            {
+                this._policyTypeCd = value;
+                this._shouldSerializePolicyTypeCd = true;
+            }
         }
+        private PolicyType _policyTypeCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
@@ -91,24 +100,51 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
-        public LocationType OilStorageTankLocationCd {
-            get;
-            set;
+        public LocationType OilStorageTankLocationCd
+        {
+            get
+            {
+                return this._oilStorageTankLocationCd;
+            }
+            set
+            {
+                this._oilStorageTankLocationCd = value;
+                this._shouldSerializeOilStorageTankLocationCd = true;
+            }
         }
+        private LocationType _oilStorageTankLocationCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
-        public FuelLineLocation FuelLineLocCd {
-            get;
-            set;
+        public FuelLineLocation FuelLineLocCd
+        {
+            get
+            {
+                return this._fuelLineLocCd;
+            }
+            set
+            {
+                this._fuelLineLocCd = value;
+                this._shouldSerializeFuelLineLocCd = true;
+            }
         }
+        private FuelLineLocation _fuelLineLocCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
-        public WiringType WiringTypeCd {
-            get;
-            set;
+        public WiringType WiringTypeCd
+        {
+            get
+            {
+                return this._wiringTypeCd;
+            }
+            set
+            {
+                this._wiringTypeCd = value;
+                this._shouldSerializeWiringTypeCd = true;
+            }
         }
+        private WiringType _wiringTypeCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
@@ -119,10 +155,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public HousekeepingCondition HousekeepingConditionCd {
-            get;
-            set;
+        public HousekeepingCondition HousekeepingConditionCd
+        {
+            get
+            {
+                return this._housekeepingConditionCd;
+            }
+            set
+            {
+                this._housekeepingConditionCd = value;
+                this._shouldSerializeHousekeepingConditionCd = true;
+            }
         }
+        private HousekeepingCondition _housekeepingConditionCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
@@ -182,10 +227,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]
-        public LocationType AreaTypeSurroundingsCd {
-            get;
-            set;
+        public LocationType AreaTypeSurroundingsCd
+        {
+            get
+            {
+                return this._areaTypeSurroundingsCd;
+            }
+            set
+            {
+                this._areaTypeSurroundingsCd = value;
+                this._shouldSerializeAreaTypeSurroundingsCd = true;
+            }
         }
+        private LocationType _areaTypeSurroundingsCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=18)]
@@ -350,10 +404,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=34)]
-        public HousekeepingCondition PlumbingConditionCd {
-            get;
-            set;
+        public HousekeepingCondition PlumbingConditionCd
+        {
+            get
+            {
+                return this._plumbingConditionCd;
+            }
+            set
+            {
+                this._plumbingConditionCd = value;
+                this._shouldSerializePlumbingConditionCd = true;
+            }
         }
+        private HousekeepingCondition _plumbingConditionCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=35)]
@@ -378,10 +441,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=38)]
-        public HousekeepingCondition RoofConditionCd {
-            get;
-            set;
+        public HousekeepingCondition RoofConditionCd
+        {
+            get
+            {
+                return this._roofConditionCd;
+            }
+            set
+            {
+                this._roofConditionCd = value;
+                this._shouldSerializeRoofConditionCd = true;
+            }
         }
+        private HousekeepingCondition _roofConditionCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=39)]
@@ -392,10 +464,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=40)]
-        public Payor PayorCd {
-            get;
-            set;
+        public Payor PayorCd
+        {
+            get
+            {
+                return this._payorCd;
+            }
+            set
+            {
+                this._payorCd = value;
+                this._shouldSerializePayorCd = true;
+            }
         }
+        private Payor _payorCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=41)]
@@ -427,10 +508,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=44)]
-        public PlumbingType PlumbingTypeCd {
-            get;
-            set;
+        public PlumbingType PlumbingTypeCd
+        {
+            get
+            {
+                return this._plumbingTypeCd;
+            }
+            set
+            {
+                this._plumbingTypeCd = value;
+                this._shouldSerializePlumbingTypeCd = true;
+            }
         }
+        private PlumbingType _plumbingTypeCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=45)]

@@ -156,6 +156,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._BroadLOBCdField = value;
+                this._shouldSerializeBroadLOBCdField = true;
             }
         }
         
@@ -167,6 +168,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._ACORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCdField = true;
             }
         }
 
@@ -300,6 +302,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._BusinessPurposeTypeCdField = value;
+                this._shouldSerializeBusinessPurposeTypeCdField = true;
             }
         }
         

@@ -167,6 +167,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._BroadLOBCdField = value;
+                this._shouldSerializeBroadLOBCdField = true;
             }
         }
         
@@ -178,6 +179,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._ACORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCdField = true;
             }
         }
         
@@ -211,6 +213,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._FormsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCdField = true;
             }
         }
         

@@ -363,6 +363,7 @@ namespace AcordXML_v0127
             {
 
                 _ACORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
 
             }
 
@@ -408,6 +409,7 @@ namespace AcordXML_v0127
             {
 
                 _RiskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
 
             }
 
@@ -432,6 +434,7 @@ namespace AcordXML_v0127
             {
 
                 _FormsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
 
             }
 
@@ -480,6 +483,7 @@ namespace AcordXML_v0127
             {
 
                 _SaveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
 
             }
 

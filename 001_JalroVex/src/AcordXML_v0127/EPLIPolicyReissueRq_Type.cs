@@ -335,6 +335,7 @@ namespace AcordXML_v0127
             {
 
                 _BroadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
 
             }
 
@@ -359,6 +360,7 @@ namespace AcordXML_v0127
             {
 
                 _ACORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
 
             }
 
@@ -428,6 +430,7 @@ namespace AcordXML_v0127
             {
 
                 _FormsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
 
             }
 
@@ -452,6 +455,7 @@ namespace AcordXML_v0127
             {
 
                 _SaveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
 
             }
 

@@ -62,7 +62,19 @@ namespace AcordXML_v0127
         private bool _shouldSerializeBroadLOBCd;
 
         [XmlElement(Order = 8)]
-        public BroadLineBusiness BroadLOBCd { set; get; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
 
         public virtual bool ShouldSerializeBroadLOBCd()
         {
@@ -76,7 +88,19 @@ namespace AcordXML_v0127
         private bool _shouldSerializeACORDStandardVersionCd;
 
         [XmlElement(Order = 9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { set; get; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         public virtual bool ShouldSerializeACORDStandardVersionCd()
         {
@@ -102,7 +126,19 @@ namespace AcordXML_v0127
         private bool _shouldSerializeFormsRequestedCd;
 
         [XmlElement(Order = 12)]
-        public FormsRequested FormsRequestedCd { set; get; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         public virtual bool ShouldSerializeFormsRequestedCd()
         {
@@ -116,7 +152,19 @@ namespace AcordXML_v0127
         private bool _shouldSerializeSaveIndicationCd;
 
         [XmlElement(Order = 13)]
-        public SaveStatus SaveIndicationCd { set; get; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         public virtual bool ShouldSerializeSaveIndicationCd()
         {

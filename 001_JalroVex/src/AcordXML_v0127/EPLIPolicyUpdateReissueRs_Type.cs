@@ -68,7 +68,19 @@ namespace AcordXML_v0127
         private bool _shouldSerializeACORDStandardVersionCd;
 
         [XmlElement(Order = 9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { set; get; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         public virtual bool ShouldSerializeACORDStandardVersionCd()
         {
@@ -88,7 +100,19 @@ namespace AcordXML_v0127
         private bool _shouldSerializeRiskAppetiteCd;
 
         [XmlElement(Order = 11)]
-        public AppetiteType RiskAppetiteCd { set; get; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
+        private AppetiteType _riskAppetiteCd;
 
         public virtual bool ShouldSerializeRiskAppetiteCd()
         {
@@ -102,7 +126,19 @@ namespace AcordXML_v0127
         private bool _shouldSerializeFormsRequestedCd;
 
         [XmlElement(Order = 12)]
-        public FormsRequested FormsRequestedCd { set; get; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         public virtual bool ShouldSerializeFormsRequestedCd()
         {
@@ -122,7 +158,19 @@ namespace AcordXML_v0127
         private bool _shouldSerializeSaveIndicationCd;
 
         [XmlElement(Order = 14)]
-        public SaveStatus SaveIndicationCd { set; get; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         public virtual bool ShouldSerializeSaveIndicationCd()
         {

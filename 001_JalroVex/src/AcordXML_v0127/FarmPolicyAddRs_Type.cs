@@ -129,10 +129,19 @@ namespace AcordXML_v0127
         /// Identifies the ACORD standard and version, used to create this message.
         /// </summary>
         [XmlElement(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         /// A request to return appetite of the risk. By definition appetite is already built into FOPQ so just request the appetite to be returned.
@@ -147,19 +156,37 @@ namespace AcordXML_v0127
         /// To state which level of appetite is to be returned. A risk not matching appetite type will still be processed but indicate an appetite override in the response.
         /// </summary>
         [XmlElement(Order=11)]
-        public AppetiteType RiskAppetiteCd {
-            get;
-            set;
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
         }
+        private AppetiteType _riskAppetiteCd;
         
         /// <summary>
         /// To state how forms are to be returned. If a printable response is required those returned forms that extend beyond the basic declarations page will be embedded as url links.
         /// </summary>
         [XmlElement(Order=12)]
-        public FormsRequested FormsRequestedCd {
-            get;
-            set;
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
         
         /// <summary>
         /// An embedded url or document link to the response document.
@@ -174,10 +201,19 @@ namespace AcordXML_v0127
         /// A value that defines what action should be taken with the Application/Quote data sent in this message.
         /// </summary>
         [XmlElement(Order=14)]
-        public SaveStatus SaveIndicationCd {
-            get;
-            set;
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
         
         /// <summary>
         /// Information for the producer of the policy.

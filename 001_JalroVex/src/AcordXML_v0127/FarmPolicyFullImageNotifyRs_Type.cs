@@ -138,19 +138,37 @@ namespace AcordXML_v0127 {
         /// Identifies the Business Line exchanged in this message.
         /// </summary>
         [XmlElement(Order=8)]
-        public BroadLineBusiness BroadLOBCd {
-            get;
-            set;
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
+        private BroadLineBusiness _broadLOBCd;
         
         /// <summary>
         /// Identifies the ACORD standard and version, used to create this message.
         /// </summary>
         [XmlElement(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         /// Information for the producer of the policy.
@@ -294,10 +312,19 @@ namespace AcordXML_v0127 {
         /// Specifies the type of business context in which this transaction is being issued.
         /// </summary>
         [XmlElement(Order=18)]
-        public CycleBusinessPurpose BusinessPurposeTypeCd {
-            get;
-            set;
+        public CycleBusinessPurpose BusinessPurposeTypeCd
+        {
+            get
+            {
+                return this._businessPurposeTypeCd;
+            }
+            set
+            {
+                this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
+            }
         }
+        private CycleBusinessPurpose _businessPurposeTypeCd;
         
         /// <summary>
         /// Information needed when processing a PolicyCancel or PolicyNonRenew transaction.

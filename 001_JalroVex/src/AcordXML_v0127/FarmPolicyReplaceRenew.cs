@@ -124,14 +124,34 @@ namespace AcordXML_v0127
                 this._insuredOrPrincipal = value; }}
         /// <remark/>
         [XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd {
-            get;
-            set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
         /// <remark/>
         [XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         /// <remark/>
         [XmlElementAttribute("Location", Order=19)]
         public List<Location_Type> Location {
@@ -184,9 +204,19 @@ namespace AcordXML_v0127
                 this._remarkText = value; }}
         /// <remark/>
         [XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd {
-            get;
-            set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
         /// <remark/>
         [XmlElementAttribute("FileAttachmentInfo", Order=23)]
         public List<FileAttachmentInfo_Type> FileAttachmentInfo {
@@ -199,9 +229,19 @@ namespace AcordXML_v0127
                 this._fileAttachmentInfo = value; }}
         /// <remark/>
         [XmlElementAttribute(Order=13)]
-        public SaveStatus SaveIndicationCd {
-            get;
-            set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
         public virtual bool ShouldSerializeBroadLOBCd() {
             if (_shouldSerializeBroadLOBCd) {
             return true;
@@ -435,9 +475,19 @@ namespace AcordXML_v0127
             set; }
         /// <remark/>
         [XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         /// <remark/>
         [XmlElementAttribute(Order=10)]
         public bool AppetiteRequestInd {
@@ -445,14 +495,34 @@ namespace AcordXML_v0127
             set; }
         /// <remark/>
         [XmlElementAttribute(Order=11)]
-        public AppetiteType RiskAppetiteCd {
-            get;
-            set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
+        private AppetiteType _riskAppetiteCd;
         /// <remark/>
         [XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd {
-            get;
-            set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
         /// <remark/>
         [XmlElementAttribute(Order=13)]
         public URLType ResponseURL {
@@ -460,9 +530,19 @@ namespace AcordXML_v0127
             set; }
         /// <remark/>
         [XmlElementAttribute(Order=14)]
-        public SaveStatus SaveIndicationCd {
-            get;
-            set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
         public virtual bool ShouldSerializeACORDStandardVersionCd() {
             if (_shouldSerializeACORDStandardVersionCd) {
             return true;

@@ -75,10 +75,34 @@ namespace AcordXML_v0127
         public OpenEnum CurCd { get; set; }
 
         [XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
 
         [XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         private List<Producer_Type> _producer;
         [XmlElementAttribute("Producer", Order=10)]
@@ -185,7 +209,19 @@ namespace AcordXML_v0127
         }
 
         [XmlElementAttribute(Order=19)]
-        public CycleBusinessPurpose BusinessPurposeTypeCd { get; set; }
+        public CycleBusinessPurpose BusinessPurposeTypeCd
+        {
+            get
+            {
+                return this._businessPurposeTypeCd;
+            }
+            set
+            {
+                this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
+            }
+        }
+        private CycleBusinessPurpose _businessPurposeTypeCd;
 
         [XmlElementAttribute(Order=20)]
         public CancelNonRenewInfo_Type CancelNonRenewInfo { get; set; }

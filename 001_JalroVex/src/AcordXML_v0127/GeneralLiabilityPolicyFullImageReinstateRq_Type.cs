@@ -153,9 +153,17 @@ namespace AcordXML_v0127
 		[XmlElementAttribute("BroadLOBCd", Order=8)]
 		public BroadLineBusiness BroadLOBCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._broadLOBCd;
+			}
+			set
+			{
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
 		}
+		private BroadLineBusiness _broadLOBCd;
 		
 		/// <summary>
 		/// XSD content model information
@@ -163,9 +171,17 @@ namespace AcordXML_v0127
 		[XmlElementAttribute("ACORDStandardVersionCd", Order=9)]
 		public ACORDStandardVersion ACORDStandardVersionCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
 		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 		
 		/// <summary>
 		/// XSD content model information
@@ -193,9 +209,17 @@ namespace AcordXML_v0127
 		[XmlElementAttribute("FormsRequestedCd", Order=12)]
 		public FormsRequested FormsRequestedCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
 		}
+		private FormsRequested _formsRequestedCd;
 		
 		/// <summary>
 		/// XSD content model information
@@ -203,9 +227,17 @@ namespace AcordXML_v0127
 		[XmlElementAttribute("SaveIndicationCd", Order=13)]
 		public SaveStatus SaveIndicationCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
 		}
+		private SaveStatus _saveIndicationCd;
 		
 		/// <summary>
 		/// XSD content model information

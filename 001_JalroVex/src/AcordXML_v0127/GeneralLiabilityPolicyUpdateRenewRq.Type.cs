@@ -87,7 +87,19 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeBroadLOBCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
         
         /// <summary>
         /// Controls whether Property <see cref="BroadLOBCd"/> should be serialized
@@ -104,7 +116,19 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeACORDStandardVersionCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         /// Controls whether Property <see cref="ACORDStandardVersionCd"/> should be serialized
@@ -127,7 +151,19 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeFormsRequestedCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
         
         /// <summary>
         /// Controls whether Property <see cref="FormsRequestedCd"/> should be serialized
@@ -144,7 +180,19 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeSaveIndicationCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
         
         /// <summary>
         /// Controls whether Property <see cref="SaveIndicationCd"/> should be serialized

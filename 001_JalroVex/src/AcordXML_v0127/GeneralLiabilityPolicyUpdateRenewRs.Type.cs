@@ -72,7 +72,19 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeACORDStandardVersionCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         /// Controls whether Property <see cref="ACORDStandardVersionCd"/> should be serialized
@@ -92,7 +104,19 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeRiskAppetiteCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
+        private AppetiteType _riskAppetiteCd;
         
         /// <summary>
         /// Controls whether Property <see cref="RiskAppetiteCd"/> should be serialized
@@ -109,7 +133,19 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeFormsRequestedCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
         
         /// <summary>
         /// Controls whether Property <see cref="FormsRequestedCd"/> should be serialized
@@ -129,7 +165,19 @@ namespace AcordXML_v0127 {
         private bool _shouldSerializeSaveIndicationCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
         
         /// <summary>
         /// Controls whether Property <see cref="SaveIndicationCd"/> should be serialized

@@ -108,7 +108,19 @@ namespace AcordXML_v0127
         /// Identifies the line of business associated with the HangarLiabilityPolicyAddRq transaction. Example values: “BBP” for Business Owners/Business Player’s basic property, “BOP” for Business Owners, “BPA” for business player’s accident, “GLL” for General Liability, “APP” for Athletic/Sports Participants. 
         /// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
         #endregion
         
         #region Element 9
@@ -117,7 +129,19 @@ namespace AcordXML_v0127
         /// The version number of the ACORD standard that is expected by the processing host for the transaction. This large string replaces several other version identifiers: schema version, class of business, transaction, signon, and TXLife version number. The following format is consistent for this release of the ACORD Property & Casualty standards: a seven position, right-justified version number. The First four represent the release (i.e. 0107), positions five and six represent patch/point releases, and the last position represents the type of schema associated with the version. The five patch/point releases being used are 01, 02, 03, 04 and 05. The two types of schema used are “I” for ACORD forms, and “M” for eMags.
         /// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         #endregion
         
         #region Element 10
@@ -144,7 +168,19 @@ namespace AcordXML_v0127
         /// Indicates an image of the completed form is to be included in the response. This can be of any of several output formats.
         /// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
         #endregion
         
         #region Element 13
@@ -153,7 +189,19 @@ namespace AcordXML_v0127
         /// This element is used when information about a saved transaction is provided. The IncompletionCd indicates the state of the saved transaction.
         /// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
         #endregion
 
         #region Producer

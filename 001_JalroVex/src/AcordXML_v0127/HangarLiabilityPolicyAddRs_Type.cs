@@ -141,7 +141,19 @@ namespace AcordXML_v0127
         /// The version number of the ACORD standard that is expected by the processing host for the transaction. This large string replaces several other version identifiers: schema version, class of business, transaction, signon, and TXLife version number. The following format is consistent for this release of the ACORD Property &amp; Casualty standards: a seven position, right-justified version number. The First four represent the release (i.e. 0107), positions five and six represent patch/point releases, and the last position represents the type of schema associated with the version. The five patch/point releases being used are 01, 02, 03, 04, and 05. The two types of schema used are “I” for ACORD forms, and “M” for eMags.
         /// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         #endregion
         
         #region Element 10
@@ -159,7 +171,19 @@ namespace AcordXML_v0127
         /// Value of the risk appetite. In the case of appetite or scoring engines, determines level of appetite that was met.
         /// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
+        private AppetiteType _riskAppetiteCd;
         #endregion
         
         #region Element 12
@@ -168,7 +192,19 @@ namespace AcordXML_v0127
         /// Indicates an image of the completed form is to be included in the response. This can be of any of several output formats.
         /// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
         #endregion
         
         #region Element 13
@@ -186,7 +222,19 @@ namespace AcordXML_v0127
         /// This element is used when information about a saved transaction is provided. The IncompletionCd indicates the state of the saved transaction.
         /// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
         #endregion
 
         #region Producer

@@ -98,9 +98,17 @@ namespace AcordXML_v0127
 		[System.Xml.Serialization.XmlElementAttribute(Order=7)]
 		public BroadLineBusiness BroadLOBCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._broadLOBCd;
+			}
+			set
+			{
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
 		}
+		private BroadLineBusiness _broadLOBCd;
 
 		private bool _shouldSerializeBroadLOBCd;
 
@@ -108,9 +116,17 @@ namespace AcordXML_v0127
 		[System.Xml.Serialization.XmlElementAttribute(Order=8)]
 		public ACORDStandardVersion ACORDStandardVersionCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
 		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		/// <remarks/>
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
@@ -254,9 +270,17 @@ namespace AcordXML_v0127
 		[System.Xml.Serialization.XmlElementAttribute(Order=20)]
 		public CycleBusinessPurpose BusinessPurposeTypeCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._businessPurposeTypeCd;
+			}
+			set
+			{
+				this._businessPurposeTypeCd = value;
+				this._shouldSerializeBusinessPurposeTypeCd = true;
+			}
 		}
+		private CycleBusinessPurpose _businessPurposeTypeCd;
 
 		private bool _shouldSerializeACORDStandardVersionCd;
 

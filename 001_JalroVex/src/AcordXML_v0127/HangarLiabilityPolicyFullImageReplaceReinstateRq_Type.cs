@@ -86,13 +86,37 @@ namespace AcordXML_v0127
     /// Broad line of business code.
     /// </summary>
     [XmlElement(Order = 8)]
-    public BroadLineBusiness BroadLOBCd { get; set; }
+    public BroadLineBusiness BroadLOBCd
+    {
+        get
+        {
+            return this._broadLOBCd;
+        }
+        set
+        {
+            this._broadLOBCd = value;
+            this._shouldSerializeBroadLOBCd = true;
+        }
+    }
+    private BroadLineBusiness _broadLOBCd;
 
     /// <summary>
     /// Indicates the version of the ACORD Standard used to generate the message.  This is critical to be able to validate the message content against the appropriate XSD.   Not required to determine structure, but recommended for Carriers to automate integration to their websites.  
     /// </summary>
     [XmlElement(Order = 9)]
-    public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+    public ACORDStandardVersion ACORDStandardVersionCd
+    {
+        get
+        {
+            return this._aCORDStandardVersionCd;
+        }
+        set
+        {
+            this._aCORDStandardVersionCd = value;
+            this._shouldSerializeACORDStandardVersionCd = true;
+        }
+    }
+    private ACORDStandardVersion _aCORDStandardVersionCd;
 
     /// <summary>
     /// If true, pend for manual processing 
@@ -122,7 +146,19 @@ namespace AcordXML_v0127
     /// Indicates the forms requested for the quote
     /// </summary>
     [XmlElement(Order = 12)]
-    public FormsRequested FormsRequestedCd { get; set; }
+    public FormsRequested FormsRequestedCd
+    {
+        get
+        {
+            return this._formsRequestedCd;
+        }
+        set
+        {
+            this._formsRequestedCd = value;
+            this._shouldSerializeFormsRequestedCd = true;
+        }
+    }
+    private FormsRequested _formsRequestedCd;
     /// <summary>
     /// Indicates the results of the transaction. Required for response.  
     /// </summary>
@@ -139,7 +175,19 @@ namespace AcordXML_v0127
     /// Indicates the results of the transaction. Required for response.  
     /// </summary>
     [XmlElement(Order = 13)]
-    public SaveStatus SaveIndicationCd { get; set; }
+    public SaveStatus SaveIndicationCd
+    {
+        get
+        {
+            return this._saveIndicationCd;
+        }
+        set
+        {
+            this._saveIndicationCd = value;
+            this._shouldSerializeSaveIndicationCd = true;
+        }
+    }
+    private SaveStatus _saveIndicationCd;
 
     /// <summary>
     /// Holds the 'raw' driven codes that the carrier relies on to process entries unique to their business.   

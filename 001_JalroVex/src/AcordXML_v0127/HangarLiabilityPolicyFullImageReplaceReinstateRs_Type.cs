@@ -75,7 +75,19 @@ namespace AcordXML_v0127
     /// Indicates the version of the ACORD Standard used to generate the message.  This is critical to be able to validate the message content against the appropriate XSD.   Not required to determine structure, but recommended for Carriers to automate integration to their websites.  
     /// </summary>
     [XmlElement(Order = 9)]
-    public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+    public ACORDStandardVersion ACORDStandardVersionCd
+    {
+        get
+        {
+            return this._aCORDStandardVersionCd;
+        }
+        set
+        {
+            this._aCORDStandardVersionCd = value;
+            this._shouldSerializeACORDStandardVersionCd = true;
+        }
+    }
+    private ACORDStandardVersion _aCORDStandardVersionCd;
 
     /// <summary>
     /// If true, indicates wishes to pend policy for appetite consideration. If false or omitted, the policy will not pend for appetite approval. 
@@ -99,7 +111,19 @@ namespace AcordXML_v0127
     /// Risk appetite of the policy.
     /// </summary>
     [XmlElement(Order = 11)]
-    public AppetiteType RiskAppetiteCd { get; set; }
+    public AppetiteType RiskAppetiteCd
+    {
+        get
+        {
+            return this._riskAppetiteCd;
+        }
+        set
+        {
+            this._riskAppetiteCd = value;
+            this._shouldSerializeRiskAppetiteCd = true;
+        }
+    }
+    private AppetiteType _riskAppetiteCd;
     /// <summary>
     /// Indicates the forms requested for the quote
     /// </summary>
@@ -116,7 +140,19 @@ namespace AcordXML_v0127
     /// Indicates the forms requested for the quote
     /// </summary>
     [XmlElement(Order = 12)]
-    public FormsRequested FormsRequestedCd { get; set; }
+    public FormsRequested FormsRequestedCd
+    {
+        get
+        {
+            return this._formsRequestedCd;
+        }
+        set
+        {
+            this._formsRequestedCd = value;
+            this._shouldSerializeFormsRequestedCd = true;
+        }
+    }
+    private FormsRequested _formsRequestedCd;
 
     /// <summary>
     /// Captures the URL for download of the carrier created forms 
@@ -139,7 +175,19 @@ namespace AcordXML_v0127
     /// Indicates the results of the transaction. Required for response.
     /// </summary>
     [XmlElement(Order = 14)]
-    public SaveStatus SaveIndicationCd { get; set; }
+    public SaveStatus SaveIndicationCd
+    {
+        get
+        {
+            return this._saveIndicationCd;
+        }
+        set
+        {
+            this._saveIndicationCd = value;
+            this._shouldSerializeSaveIndicationCd = true;
+        }
+    }
+    private SaveStatus _saveIndicationCd;
 
     /// <summary>
     /// Holds the 'raw' driven codes that the carrier relies on to process entries unique to their business. 

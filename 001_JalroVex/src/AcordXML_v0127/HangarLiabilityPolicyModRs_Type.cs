@@ -223,10 +223,19 @@ namespace AcordXML_v0127 {
 		
 		/// <remarks/>
 		[XmlElementAttribute(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd {
-			get;
-			set;
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
 		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 		
 		/// <remarks/>
 		[XmlElementAttribute(Order=10)]
@@ -237,17 +246,35 @@ namespace AcordXML_v0127 {
 		
 		/// <remarks/>
 		[XmlElementAttribute(Order=11)]
-		public AppetiteType RiskAppetiteCd {
-			get;
-			set;
+		public AppetiteType RiskAppetiteCd
+		{
+			get
+			{
+				return this._riskAppetiteCd;
+			}
+			set
+			{
+				this._riskAppetiteCd = value;
+				this._shouldSerializeRiskAppetiteCd = true;
+			}
 		}
+		private AppetiteType _riskAppetiteCd;
 		
 		/// <remarks/>
 		[XmlElementAttribute(Order=12)]
-		public FormsRequested FormsRequestedCd {
-			get;
-			set;
+		public FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
 		}
+		private FormsRequested _formsRequestedCd;
 		
 		/// <remarks/>
 		[XmlElementAttribute(Order=13)]
@@ -258,10 +285,19 @@ namespace AcordXML_v0127 {
 		
 		/// <remarks/>
 		[XmlElementAttribute(Order=14)]
-		public SaveStatus SaveIndicationCd {
-			get;
-			set;
+		public SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
 		}
+		private SaveStatus _saveIndicationCd;
 		
 		/// <remarks/>
 		[XmlElementAttribute(Order=18)]

@@ -170,6 +170,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -214,6 +215,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
@@ -223,6 +225,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
@@ -241,6 +244,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]

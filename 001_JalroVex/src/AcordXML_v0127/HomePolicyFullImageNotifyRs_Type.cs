@@ -157,6 +157,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
@@ -166,6 +167,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -258,6 +260,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=18)]

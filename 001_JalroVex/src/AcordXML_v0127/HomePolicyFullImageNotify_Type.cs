@@ -150,6 +150,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
@@ -159,6 +160,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
@@ -287,6 +289,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=21)]

@@ -77,7 +77,19 @@ private List<ConversionRate_Type> _conversionRate;
         [XmlElement(Order=7)]
 public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
         [XmlElement(Order=8)]
-public BroadLineBusiness BroadLOBCd { get; set; }
+public BroadLineBusiness BroadLOBCd
+{
+    get
+    {
+        return this._broadLOBCd;
+    }
+    set
+    {
+        this._broadLOBCd = value;
+        this._shouldSerializeBroadLOBCd = true;
+    }
+}
+private BroadLineBusiness _broadLOBCd;
 /// <summary>
 /// Gets or sets a value indicating whether [property should be serialized].
 /// </summary>
@@ -98,7 +110,19 @@ return false;
 }
 private bool _shouldSerializeBroadLOBCd;
         [XmlElement(Order=9)]
-public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+public ACORDStandardVersion ACORDStandardVersionCd
+{
+    get
+    {
+        return this._aCORDStandardVersionCd;
+    }
+    set
+    {
+        this._aCORDStandardVersionCd = value;
+        this._shouldSerializeACORDStandardVersionCd = true;
+    }
+}
+private ACORDStandardVersion _aCORDStandardVersionCd;
 /// <summary>
 /// Gets or sets a value indicating whether [property should be serialized].
 /// </summary>
@@ -123,7 +147,19 @@ public Boolean PendManualProcessingInd { get; set; }
         [XmlElement(Order=11)]
 public Boolean AppetiteRequestInd { get; set; }
         [XmlElement(Order=12)]
-public FormsRequested FormsRequestedCd { get; set; }
+public FormsRequested FormsRequestedCd
+{
+    get
+    {
+        return this._formsRequestedCd;
+    }
+    set
+    {
+        this._formsRequestedCd = value;
+        this._shouldSerializeFormsRequestedCd = true;
+    }
+}
+private FormsRequested _formsRequestedCd;
 /// <summary>
 /// Gets or sets a value indicating whether [property should be serialized].
 /// </summary>
@@ -144,7 +180,19 @@ return false;
 }
 private bool _shouldSerializeFormsRequestedCd;
         [XmlElement(Order=13)]
-public SaveStatus SaveIndicationCd { get; set; }
+public SaveStatus SaveIndicationCd
+{
+    get
+    {
+        return this._saveIndicationCd;
+    }
+    set
+    {
+        this._saveIndicationCd = value;
+        this._shouldSerializeSaveIndicationCd = true;
+    }
+}
+private SaveStatus _saveIndicationCd;
 /// <summary>
 /// Gets or sets a value indicating whether [property should be serialized].
 /// </summary>

@@ -138,21 +138,35 @@ public string RqUID
 /// <remarks/>
 [System.Xml.Serialization.XmlElementAttribute(Order=8)]
 		    public BroadLineBusiness BroadLOBCd
-
-        {
-	get;
-	set;
-}
+		    {
+		    	get
+		    	{
+		    		return this._broadLOBCd;
+		    	}
+		    	set
+		    	{
+		    		this._broadLOBCd = value;
+		    		this._shouldSerializeBroadLOBCd = true;
+		    	}
+		    }
+		    private BroadLineBusiness _broadLOBCd;
 
 
 /// <remarks/>
 [System.Xml.Serialization.XmlElementAttribute(Order=9)]
 		    public ACORDStandardVersion ACORDStandardVersionCd
-
-        {
-	get;
-	set;
-}
+		    {
+		    	get
+		    	{
+		    		return this._aCORDStandardVersionCd;
+		    	}
+		    	set
+		    	{
+		    		this._aCORDStandardVersionCd = value;
+		    		this._shouldSerializeACORDStandardVersionCd = true;
+		    	}
+		    }
+		    private ACORDStandardVersion _aCORDStandardVersionCd;
 
 
 /// <remarks/>
@@ -178,21 +192,35 @@ public string RqUID
 /// <remarks/>
 [System.Xml.Serialization.XmlElementAttribute(Order=12)]
 		    public FormsRequested FormsRequestedCd
-
-        {
-	get;
-	set;
-}
+		    {
+		    	get
+		    	{
+		    		return this._formsRequestedCd;
+		    	}
+		    	set
+		    	{
+		    		this._formsRequestedCd = value;
+		    		this._shouldSerializeFormsRequestedCd = true;
+		    	}
+		    }
+		    private FormsRequested _formsRequestedCd;
 
 
 /// <remarks/>
 [System.Xml.Serialization.XmlElementAttribute(Order=13)]
 		    public SaveStatus SaveIndicationCd
-
-        {
-	get;
-	set;
-}
+		    {
+		    	get
+		    	{
+		    		return this._saveIndicationCd;
+		    	}
+		    	set
+		    	{
+		    		this._saveIndicationCd = value;
+		    		this._shouldSerializeSaveIndicationCd = true;
+		    	}
+		    }
+		    private SaveStatus _saveIndicationCd;
 
 
 /// <remarks/>

@@ -22,7 +22,19 @@ namespace AcordXML_v0127
         public Long NumKitchens { get; set; }
         
         [global::System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public ConstructionClass ConstructionQualityCd { get; set; }
+        public ConstructionClass ConstructionQualityCd
+        {
+            get
+            {
+                return this._constructionQualityCd;
+            }
+            set
+            {
+                this._constructionQualityCd = value;
+                this._shouldSerializeConstructionQualityCd = true;
+            }
+        }
+        private ConstructionClass _constructionQualityCd;
         
         /// <summary>
         /// Unique id for this element within this XML instance document.  Used

@@ -53,10 +53,34 @@ namespace AcordXML_v0127
         public Boolean AdequateClearanceInd { get; set; }
         
         [global::System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public FireExtinguishingSystemType FireExtinguishingSystemTypeCd { get; set; }
+        public FireExtinguishingSystemType FireExtinguishingSystemTypeCd
+        {
+            get
+            {
+                return this._fireExtinguishingSystemTypeCd;
+            }
+            set
+            {
+                this._fireExtinguishingSystemTypeCd = value;
+                this._shouldSerializeFireExtinguishingSystemTypeCd = true;
+            }
+        }
+        private FireExtinguishingSystemType _fireExtinguishingSystemTypeCd;
         
         [global::System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public AlarmDescription RefrigerationAlarmCd { get; set; }
+        public AlarmDescription RefrigerationAlarmCd
+        {
+            get
+            {
+                return this._refrigerationAlarmCd;
+            }
+            set
+            {
+                this._refrigerationAlarmCd = value;
+                this._shouldSerializeRefrigerationAlarmCd = true;
+            }
+        }
+        private AlarmDescription _refrigerationAlarmCd;
         
         /// <summary>
         /// Unique id for this element within this XML instance document.  Used

@@ -22,7 +22,19 @@ namespace AcordXML_v0127
         public DURATION LayUpDuration { get; set; }
         
         [global::System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public LayUpType LayUpTypeCd { get; set; }
+        public LayUpType LayUpTypeCd
+        {
+            get
+            {
+                return this._layUpTypeCd;
+            }
+            set
+            {
+                this._layUpTypeCd = value;
+                this._shouldSerializeLayUpTypeCd = true;
+            }
+        }
+        private LayUpType _layUpTypeCd;
         
         [global::System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public Addr_Type Addr { get; set; }

@@ -86,7 +86,19 @@ namespace AcordXML_v0127
 		public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 		
 		[XmlElement(Order=8)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 		
 		[XmlElement(Order=9)]
 		public Requestor_Type Requestor { get; set; }

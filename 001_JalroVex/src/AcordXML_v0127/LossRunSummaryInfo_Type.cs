@@ -176,7 +176,19 @@ namespace AcordXML_v0127
 		}
 		
 		[XmlElement(Order=10)]
-		public ClaimStatus ClaimStatusCd { get; set; }
+		public ClaimStatus ClaimStatusCd
+		{
+			get
+			{
+				return this._claimStatusCd;
+			}
+			set
+			{
+				this._claimStatusCd = value;
+				this._shouldSerializeClaimStatusCd = true;
+			}
+		}
+		private ClaimStatus _claimStatusCd;
 		
 		[XmlElement(Order=11)]
 		public Date ClaimStatusDt { get; set; }

@@ -18,7 +18,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public Improvement OtherImprovementCd { get; set; }
+        public Improvement OtherImprovementCd
+        {
+            get
+            {
+                return this._otherImprovementCd;
+            }
+            set
+            {
+                this._otherImprovementCd = value;
+                this._shouldSerializeOtherImprovementCd = true;
+            }
+        }
+        private Improvement _otherImprovementCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]

@@ -34,7 +34,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
         
         private bool _shouldSerializeBroadLOBCd;
         public virtual bool ShouldSerializeBroadLOBCd()
@@ -44,7 +56,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
-        public LineOfBusiness LOBCd { get; set; }
+        public LineOfBusiness LOBCd
+        {
+            get
+            {
+                return this._lOBCd;
+            }
+            set
+            {
+                this._lOBCd = value;
+                this._shouldSerializeLOBCd = true;
+            }
+        }
+        private LineOfBusiness _lOBCd;
         
         private bool _shouldSerializeLOBCd;
         public virtual bool ShouldSerializeLOBCd()
@@ -54,7 +78,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
-        public LineOfBusinessSubCode LOBSubCd { get; set; }
+        public LineOfBusinessSubCode LOBSubCd
+        {
+            get
+            {
+                return this._lOBSubCd;
+            }
+            set
+            {
+                this._lOBSubCd = value;
+                this._shouldSerializeLOBSubCd = true;
+            }
+        }
+        private LineOfBusinessSubCode _lOBSubCd;
         
         private bool _shouldSerializeLOBSubCd;
         public virtual bool ShouldSerializeLOBSubCd()
@@ -80,7 +116,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
-        public BillingMethod BillingMethodCd { get; set; }
+        public BillingMethod BillingMethodCd
+        {
+            get
+            {
+                return this._billingMethodCd;
+            }
+            set
+            {
+                this._billingMethodCd = value;
+                this._shouldSerializeBillingMethodCd = true;
+            }
+        }
+        private BillingMethod _billingMethodCd;
         
         private bool _shouldSerializeBillingMethodCd;
         public virtual bool ShouldSerializeBillingMethodCd()
@@ -98,7 +146,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public OrganizationIdentifier CustomerServicingCd { get; set; }
+        public OrganizationIdentifier CustomerServicingCd
+        {
+            get
+            {
+                return this._customerServicingCd;
+            }
+            set
+            {
+                this._customerServicingCd = value;
+                this._shouldSerializeCustomerServicingCd = true;
+            }
+        }
+        private OrganizationIdentifier _customerServicingCd;
         
         private bool _shouldSerializeCustomerServicingCd;
         public virtual bool ShouldSerializeCustomerServicingCd()
@@ -120,7 +180,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]
-        public OrganizationIdentifier MailingResponsibiltyCd { get; set; }
+        public OrganizationIdentifier MailingResponsibiltyCd
+        {
+            get
+            {
+                return this._mailingResponsibiltyCd;
+            }
+            set
+            {
+                this._mailingResponsibiltyCd = value;
+                this._shouldSerializeMailingResponsibiltyCd = true;
+            }
+        }
+        private OrganizationIdentifier _mailingResponsibiltyCd;
         
         private bool _shouldSerializeMailingResponsibiltyCd;
         public virtual bool ShouldSerializeMailingResponsibiltyCd()
@@ -134,7 +206,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=19)]
-        public Payor PayorCd { get; set; }
+        public Payor PayorCd
+        {
+            get
+            {
+                return this._payorCd;
+            }
+            set
+            {
+                this._payorCd = value;
+                this._shouldSerializePayorCd = true;
+            }
+        }
+        private Payor _payorCd;
         
         private bool _shouldSerializePayorCd;
         public virtual bool ShouldSerializePayorCd()
@@ -152,7 +236,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=22)]
-        public BillingMethod RenewalBillingMethodCd { get; set; }
+        public BillingMethod RenewalBillingMethodCd
+        {
+            get
+            {
+                return this._renewalBillingMethodCd;
+            }
+            set
+            {
+                this._renewalBillingMethodCd = value;
+                this._shouldSerializeRenewalBillingMethodCd = true;
+            }
+        }
+        private BillingMethod _renewalBillingMethodCd;
         
         private bool _shouldSerializeRenewalBillingMethodCd;
         public virtual bool ShouldSerializeRenewalBillingMethodCd()
@@ -162,7 +258,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=23)]
-        public Payor RenewalPayorCd { get; set; }
+        public Payor RenewalPayorCd
+        {
+            get
+            {
+                return this._renewalPayorCd;
+            }
+            set
+            {
+                this._renewalPayorCd = value;
+                this._shouldSerializeRenewalPayorCd = true;
+            }
+        }
+        private Payor _renewalPayorCd;
         
         private bool _shouldSerializeRenewalPayorCd;
         public virtual bool ShouldSerializeRenewalPayorCd()
@@ -176,7 +284,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=25)]
-        public ShortTermPremiumMethod ShortTermPremiumMethodCd { get; set; }
+        public ShortTermPremiumMethod ShortTermPremiumMethodCd
+        {
+            get
+            {
+                return this._shortTermPremiumMethodCd;
+            }
+            set
+            {
+                this._shortTermPremiumMethodCd = value;
+                this._shouldSerializeShortTermPremiumMethodCd = true;
+            }
+        }
+        private ShortTermPremiumMethod _shortTermPremiumMethodCd;
         
         private bool _shouldSerializeShortTermPremiumMethodCd;
         public virtual bool ShouldSerializeShortTermPremiumMethodCd()
@@ -431,7 +551,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=46)]
-        public PolicyStatus PolicyStatusCd { get; set; }
+        public PolicyStatus PolicyStatusCd
+        {
+            get
+            {
+                return this._policyStatusCd;
+            }
+            set
+            {
+                this._policyStatusCd = value;
+                this._shouldSerializePolicyStatusCd = true;
+            }
+        }
+        private PolicyStatus _policyStatusCd;
         
         private bool _shouldSerializePolicyStatusCd;
         public virtual bool ShouldSerializePolicyStatusCd()
@@ -499,7 +631,19 @@ namespace AcordXML_v0127 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=53)]
-        public RenewalStatus RenewalStatusCd { get; set; }
+        public RenewalStatus RenewalStatusCd
+        {
+            get
+            {
+                return this._renewalStatusCd;
+            }
+            set
+            {
+                this._renewalStatusCd = value;
+                this._shouldSerializeRenewalStatusCd = true;
+            }
+        }
+        private RenewalStatus _renewalStatusCd;
         
         private bool _shouldSerializeRenewalStatusCd;
         public virtual bool ShouldSerializeRenewalStatusCd()

@@ -161,6 +161,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
 
@@ -181,6 +182,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
             }
         }
 
@@ -191,6 +193,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
 
@@ -211,6 +214,7 @@ namespace AcordXML_v0127
             }
             set {
                 this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
 

@@ -30,17 +30,35 @@ namespace AcordXML_v0127 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public DrivingRecord AssignedRiskReasonCd {
-            get;
-            set;
+        public DrivingRecord AssignedRiskReasonCd
+        {
+            get
+            {
+                return this._assignedRiskReasonCd;
+            }
+            set
+            {
+                this._assignedRiskReasonCd = value;
+                this._shouldSerializeAssignedRiskReasonCd = true;
+            }
         }
+        private DrivingRecord _assignedRiskReasonCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public DrivingRecord DriverViolationInformationCd {
-            get;
-            set;
+        public DrivingRecord DriverViolationInformationCd
+        {
+            get
+            {
+                return this._driverViolationInformationCd;
+            }
+            set
+            {
+                this._driverViolationInformationCd = value;
+                this._shouldSerializeDriverViolationInformationCd = true;
+            }
         }
+        private DrivingRecord _driverViolationInformationCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
@@ -58,10 +76,19 @@ namespace AcordXML_v0127 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
-        public DefensiveDriverIndicator DefensiveDriverCd {
-            get;
-            set;
+        public DefensiveDriverIndicator DefensiveDriverCd
+        {
+            get
+            {
+                return this._defensiveDriverCd;
+            }
+            set
+            {
+                this._defensiveDriverCd = value;
+                this._shouldSerializeDefensiveDriverCd = true;
+            }
         }
+        private DefensiveDriverIndicator _defensiveDriverCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
@@ -79,10 +106,19 @@ namespace AcordXML_v0127 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
-        public DriverRelatesTo DriverRelationshipToApplicantCd {
-            get;
-            set;
+        public DriverRelatesTo DriverRelationshipToApplicantCd
+        {
+            get
+            {
+                return this._driverRelationshipToApplicantCd;
+            }
+            set
+            {
+                this._driverRelationshipToApplicantCd = value;
+                this._shouldSerializeDriverRelationshipToApplicantCd = true;
+            }
         }
+        private DriverRelatesTo _driverRelationshipToApplicantCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
@@ -107,10 +143,19 @@ namespace AcordXML_v0127 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public OtherDriverType DriverTypeCd {
-            get;
-            set;
+        public OtherDriverType DriverTypeCd
+        {
+            get
+            {
+                return this._driverTypeCd;
+            }
+            set
+            {
+                this._driverTypeCd = value;
+                this._shouldSerializeDriverTypeCd = true;
+            }
         }
+        private OtherDriverType _driverTypeCd;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("FinancialResponsibilityFiling", Order=12)]
@@ -149,10 +194,19 @@ namespace AcordXML_v0127 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=16)]
-        public GoodStudentIndicator GoodStudentCd {
-            get;
-            set;
+        public GoodStudentIndicator GoodStudentCd
+        {
+            get
+            {
+                return this._goodStudentCd;
+            }
+            set
+            {
+                this._goodStudentCd = value;
+                this._shouldSerializeGoodStudentCd = true;
+            }
         }
+        private GoodStudentIndicator _goodStudentCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]
@@ -205,10 +259,19 @@ namespace AcordXML_v0127 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=24)]
-        public DrivingRecord SuspensionRevocationReasonCd {
-            get;
-            set;
+        public DrivingRecord SuspensionRevocationReasonCd
+        {
+            get
+            {
+                return this._suspensionRevocationReasonCd;
+            }
+            set
+            {
+                this._suspensionRevocationReasonCd = value;
+                this._shouldSerializeSuspensionRevocationReasonCd = true;
+            }
         }
+        private DrivingRecord _suspensionRevocationReasonCd;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=25)]

@@ -108,7 +108,19 @@ public class PersInlandMarinePolicyFullImageUpdateReinstateRs_Type
     /// Data type: ACORDStandardVersion
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-    public AcordXML_v0127.ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+    public AcordXML_v0127.ACORDStandardVersion ACORDStandardVersionCd
+    {
+        get
+        {
+            return this._aCORDStandardVersionCd;
+        }
+        set
+        {
+            this._aCORDStandardVersionCd = value;
+            this._shouldSerializeACORDStandardVersionCd = true;
+        }
+    }
+    private AcordXML_v0127.ACORDStandardVersion _aCORDStandardVersionCd;
 
 
     /// <summary>
@@ -124,7 +136,19 @@ public class PersInlandMarinePolicyFullImageUpdateReinstateRs_Type
     /// Data type: AppetiteType
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-    public AcordXML_v0127.AppetiteType RiskAppetiteCd { get; set; }
+    public AcordXML_v0127.AppetiteType RiskAppetiteCd
+    {
+        get
+        {
+            return this._riskAppetiteCd;
+        }
+        set
+        {
+            this._riskAppetiteCd = value;
+            this._shouldSerializeRiskAppetiteCd = true;
+        }
+    }
+    private AcordXML_v0127.AppetiteType _riskAppetiteCd;
 
 
     private bool _shouldSerializeFormsRequestedCd;
@@ -133,7 +157,19 @@ public class PersInlandMarinePolicyFullImageUpdateReinstateRs_Type
     /// Data type: FormsRequested
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-    public AcordXML_v0127.FormsRequested FormsRequestedCd { get; set; }
+    public AcordXML_v0127.FormsRequested FormsRequestedCd
+    {
+        get
+        {
+            return this._formsRequestedCd;
+        }
+        set
+        {
+            this._formsRequestedCd = value;
+            this._shouldSerializeFormsRequestedCd = true;
+        }
+    }
+    private AcordXML_v0127.FormsRequested _formsRequestedCd;
 
 
     /// <summary>
@@ -149,7 +185,19 @@ public class PersInlandMarinePolicyFullImageUpdateReinstateRs_Type
     /// Data type: SaveStatus
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-    public AcordXML_v0127.SaveStatus SaveIndicationCd { get; set; }
+    public AcordXML_v0127.SaveStatus SaveIndicationCd
+    {
+        get
+        {
+            return this._saveIndicationCd;
+        }
+        set
+        {
+            this._saveIndicationCd = value;
+            this._shouldSerializeSaveIndicationCd = true;
+        }
+    }
+    private AcordXML_v0127.SaveStatus _saveIndicationCd;
 
 
     #endregion

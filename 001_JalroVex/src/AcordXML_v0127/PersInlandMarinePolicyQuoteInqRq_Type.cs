@@ -99,13 +99,37 @@ namespace AcordXML_v0127
 		/// LOB that cuts across segments
 		/// </summary>
 		[System.Xml.Serialization.XmlElement(Order=8)]
-		public BroadLineBusiness BroadLOBCd { get; set; }
+		public BroadLineBusiness BroadLOBCd
+		{
+			get
+			{
+				return this._broadLOBCd;
+			}
+			set
+			{
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
+		}
+		private BroadLineBusiness _broadLOBCd;
 		
 		/// <summary>
 		/// ACORD Forms Standard integer version
 		/// </summary>
 		[System.Xml.Serialization.XmlElement(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 		
 		/// <summary>
 		/// indicates rule or other business logic circumstances require manual processing
@@ -123,13 +147,37 @@ namespace AcordXML_v0127
 		/// used to request specific forms
 		/// </summary>
 		[System.Xml.Serialization.XmlElement(Order=12)]
-		public FormsRequested FormsRequestedCd { get; set; }
+		public FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
+		}
+		private FormsRequested _formsRequestedCd;
 		
 		/// <summary>
 		/// Whether the insurer is requested to save the quote data for further processing (Final, Preliminary, Test, Reject)
 		/// </summary>
 		[System.Xml.Serialization.XmlElement(Order=13)]
-		public SaveStatus SaveIndicationCd { get; set; }
+		public SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
+		}
+		private SaveStatus _saveIndicationCd;
 		
 		/// <summary>
 		/// producer information

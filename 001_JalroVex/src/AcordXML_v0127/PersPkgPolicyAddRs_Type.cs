@@ -66,7 +66,19 @@ namespace AcordXML_v0127
         /// This element indicates the ACORD Standards Version represented by this message; this is used to support decommissioning and deprecation policies - http://www.ACORD.org/standards/.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <summary>
         /// Indicates if the submitted application is to be checked against one or more third-party appetite check services. If an appetite check service receives this flag with value &quot;true&quot;, both the AppetiteRequestInd and the RiskAppetiteCd MUST be present to determine if this application should be routed to the appetite check service. &lt;br&gt;&lt;br&gt;&lt;em&gt;Allowed Values: True, False&lt;/em&gt;
@@ -78,13 +90,37 @@ namespace AcordXML_v0127
         /// This element identifies the appetite risk type that may be requested for this application. If an appetite check service receives this flag with value other than &quot;NA&quot;, then the AppetiteRequestInd flag submitted by the service consumer with value &quot;true&quot; will signal an appetite check service to execute an appetite check based on the value of this element.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
+        private AppetiteType _riskAppetiteCd;
 
         /// <summary>
         /// This element indicates the Forms Requested by the submitting agent as a part of the quote request.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         /// <summary>
         /// This element returns a web link to the quote data provided by the insurance carrier.
@@ -96,7 +132,19 @@ namespace AcordXML_v0127
         /// Defines whether the incoming message object data elements should be saved within the carrier system.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         /// <summary>
         /// Personal Policy

@@ -54,13 +54,37 @@ namespace AcordXML_v0127
         /// This is the code that defines the Property &amp; Casualty line of business for which an inquiry is to be performed. &lt;p&gt;Allowed Values: Business Auto&lt;br&gt;Farm&lt;br&gt;Personal/Commercial Auto&lt;br&gt;Property CPP&lt;br&gt;Other&lt;br&gt;Personal Pkg&lt;br&gt;This element is used only for disambiguation of Line of Business such that business services that are shared across Lines of Business, such as Agency Management System (AMS), can be instructed as to the Line of Business with which to post a transaction.&lt;/p&gt;
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
 
         /// <summary>
         /// This element indicates the ACORD Standards Version represented by this message; this is used to support decommissioning and deprecation policies - http://www.ACORD.org/standards/.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <summary>
         /// Personal Policy
@@ -114,7 +138,19 @@ namespace AcordXML_v0127
         /// Filled in to indicate if the action of the event was to Cancel, Non-Renew, or issue a Notice of Cancellation or Non-Rewnewal (teh default).
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=30)]
-        public CycleBusinessPurpose BusinessPurposeTypeCd { get; set; }
+        public CycleBusinessPurpose BusinessPurposeTypeCd
+        {
+            get
+            {
+                return this._businessPurposeTypeCd;
+            }
+            set
+            {
+                this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
+            }
+        }
+        private CycleBusinessPurpose _businessPurposeTypeCd;
 
         /// <summary>
         /// Cancel, Non-Renew, or Notice of Cancellation or Non-Renewal information.

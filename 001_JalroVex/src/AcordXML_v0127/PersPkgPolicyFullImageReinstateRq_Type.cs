@@ -182,6 +182,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
             }
         }
         
@@ -192,6 +193,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -222,6 +224,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -232,6 +235,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         

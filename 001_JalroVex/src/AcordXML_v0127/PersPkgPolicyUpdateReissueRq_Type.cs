@@ -147,19 +147,37 @@ namespace AcordXML_v0127 {
         /// Identifies broad line of business.  Used in the Policy Reissue only.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd {
-            get;
-            set;
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
+        private BroadLineBusiness _broadLOBCd;
 
         /// <summary>
         /// Indicator specifying the Acord standard version that was used to build the XML transaction.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         /// Exchange partners can use this indicator to place the request into a queue for a predefined amount of time to give the agency an opportunity to immediately review and process.  After this duration expires, the pended case is rolled into the carrier's system.  If this indicator is not provided, the default value is "false".
@@ -183,19 +201,37 @@ namespace AcordXML_v0127 {
         /// Specifies that specific form(s) are requested by the agent if they are available (as part of the quote).
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd {
-            get;
-            set;
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
 
         /// <summary>
         /// Stores identification of which performance criteria (CGL &amp; WRKCOMP) this transaction participates in determining.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public SaveStatus SaveIndicationCd {
-            get;
-            set;
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
         
         [System.Xml.Serialization.XmlElementAttribute("ChangeStatus", Order=14)]
         public System.Collections.Generic.List<ChangeStatus_Type> ChangeStatus {

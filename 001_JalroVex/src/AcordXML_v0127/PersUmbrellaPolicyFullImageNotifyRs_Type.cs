@@ -104,7 +104,19 @@ namespace AcordXML_v0127
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
         
         public virtual bool ShouldSerializeBroadLOBCd ()
         {
@@ -117,7 +129,19 @@ namespace AcordXML_v0127
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         public virtual bool ShouldSerializeACORDStandardVersionCd ()
         {
@@ -228,7 +252,19 @@ namespace AcordXML_v0127
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]
-        public CycleBusinessPurpose BusinessPurposeTypeCd { get; set; }
+        public CycleBusinessPurpose BusinessPurposeTypeCd
+        {
+            get
+            {
+                return this._businessPurposeTypeCd;
+            }
+            set
+            {
+                this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
+            }
+        }
+        private CycleBusinessPurpose _businessPurposeTypeCd;
         
         public virtual bool ShouldSerializeBusinessPurposeTypeCd ()
         {

@@ -95,14 +95,38 @@ namespace AcordXML_v0127 {
         /// </summary>
         /// <version>1.0.0</version>
         [System.Xml.Serialization.XmlElement(Order=7)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
         
         /// <summary>
         /// Identifies version of ACORD Standard being applied with this component.
         /// </summary>
         /// <version>1.0.0</version>
         [System.Xml.Serialization.XmlElement(Order=8)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         /// Party sending the notification of this transaction.
@@ -245,7 +269,19 @@ namespace AcordXML_v0127 {
         /// </summary>
         /// <version>1.0.0</version>
         [System.Xml.Serialization.XmlElement(Order=20)]
-        public CycleBusinessPurpose BusinessPurposeTypeCd { get; set; }
+        public CycleBusinessPurpose BusinessPurposeTypeCd
+        {
+            get
+            {
+                return this._businessPurposeTypeCd;
+            }
+            set
+            {
+                this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
+            }
+        }
+        private CycleBusinessPurpose _businessPurposeTypeCd;
         
         /// <summary>
         /// CancelNonRenewInfo

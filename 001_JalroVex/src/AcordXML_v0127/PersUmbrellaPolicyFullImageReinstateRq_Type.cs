@@ -103,14 +103,38 @@ namespace AcordXML_v0127 {
         /// </summary>
         /// <version>1.9.2</version>
         [System.Xml.Serialization.XmlElement(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
         
         /// <summary>
         /// Identifies version of ACORD Standard being applied with this component.
         /// </summary>
         /// <version>1.9.4</version>
         [System.Xml.Serialization.XmlElement(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         /// Flag used to determine whether processing of this transaction should be paused (to allow for human review).
@@ -134,7 +158,19 @@ namespace AcordXML_v0127 {
         /// </summary>
         /// <version>1.9.2</version>
         [System.Xml.Serialization.XmlElement(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
         
         /// <summary>
         /// Indicates whether the Requestor wants to save the transaction as a Quote or Pending transaction on the
@@ -147,7 +183,19 @@ namespace AcordXML_v0127 {
         /// </summary>
         /// <version>1.1.6</version>
         [System.Xml.Serialization.XmlElement(Order=13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
         
         /// <summary>
         /// Reinstate info.

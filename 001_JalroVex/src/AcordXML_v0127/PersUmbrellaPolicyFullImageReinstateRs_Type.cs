@@ -172,6 +172,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this.aCORDStandardVersionCdField = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
 			}
 		}
 		
@@ -192,6 +193,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this.riskAppetiteCdField = value;
+				this._shouldSerializeRiskAppetiteCd = true;
 			}
 		}
 		
@@ -202,6 +204,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this.formsRequestedCdField = value;
+				this._shouldSerializeFormsRequestedCd = true;
 			}
 		}
 		
@@ -222,6 +225,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this.saveIndicationCdField = value;
+				this._shouldSerializeSaveIndicationCd = true;
 			}
 		}
 		

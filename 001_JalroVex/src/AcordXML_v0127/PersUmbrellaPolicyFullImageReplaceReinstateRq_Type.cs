@@ -162,6 +162,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this.broadLOBCdField = value;
+				this._shouldSerializeBroadLOBCd = true;
 			}
 		}
 		
@@ -172,6 +173,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this.aCORDStandardVersionCdField = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
 			}
 		}
 		
@@ -202,6 +204,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this.formsRequestedCdField = value;
+				this._shouldSerializeFormsRequestedCd = true;
 			}
 		}
 		
@@ -212,6 +215,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this.saveIndicationCdField = value;
+				this._shouldSerializeSaveIndicationCd = true;
 			}
 		}
 		

@@ -154,6 +154,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this.aCORDStandardVersionCdField = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
 			}
 		}
 		
@@ -174,6 +175,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this.riskAppetiteCdField = value;
+				this._shouldSerializeRiskAppetiteCd = true;
 			}
 		}
 		
@@ -184,6 +186,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this.formsRequestedCdField = value;
+				this._shouldSerializeFormsRequestedCd = true;
 			}
 		}
 		
@@ -204,6 +207,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this.saveIndicationCdField = value;
+				this._shouldSerializeSaveIndicationCd = true;
 			}
 		}
 		

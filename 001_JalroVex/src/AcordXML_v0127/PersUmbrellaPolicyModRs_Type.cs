@@ -83,7 +83,19 @@ namespace AcordXML_v0127 {
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         public virtual bool ShouldSerializeACORDStandardVersionCd() {
             if ((this._shouldSerializeACORDStandardVersionCd == true)) {
@@ -96,7 +108,19 @@ namespace AcordXML_v0127 {
         public Boolean AppetiteRequestInd { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
+        private AppetiteType _riskAppetiteCd;
         
         public virtual bool ShouldSerializeRiskAppetiteCd() {
             if ((this._shouldSerializeRiskAppetiteCd == true)) {
@@ -106,7 +130,19 @@ namespace AcordXML_v0127 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
         
         public virtual bool ShouldSerializeFormsRequestedCd() {
             if ((this._shouldSerializeFormsRequestedCd == true)) {
@@ -119,7 +155,19 @@ namespace AcordXML_v0127 {
         public URLType ResponseURL { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
         
         public virtual bool ShouldSerializeSaveIndicationCd() {
             if ((this._shouldSerializeSaveIndicationCd == true)) {

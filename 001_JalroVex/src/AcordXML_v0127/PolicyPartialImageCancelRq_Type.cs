@@ -59,10 +59,34 @@ namespace AcordXML_v0127 {
 			public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 			///The insurance categories being covered by the policy.
 			[System.Xml.Serialization.XmlElementAttribute(Order=8)]
-			public BroadLineBusiness BroadLOBCd { get; set; }
+			public BroadLineBusiness BroadLOBCd
+			{
+				get
+				{
+					return this._broadLOBCd;
+				}
+				set
+				{
+					this._broadLOBCd = value;
+					this._shouldSerializeBroadLOBCd = true;
+				}
+			}
+			private BroadLineBusiness _broadLOBCd;
 			///The primary ACORD standard version used for this message.
 			[System.Xml.Serialization.XmlElementAttribute(Order=9)]
-			public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+			public ACORDStandardVersion ACORDStandardVersionCd
+			{
+				get
+				{
+					return this._aCORDStandardVersionCd;
+				}
+				set
+				{
+					this._aCORDStandardVersionCd = value;
+					this._shouldSerializeACORDStandardVersionCd = true;
+				}
+			}
+			private ACORDStandardVersion _aCORDStandardVersionCd;
 			/// <summary>
 			/// A plain bool is always written, so a request that never sets it still sends false
 			/// rather than leaving the element out.
@@ -74,10 +98,34 @@ namespace AcordXML_v0127 {
 			public Boolean AppetiteRequestInd { get; set; }
 			///Specifies what state forms should be included in the quote document: 01 – State specific forms and rates 02 – Forms for Bureau states (previously known as A state quote application) 03 – CA State Form G-15 09 – CA State Form G-13 10 – CA State Form G-14 11 – CA State Form G-96 12 – SC State Form SCLM 18 – CA Combination Forms G-13, G-14 & G-15 No other combinations of these forms are supported by the workers comp policy quote
 			[System.Xml.Serialization.XmlElementAttribute(Order=12)]
-			public FormsRequested FormsRequestedCd { get; set; }
+			public FormsRequested FormsRequestedCd
+			{
+				get
+				{
+					return this._formsRequestedCd;
+				}
+				set
+				{
+					this._formsRequestedCd = value;
+					this._shouldSerializeFormsRequestedCd = true;
+				}
+			}
+			private FormsRequested _formsRequestedCd;
 			///1=Save only 2=Save and add to download 3=From download only 4=Review 5=None 6=Print - Kept for compatibility only will not fail will allow to say save (Not reviewed)
 			[System.Xml.Serialization.XmlElementAttribute(Order=13)]
-			public SaveStatus SaveIndicationCd { get; set; }
+			public SaveStatus SaveIndicationCd
+			{
+				get
+				{
+					return this._saveIndicationCd;
+				}
+				set
+				{
+					this._saveIndicationCd = value;
+					this._shouldSerializeSaveIndicationCd = true;
+				}
+			}
+			private SaveStatus _saveIndicationCd;
 			///Provides information about the submission provides details on certain people’s identity that is not insured or producer in the transaction, but that may need to be transmitted.  This is a subset of the party type that provides fields that are transmitted in some industries, such as supervised interest.  Location information that does not connect to MiscParty is mailing addresses.  While the tag set has a location list at the BHTrans level to supply location information and an ItemIdInfo to uniquely identify a vehicle or location, in several industries this component is needed to carry supplementary location information per misc party, such as detailed box positions associated to a location for a mortgage bill, auto loss payee location information.
 			[System.Xml.Serialization.XmlElementAttribute(Order=15)]
 			public MiscParty_Type MiscParty { get; set; }

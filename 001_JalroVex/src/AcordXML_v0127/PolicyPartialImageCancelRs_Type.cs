@@ -61,22 +61,70 @@ namespace AcordXML_v0127 {
 			public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 			///The primary ACORD standard version used for this message.
 			[System.Xml.Serialization.XmlElementAttribute(Order=9)]
-			public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+			public ACORDStandardVersion ACORDStandardVersionCd
+			{
+				get
+				{
+					return this._aCORDStandardVersionCd;
+				}
+				set
+				{
+					this._aCORDStandardVersionCd = value;
+					this._shouldSerializeACORDStandardVersionCd = true;
+				}
+			}
+			private ACORDStandardVersion _aCORDStandardVersionCd;
 			///- True if the request is for a risk appetite score
 			[System.Xml.Serialization.XmlElementAttribute(Order=10)]
 			public Boolean AppetiteRequestInd { get; set; }
 			///Carrier's target or risk appetite for this risk based on carrier's risk appetite
 			[System.Xml.Serialization.XmlElementAttribute(Order=11)]
-			public AppetiteType RiskAppetiteCd { get; set; }
+			public AppetiteType RiskAppetiteCd
+			{
+				get
+				{
+					return this._riskAppetiteCd;
+				}
+				set
+				{
+					this._riskAppetiteCd = value;
+					this._shouldSerializeRiskAppetiteCd = true;
+				}
+			}
+			private AppetiteType _riskAppetiteCd;
 			///Specifies what state forms should be included in the quote document: 01 – for State specific forms and rates 02 – for Forms for Bureau states (previously known as A state quote application) 03 – for CA State Form G-15 09 – for CA State Form G-13 10 – for CA State Form G-14 11 – for CA State Form G-96 12 – for SC State Form SCLM 18 – for CA Combination Forms G-13, G-14 & G-15 No other combinations of these forms are supported by the workers comp policy quote
 			[System.Xml.Serialization.XmlElementAttribute(Order=12)]
-			public FormsRequested FormsRequestedCd { get; set; }
+			public FormsRequested FormsRequestedCd
+			{
+				get
+				{
+					return this._formsRequestedCd;
+				}
+				set
+				{
+					this._formsRequestedCd = value;
+					this._shouldSerializeFormsRequestedCd = true;
+				}
+			}
+			private FormsRequested _formsRequestedCd;
 			///If external URL is not used for Response then as an alternative the forms for Quote can be found at this URL i.e. End User ==> Producer ==> Agency(URL Here) ==> Insurer(Request Message) ==> Insurer(Response Message) Where ACORD ResponseURL is NULL If External URL is specified this field is always passed back as NULL.
 			[System.Xml.Serialization.XmlElementAttribute(Order=13)]
 			public URLType ResponseURL { get; set; }
 			///1=Save only 2=Save and add to download 3=From download only 4=Review 5=None 6=Print - Kept for compatibility only will not fail will allow to say save (Not reviewed)
 			[System.Xml.Serialization.XmlElementAttribute(Order=14)]
-			public SaveStatus SaveIndicationCd { get; set; }
+			public SaveStatus SaveIndicationCd
+			{
+				get
+				{
+					return this._saveIndicationCd;
+				}
+				set
+				{
+					this._saveIndicationCd = value;
+					this._shouldSerializeSaveIndicationCd = true;
+				}
+			}
+			private SaveStatus _saveIndicationCd;
 			///Provides information about the submission provides details on certain people’s identity that is not insured or producer in the transaction, but that may need to be transmitted.  This is a subset of the party type that provides fields that are transmitted in some industries, such as supervised interest.  Location information that does not connect to MiscParty is mailing addresses.  While the tag set has a location list at the BHTrans level to supply location information and an ItemIdInfo to uniquely identify a vehicle or location, in several industries this component is needed to carry supplementary location information per misc party, such as detailed box positions associated to a location for a mortgage bill, auto loss payee location information.
 			[System.Xml.Serialization.XmlElementAttribute(Order=16)]
 			public MiscParty_Type MiscParty { get; set; }

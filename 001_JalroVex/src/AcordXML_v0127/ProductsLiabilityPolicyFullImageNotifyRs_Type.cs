@@ -67,7 +67,19 @@ namespace AcordXML_v0127
 		/// If Bond or Auto or other detailed lines fully represented in XML, code is overridden by AL3LineBusinessCode data element. Standard ACORD Enumerated list. 
 		/// </summary>
 		[XmlElementAttribute(Order=8)]
-		public BroadLineBusiness BroadLOBCd {get; set; }
+		public BroadLineBusiness BroadLOBCd
+		{
+			get
+			{
+				return this._broadLOBCd;
+			}
+			set
+			{
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
+		}
+		private BroadLineBusiness _broadLOBCd;
 
 		/// <summary>
 		/// Indicates for the normal standard usage from the ISO Code Table entities. 
@@ -78,7 +90,19 @@ namespace AcordXML_v0127
 		///ACORD Standard Version Code controls the version of XML standard used and providing guarantee of system behavior for strictly validating parsers.
 		/// </summary>
 		[XmlElementAttribute(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd {get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		/// <summary>
 		/// Data common to all commercial liability policies.
@@ -100,7 +124,19 @@ namespace AcordXML_v0127
 		/// Application, Quote, Policy, Policy Change, Cancellation, Non Renewal, Reinstatement, Rewrite, Audit, Claim, Adjudication, etc. 
 		/// </summary>
 		[XmlElementAttribute(Order=17)]
-		public CycleBusinessPurpose BusinessPurposeTypeCd {get; set; }
+		public CycleBusinessPurpose BusinessPurposeTypeCd
+		{
+			get
+			{
+				return this._businessPurposeTypeCd;
+			}
+			set
+			{
+				this._businessPurposeTypeCd = value;
+				this._shouldSerializeBusinessPurposeTypeCd = true;
+			}
+		}
+		private CycleBusinessPurpose _businessPurposeTypeCd;
 
 		/// <summary>
 		///  Data that describes a previously received Cancellation or NonRenewal.

@@ -68,7 +68,19 @@ namespace AcordXML_v0127
 		/// If Bond or Auto or other detailed lines fully represented in XML, code is overridden by AL3LineBusinessCode data element. Standard ACORD Enumerated list.
 		/// </summary>
 		[XmlElementAttribute(Order=7)]
-		public BroadLineBusiness BroadLOBCd {get; set; }
+		public BroadLineBusiness BroadLOBCd
+		{
+			get
+			{
+				return this._broadLOBCd;
+			}
+			set
+			{
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
+		}
+		private BroadLineBusiness _broadLOBCd;
 
 		/// <summary>
 		/// Indicates for the normal standard usage from the ISO Code Table entities. 
@@ -79,7 +91,19 @@ namespace AcordXML_v0127
 		///ACORD Standard Version Code controls the version of XML standard used and providing guarantee of system behavior for strictly validating parsers.
 		/// </summary>
 		[XmlElementAttribute(Order=8)]
-		public ACORDStandardVersion ACORDStandardVersionCd {get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		/// <summary>
 		/// Name and/or address of the party or persons who can answer additional questions.
@@ -126,7 +150,19 @@ namespace AcordXML_v0127
 		/// Indicates the life cycle business purpose of the XML transaction.
 		/// </summary>
 		[XmlElementAttribute(Order=20)]
-		public CycleBusinessPurpose BusinessPurposeTypeCd {get; set; }
+		public CycleBusinessPurpose BusinessPurposeTypeCd
+		{
+			get
+			{
+				return this._businessPurposeTypeCd;
+			}
+			set
+			{
+				this._businessPurposeTypeCd = value;
+				this._shouldSerializeBusinessPurposeTypeCd = true;
+			}
+		}
+		private CycleBusinessPurpose _businessPurposeTypeCd;
 
 		/// <summary>
 		/// Data that describes a previously submitted request for cancellation of the policy. 

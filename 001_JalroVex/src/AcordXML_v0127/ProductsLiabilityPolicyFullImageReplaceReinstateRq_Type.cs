@@ -175,6 +175,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
 			}
 		}
 		
@@ -186,6 +187,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
 			}
 		}
 		
@@ -219,6 +221,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
 			}
 		}
 		
@@ -230,6 +233,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
 			}
 		}
 		

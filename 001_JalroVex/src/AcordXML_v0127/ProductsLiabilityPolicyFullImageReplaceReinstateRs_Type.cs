@@ -168,6 +168,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
 			}
 		}
 		
@@ -190,6 +191,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this._riskAppetiteCd = value;
+				this._shouldSerializeRiskAppetiteCd = true;
 			}
 		}
 		
@@ -201,6 +203,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
 			}
 		}
 		
@@ -223,6 +226,7 @@ namespace AcordXML_v0127 {
 			}
 			set {
 				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
 			}
 		}
 		

@@ -30,9 +30,17 @@ namespace AcordXML_v0127
         [XmlElement(Order=0)]
         public Action ActionCd
         {
-            get;
-            set;
+            get
+            {
+                return this._actionCd;
+            }
+            set
+            {
+                this._actionCd = value;
+                this._shouldSerializeActionCd = true;
+            }
         }
+        private Action _actionCd;
         
         /// <summary>
         /// The Description content element provides a description field. The ReferenceCd and ReferenceDesc

@@ -348,13 +348,37 @@ namespace AcordXML_v0127
         /// Gets or sets BroadLOBCd.
         /// </summary>
         [XmlElement(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
         
         /// <summary>
         /// Gets or sets ACORDStandardVersionCd.
         /// </summary>
         [XmlElement(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         /// Gets or sets PendManualProcessingInd.
@@ -372,13 +396,37 @@ namespace AcordXML_v0127
         /// Gets or sets FormsRequestedCd.
         /// </summary>
         [XmlElement(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
         
         /// <summary>
         /// Gets or sets SaveIndicationCd.
         /// </summary>
         [XmlElement(Order=13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
         
         /// <summary>
         /// Gets a value indicating whether BroadLOBCd should be serialized.
@@ -766,7 +814,19 @@ namespace AcordXML_v0127
         /// Gets or sets ACORDStandardVersionCd.
         /// </summary>
         [XmlElement(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         /// Gets or sets AppetiteRequestInd.
@@ -778,13 +838,37 @@ namespace AcordXML_v0127
         /// Gets or sets RiskAppetiteCd.
         /// </summary>
         [XmlElement(Order=11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
+        private AppetiteType _riskAppetiteCd;
         
         /// <summary>
         /// Gets or sets FormsRequestedCd.
         /// </summary>
         [XmlElement(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
         
         /// <summary>
         /// Gets or sets ResponseURL.
@@ -796,7 +880,19 @@ namespace AcordXML_v0127
         /// Gets or sets SaveIndicationCd.
         /// </summary>
         [XmlElement(Order=14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
         
         /// <summary>
         /// Gets a value indicating whether ACORDStandardVersionCd should be serialized.

@@ -17,13 +17,37 @@ namespace AcordXML_v0127
         private bool _shouldSerializeSubstructureTypeCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public Foundation FoundationCd { get; set; }
+        public Foundation FoundationCd
+        {
+            get
+            {
+                return this._foundationCd;
+            }
+            set
+            {
+                this._foundationCd = value;
+                this._shouldSerializeFoundationCd = true;
+            }
+        }
+        private Foundation _foundationCd;
 
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public PercentDecimal GroundFloorPct { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
-        public SubstructureType SubstructureTypeCd { get; set; }
+        public SubstructureType SubstructureTypeCd
+        {
+            get
+            {
+                return this._substructureTypeCd;
+            }
+            set
+            {
+                this._substructureTypeCd = value;
+                this._shouldSerializeSubstructureTypeCd = true;
+            }
+        }
+        private SubstructureType _substructureTypeCd;
 
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public MEASUREMENT SurfaceArea { get; set; }

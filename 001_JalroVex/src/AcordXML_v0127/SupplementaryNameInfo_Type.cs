@@ -15,7 +15,19 @@ namespace AcordXML_v0127
         private bool _shouldSerializeSupplementaryNameCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public SupplementaryNameType SupplementaryNameCd { get; set; }
+        public SupplementaryNameType SupplementaryNameCd
+        {
+            get
+            {
+                return this._supplementaryNameCd;
+            }
+            set
+            {
+                this._supplementaryNameCd = value;
+                this._shouldSerializeSupplementaryNameCd = true;
+            }
+        }
+        private SupplementaryNameType _supplementaryNameCd;
 
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public C255 SupplementaryName { get; set; }

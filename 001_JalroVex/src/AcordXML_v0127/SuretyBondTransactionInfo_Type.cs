@@ -27,7 +27,19 @@ namespace AcordXML_v0127
         public PartialSuretyBond_Type PartialSuretyBond { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
-        public PolicyStatus BondStatusCd { get; set; }
+        public PolicyStatus BondStatusCd
+        {
+            get
+            {
+                return this._bondStatusCd;
+            }
+            set
+            {
+                this._bondStatusCd = value;
+                this._shouldSerializeBondStatusCd = true;
+            }
+        }
+        private PolicyStatus _bondStatusCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public Boolean FillInFormInd { get; set; }

@@ -159,6 +159,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this.aCORDStandardVersionCdField = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
 			}
 		}
 		
@@ -181,6 +182,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this.riskAppetiteCdField = value;
+				this._shouldSerializeRiskAppetiteCd = true;
 			}
 		}
 		
@@ -192,6 +194,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this.formsRequestedCdField = value;
+				this._shouldSerializeFormsRequestedCd = true;
 			}
 		}
 		
@@ -214,6 +217,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this.saveIndicationCdField = value;
+				this._shouldSerializeSaveIndicationCd = true;
 			}
 		}
 		

@@ -168,6 +168,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this.broadLOBCdField = value;
+				this._shouldSerializeBroadLOBCd = true;
 			}
 		}
 		
@@ -179,6 +180,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this.aCORDStandardVersionCdField = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
 			}
 		}
 		
@@ -212,6 +214,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this.formsRequestedCdField = value;
+				this._shouldSerializeFormsRequestedCd = true;
 			}
 		}
 		
@@ -223,6 +226,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this.saveIndicationCdField = value;
+				this._shouldSerializeSaveIndicationCd = true;
 			}
 		}
 		

@@ -224,6 +224,7 @@ namespace AcordXML_v0127
             set
             {
                 this.aCORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -252,6 +253,7 @@ namespace AcordXML_v0127
             set
             {
                 this.riskAppetiteCdField = value;
+                this._shouldSerializeRiskAppetiteCd = true;
             }
         }
         
@@ -266,6 +268,7 @@ namespace AcordXML_v0127
             set
             {
                 this.formsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -294,6 +297,7 @@ namespace AcordXML_v0127
             set
             {
                 this.saveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         

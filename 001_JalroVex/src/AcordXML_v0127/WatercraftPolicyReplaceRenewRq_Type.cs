@@ -64,13 +64,37 @@ namespace AcordXML_v0127
         /// Generally a text element of 1-50 characters length allowing for entry of open enumerated value or code list values
         /// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=8)]
-		public BroadLineBusiness  BroadLOBCd { get; set; }
+		public BroadLineBusiness  BroadLOBCd
+		{
+			get
+			{
+				return this._broadLOBCd;
+			}
+			set
+			{
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
+		}
+		private BroadLineBusiness _broadLOBCd;
         
         /// <summary>
         /// Generally a text element of 1-50 characters length allowing for entry of open enumerated value or code list values.
         /// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
-		public ACORDStandardVersion  ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion  ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         /// Pended
@@ -88,7 +112,19 @@ namespace AcordXML_v0127
         /// Forms Request
         /// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=12)]
-		public FormsRequested  FormsRequestedCd { get; set; }
+		public FormsRequested  FormsRequestedCd
+		{
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
+		}
+		private FormsRequested _formsRequestedCd;
         
         /// <summary>
         /// Save Status
@@ -98,7 +134,19 @@ namespace AcordXML_v0127
         /// B = Business Saving Data (If the data is considered “private” (social security number, claim status code, etc,) then the recipient can choose not to save, but assumes all responsibility and liability for that decision.)
         /// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=13)]
-		public SaveStatus  SaveIndicationCd { get; set; }
+		public SaveStatus  SaveIndicationCd
+		{
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
+		}
+		private SaveStatus _saveIndicationCd;
         
 		[System.Xml.Serialization.XmlElementAttribute("ChangeStatus", Order=14)]
 		public System.Collections.Generic.List<ChangeStatus_Type> ChangeStatus {

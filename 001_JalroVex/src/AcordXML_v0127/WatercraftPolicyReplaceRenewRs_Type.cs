@@ -67,7 +67,19 @@ namespace AcordXML_v0127
         /// Generally a text element of 1-50 characters length allowing for entry of open enumerated value or code list values.
         /// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
-		public ACORDStandardVersion  ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion  ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
+		private ACORDStandardVersion _aCORDStandardVersionCd;
         
         /// <summary>
         /// Appetite Request
@@ -79,13 +91,37 @@ namespace AcordXML_v0127
         /// Generally a text element of 1-50 characters length allowing for entry of open enumerated value or code list values
         /// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=11)]
-		public AppetiteType  RiskAppetiteCd { get; set; }
+		public AppetiteType  RiskAppetiteCd
+		{
+			get
+			{
+				return this._riskAppetiteCd;
+			}
+			set
+			{
+				this._riskAppetiteCd = value;
+				this._shouldSerializeRiskAppetiteCd = true;
+			}
+		}
+		private AppetiteType _riskAppetiteCd;
         
         /// <summary>
         /// Forms Request
         /// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=12)]
-		public FormsRequested  FormsRequestedCd { get; set; }
+		public FormsRequested  FormsRequestedCd
+		{
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
+		}
+		private FormsRequested _formsRequestedCd;
         
 		[System.Xml.Serialization.XmlElementAttribute(Order=13)]
 		public URLType  ResponseURL { get; set; }
@@ -98,7 +134,19 @@ namespace AcordXML_v0127
         /// B = Business Saving Data (If the data is considered “private” (social security number, claim status code, etc,) then the recipient can choose not to save, but assumes all responsibility and liability for that decision.)
         /// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=14)]
-		public SaveStatus  SaveIndicationCd { get; set; }
+		public SaveStatus  SaveIndicationCd
+		{
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
+		}
+		private SaveStatus _saveIndicationCd;
         
         #region Predicates
         public virtual bool ShouldSerializeACORDStandardVersionCd()

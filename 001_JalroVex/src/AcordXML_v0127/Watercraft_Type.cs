@@ -46,21 +46,57 @@ namespace AcordXML_v0127 {
         /// attribute to specify pay-load code.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public HullDesignType HullDesignTypeCd { get; set; }
+        public HullDesignType HullDesignTypeCd
+        {
+            get
+            {
+                return this._hullDesignTypeCd;
+            }
+            set
+            {
+                this._hullDesignTypeCd = value;
+                this._shouldSerializeHullDesignTypeCd = true;
+            }
+        }
+        private HullDesignType _hullDesignTypeCd;
         
         /// <summary>
         /// Indicator of material used in the construction of the Hull. Can be one of these textual values. Use
         /// HullMaterialTypeCd attribute to specify pay-load code.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public HullMaterialType HullMaterialTypeCd { get; set; }
+        public HullMaterialType HullMaterialTypeCd
+        {
+            get
+            {
+                return this._hullMaterialTypeCd;
+            }
+            set
+            {
+                this._hullMaterialTypeCd = value;
+                this._shouldSerializeHullMaterialTypeCd = true;
+            }
+        }
+        private HullMaterialType _hullMaterialTypeCd;
         
         /// <summary>
         /// Indicator of material used in the construction of the Spar. Can be one of these textual values. Use
         /// SparMaterialCd attribute to specify pay-load code.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
-        public SparMaterial SparMaterialCd { get; set; }
+        public SparMaterial SparMaterialCd
+        {
+            get
+            {
+                return this._sparMaterialCd;
+            }
+            set
+            {
+                this._sparMaterialCd = value;
+                this._shouldSerializeSparMaterialCd = true;
+            }
+        }
+        private SparMaterial _sparMaterialCd;
         
         /// <summary>
         /// Name of the boat.
@@ -103,13 +139,37 @@ namespace AcordXML_v0127 {
         /// pay-load code.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public FuelTank FuelTankCd { get; set; }
+        public FuelTank FuelTankCd
+        {
+            get
+            {
+                return this._fuelTankCd;
+            }
+            set
+            {
+                this._fuelTankCd = value;
+                this._shouldSerializeFuelTankCd = true;
+            }
+        }
+        private FuelTank _fuelTankCd;
         
         /// <summary>
         /// Type of propulsion of the watercraft.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
-        public PropulsionType PropulsionTypeCd { get; set; }
+        public PropulsionType PropulsionTypeCd
+        {
+            get
+            {
+                return this._propulsionTypeCd;
+            }
+            set
+            {
+                this._propulsionTypeCd = value;
+                this._shouldSerializePropulsionTypeCd = true;
+            }
+        }
+        private PropulsionType _propulsionTypeCd;
         
         /// <summary>
         /// Principal operator indicator.
@@ -175,13 +235,37 @@ namespace AcordXML_v0127 {
         /// Primary operating season of the watercraft in the customers home area.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=16)]
-        public Season PrimarySeasonCd { get; set; }
+        public Season PrimarySeasonCd
+        {
+            get
+            {
+                return this._primarySeasonCd;
+            }
+            set
+            {
+                this._primarySeasonCd = value;
+                this._shouldSerializePrimarySeasonCd = true;
+            }
+        }
+        private Season _primarySeasonCd;
         
         /// <summary>
         /// Secondary operating season of the watercraft in the customers home area.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]
-        public Season SecondarySeasonCd { get; set; }
+        public Season SecondarySeasonCd
+        {
+            get
+            {
+                return this._secondarySeasonCd;
+            }
+            set
+            {
+                this._secondarySeasonCd = value;
+                this._shouldSerializeSecondarySeasonCd = true;
+            }
+        }
+        private Season _secondarySeasonCd;
         
         /// <summary>
         /// Date of survey by Surveyor.
@@ -200,7 +284,19 @@ namespace AcordXML_v0127 {
         /// to specify pay-load code.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=20)]
-        public Frequency RacingFrequencyCd { get; set; }
+        public Frequency RacingFrequencyCd
+        {
+            get
+            {
+                return this._racingFrequencyCd;
+            }
+            set
+            {
+                this._racingFrequencyCd = value;
+                this._shouldSerializeRacingFrequencyCd = true;
+            }
+        }
+        private Frequency _racingFrequencyCd;
         
         /// <summary>
         /// Timing of the event or program held throughout its entire duration.
@@ -213,14 +309,38 @@ namespace AcordXML_v0127 {
         /// RaceWatersNavigatedCd attribute to specify pay-load code.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=22)]
-        public WatersNavigated RaceWatersNavigatedCd { get; set; }
+        public WatersNavigated RaceWatersNavigatedCd
+        {
+            get
+            {
+                return this._raceWatersNavigatedCd;
+            }
+            set
+            {
+                this._raceWatersNavigatedCd = value;
+                this._shouldSerializeRaceWatersNavigatedCd = true;
+            }
+        }
+        private WatersNavigated _raceWatersNavigatedCd;
         
         /// <summary>
         /// How often the watercraft is used for water skiing. Can be one of these textual values. Use
         /// WaterskiingFrequencyCd attribute to specify pay-load code.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=23)]
-        public Frequency WaterskiingFrequencyCd { get; set; }
+        public Frequency WaterskiingFrequencyCd
+        {
+            get
+            {
+                return this._waterskiingFrequencyCd;
+            }
+            set
+            {
+                this._waterskiingFrequencyCd = value;
+                this._shouldSerializeWaterskiingFrequencyCd = true;
+            }
+        }
+        private Frequency _waterskiingFrequencyCd;
         
         /// <summary>
         /// Information related to residence employees.

@@ -21,7 +21,19 @@ namespace AcordXML_v0127 {
         /// specify pay-load code.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public CommunicationUse CommunicationUseCd { get; set; }
+        public CommunicationUse CommunicationUseCd
+        {
+            get
+            {
+                return this._communicationUseCd;
+            }
+            set
+            {
+                this._communicationUseCd = value;
+                this._shouldSerializeCommunicationUseCd = true;
+            }
+        }
+        private CommunicationUse _communicationUseCd;
         
         /// <summary>
         /// Website URL.

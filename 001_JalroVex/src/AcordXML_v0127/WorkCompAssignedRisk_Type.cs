@@ -42,7 +42,19 @@ namespace AcordXML_v0127 {
         /// specify pay-load code.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
-        public PreviousWCCoverageSource PreviousCoverageCd { get; set; }
+        public PreviousWCCoverageSource PreviousCoverageCd
+        {
+            get
+            {
+                return this._previousCoverageCd;
+            }
+            set
+            {
+                this._previousCoverageCd = value;
+                this._shouldSerializePreviousCoverageCd = true;
+            }
+        }
+        private PreviousWCCoverageSource _previousCoverageCd;
         
         /// <summary>
         /// True if the risk includes a state that uses a payroll development system that differs from NCCI's system

@@ -58,7 +58,19 @@ namespace AcordXML_v0127 {
         /// Audit period premium basis (Annual, Semi-Annual). Should contain codes defined in the PremiumBasisCd type.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
-        public PremiumBase PremiumBasisCd { get; set; }
+        public PremiumBase PremiumBasisCd
+        {
+            get
+            {
+                return this._premiumBasisCd;
+            }
+            set
+            {
+                this._premiumBasisCd = value;
+                this._shouldSerializePremiumBasisCd = true;
+            }
+        }
+        private PremiumBase _premiumBasisCd;
         
         /// <summary>
         /// Audit exposure total premium amount, regardless of premium basis type (Monthly, Annual, Semi-Annual).

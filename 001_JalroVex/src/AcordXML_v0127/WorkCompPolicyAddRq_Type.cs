@@ -163,6 +163,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
             }
         }
         
@@ -174,6 +175,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -207,6 +209,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -218,6 +221,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         

@@ -176,6 +176,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -198,6 +199,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
             }
         }
         
@@ -209,6 +211,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -231,6 +234,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         

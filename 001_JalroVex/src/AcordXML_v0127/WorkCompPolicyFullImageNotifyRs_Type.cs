@@ -164,6 +164,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
             }
         }
         
@@ -175,6 +176,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -278,6 +280,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
             }
         }
         

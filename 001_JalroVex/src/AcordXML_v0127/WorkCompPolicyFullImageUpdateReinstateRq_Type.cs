@@ -129,13 +129,37 @@ namespace AcordXML_v0127
         /// Optional. Code that qualifies the BroadLOBCd aggregate. This code indicates the broad lines of business that are being reported on this transaction or image. If this code has a value of PC then the domain experts must continue to use the CommlLOBCd as defined in the COMMON domain. Implementers are encouraged to use the DIC prefixed aggregates over the CommlLOB aggregates, even for insurers of personal lines of insurance. </p>There are situations in which a combination of ALL needs to be further refined. The usage of ALL for BroadLOBCd with the SubLOBCd set to APP Appointment, PFR Premium Finance, REI Reinsurance, SUR Surety, HOM Homeowners, PAU Personal Auto and DPP Dwelling Property & Personal Liabilities will create a specific LOB combination </p>If multiple BroadLOBCd elements are used within a RqRs aggregate to indicate multiple product offerings, then each one of them may be further qualified by SubLOBCd using options scoped by CommlLOB as defined by the COMMON domain.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
 
         /// <summary>
         /// Optional. Code indicating the ACORD Standard version in use
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <summary>
         /// Optional. Indicates if there is a manual process needed for this transaction.
@@ -153,13 +177,37 @@ namespace AcordXML_v0127
         /// Optional. Code value for the amount, if any, of the forms which are to be provided on the Response. The content provider controls which forms are available for each request or transaction.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         /// <summary>
         /// Optional. Datatype = 'SaveStatus' Indicates the save status of the policy at the time of the request . Valid codes are INT- Intermediate. COM - Work is substantially complete, but has not been finalized. COMPLT- Complete. Work is complete, and can be moved to final save without further update.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         /// <summary>
         /// Optional. Reinstate information needed when policy is Reinstated.

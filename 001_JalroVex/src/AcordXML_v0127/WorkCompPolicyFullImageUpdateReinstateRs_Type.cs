@@ -121,7 +121,19 @@ namespace AcordXML_v0127
         /// Optional. Code indicating the ACORD Standard version in use
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <summary>
         /// Optional. Datatype='Boolean'. Indicates if this transaction is submitted to test if it is within insurer appetite.
@@ -133,13 +145,37 @@ namespace AcordXML_v0127
         /// Optional. Code for the communication of risk appetite of an insurer.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
+        private AppetiteType _riskAppetiteCd;
 
         /// <summary>
         /// Optional. Code value for the amount, if any, of the forms which are to be provided on the Response. The content provider controls which forms are available for each request or transaction.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
+        private FormsRequested _formsRequestedCd;
 
         /// <summary>
         /// Optional. A URL specifying the system to receive the response message.  The responding system may use this URL instead of the URL in the Request header's Hub Information. If this URL is unsupported the responding system must ignore it and respond to the Hub's URL.
@@ -151,7 +187,19 @@ namespace AcordXML_v0127
         /// Optional. Datatype = 'SaveStatus' Indicates the save status of the policy at the time of the request . Valid codes are INT- Intermediate. COM - Work is substantially complete, but has not been finalized. COMPLT- Complete. Work is complete, and can be moved to final save without further update.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
+        private SaveStatus _saveIndicationCd;
 
         private static System.Xml.Serialization.XmlSerializer _serializerXml;
 

@@ -89,13 +89,37 @@ namespace AcordXML_v0127
         /// BroadLOBCd, of enumeration: BroadLineBusiness
         /// </summary>
         [XmlElement(Order = 7)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
+        private BroadLineBusiness _broadLOBCd;
 
         /// <summary>
         /// ACORDStandardVersionCd, of enumeration: ACORDStandardVersion
         /// </summary>
         [XmlElement(Order = 8)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         /// <summary>
         /// NotifySender, of C255 type
@@ -235,7 +259,19 @@ namespace AcordXML_v0127
         /// BusinessPurposeTypeCd, of enumeration: CycleBusinessPurpose
         /// </summary>
         [XmlElement(Order = 22)]
-        public CycleBusinessPurpose BusinessPurposeTypeCd { get; set; }
+        public CycleBusinessPurpose BusinessPurposeTypeCd
+        {
+            get
+            {
+                return this._businessPurposeTypeCd;
+            }
+            set
+            {
+                this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
+            }
+        }
+        private CycleBusinessPurpose _businessPurposeTypeCd;
 
         /// <summary>
         /// CancelNonRenewInfo, of complex type CancelNonRenewInfo_Type

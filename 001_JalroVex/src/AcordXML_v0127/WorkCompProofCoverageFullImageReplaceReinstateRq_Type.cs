@@ -48,9 +48,33 @@ public class WorkCompProofCoverageFullImageReplaceReinstateRq_Type
 	[XmlElementAttribute(Order=7)]
 	public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 	[XmlElementAttribute(Order=8)]
-	public BroadLineBusiness BroadLOBCd { get; set; }
+	public BroadLineBusiness BroadLOBCd
+	{
+		get
+		{
+			return this._broadLOBCd;
+		}
+		set
+		{
+			this._broadLOBCd = value;
+			this._shouldSerializeBroadLOBCd = true;
+		}
+	}
+	private BroadLineBusiness _broadLOBCd;
 	[XmlElementAttribute(Order=9)]
-	public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+	public ACORDStandardVersion ACORDStandardVersionCd
+	{
+		get
+		{
+			return this._aCORDStandardVersionCd;
+		}
+		set
+		{
+			this._aCORDStandardVersionCd = value;
+			this._shouldSerializeACORDStandardVersionCd = true;
+		}
+	}
+	private ACORDStandardVersion _aCORDStandardVersionCd;
 	/// <summary>Flag indicating whether the receiving system should set the transaction in a pending state so that a human action can "release" or "reject" it later.</summary>
 	/// <value>Flag indicating whether the receiving system should set the transaction in a pending state so that a human action can "release" or "reject" it later.</value>
 	[XmlElementAttribute(Order=10)]
@@ -58,11 +82,35 @@ public class WorkCompProofCoverageFullImageReplaceReinstateRq_Type
 	[XmlElementAttribute(Order=11)]
 	public Boolean AppetiteRequestInd { get; set; }
 	[XmlElementAttribute(Order=12)]
-	public FormsRequested FormsRequestedCd { get; set; }
+	public FormsRequested FormsRequestedCd
+	{
+		get
+		{
+			return this._formsRequestedCd;
+		}
+		set
+		{
+			this._formsRequestedCd = value;
+			this._shouldSerializeFormsRequestedCd = true;
+		}
+	}
+	private FormsRequested _formsRequestedCd;
 	/// <summary>Code specifying the action to take regarding the transaction identified by the RqUID element. Valid values are as follows: "SaveOnly" - store on receiving system for later processing; "SaveAndProcess" - store on receiving system and process; "Delete" - delete the request (RqUID) as it was stored on the receiving system.</summary>
 	/// <value>Code specifying the action to take regarding the transaction identified by the RqUID element. Valid values are as follows: "SaveOnly" - store on receiving system for later processing; "SaveAndProcess" - store on receiving system and process; "Delete" - delete the request (RqUID) as it was stored on the receiving system.</value>
 	[XmlElementAttribute(Order=13)]
-	public SaveStatus SaveIndicationCd { get; set; }
+	public SaveStatus SaveIndicationCd
+	{
+		get
+		{
+			return this._saveIndicationCd;
+		}
+		set
+		{
+			this._saveIndicationCd = value;
+			this._shouldSerializeSaveIndicationCd = true;
+		}
+	}
+	private SaveStatus _saveIndicationCd;
 	[XmlElementAttribute(Order=14)]
 	public ReinstateInfo_Type ReinstateInfo { get; set; }
 	[XmlElementAttribute("ChangeStatus", Order=15)]

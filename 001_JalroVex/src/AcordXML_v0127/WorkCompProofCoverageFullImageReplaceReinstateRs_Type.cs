@@ -52,19 +52,67 @@ public class WorkCompProofCoverageFullImageReplaceReinstateRs_Type
 	[XmlElementAttribute(Order=8)]
 	public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 	[XmlElementAttribute(Order=9)]
-	public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+	public ACORDStandardVersion ACORDStandardVersionCd
+	{
+		get
+		{
+			return this._aCORDStandardVersionCd;
+		}
+		set
+		{
+			this._aCORDStandardVersionCd = value;
+			this._shouldSerializeACORDStandardVersionCd = true;
+		}
+	}
+	private ACORDStandardVersion _aCORDStandardVersionCd;
 	[XmlElementAttribute(Order=10)]
 	public Boolean AppetiteRequestInd { get; set; }
 	[XmlElementAttribute(Order=11)]
-	public AppetiteType RiskAppetiteCd { get; set; }
+	public AppetiteType RiskAppetiteCd
+	{
+		get
+		{
+			return this._riskAppetiteCd;
+		}
+		set
+		{
+			this._riskAppetiteCd = value;
+			this._shouldSerializeRiskAppetiteCd = true;
+		}
+	}
+	private AppetiteType _riskAppetiteCd;
 	[XmlElementAttribute(Order=12)]
-	public FormsRequested FormsRequestedCd { get; set; }
+	public FormsRequested FormsRequestedCd
+	{
+		get
+		{
+			return this._formsRequestedCd;
+		}
+		set
+		{
+			this._formsRequestedCd = value;
+			this._shouldSerializeFormsRequestedCd = true;
+		}
+	}
+	private FormsRequested _formsRequestedCd;
 	[XmlElementAttribute(Order=13)]
 	public URLType ResponseURL { get; set; }
 	/// <summary>Code specifying the action to take regarding the transaction identified by the RqUID element. Valid values are as follows: "SaveOnly" - store on receiving system for later processing; "SaveAndProcess" - store on receiving system and process; "Delete" - delete the request (RqUID) as it was stored on the receiving system.</summary>
 	/// <value>Code specifying the action to take regarding the transaction identified by the RqUID element. Valid values are as follows: "SaveOnly" - store on receiving system for later processing; "SaveAndProcess" - store on receiving system and process; "Delete" - delete the request (RqUID) as it was stored on the receiving system.</value>
 	[XmlElementAttribute(Order=14)]
-	public SaveStatus SaveIndicationCd { get; set; }
+	public SaveStatus SaveIndicationCd
+	{
+		get
+		{
+			return this._saveIndicationCd;
+		}
+		set
+		{
+			this._saveIndicationCd = value;
+			this._shouldSerializeSaveIndicationCd = true;
+		}
+	}
+	private SaveStatus _saveIndicationCd;
 	private bool _shouldSerializeSaveIndicationCd;
 	private bool _shouldSerializeFormsRequestedCd;
 	private bool _shouldSerializeRiskAppetiteCd;

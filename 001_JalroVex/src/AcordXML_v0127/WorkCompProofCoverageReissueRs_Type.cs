@@ -328,9 +328,17 @@ namespace AcordXML_v0127
         [XmlElement(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         /// <summary>
         ///  Whether the Carrier's Underwriting Guidelines or Risk Appetite Statement should be returned in the response.  This may or may not have been returned in the original request.
         /// </summary>
@@ -346,18 +354,34 @@ namespace AcordXML_v0127
         [XmlElement(Order=11)]
         public AppetiteType RiskAppetiteCd
         {
-            get;
-            set;
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
         }
+        private AppetiteType _riskAppetiteCd;
         /// <summary>
         ///  The Carrier's requested forms indicator.  Values:  01 = return all requested forms in the response, 02 = return available forms immediately and remaining forms on a delayed processing basis.
         /// </summary>
         [XmlElement(Order=12)]
         public FormsRequested FormsRequestedCd
         {
-            get;
-            set;
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
         /// <summary>
         ///  URL from where the response should be retrieved.  This should only occur for those transactions which are performed on a deferred basis and would return an error message of processing to be complete.
         /// </summary>
@@ -373,9 +397,17 @@ namespace AcordXML_v0127
         [XmlElement(Order=14)]
         public SaveStatus SaveIndicationCd
         {
-            get;
-            set;
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
         /// <summary>
         ///  The miscellaneous party information
         /// </summary>

@@ -318,9 +318,17 @@ namespace AcordXML_v0127
         [XmlElement(Order=8)]
         public BroadLineBusiness BroadLOBCd
         {
-            get;
-            set;
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
+        private BroadLineBusiness _broadLOBCd;
         /// <summary>
         ///  ACORD Standards to which the payload adheres.  SHALL default to V1.27.0.
         ///							
@@ -328,9 +336,17 @@ namespace AcordXML_v0127
         [XmlElement(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         /// <summary>
         ///  Used to indicate if the transaction should be pended when it is on a hold pending action by a human being.  This will allow the live carrier an opportunity to excise the transaction request before sending out rejection.  If this flag is set to true, then follow-up actions will be required by the carrier to accept or replace the transaction.
         /// </summary>
@@ -355,18 +371,34 @@ namespace AcordXML_v0127
         [XmlElement(Order=12)]
         public FormsRequested FormsRequestedCd
         {
-            get;
-            set;
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
+        private FormsRequested _formsRequestedCd;
         /// <summary>
         ///  Used to indicate how to save the transaction resulting from this input package.  The format of the value must follow the regex: all|(s?q?p?d?c?).  Character Description:  a = save as auto-quote, q = save as quote, p = save as proposal, d = save as rated quote, c = save as issued, s = skip (used for subsequent policy images in which only one needs to be issued),  all = shortcut notation that signifies saving as all types (equivelent to “saspdc”)
         /// </summary>
         [XmlElement(Order=13)]
         public SaveStatus SaveIndicationCd
         {
-            get;
-            set;
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
+        private SaveStatus _saveIndicationCd;
         /// <summary>
         ///  Miscellaneous party information
         /// </summary>

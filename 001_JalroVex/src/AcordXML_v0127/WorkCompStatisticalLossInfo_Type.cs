@@ -49,7 +49,19 @@ namespace AcordXML_v0127
         public ItemIdInfo_Type ItemIdInfo { get; set; }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
-        public ClaimStatus ClaimStatusCd { get; set; }
+        public ClaimStatus ClaimStatusCd
+        {
+            get
+            {
+                return this._claimStatusCd;
+            }
+            set
+            {
+                this._claimStatusCd = value;
+                this._shouldSerializeClaimStatusCd = true;
+            }
+        }
+        private ClaimStatus _claimStatusCd;
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public Date ClaimStatusDt { get; set; }

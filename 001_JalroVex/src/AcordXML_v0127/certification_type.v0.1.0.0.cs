@@ -27,10 +27,34 @@ namespace AcordXML_v0127
 		public String Id { get; set; }
 
 		[XmlElement(Order=0)]
-		public CertificationType CertificationCd { get; set; }
+		public CertificationType CertificationCd
+		{
+			get
+			{
+				return this._certificationCd;
+			}
+			set
+			{
+				this._certificationCd = value;
+				this._shouldSerializeCertificationCd = true;
+			}
+		}
+		private CertificationType _certificationCd;
 
 		[XmlElement(Order=1)]
-		public PilotRating PilotRatingCd { get; set; }
+		public PilotRating PilotRatingCd
+		{
+			get
+			{
+				return this._pilotRatingCd;
+			}
+			set
+			{
+				this._pilotRatingCd = value;
+				this._shouldSerializePilotRatingCd = true;
+			}
+		}
+		private PilotRating _pilotRatingCd;
 
 		[XmlElement(Order=2)]
 		public Boolean CertifiedInd { get; set; }

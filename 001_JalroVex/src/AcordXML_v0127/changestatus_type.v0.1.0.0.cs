@@ -27,7 +27,19 @@ namespace AcordXML_v0127
 		public String IdRef { get; set; }
 
 		[XmlElement(Order=0)]
-		public Action ActionCd { get; set; }
+		public Action ActionCd
+		{
+			get
+			{
+				return this._actionCd;
+			}
+			set
+			{
+				this._actionCd = value;
+				this._shouldSerializeActionCd = true;
+			}
+		}
+		private Action _actionCd;
 
 		[XmlElement(Order=1)]
 		public CInfinite PreviousValue { get; set; }
@@ -39,7 +51,19 @@ namespace AcordXML_v0127
 		public C255 ChangeDesc { get; set; }
 
 		[XmlElement(Order=4)]
-		public ChangeStatusSource ChangeStatusSourceCd { get; set; }
+		public ChangeStatusSource ChangeStatusSourceCd
+		{
+			get
+			{
+				return this._changeStatusSourceCd;
+			}
+			set
+			{
+				this._changeStatusSourceCd = value;
+				this._shouldSerializeChangeStatusSourceCd = true;
+			}
+		}
+		private ChangeStatusSource _changeStatusSourceCd;
 
 		[XmlElement(Order=5)]
 		public Long SequenceNumber { get; set; }

@@ -67,16 +67,34 @@ namespace AcordXML_v0127 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
-        public BroadLineBusiness BroadLOBCd {
-            get;
-            set;
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
+        private BroadLineBusiness _broadLOBCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public C255 NotifySender {
@@ -193,10 +211,19 @@ namespace AcordXML_v0127 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=21)]
-        public CycleBusinessPurpose BusinessPurposeTypeCd {
-            get;
-            set;
+        public CycleBusinessPurpose BusinessPurposeTypeCd
+        {
+            get
+            {
+                return this._businessPurposeTypeCd;
+            }
+            set
+            {
+                this._businessPurposeTypeCd = value;
+                this._shouldSerializeBusinessPurposeTypeCd = true;
+            }
         }
+        private CycleBusinessPurpose _businessPurposeTypeCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=22)]
         public CancelNonRenewInfo_Type CancelNonRenewInfo {

@@ -529,7 +529,19 @@ namespace AcordXML_v0127 {
     public class PaymentOption_Type {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public Frequency PaymentPlanCd { get; set; }
+        public Frequency PaymentPlanCd
+        {
+            get
+            {
+                return this._paymentPlanCd;
+            }
+            set
+            {
+                this._paymentPlanCd = value;
+                this._shouldSerializePaymentPlanCd = true;
+            }
+        }
+        private Frequency _paymentPlanCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public Long DayMonthDue { get; set; }
@@ -538,10 +550,34 @@ namespace AcordXML_v0127 {
         public CURRENCY CollectedByAgentAmt { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
-        public MethodOfPayment MethodPaymentCd { get; set; }
+        public MethodOfPayment MethodPaymentCd
+        {
+            get
+            {
+                return this._methodPaymentCd;
+            }
+            set
+            {
+                this._methodPaymentCd = value;
+                this._shouldSerializeMethodPaymentCd = true;
+            }
+        }
+        private MethodOfPayment _methodPaymentCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
-        public Frequency NextTermPaymentPlanCd { get; set; }
+        public Frequency NextTermPaymentPlanCd
+        {
+            get
+            {
+                return this._nextTermPaymentPlanCd;
+            }
+            set
+            {
+                this._nextTermPaymentPlanCd = value;
+                this._shouldSerializeNextTermPaymentPlanCd = true;
+            }
+        }
+        private Frequency _nextTermPaymentPlanCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public CURRENCY DepositAmt { get; set; }
@@ -576,7 +612,19 @@ namespace AcordXML_v0127 {
         public Date FirstPaymentDueDt { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public Frequency PaymentIntervalCd { get; set; }
+        public Frequency PaymentIntervalCd
+        {
+            get
+            {
+                return this._paymentIntervalCd;
+            }
+            set
+            {
+                this._paymentIntervalCd = value;
+                this._shouldSerializePaymentIntervalCd = true;
+            }
+        }
+        private Frequency _paymentIntervalCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public Long NumPayments { get; set; }
@@ -594,10 +642,34 @@ namespace AcordXML_v0127 {
         public ElectronicFundsTransfer_Type ElectronicFundsTransfer { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]
-        public LineOfBusiness LOBCd { get; set; }
+        public LineOfBusiness LOBCd
+        {
+            get
+            {
+                return this._lOBCd;
+            }
+            set
+            {
+                this._lOBCd = value;
+                this._shouldSerializeLOBCd = true;
+            }
+        }
+        private LineOfBusiness _lOBCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=18)]
-        public LineOfBusinessSubCode LOBSubCd { get; set; }
+        public LineOfBusinessSubCode LOBSubCd
+        {
+            get
+            {
+                return this._lOBSubCd;
+            }
+            set
+            {
+                this._lOBSubCd = value;
+                this._shouldSerializeLOBSubCd = true;
+            }
+        }
+        private LineOfBusinessSubCode _lOBSubCd;
         
         [System.Xml.Serialization.XmlElementAttribute("TaxExemptStateProvCd", Order=21)]
         public System.Collections.Generic.List<OpenEnum> TaxExemptStateProvCd
@@ -620,7 +692,19 @@ namespace AcordXML_v0127 {
         public Boolean PayorPhysicalRecordInd { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=20)]
-        public MethodOfPayment DepositMethodPaymentCd { get; set; }
+        public MethodOfPayment DepositMethodPaymentCd
+        {
+            get
+            {
+                return this._depositMethodPaymentCd;
+            }
+            set
+            {
+                this._depositMethodPaymentCd = value;
+                this._shouldSerializeDepositMethodPaymentCd = true;
+            }
+        }
+        private MethodOfPayment _depositMethodPaymentCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=22)]
         public DURATION BillingPeriod { get; set; }
@@ -649,7 +733,19 @@ namespace AcordXML_v0127 {
         public CURRENCY TotalPaidAmt { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=26)]
-        public Payor ReturnPremiumMailCd { get; set; }
+        public Payor ReturnPremiumMailCd
+        {
+            get
+            {
+                return this._returnPremiumMailCd;
+            }
+            set
+            {
+                this._returnPremiumMailCd = value;
+                this._shouldSerializeReturnPremiumMailCd = true;
+            }
+        }
+        private Payor _returnPremiumMailCd;
         
         [System.Xml.Serialization.XmlAttributeAttribute(DataType="ID", AttributeName="id")]
         public string Id { get; set; }
@@ -896,7 +992,19 @@ namespace AcordXML_v0127 {
         public AssignedIdentifier EmployeeId { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
-        public EmployeeInterest EmployeeInterestCd { get; set; }
+        public EmployeeInterest EmployeeInterestCd
+        {
+            get
+            {
+                return this._employeeInterestCd;
+            }
+            set
+            {
+                this._employeeInterestCd = value;
+                this._shouldSerializeEmployeeInterestCd = true;
+            }
+        }
+        private EmployeeInterest _employeeInterestCd;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public C255 CommercialName { get; set; }
