@@ -680,7 +680,7 @@ namespace AcordXML {
         }
         
         public virtual bool ShouldSerializeTransactionEffectiveDt() {
-            return (this.TransactionEffectiveDt != null);
+            return (this.TransactionEffectiveDt != default(System.DateTime));
         }
         
         public virtual bool ShouldSerializeCurCd() {

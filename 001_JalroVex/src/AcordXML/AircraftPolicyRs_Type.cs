@@ -133,7 +133,13 @@ namespace AcordXML
         /// </summary>
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public bool AppetiteRequestInd { get; set; }
+        public bool AppetiteRequestInd
+        {
+            get { return this._appetiteRequestInd; }
+            set { this._appetiteRequestInd = value; this._appetiteRequestIndSpecified = true; }
+        }
+        private bool _appetiteRequestInd;
+        private bool _appetiteRequestIndSpecified;
 
         /// <summary>
         /// Identifies the category of risk appetite being asked for in the request when the AppetiteRequestInd is set to true
@@ -540,7 +546,7 @@ namespace AcordXML
         /// <remarks/>
         public virtual bool ShouldSerializeTransactionResponseDt()
         {
-            return ( null != TransactionResponseDt);
+            return ( default(System.DateTime) != TransactionResponseDt);
         }
 
         /// <remarks/>
@@ -552,13 +558,13 @@ namespace AcordXML
         /// <remarks/>
         public virtual bool ShouldSerializeTransactionEffectiveDt()
         {
-            return ( null != TransactionEffectiveDt);
+            return ( default(System.DateTime) != TransactionEffectiveDt);
         }
 
         /// <remarks/>
         public virtual bool ShouldSerializeTransactionEffectiveDt1()
         {
-            return ( null != TransactionEffectiveDt1);
+            return ( default(System.DateTime) != TransactionEffectiveDt1);
         }
 
         /// <remarks/>
@@ -594,7 +600,7 @@ namespace AcordXML
         /// <remarks/>
         public virtual bool ShouldSerializeAppetiteRequestInd()
         {
-            return ( null != AppetiteRequestInd);
+            return ( this._appetiteRequestIndSpecified);
         }
 
         /// <remarks/>

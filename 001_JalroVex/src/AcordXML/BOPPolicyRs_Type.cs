@@ -160,10 +160,13 @@ namespace AcordXML {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public bool AppetiteRequestInd {
-            get;
-            set;
+        public bool AppetiteRequestInd
+        {
+            get { return this._appetiteRequestInd; }
+            set { this._appetiteRequestInd = value; this._appetiteRequestIndSpecified = true; }
         }
+        private bool _appetiteRequestInd;
+        private bool _appetiteRequestIndSpecified;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
@@ -563,7 +566,7 @@ namespace AcordXML {
 
         /// <remarks/>
         public virtual bool ShouldSerializeTransactionResponseDt() {
-            return this.TransactionResponseDt != null;
+            return this.TransactionResponseDt != default(System.DateTime);
         }
 
         /// <remarks/>
@@ -573,12 +576,12 @@ namespace AcordXML {
 
         /// <remarks/>
         public virtual bool ShouldSerializeTransactionEffectiveDt() {
-            return this.TransactionEffectiveDt != null;
+            return this.TransactionEffectiveDt != default(System.DateTime);
         }
 
         /// <remarks/>
         public virtual bool ShouldSerializeTransactionEffectiveDt1() {
-            return this.TransactionEffectiveDt1 != null;
+            return this.TransactionEffectiveDt1 != default(System.DateTime);
         }
 
         /// <remarks/>
@@ -608,7 +611,7 @@ namespace AcordXML {
         
         /// <remarks/>
         public virtual bool ShouldSerializeAppetiteRequestInd() {
-            return this.AppetiteRequestInd != null;
+            return this._appetiteRequestIndSpecified;
         }
         
         /// <remarks/>

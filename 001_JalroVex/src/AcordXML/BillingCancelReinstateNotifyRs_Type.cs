@@ -138,10 +138,13 @@ namespace AcordXML {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
-        public bool AppetiteRequestInd {
-            get;
-            set;
+        public bool AppetiteRequestInd
+        {
+            get { return this._appetiteRequestInd; }
+            set { this._appetiteRequestInd = value; this._appetiteRequestIndSpecified = true; }
         }
+        private bool _appetiteRequestInd;
+        private bool _appetiteRequestIndSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public AppetiteType RiskAppetiteCd {
@@ -225,11 +228,11 @@ namespace AcordXML {
         }
         
         public virtual bool ShouldSerializeTransactionResponseDt() {
-            return TransactionResponseDt != null;
+            return TransactionResponseDt != default(System.DateTime);
         }
         
         public virtual bool ShouldSerializeTransactionEffectiveDt() {
-            return TransactionEffectiveDt != null;
+            return TransactionEffectiveDt != default(System.DateTime);
         }
         
         public virtual bool ShouldSerializeCurCd() {
@@ -245,7 +248,7 @@ namespace AcordXML {
         }
         
         public virtual bool ShouldSerializeAppetiteRequestInd() {
-            return AppetiteRequestInd != null;
+            return this._appetiteRequestIndSpecified;
         }
         
         public virtual bool ShouldSerializeRiskAppetiteCd() {

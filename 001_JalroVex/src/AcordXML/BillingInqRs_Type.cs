@@ -81,7 +81,13 @@ namespace AcordXML
         public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
 
         [XmlElement(Order = 10)]
-        public bool AppetiteRequestInd { get; set; }
+        public bool AppetiteRequestInd
+        {
+            get { return this._appetiteRequestInd; }
+            set { this._appetiteRequestInd = value; this._appetiteRequestIndSpecified = true; }
+        }
+        private bool _appetiteRequestInd;
+        private bool _appetiteRequestIndSpecified;
 
         [XmlElement(Order = 11)]
         public AppetiteType RiskAppetiteCd { get; set; }
@@ -227,13 +233,13 @@ namespace AcordXML
 
         public virtual bool ShouldSerializeTransactionResponseDt()
         {
-            bool __condition = (this.TransactionResponseDt != null);
+            bool __condition = (this.TransactionResponseDt != default(System.DateTime));
             return __condition;
         }
 
         public virtual bool ShouldSerializeTransactionEffectiveDt()
         {
-            bool __condition = (this.TransactionEffectiveDt != null);
+            bool __condition = (this.TransactionEffectiveDt != default(System.DateTime));
             return __condition;
         }
 
@@ -257,7 +263,7 @@ namespace AcordXML
 
         public virtual bool ShouldSerializeAppetiteRequestInd()
         {
-            bool __condition = (this.AppetiteRequestInd != null);
+            bool __condition = (this._appetiteRequestIndSpecified);
             return __condition;
         }
 

@@ -81,10 +81,22 @@ namespace AcordXML
         public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
 
         [XmlElement(Order = 10)]
-        public bool PendManualProcessingInd { get; set; }
+        public bool PendManualProcessingInd
+        {
+            get { return this._pendManualProcessingInd; }
+            set { this._pendManualProcessingInd = value; this._pendManualProcessingIndSpecified = true; }
+        }
+        private bool _pendManualProcessingInd;
+        private bool _pendManualProcessingIndSpecified;
 
         [XmlElement(Order = 11)]
-        public bool AppetiteRequestInd { get; set; }
+        public bool AppetiteRequestInd
+        {
+            get { return this._appetiteRequestInd; }
+            set { this._appetiteRequestInd = value; this._appetiteRequestIndSpecified = true; }
+        }
+        private bool _appetiteRequestInd;
+        private bool _appetiteRequestIndSpecified;
 
         [XmlElement(Order = 12)]
         public FormsRequested FormsRequestedCd { get; set; }
@@ -249,13 +261,13 @@ namespace AcordXML
 
         public virtual bool ShouldSerializeTransactionRequestDt()
         {
-            bool __condition = (this.TransactionRequestDt != null);
+            bool __condition = (this.TransactionRequestDt != default(System.DateTime));
             return __condition;
         }
 
         public virtual bool ShouldSerializeTransactionEffectiveDt()
         {
-            bool __condition = (this.TransactionEffectiveDt != null);
+            bool __condition = (this.TransactionEffectiveDt != default(System.DateTime));
             return __condition;
         }
 
@@ -279,13 +291,13 @@ namespace AcordXML
 
         public virtual bool ShouldSerializePendManualProcessingInd()
         {
-            bool __condition = (PendManualProcessingInd != null);
+            bool __condition = (this._pendManualProcessingIndSpecified);
             return __condition;
         }
 
         public virtual bool ShouldSerializeAppetiteRequestInd()
         {
-            bool __condition = (AppetiteRequestInd != null);
+            bool __condition = (this._appetiteRequestIndSpecified);
             return __condition;
         }
 

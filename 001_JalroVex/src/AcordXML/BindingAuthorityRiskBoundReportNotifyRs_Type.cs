@@ -161,7 +161,13 @@ namespace AcordXML {
         public DURATION ReportingPeriod { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
-        public bool ReportTransactionInForceInd { get; set; }
+        public bool ReportTransactionInForceInd
+        {
+            get { return this._reportTransactionInForceInd; }
+            set { this._reportTransactionInForceInd = value; this._reportTransactionInForceIndSpecified = true; }
+        }
+        private bool _reportTransactionInForceInd;
+        private bool _reportTransactionInForceIndSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public Date ReportInForceDt { get; set; }
@@ -499,7 +505,7 @@ namespace AcordXML {
         }
         
         public virtual bool ShouldSerializeTransactionResponseDt() {
-            return (this.TransactionResponseDt != null);
+            return (this.TransactionResponseDt != default(System.DateTime));
         }
         
         public virtual bool ShouldSerializeActivityDt() {
@@ -507,11 +513,11 @@ namespace AcordXML {
         }
         
         public virtual bool ShouldSerializeTransactionEffectiveDt() {
-            return (this.TransactionEffectiveDt != null);
+            return (this.TransactionEffectiveDt != default(System.DateTime));
         }
         
         public virtual bool ShouldSerializeTransactionEffectiveDt1() {
-            return (this.TransactionEffectiveDt1 != null);
+            return (this.TransactionEffectiveDt1 != default(System.DateTime));
         }
         
         public virtual bool ShouldSerializeCurCd() {
@@ -535,7 +541,7 @@ namespace AcordXML {
         }
         
         public virtual bool ShouldSerializeReportTransactionInForceInd() {
-            return (this.ReportTransactionInForceInd != null);
+            return (this._reportTransactionInForceIndSpecified);
         }
         
         public virtual bool ShouldSerializeReportInForceDt() {

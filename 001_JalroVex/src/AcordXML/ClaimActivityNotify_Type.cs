@@ -532,7 +532,7 @@ namespace AcordXML
 
         public virtual bool ShouldSerializeTransactionRequestDt()
         {
-            return TransactionRequestDt != null;
+            return TransactionRequestDt != default(System.DateTime);
         }
 
 
@@ -544,13 +544,13 @@ namespace AcordXML
 
         public virtual bool ShouldSerializeTransactionEffectiveDt()
         {
-            return TransactionEffectiveDt != null;
+            return TransactionEffectiveDt != default(System.DateTime);
         }
 
 
         public virtual bool ShouldSerializeTransactionEffectiveDt1()
         {
-            return TransactionEffectiveDt1 != null;
+            return TransactionEffectiveDt1 != default(System.DateTime);
         }
 
 

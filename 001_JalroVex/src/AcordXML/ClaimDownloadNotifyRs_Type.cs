@@ -173,7 +173,7 @@ namespace AcordXML
 
         public virtual bool ShouldSerializeTransactionResponseDt()
         {
-            return TransactionResponseDt != null;
+            return TransactionResponseDt != default(System.DateTime);
         }
 
 
@@ -185,13 +185,13 @@ namespace AcordXML
 
         public virtual bool ShouldSerializeTransactionEffectiveDt()
         {
-            return TransactionEffectiveDt != null;
+            return TransactionEffectiveDt != default(System.DateTime);
         }
 
 
         public virtual bool ShouldSerializeTransactionEffectiveDt1()
         {
-            return TransactionEffectiveDt1 != null;
+            return TransactionEffectiveDt1 != default(System.DateTime);
         }
 
 

@@ -25,7 +25,13 @@ namespace AcordXML
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public decimal Age { get; set; }
+        public decimal Age
+        {
+            get { return this._age; }
+            set { this._age = value; this._ageSpecified = true; }
+        }
+        private decimal _age;
+        private bool _ageSpecified;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("EventInfo", Order=14)]
@@ -105,7 +111,13 @@ namespace AcordXML
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
-        public bool FatalityInd { get; set; }
+        public bool FatalityInd
+        {
+            get { return this._fatalityInd; }
+            set { this._fatalityInd = value; this._fatalityIndSpecified = true; }
+        }
+        private bool _fatalityInd;
+        private bool _fatalityIndSpecified;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
@@ -121,7 +133,13 @@ namespace AcordXML
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public bool SurgeryInd { get; set; }
+        public bool SurgeryInd
+        {
+            get { return this._surgeryInd; }
+            set { this._surgeryInd = value; this._surgeryIndSpecified = true; }
+        }
+        private bool _surgeryInd;
+        private bool _surgeryIndSpecified;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
@@ -129,7 +147,13 @@ namespace AcordXML
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public bool LostTimeInd { get; set; }
+        public bool LostTimeInd
+        {
+            get { return this._lostTimeInd; }
+            set { this._lostTimeInd = value; this._lostTimeIndSpecified = true; }
+        }
+        private bool _lostTimeInd;
+        private bool _lostTimeIndSpecified;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
@@ -186,7 +210,7 @@ namespace AcordXML
         /// <remarks/>
         public virtual bool ShouldSerializeAge()
         {
-            return (Age != null);
+            return (this._ageSpecified);
         }
 
         /// <remarks/>
@@ -216,7 +240,7 @@ namespace AcordXML
         /// <remarks/>
         public virtual bool ShouldSerializeFatalityInd()
         {
-            return (FatalityInd != null);
+            return (this._fatalityIndSpecified);
         }
 
         /// <remarks/>
@@ -240,7 +264,7 @@ namespace AcordXML
         /// <remarks/>
         public virtual bool ShouldSerializeSurgeryInd()
         {
-            return (SurgeryInd != null);
+            return (this._surgeryIndSpecified);
         }
 
         /// <remarks/>
@@ -252,7 +276,7 @@ namespace AcordXML
         /// <remarks/>
         public virtual bool ShouldSerializeLostTimeInd()
         {
-            return (LostTimeInd != null);
+            return (this._lostTimeIndSpecified);
         }
 
         /// <remarks/>

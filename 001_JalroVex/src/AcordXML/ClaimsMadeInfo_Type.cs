@@ -16,7 +16,13 @@ namespace AcordXML
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public bool UnlimitedPriorActsCoverageInd { get; set; }
+        public bool UnlimitedPriorActsCoverageInd
+        {
+            get { return this._unlimitedPriorActsCoverageInd; }
+            set { this._unlimitedPriorActsCoverageInd = value; this._unlimitedPriorActsCoverageIndSpecified = true; }
+        }
+        private bool _unlimitedPriorActsCoverageInd;
+        private bool _unlimitedPriorActsCoverageIndSpecified;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
@@ -44,15 +50,33 @@ namespace AcordXML
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
-        public bool RetroactiveCoverageInd { get; set; }
+        public bool RetroactiveCoverageInd
+        {
+            get { return this._retroactiveCoverageInd; }
+            set { this._retroactiveCoverageInd = value; this._retroactiveCoverageIndSpecified = true; }
+        }
+        private bool _retroactiveCoverageInd;
+        private bool _retroactiveCoverageIndSpecified;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public bool ClaimsMadeInd { get; set; }
+        public bool ClaimsMadeInd
+        {
+            get { return this._claimsMadeInd; }
+            set { this._claimsMadeInd = value; this._claimsMadeIndSpecified = true; }
+        }
+        private bool _claimsMadeInd;
+        private bool _claimsMadeIndSpecified;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public bool KnownAccidentsExcludedInd { get; set; }
+        public bool KnownAccidentsExcludedInd
+        {
+            get { return this._knownAccidentsExcludedInd; }
+            set { this._knownAccidentsExcludedInd = value; this._knownAccidentsExcludedIndSpecified = true; }
+        }
+        private bool _knownAccidentsExcludedInd;
+        private bool _knownAccidentsExcludedIndSpecified;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
@@ -69,7 +93,7 @@ namespace AcordXML
         /// <remarks/>
         public virtual bool ShouldSerializeUnlimitedPriorActsCoverageInd()
         {
-            return (UnlimitedPriorActsCoverageInd != null);
+            return (this._unlimitedPriorActsCoverageIndSpecified);
         }
         
         /// <remarks/>
@@ -111,19 +135,19 @@ namespace AcordXML
         /// <remarks/>
         public virtual bool ShouldSerializeRetroactiveCoverageInd()
         {
-            return (RetroactiveCoverageInd != null);
+            return (this._retroactiveCoverageIndSpecified);
         }
         
         /// <remarks/>
         public virtual bool ShouldSerializeClaimsMadeInd()
         {
-            return (ClaimsMadeInd != null);
+            return (this._claimsMadeIndSpecified);
         }
         
         /// <remarks/>
         public virtual bool ShouldSerializeKnownAccidentsExcludedInd()
         {
-            return (KnownAccidentsExcludedInd != null);
+            return (this._knownAccidentsExcludedIndSpecified);
         }
         
         /// <remarks/>

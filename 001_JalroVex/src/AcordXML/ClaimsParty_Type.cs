@@ -137,7 +137,13 @@ namespace AcordXML {
         
         /// <remarks/>
         [XmlElement(Order=21)]
-        public System.Decimal Age {get; set;}
+        public System.Decimal Age
+        {
+            get { return this._age; }
+            set { this._age = value; this._ageSpecified = true; }
+        }
+        private System.Decimal _age;
+        private bool _ageSpecified;
         
         /// <remarks/>
         [XmlElement(Order=22)]
@@ -453,7 +459,7 @@ namespace AcordXML {
         }
         public virtual bool ShouldSerializeAge()                        
         { 
-            return this.Age != null;
+            return this._ageSpecified;
         }
         public virtual bool ShouldSerializeActivitiesDesc()                        
         { 

@@ -131,16 +131,22 @@ namespace AcordXML {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public bool PendManualProcessingInd {
-            get;
-            set;
+        public bool PendManualProcessingInd
+        {
+            get { return this._pendManualProcessingInd; }
+            set { this._pendManualProcessingInd = value; this._pendManualProcessingIndSpecified = true; }
         }
+        private bool _pendManualProcessingInd;
+        private bool _pendManualProcessingIndSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public bool AppetiteRequestInd {
-            get;
-            set;
+        public bool AppetiteRequestInd
+        {
+            get { return this._appetiteRequestInd; }
+            set { this._appetiteRequestInd = value; this._appetiteRequestIndSpecified = true; }
         }
+        private bool _appetiteRequestInd;
+        private bool _appetiteRequestIndSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public AcordXML.FormsRequested FormsRequestedCd {
@@ -452,7 +458,7 @@ namespace AcordXML {
         }
         
         public virtual bool ShouldSerializeTransactionRequestDt() {
-            return ((this.TransactionRequestDt != null));
+            return ((this.TransactionRequestDt != default(System.DateTime)));
         }
         
         public virtual bool ShouldSerializeActivityDt() {
@@ -460,11 +466,11 @@ namespace AcordXML {
         }
         
         public virtual bool ShouldSerializeTransactionEffectiveDt() {
-            return ((this.TransactionEffectiveDt != null));
+            return ((this.TransactionEffectiveDt != default(System.DateTime)));
         }
         
         public virtual bool ShouldSerializeTransactionEffectiveDt1() {
-            return ((this.TransactionEffectiveDt1 != null));
+            return ((this.TransactionEffectiveDt1 != default(System.DateTime)));
         }
         
         public virtual bool ShouldSerializeCurCd() {
@@ -484,11 +490,11 @@ namespace AcordXML {
         }
 
         public virtual bool ShouldSerializePendManualProcessingInd() {
-            return ((this.PendManualProcessingInd != null));
+            return ((this._pendManualProcessingIndSpecified));
         }
 
         public virtual bool ShouldSerializeAppetiteRequestInd() {
-            return ((this.AppetiteRequestInd != null));
+            return ((this._appetiteRequestIndSpecified));
         }
 
         public virtual bool ShouldSerializeFormsRequestedCd() {

@@ -155,16 +155,22 @@ namespace AcordXML {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public bool PendManualProcessingInd {
-            get;
-            set;
+        public bool PendManualProcessingInd
+        {
+            get { return this._pendManualProcessingInd; }
+            set { this._pendManualProcessingInd = value; this._pendManualProcessingIndSpecified = true; }
         }
+        private bool _pendManualProcessingInd;
+        private bool _pendManualProcessingIndSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public bool AppetiteRequestInd {
-            get;
-            set;
+        public bool AppetiteRequestInd
+        {
+            get { return this._appetiteRequestInd; }
+            set { this._appetiteRequestInd = value; this._appetiteRequestIndSpecified = true; }
         }
+        private bool _appetiteRequestInd;
+        private bool _appetiteRequestIndSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public FormsRequested FormsRequestedCd {
@@ -479,7 +485,7 @@ namespace AcordXML {
         }
         
         public virtual bool ShouldSerializeTransactionRequestDt() {
-            return (TransactionRequestDt != null);
+            return (TransactionRequestDt != default(System.DateTime));
         }
         
         public virtual bool ShouldSerializeActivityDt() {
@@ -487,11 +493,11 @@ namespace AcordXML {
         }
         
         public virtual bool ShouldSerializeTransactionEffectiveDt() {
-            return (TransactionEffectiveDt != null);
+            return (TransactionEffectiveDt != default(System.DateTime));
         }
         
         public virtual bool ShouldSerializeTransactionEffectiveDt1() {
-            return (TransactionEffectiveDt1 != null);
+            return (TransactionEffectiveDt1 != default(System.DateTime));
         }
         
         public virtual bool ShouldSerializeCurCd() {
@@ -511,11 +517,11 @@ namespace AcordXML {
         }
         
         public virtual bool ShouldSerializePendManualProcessingInd() {
-            return (PendManualProcessingInd != null);
+            return (this._pendManualProcessingIndSpecified);
         }
         
         public virtual bool ShouldSerializeAppetiteRequestInd() {
-            return (AppetiteRequestInd != null);
+            return (this._appetiteRequestIndSpecified);
         }
         
         public virtual bool ShouldSerializeFormsRequestedCd() {

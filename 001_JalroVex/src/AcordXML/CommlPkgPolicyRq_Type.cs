@@ -335,17 +335,23 @@ namespace AcordXML {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("PendManualProcessingInd", Order=13)]
-        public System.Boolean PendManualProcessingInd {
-            get;
-            set;
+        public System.Boolean PendManualProcessingInd
+        {
+            get { return this._pendManualProcessingInd; }
+            set { this._pendManualProcessingInd = value; this._pendManualProcessingIndSpecified = true; }
         }
+        private System.Boolean _pendManualProcessingInd;
+        private bool _pendManualProcessingIndSpecified;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("AppetiteRequestInd", Order=14)]
-        public System.Boolean AppetiteRequestInd {
-            get;
-            set;
+        public System.Boolean AppetiteRequestInd
+        {
+            get { return this._appetiteRequestInd; }
+            set { this._appetiteRequestInd = value; this._appetiteRequestIndSpecified = true; }
         }
+        private System.Boolean _appetiteRequestInd;
+        private bool _appetiteRequestIndSpecified;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("FormsRequestedCd", Order=15)]
@@ -709,7 +715,7 @@ namespace AcordXML {
         
         /// <remarks/>
         public virtual bool ShouldSerializeTransactionRequestDt() {
-            return (this.TransactionRequestDt != null);
+            return (this.TransactionRequestDt != default(System.DateTime));
         }
         
         /// <remarks/>
@@ -719,12 +725,12 @@ namespace AcordXML {
         
         /// <remarks/>
         public virtual bool ShouldSerializeTransactionEffectiveDt() {
-            return (this.TransactionEffectiveDt != null);
+            return (this.TransactionEffectiveDt != default(System.DateTime));
         }
         
         /// <remarks/>
         public virtual bool ShouldSerializeTransactionEffectiveDt1() {
-            return (this.TransactionEffectiveDt1 != null);
+            return (this.TransactionEffectiveDt1 != default(System.DateTime));
         }
         
         /// <remarks/>
@@ -749,12 +755,12 @@ namespace AcordXML {
         
         /// <remarks/>
         public virtual bool ShouldSerializePendManualProcessingInd() {
-            return (this.PendManualProcessingInd != null);
+            return (this._pendManualProcessingIndSpecified);
         }
         
         /// <remarks/>
         public virtual bool ShouldSerializeAppetiteRequestInd() {
-            return (this.AppetiteRequestInd != null);
+            return (this._appetiteRequestIndSpecified);
         }
         
         /// <remarks/>

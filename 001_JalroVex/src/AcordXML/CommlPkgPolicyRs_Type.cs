@@ -338,7 +338,7 @@ namespace AcordXML {
         /// <summary>
         /// Returns a value indicating whether the TransactionResponseDt property is applicable (visible) for serialization.
         /// </summary>
-        public virtual bool ShouldSerializeTransactionResponseDt() => TransactionResponseDt != null;
+        public virtual bool ShouldSerializeTransactionResponseDt() => TransactionResponseDt != default(System.DateTime);
         
         /// <summary>
         /// Returns a value indicating whether the ActivityDt property is applicable (visible) for serialization.

@@ -431,7 +431,7 @@ public class CommlPropertyPolicyRs_Type{
 	
 	public virtual bool ShouldSerializeTransactionResponseDt()
 	{
-		return TransactionResponseDt != null;
+		return TransactionResponseDt != default(System.DateTime);
 	}
 	
 	public virtual bool ShouldSerializeActivityDt()
@@ -441,12 +441,12 @@ public class CommlPropertyPolicyRs_Type{
 	
 	public virtual bool ShouldSerializeTransactionEffectiveDt()
 	{
-		return TransactionEffectiveDt != null;
+		return TransactionEffectiveDt != default(System.DateTime);
 	}
 	
 	public virtual bool ShouldSerializeTransactionEffectiveDt1()
 	{
-		return TransactionEffectiveDt1 != null;
+		return TransactionEffectiveDt1 != default(System.DateTime);
 	}
 	
 	public virtual bool ShouldSerializeCurCd()

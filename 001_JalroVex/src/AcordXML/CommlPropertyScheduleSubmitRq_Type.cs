@@ -201,7 +201,7 @@ namespace AcordXML {
         }
         
         public virtual bool ShouldSerializeTransactionEffectiveDt() {
-            return (TransactionEffectiveDt != null);
+            return (TransactionEffectiveDt != default(System.DateTime));
         }
         
         public virtual bool ShouldSerializeCurCd() {

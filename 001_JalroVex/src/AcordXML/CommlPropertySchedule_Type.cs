@@ -50,16 +50,22 @@ namespace AcordXML {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
-        public decimal NumStories {
-            get;
-            set;
+        public decimal NumStories
+        {
+            get { return this._numStories; }
+            set { this._numStories = value; this._numStoriesSpecified = true; }
         }
+        private decimal _numStories;
+        private bool _numStoriesSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
-        public decimal NumUnits {
-            get;
-            set;
+        public decimal NumUnits
+        {
+            get { return this._numUnits; }
+            set { this._numUnits = value; this._numUnitsSpecified = true; }
         }
+        private decimal _numUnits;
+        private bool _numUnitsSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public PercentLong SprinkleredPct {
@@ -105,10 +111,13 @@ namespace AcordXML {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public bool LeasedInd {
-            get;
-            set;
+        public bool LeasedInd
+        {
+            get { return this._leasedInd; }
+            set { this._leasedInd = value; this._leasedIndSpecified = true; }
         }
+        private bool _leasedInd;
+        private bool _leasedIndSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public Response SprinkleredCd {
@@ -173,11 +182,11 @@ namespace AcordXML {
         }
         
         public virtual bool ShouldSerializeNumStories() {
-            return (NumStories != null);
+            return (this._numStoriesSpecified);
         }
         
         public virtual bool ShouldSerializeNumUnits() {
-            return (NumUnits != null);
+            return (this._numUnitsSpecified);
         }
         
         public virtual bool ShouldSerializeSprinkleredPct() {
@@ -201,7 +210,7 @@ namespace AcordXML {
         }
         
         public virtual bool ShouldSerializeLeasedInd() {
-            return (LeasedInd != null);
+            return (this._leasedIndSpecified);
         }
         
         public virtual bool ShouldSerializeSprinkleredCd() {

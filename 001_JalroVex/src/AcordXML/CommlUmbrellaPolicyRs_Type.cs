@@ -101,7 +101,13 @@ public class CommlUmbrellaPolicyRs_Type {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-    public bool AppetiteRequestInd { get; set; }
+    public bool AppetiteRequestInd
+    {
+        get { return this._appetiteRequestInd; }
+        set { this._appetiteRequestInd = value; this._appetiteRequestIndSpecified = true; }
+    }
+    private bool _appetiteRequestInd;
+    private bool _appetiteRequestIndSpecified;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=15)]
@@ -484,7 +490,7 @@ public class CommlUmbrellaPolicyRs_Type {
     
     /// <remarks/>
     public virtual bool ShouldSerializeTransactionResponseDt() {
-        return (this.TransactionResponseDt != null);
+        return (this.TransactionResponseDt != default(System.DateTime));
     }
     
     /// <remarks/>
@@ -494,12 +500,12 @@ public class CommlUmbrellaPolicyRs_Type {
     
     /// <remarks/>
     public virtual bool ShouldSerializeTransactionEffectiveDt() {
-        return (this.TransactionEffectiveDt != null);
+        return (this.TransactionEffectiveDt != default(System.DateTime));
     }
     
     /// <remarks/>
     public virtual bool ShouldSerializeTransactionEffectiveDt1() {
-        return (this.TransactionEffectiveDt1 != null);
+        return (this.TransactionEffectiveDt1 != default(System.DateTime));
     }
     
     /// <remarks/>
@@ -529,7 +535,7 @@ public class CommlUmbrellaPolicyRs_Type {
     
     /// <remarks/>
     public virtual bool ShouldSerializeAppetiteRequestInd() {
-        return (this.AppetiteRequestInd != null);
+        return (this._appetiteRequestIndSpecified);
     }
     
     /// <remarks/>

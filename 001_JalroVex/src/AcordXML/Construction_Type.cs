@@ -72,10 +72,22 @@ namespace AcordXML
         public MEASUREMENT BldgArea { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]
-        public decimal NumStories { get; set; }
+        public decimal NumStories
+        {
+            get { return this._numStories; }
+            set { this._numStories = value; this._numStoriesSpecified = true; }
+        }
+        private decimal _numStories;
+        private bool _numStoriesSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=18)]
-        public decimal NumUnits { get; set; }
+        public decimal NumUnits
+        {
+            get { return this._numUnits; }
+            set { this._numUnits = value; this._numUnitsSpecified = true; }
+        }
+        private decimal _numUnits;
+        private bool _numUnitsSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=19)]
         public MEASUREMENT BasementArea { get; set; }
@@ -96,7 +108,13 @@ namespace AcordXML
         public WindowBars WindowBarsCd { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=26)]
-        public bool HurricaneResistiveGlassInd { get; set; }
+        public bool HurricaneResistiveGlassInd
+        {
+            get { return this._hurricaneResistiveGlassInd; }
+            set { this._hurricaneResistiveGlassInd = value; this._hurricaneResistiveGlassIndSpecified = true; }
+        }
+        private bool _hurricaneResistiveGlassInd;
+        private bool _hurricaneResistiveGlassIndSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=27)]
         public IndustryCode_Type EarthquakeBldgClassCd { get; set; }
@@ -141,13 +159,25 @@ namespace AcordXML
         public MEASUREMENT AdditionalLevelArea { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=45)]
-        public bool StructuralChangesInd { get; set; }
+        public bool StructuralChangesInd
+        {
+            get { return this._structuralChangesInd; }
+            set { this._structuralChangesInd = value; this._structuralChangesIndSpecified = true; }
+        }
+        private bool _structuralChangesInd;
+        private bool _structuralChangesIndSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=46)]
         public IncludedExcludedIndicator UnattachedMaterialsCd { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=47)]
-        public bool OccupiedDuringConstructionInd { get; set; }
+        public bool OccupiedDuringConstructionInd
+        {
+            get { return this._occupiedDuringConstructionInd; }
+            set { this._occupiedDuringConstructionInd = value; this._occupiedDuringConstructionIndSpecified = true; }
+        }
+        private bool _occupiedDuringConstructionInd;
+        private bool _occupiedDuringConstructionIndSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=48)]
         public Long NumBedrooms { get; set; }
@@ -180,7 +210,13 @@ namespace AcordXML
         public Long NumOtherStructures { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=58)]
-        public bool RoofCoverMeetsBldgCodeInd { get; set; }
+        public bool RoofCoverMeetsBldgCodeInd
+        {
+            get { return this._roofCoverMeetsBldgCodeInd; }
+            set { this._roofCoverMeetsBldgCodeInd = value; this._roofCoverMeetsBldgCodeIndSpecified = true; }
+        }
+        private bool _roofCoverMeetsBldgCodeInd;
+        private bool _roofCoverMeetsBldgCodeIndSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=59)]
         public EXTENSION ConstructionExt { get; set; }
@@ -396,12 +432,12 @@ namespace AcordXML
         
         public virtual bool ShouldSerializeNumStories()
         {
-            return (this.NumStories != null);
+            return (this._numStoriesSpecified);
         }
         
         public virtual bool ShouldSerializeNumUnits()
         {
-            return (this.NumUnits != null);
+            return (this._numUnitsSpecified);
         }
         
         public virtual bool ShouldSerializeBasementArea()
@@ -436,7 +472,7 @@ namespace AcordXML
         
         public virtual bool ShouldSerializeHurricaneResistiveGlassInd()
         {
-            return (this.HurricaneResistiveGlassInd != null);
+            return (this._hurricaneResistiveGlassIndSpecified);
         }
         
         public virtual bool ShouldSerializeEarthquakeBldgClassCd()
@@ -511,7 +547,7 @@ namespace AcordXML
         
         public virtual bool ShouldSerializeStructuralChangesInd()
         {
-            return (this.StructuralChangesInd != null);
+            return (this._structuralChangesIndSpecified);
         }
         
         public virtual bool ShouldSerializeUnattachedMaterialsCd()
@@ -521,7 +557,7 @@ namespace AcordXML
         
         public virtual bool ShouldSerializeOccupiedDuringConstructionInd()
         {
-            return (this.OccupiedDuringConstructionInd != null);
+            return (this._occupiedDuringConstructionIndSpecified);
         }
         
         public virtual bool ShouldSerializeNumBedrooms()
@@ -576,7 +612,7 @@ namespace AcordXML
         
         public virtual bool ShouldSerializeRoofCoverMeetsBldgCodeInd()
         {
-            return (this.RoofCoverMeetsBldgCodeInd != null);
+            return (this._roofCoverMeetsBldgCodeIndSpecified);
         }
         
         public virtual bool ShouldSerializeConstructionExt()

@@ -164,7 +164,13 @@ namespace AcordXML
 		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
 
 		[XmlElement(Order = 14)]
-		public bool AppetiteRequestInd { get; set; }
+		public bool AppetiteRequestInd
+		{
+			get { return this._appetiteRequestInd; }
+			set { this._appetiteRequestInd = value; this._appetiteRequestIndSpecified = true; }
+		}
+		private bool _appetiteRequestInd;
+		private bool _appetiteRequestIndSpecified;
 
 		[XmlElement(Order = 15)]
 		public AppetiteType RiskAppetiteCd { get; set; }
@@ -452,7 +458,7 @@ namespace AcordXML
 
 		public virtual bool ShouldSerializeAppetiteRequestInd()
 		{
-			return this.AppetiteRequestInd != null;
+			return this._appetiteRequestIndSpecified;
 		}
 
 		public virtual bool ShouldSerializeRiskAppetiteCd()

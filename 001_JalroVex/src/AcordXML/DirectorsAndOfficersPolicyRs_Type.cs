@@ -112,7 +112,13 @@ namespace AcordXML
         public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute( Order=14)]
-        public bool AppetiteRequestInd { get; set; }
+        public bool AppetiteRequestInd
+        {
+            get { return this._appetiteRequestInd; }
+            set { this._appetiteRequestInd = value; this._appetiteRequestIndSpecified = true; }
+        }
+        private bool _appetiteRequestInd;
+        private bool _appetiteRequestIndSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute( Order=15)]
         public AppetiteType RiskAppetiteCd { get; set; }
@@ -466,7 +472,7 @@ namespace AcordXML
 
         public virtual bool ShouldSerializeTransactionResponseDt()
         {
-            return TransactionResponseDt != null;
+            return TransactionResponseDt != default(System.DateTime);
         }
 
         public virtual bool ShouldSerializeActivityDt()
@@ -476,12 +482,12 @@ namespace AcordXML
 
         public virtual bool ShouldSerializeTransactionEffectiveDt()
         {
-            return TransactionEffectiveDt != null;
+            return TransactionEffectiveDt != default(System.DateTime);
         }
 
         public virtual bool ShouldSerializeTransactionEffectiveDt1()
         {
-            return TransactionEffectiveDt1 != null;
+            return TransactionEffectiveDt1 != default(System.DateTime);
         }
 
         public virtual bool ShouldSerializeCurCd()
@@ -511,7 +517,7 @@ namespace AcordXML
 
         public virtual bool ShouldSerializeAppetiteRequestInd()
         {
-            return AppetiteRequestInd != null;
+            return this._appetiteRequestIndSpecified;
         }
 
         public virtual bool ShouldSerializeRiskAppetiteCd()

@@ -53,10 +53,22 @@ namespace AcordXML {
         public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public bool PendManualProcessingInd { get; set; }
+        public bool PendManualProcessingInd
+        {
+            get { return this._pendManualProcessingInd; }
+            set { this._pendManualProcessingInd = value; this._pendManualProcessingIndSpecified = true; }
+        }
+        private bool _pendManualProcessingInd;
+        private bool _pendManualProcessingIndSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public bool AppetiteRequestInd { get; set; }
+        public bool AppetiteRequestInd
+        {
+            get { return this._appetiteRequestInd; }
+            set { this._appetiteRequestInd = value; this._appetiteRequestIndSpecified = true; }
+        }
+        private bool _appetiteRequestInd;
+        private bool _appetiteRequestIndSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public FormsRequested FormsRequestedCd { get; set; }
@@ -369,10 +381,10 @@ namespace AcordXML {
             return ((ACORDStandardVersionCd != null));
         }
         public virtual bool ShouldSerializePendManualProcessingInd() {
-            return ((PendManualProcessingInd != null));
+            return ((this._pendManualProcessingIndSpecified));
         }
         public virtual bool ShouldSerializeAppetiteRequestInd() {
-            return ((AppetiteRequestInd != null));
+            return ((this._appetiteRequestIndSpecified));
         }
         public virtual bool ShouldSerializeFormsRequestedCd() {
             return ((FormsRequestedCd != null));

@@ -157,7 +157,13 @@ namespace AcordXML
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public bool AppetiteRequestInd { get; set; }
+        public bool AppetiteRequestInd
+        {
+            get { return this._appetiteRequestInd; }
+            set { this._appetiteRequestInd = value; this._appetiteRequestIndSpecified = true; }
+        }
+        private bool _appetiteRequestInd;
+        private bool _appetiteRequestIndSpecified;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
@@ -597,7 +603,7 @@ namespace AcordXML
         /// <remarks/>
         public virtual bool ShouldSerializeAppetiteRequestInd()
         {
-            return this.AppetiteRequestInd != null;
+            return this._appetiteRequestIndSpecified;
         }
 
         /// <remarks/>

@@ -289,7 +289,7 @@ namespace AcordXML
 
         public virtual bool ShouldSerializeTransactionResponseDt()
         {
-            return (TransactionResponseDt != null);
+            return (TransactionResponseDt != default(System.DateTime));
         }
 
         public virtual bool ShouldSerializeActivityDt()
@@ -299,12 +299,12 @@ namespace AcordXML
 
         public virtual bool ShouldSerializeTransactionEffectiveDt()
         {
-            return (TransactionEffectiveDt != null);
+            return (TransactionEffectiveDt != default(System.DateTime));
         }
 
         public virtual bool ShouldSerializeTransactionEffectiveDt1()
         {
-            return (TransactionEffectiveDt1 != null);
+            return (TransactionEffectiveDt1 != default(System.DateTime));
         }
 
         public virtual bool ShouldSerializeCurCd()

@@ -643,7 +643,7 @@ namespace AcordXML {
         /// Gets whether the TransactionRequestDt property has been assigned and should be serialized to XML.
         /// </summary>
         public virtual bool ShouldSerializeTransactionRequestDt() {
-            return (null != this.TransactionRequestDt);
+            return (default(System.DateTime) != this.TransactionRequestDt);
         }
         
         /// <summary>
@@ -657,14 +657,14 @@ namespace AcordXML {
         /// Gets whether the TransactionEffectiveDt property has been assigned and should be serialized to XML.
         /// </summary>
         public virtual bool ShouldSerializeTransactionEffectiveDt() {
-            return (null != this.TransactionEffectiveDt);
+            return (default(System.DateTime) != this.TransactionEffectiveDt);
         }
         
         /// <summary>
         /// Gets whether the TransactionEffectiveDt1 property has been assigned and should be serialized to XML.
         /// </summary>
         public virtual bool ShouldSerializeTransactionEffectiveDt1() {
-            return (null != this.TransactionEffectiveDt1);
+            return (default(System.DateTime) != this.TransactionEffectiveDt1);
         }
         
         /// <summary>

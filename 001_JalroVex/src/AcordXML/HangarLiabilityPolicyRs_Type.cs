@@ -39,6 +39,7 @@ namespace AcordXML {
         private ACORDStandardVersion aCORDStandardVersionCdField;
 
         private bool appetiteRequestIndField;
+        private bool appetiteRequestIndSpecified;
 
         private AppetiteType riskAppetiteCdField;
 
@@ -272,6 +273,7 @@ namespace AcordXML {
             }
             set {
                 this.appetiteRequestIndField = value;
+                this.appetiteRequestIndSpecified = true;
             }
         }
         
@@ -734,7 +736,7 @@ namespace AcordXML {
         }
 
         public virtual bool ShouldSerializeTransactionResponseDt() {
-            return (this.TransactionResponseDt != null);
+            return (this.TransactionResponseDt != default(System.DateTime));
         }
 
         public virtual bool ShouldSerializeActivityDt() {
@@ -742,11 +744,11 @@ namespace AcordXML {
         }
 
         public virtual bool ShouldSerializeTransactionEffectiveDt() {
-            return (this.TransactionEffectiveDt != null);
+            return (this.TransactionEffectiveDt != default(System.DateTime));
         }
 
         public virtual bool ShouldSerializeTransactionEffectiveDt1() {
-            return (this.TransactionEffectiveDt1 != null);
+            return (this.TransactionEffectiveDt1 != default(System.DateTime));
         }
 
         public virtual bool ShouldSerializeCurCd() {
@@ -770,7 +772,7 @@ namespace AcordXML {
         }
 
         public virtual bool ShouldSerializeAppetiteRequestInd() {
-            return (this.AppetiteRequestInd != null);
+            return this.appetiteRequestIndSpecified;
         }
 
         public virtual bool ShouldSerializeRiskAppetiteCd() {

@@ -189,7 +189,13 @@ namespace AcordXML
         /// Gets or sets AppetiteRequestInd.
         /// </summary>
         [XmlElementAttribute(Order=14)]
-        public bool AppetiteRequestInd { get; set; }
+        public bool AppetiteRequestInd
+        {
+            get { return this._appetiteRequestInd; }
+            set { this._appetiteRequestInd = value; this._appetiteRequestIndSpecified = true; }
+        }
+        private bool _appetiteRequestInd;
+        private bool _appetiteRequestIndSpecified;
         
         /// <summary>
         /// Gets or sets RiskAppetiteCd.
@@ -698,7 +704,7 @@ namespace AcordXML
         public virtual bool ShouldSerializeTransactionResponseDt()
         {
             // Serialize nullable property if an associated property is set.
-            return (this.TransactionResponseDt != null);
+            return (this.TransactionResponseDt != default(System.DateTime));
         }
         
         /// <summary>
@@ -716,7 +722,7 @@ namespace AcordXML
         public virtual bool ShouldSerializeTransactionEffectiveDt()
         {
             // Serialize nullable property if an associated property is set.
-            return (this.TransactionEffectiveDt != null);
+            return (this.TransactionEffectiveDt != default(System.DateTime));
         }
         
         /// <summary>
@@ -725,7 +731,7 @@ namespace AcordXML
         public virtual bool ShouldSerializeTransactionEffectiveDt1()
         {
             // Serialize nullable property if an associated property is set.
-            return (this.TransactionEffectiveDt1 != null);
+            return (this.TransactionEffectiveDt1 != default(System.DateTime));
         }
         
         /// <summary>
@@ -779,7 +785,7 @@ namespace AcordXML
         public virtual bool ShouldSerializeAppetiteRequestInd()
         {
             // Serialize nullable property if an associated property is set.
-            return (this.AppetiteRequestInd != null);
+            return (this._appetiteRequestIndSpecified);
         }
         
         /// <summary>

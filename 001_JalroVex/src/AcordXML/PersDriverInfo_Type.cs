@@ -57,13 +57,25 @@ namespace AcordXML {
 		/// Field representing the DistantStudentInd XML element.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=5)]
-		public bool DistantStudentInd { get; set; }
+		public bool DistantStudentInd
+		{
+			get { return this._distantStudentInd; }
+			set { this._distantStudentInd = value; this._distantStudentIndSpecified = true; }
+		}
+		private bool _distantStudentInd;
+		private bool _distantStudentIndSpecified;
 
 		/// <summary>
 		/// Field representing the DriverAssignedRiskInd XML element.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=6)]
-		public bool DriverAssignedRiskInd { get; set; }
+		public bool DriverAssignedRiskInd
+		{
+			get { return this._driverAssignedRiskInd; }
+			set { this._driverAssignedRiskInd = value; this._driverAssignedRiskIndSpecified = true; }
+		}
+		private bool _driverAssignedRiskInd;
+		private bool _driverAssignedRiskIndSpecified;
 
 		/// <summary>
 		/// Field representing the DriverRelationshipToApplicantCd XML element.
@@ -97,13 +109,25 @@ namespace AcordXML {
 		/// Field representing the DriverTrainingInd XML element.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
-		public bool DriverTrainingInd { get; set; }
+		public bool DriverTrainingInd
+		{
+			get { return this._driverTrainingInd; }
+			set { this._driverTrainingInd = value; this._driverTrainingIndSpecified = true; }
+		}
+		private bool _driverTrainingInd;
+		private bool _driverTrainingIndSpecified;
 
 		/// <summary>
 		/// Field representing the MotorcycleTrainingInd XML element.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=10)]
-		public bool MotorcycleTrainingInd { get; set; }
+		public bool MotorcycleTrainingInd
+		{
+			get { return this._motorcycleTrainingInd; }
+			set { this._motorcycleTrainingInd = value; this._motorcycleTrainingIndSpecified = true; }
+		}
+		private bool _motorcycleTrainingInd;
+		private bool _motorcycleTrainingIndSpecified;
 
 		/// <summary>
 		/// Field representing the DriverTypeCd XML element.
@@ -115,7 +139,13 @@ namespace AcordXML {
 		/// Field representing the GoodDriverInd XML element.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=13)]
-		public bool GoodDriverInd { get; set; }
+		public bool GoodDriverInd
+		{
+			get { return this._goodDriverInd; }
+			set { this._goodDriverInd = value; this._goodDriverIndSpecified = true; }
+		}
+		private bool _goodDriverInd;
+		private bool _goodDriverIndSpecified;
 
 		/// <summary>
 		/// Field representing the GoodStudentDt XML element.
@@ -151,7 +181,13 @@ namespace AcordXML {
 		/// Field representing the MatureDriverInd XML element.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=19)]
-		public bool MatureDriverInd { get; set; }
+		public bool MatureDriverInd
+		{
+			get { return this._matureDriverInd; }
+			set { this._matureDriverInd = value; this._matureDriverIndSpecified = true; }
+		}
+		private bool _matureDriverInd;
+		private bool _matureDriverIndSpecified;
 
 		/// <summary>
 		/// Field representing the ReinstatementDt XML element.
@@ -163,13 +199,25 @@ namespace AcordXML {
 		/// Field representing the ResidentCustodyInd XML element.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=21)]
-		public bool ResidentCustodyInd { get; set; }
+		public bool ResidentCustodyInd
+		{
+			get { return this._residentCustodyInd; }
+			set { this._residentCustodyInd = value; this._residentCustodyIndSpecified = true; }
+		}
+		private bool _residentCustodyInd;
+		private bool _residentCustodyIndSpecified;
 
 		/// <summary>
 		/// Field representing the RestrictedInd XML element.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=22)]
-		public bool RestrictedInd { get; set; }
+		public bool RestrictedInd
+		{
+			get { return this._restrictedInd; }
+			set { this._restrictedInd = value; this._restrictedIndSpecified = true; }
+		}
+		private bool _restrictedInd;
+		private bool _restrictedIndSpecified;
 
 		/// <summary>
 		/// Field representing the SuspensionRevocationDt XML element.
@@ -199,7 +247,13 @@ namespace AcordXML {
 		/// Field representing the PublicTransitUseInd XML element.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=27)]
-		public bool PublicTransitUseInd { get; set; }
+		public bool PublicTransitUseInd
+		{
+			get { return this._publicTransitUseInd; }
+			set { this._publicTransitUseInd = value; this._publicTransitUseIndSpecified = true; }
+		}
+		private bool _publicTransitUseInd;
+		private bool _publicTransitUseIndSpecified;
 
 		/// <summary>
 		/// Gets or sets the collection of OutsideCountryInfo XML elements.
@@ -287,7 +341,13 @@ namespace AcordXML {
 		/// Field representing the VehicleBaseInd XML element.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=35)]
-		public bool VehicleBaseInd { get; set; }
+		public bool VehicleBaseInd
+		{
+			get { return this._vehicleBaseInd; }
+			set { this._vehicleBaseInd = value; this._vehicleBaseIndSpecified = true; }
+		}
+		private bool _vehicleBaseInd;
+		private bool _vehicleBaseIndSpecified;
 
 		/// <summary>
 		/// Field representing the SpecialEquipmentDesc XML element.
@@ -299,13 +359,25 @@ namespace AcordXML {
 		/// Field representing the WorkLossDeclinedInd XML element.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=37)]
-		public bool WorkLossDeclinedInd { get; set; }
+		public bool WorkLossDeclinedInd
+		{
+			get { return this._workLossDeclinedInd; }
+			set { this._workLossDeclinedInd = value; this._workLossDeclinedIndSpecified = true; }
+		}
+		private bool _workLossDeclinedInd;
+		private bool _workLossDeclinedIndSpecified;
 
 		/// <summary>
 		/// Field representing the BroadenedPIPAppliesInd XML element.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=38)]
-		public bool BroadenedPIPAppliesInd { get; set; }
+		public bool BroadenedPIPAppliesInd
+		{
+			get { return this._broadenedPIPAppliesInd; }
+			set { this._broadenedPIPAppliesInd = value; this._broadenedPIPAppliesIndSpecified = true; }
+		}
+		private bool _broadenedPIPAppliesInd;
+		private bool _broadenedPIPAppliesIndSpecified;
 
 		/// <summary>
 		/// Field representing the CancelReason XML element.
@@ -384,10 +456,10 @@ namespace AcordXML {
 			return (this.DefensiveDriverCd != null);
 		}
 		public virtual bool ShouldSerializeDistantStudentInd() {
-			return (this.DistantStudentInd != null);
+			return (this._distantStudentIndSpecified);
 		}
 		public virtual bool ShouldSerializeDriverAssignedRiskInd() {
-			return (this.DriverAssignedRiskInd != null);
+			return (this._driverAssignedRiskIndSpecified);
 		}
 		public virtual bool ShouldSerializeDriverRelationshipToApplicantCd() {
 			return (this.DriverRelationshipToApplicantCd != null);
@@ -396,16 +468,16 @@ namespace AcordXML {
 			return (this.DriverTrainingCompletionDt != null);
 		}
 		public virtual bool ShouldSerializeDriverTrainingInd() {
-			return (this.DriverTrainingInd != null);
+			return (this._driverTrainingIndSpecified);
 		}
 		public virtual bool ShouldSerializeMotorcycleTrainingInd() {
-			return (this.MotorcycleTrainingInd != null);
+			return (this._motorcycleTrainingIndSpecified);
 		}
 		public virtual bool ShouldSerializeDriverTypeCd() {
 			return (this.DriverTypeCd != null);
 		}
 		public virtual bool ShouldSerializeGoodDriverInd() {
-			return (this.GoodDriverInd != null);
+			return (this._goodDriverIndSpecified);
 		}
 		public virtual bool ShouldSerializeGoodStudentDt() {
 			return (this.GoodStudentDt != null);
@@ -423,16 +495,16 @@ namespace AcordXML {
 			return (this.MatureDriverExpirationDt != null);
 		}
 		public virtual bool ShouldSerializeMatureDriverInd() {
-			return (this.MatureDriverInd != null);
+			return (this._matureDriverIndSpecified);
 		}
 		public virtual bool ShouldSerializeReinstatementDt() {
 			return (this.ReinstatementDt != null);
 		}
 		public virtual bool ShouldSerializeResidentCustodyInd() {
-			return (this.ResidentCustodyInd != null);
+			return (this._residentCustodyIndSpecified);
 		}
 		public virtual bool ShouldSerializeRestrictedInd() {
-			return (this.RestrictedInd != null);
+			return (this._restrictedIndSpecified);
 		}
 		public virtual bool ShouldSerializeSuspensionRevocationDt() {
 			return (this.SuspensionRevocationDt != null);
@@ -447,7 +519,7 @@ namespace AcordXML {
 			return (this.YoungDriverSupplement != null);
 		}
 		public virtual bool ShouldSerializePublicTransitUseInd() {
-			return (this.PublicTransitUseInd != null);
+			return (this._publicTransitUseIndSpecified);
 		}
 		public virtual bool ShouldSerializeEffectiveDt() {
 			return (this.EffectiveDt != null);
@@ -459,16 +531,16 @@ namespace AcordXML {
 			return (this.OtherLossInfo != null);
 		}
 		public virtual bool ShouldSerializeVehicleBaseInd() {
-			return (this.VehicleBaseInd != null);
+			return (this._vehicleBaseIndSpecified);
 		}
 		public virtual bool ShouldSerializeSpecialEquipmentDesc() {
 			return (this.SpecialEquipmentDesc != null);
 		}
 		public virtual bool ShouldSerializeWorkLossDeclinedInd() {
-			return (this.WorkLossDeclinedInd != null);
+			return (this._workLossDeclinedIndSpecified);
 		}
 		public virtual bool ShouldSerializeBroadenedPIPAppliesInd() {
-			return (this.BroadenedPIPAppliesInd != null);
+			return (this._broadenedPIPAppliesIndSpecified);
 		}
 		public virtual bool ShouldSerializeCancelReason() {
 			return (this.CancelReason != null);

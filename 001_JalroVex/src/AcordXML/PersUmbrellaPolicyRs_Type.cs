@@ -113,9 +113,13 @@ namespace AcordXML {
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public bool AppetiteRequestInd {
-            get; set;
+        public bool AppetiteRequestInd
+        {
+            get { return this._appetiteRequestInd; }
+            set { this._appetiteRequestInd = value; this._appetiteRequestIndSpecified = true; }
         }
+        private bool _appetiteRequestInd;
+        private bool _appetiteRequestIndSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public AppetiteType RiskAppetiteCd {
@@ -442,7 +446,7 @@ namespace AcordXML {
         }
 
         public virtual bool ShouldSerializeTransactionResponseDt() {
-            return (TransactionResponseDt != null);
+            return (TransactionResponseDt != default(System.DateTime));
         }
 
         public virtual bool ShouldSerializeActivityDt() {
@@ -450,11 +454,11 @@ namespace AcordXML {
         }
 
         public virtual bool ShouldSerializeTransactionEffectiveDt() {
-            return (TransactionEffectiveDt != null);
+            return (TransactionEffectiveDt != default(System.DateTime));
         }
 
         public virtual bool ShouldSerializeTransactionEffectiveDt1() {
-            return (TransactionEffectiveDt1 != null);
+            return (TransactionEffectiveDt1 != default(System.DateTime));
         }
 
         public virtual bool ShouldSerializeCurCd() {
@@ -478,7 +482,7 @@ namespace AcordXML {
         }
 
         public virtual bool ShouldSerializeAppetiteRequestInd() {
-            return (AppetiteRequestInd != null);
+            return (this._appetiteRequestIndSpecified);
         }
 
         public virtual bool ShouldSerializeRiskAppetiteCd() {

@@ -167,16 +167,22 @@ namespace AcordXML {
 		}
 		
 		[System.Xml.Serialization.XmlElementAttribute(Order=13)]
-		public System.Boolean PendManualProcessingInd {
-			get;
-			set;
+		public System.Boolean PendManualProcessingInd
+		{
+			get { return this._pendManualProcessingInd; }
+			set { this._pendManualProcessingInd = value; this._pendManualProcessingIndSpecified = true; }
 		}
+		private System.Boolean _pendManualProcessingInd;
+		private bool _pendManualProcessingIndSpecified;
 
 		[System.Xml.Serialization.XmlElementAttribute(Order=14)]
-		public System.Boolean AppetiteRequestInd {
-			get;
-			set;
+		public System.Boolean AppetiteRequestInd
+		{
+			get { return this._appetiteRequestInd; }
+			set { this._appetiteRequestInd = value; this._appetiteRequestIndSpecified = true; }
 		}
+		private System.Boolean _appetiteRequestInd;
+		private bool _appetiteRequestIndSpecified;
 		
 		[System.Xml.Serialization.XmlElementAttribute(Order=15)]
 		public AcordXML.FormsRequested FormsRequestedCd {
@@ -687,10 +693,10 @@ namespace AcordXML {
 		}
 
 		public virtual bool ShouldSerializePendManualProcessingInd() {
-			return (this.PendManualProcessingInd != null);
+			return (this._pendManualProcessingIndSpecified);
 		}
 		public virtual bool ShouldSerializeAppetiteRequestInd() {
-			return (this.AppetiteRequestInd != null);
+			return (this._appetiteRequestIndSpecified);
 		}
 		
 		public virtual bool ShouldSerializeFormsRequestedCd() {

@@ -1086,7 +1086,7 @@ namespace AcordXML
         }
         public virtual bool ShouldSerializeTransactionResponseDt()
         {
-           return TransactionResponseDt != null;
+           return TransactionResponseDt != default(System.DateTime);
         }
         public virtual bool ShouldSerializeActivityDt()
         {
@@ -1094,11 +1094,11 @@ namespace AcordXML
         }
         public virtual bool ShouldSerializeTransactionEffectiveDt()
         {
-           return TransactionEffectiveDt != null;
+           return TransactionEffectiveDt != default(System.DateTime);
         }
         public virtual bool ShouldSerializeTransactionEffectiveDt1()
         {
-           return TransactionEffectiveDt1 != null;
+           return TransactionEffectiveDt1 != default(System.DateTime);
         }
         public virtual bool ShouldSerializeCurCd()
         {

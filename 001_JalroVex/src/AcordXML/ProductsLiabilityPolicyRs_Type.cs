@@ -142,10 +142,13 @@ namespace AcordXML {
 		}
 		
 		[System.Xml.Serialization.XmlElementAttribute(Order=14)]
-		public bool AppetiteRequestInd {
-			get;
-			set;
+		public bool AppetiteRequestInd
+		{
+			get { return this._appetiteRequestInd; }
+			set { this._appetiteRequestInd = value; this._appetiteRequestIndSpecified = true; }
 		}
+		private bool _appetiteRequestInd;
+		private bool _appetiteRequestIndSpecified;
 		
 		[System.Xml.Serialization.XmlElementAttribute(Order=15)]
 		public AppetiteType RiskAppetiteCd {
@@ -499,7 +502,7 @@ namespace AcordXML {
 		}
 		
 		public virtual bool ShouldSerializeTransactionResponseDt() {
-			return (this.TransactionResponseDt != null);
+			return (this.TransactionResponseDt != default(System.DateTime));
 		}
 		
 		public virtual bool ShouldSerializeActivityDt() {
@@ -507,11 +510,11 @@ namespace AcordXML {
 		}
 		
 		public virtual bool ShouldSerializeTransactionEffectiveDt() {
-			return (this.TransactionEffectiveDt != null);
+			return (this.TransactionEffectiveDt != default(System.DateTime));
 		}
 		
 		public virtual bool ShouldSerializeTransactionEffectiveDt1() {
-			return (this.TransactionEffectiveDt1 != null);
+			return (this.TransactionEffectiveDt1 != default(System.DateTime));
 		}
 		
 		public virtual bool ShouldSerializeCurCd() {
@@ -535,7 +538,7 @@ namespace AcordXML {
 		}
 		
 		public virtual bool ShouldSerializeAppetiteRequestInd() {
-			return (this.AppetiteRequestInd != null);
+			return (this._appetiteRequestIndSpecified);
 		}
 		
 		public virtual bool ShouldSerializeRiskAppetiteCd() {

@@ -30,10 +30,22 @@ namespace AcordXML
         /// where that element appears in the XML that other systems read.
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order=1)]
-        public bool IsSummaryInd { get; set; }
+        public bool IsSummaryInd
+        {
+            get { return this._isSummaryInd; }
+            set { this._isSummaryInd = value; this._isSummaryIndSpecified = true; }
+        }
+        private bool _isSummaryInd;
+        private bool _isSummaryIndSpecified;
 
         [System.Xml.Serialization.XmlElement(Order=2)]
-        public bool ExcludedInd { get; set; }
+        public bool ExcludedInd
+        {
+            get { return this._excludedInd; }
+            set { this._excludedInd = value; this._excludedIndSpecified = true; }
+        }
+        private bool _excludedInd;
+        private bool _excludedIndSpecified;
 
         [System.Xml.Serialization.XmlElement(Order=3)]
         public ItemIdInfo_Type ItemIdInfo { get; set; }
@@ -152,7 +164,13 @@ namespace AcordXML
         }
 
         [System.Xml.Serialization.XmlElement(Order=19)]
-        public bool MinPremInd { get; set; }
+        public bool MinPremInd
+        {
+            get { return this._minPremInd; }
+            set { this._minPremInd = value; this._minPremIndSpecified = true; }
+        }
+        private bool _minPremInd;
+        private bool _minPremIndSpecified;
 
         [System.Xml.Serialization.XmlElement("EquipmentInfo", Order=20)]
         public System.Collections.Generic.List<EquipmentInfo_Type> EquipmentInfo
@@ -173,7 +191,13 @@ namespace AcordXML
         public C255 OffSeasonStorageDesc { get; set; }
 
         [System.Xml.Serialization.XmlElement(Order=23)]
-        public bool IsScheduledInd { get; set; }
+        public bool IsScheduledInd
+        {
+            get { return this._isScheduledInd; }
+            set { this._isScheduledInd = value; this._isScheduledIndSpecified = true; }
+        }
+        private bool _isScheduledInd;
+        private bool _isScheduledIndSpecified;
 
         [System.Xml.Serialization.XmlElement(Order=24)]
         public EXTENSION PropertyScheduleExt { get; set; }
@@ -252,12 +276,12 @@ namespace AcordXML
         }
         public virtual bool ShouldSerializeIsSummaryInd()
         {
-            return IsSummaryInd != null;
+            return this._isSummaryIndSpecified;
         }
 
         public virtual bool ShouldSerializeExcludedInd()
         {
-            return ExcludedInd != null;
+            return this._excludedIndSpecified;
         }
 
         /// <summary>
@@ -326,7 +350,7 @@ namespace AcordXML
 
         public virtual bool ShouldSerializeMinPremInd()
         {
-            return MinPremInd != null;
+            return this._minPremIndSpecified;
         }
 
         public virtual bool ShouldSerializeInSeasonStorageDesc()
@@ -341,7 +365,7 @@ namespace AcordXML
 
         public virtual bool ShouldSerializeIsScheduledInd()
         {
-            return IsScheduledInd != null;
+            return this._isScheduledIndSpecified;
         }
 
         public virtual bool ShouldSerializePropertyScheduleExt()

@@ -222,17 +222,23 @@ namespace AcordXML {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public bool PendManualProcessingInd {
-            get;
-            set;
+        public bool PendManualProcessingInd
+        {
+            get { return this._pendManualProcessingInd; }
+            set { this._pendManualProcessingInd = value; this._pendManualProcessingIndSpecified = true; }
         }
+        private bool _pendManualProcessingInd;
+        private bool _pendManualProcessingIndSpecified;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public bool AppetiteRequestInd {
-            get;
-            set;
+        public bool AppetiteRequestInd
+        {
+            get { return this._appetiteRequestInd; }
+            set { this._appetiteRequestInd = value; this._appetiteRequestIndSpecified = true; }
         }
+        private bool _appetiteRequestInd;
+        private bool _appetiteRequestIndSpecified;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
@@ -387,7 +393,7 @@ namespace AcordXML {
         
         /// <remarks/>
         public virtual bool ShouldSerializeTransactionRequestDt() {
-            return (this.TransactionRequestDt != null);
+            return (this.TransactionRequestDt != default(System.DateTime));
         }
         
         /// <remarks/>
@@ -397,12 +403,12 @@ namespace AcordXML {
         
         /// <remarks/>
         public virtual bool ShouldSerializeTransactionEffectiveDt() {
-            return (this.TransactionEffectiveDt != null);
+            return (this.TransactionEffectiveDt != default(System.DateTime));
         }
         
         /// <remarks/>
         public virtual bool ShouldSerializeTransactionEffectiveDt1() {
-            return (this.TransactionEffectiveDt1 != null);
+            return (this.TransactionEffectiveDt1 != default(System.DateTime));
         }
         
         /// <remarks/>
@@ -427,12 +433,12 @@ namespace AcordXML {
         
         /// <remarks/>
         public virtual bool ShouldSerializePendManualProcessingInd() {
-            return (this.PendManualProcessingInd != null);
+            return (this._pendManualProcessingIndSpecified);
         }
         
         /// <remarks/>
         public virtual bool ShouldSerializeAppetiteRequestInd() {
-            return (this.AppetiteRequestInd != null);
+            return (this._appetiteRequestIndSpecified);
         }
         
         /// <remarks/>

@@ -123,7 +123,13 @@ namespace AcordXML
             ///<para xml:lang="en">Indicates whether quote  is provided within a appetite request/response.</para>
             /// </summary>
             [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-            public System.Boolean AppetiteRequestInd { get; set; }
+            public System.Boolean AppetiteRequestInd
+            {
+                get { return this._appetiteRequestInd; }
+                set { this._appetiteRequestInd = value; this._appetiteRequestIndSpecified = true; }
+            }
+            private System.Boolean _appetiteRequestInd;
+            private bool _appetiteRequestIndSpecified;
             
             /// <summary>
             ///<para xml:lang="en">The applicable default code used to indicate whether  the transaction is a Life, Group Benefits, or Property and Casualty request/response.</para>
@@ -444,7 +450,7 @@ namespace AcordXML
             
             public virtual System.Boolean ShouldSerializeTransactionResponseDt()
             {
-                return TransactionResponseDt != null;
+                return TransactionResponseDt != default(System.DateTime);
             }
             
             public virtual System.Boolean ShouldSerializeActivityDt()
@@ -454,12 +460,12 @@ namespace AcordXML
             
             public virtual System.Boolean ShouldSerializeTransactionEffectiveDt()
             {
-                return TransactionEffectiveDt != null;
+                return TransactionEffectiveDt != default(System.DateTime);
             }
             
             public virtual System.Boolean ShouldSerializeTransactionEffectiveDt1()
             {
-                return TransactionEffectiveDt1 != null;
+                return TransactionEffectiveDt1 != default(System.DateTime);
             }
             
             public virtual System.Boolean ShouldSerializeCurCd()
@@ -489,7 +495,7 @@ namespace AcordXML
             
             public virtual System.Boolean ShouldSerializeAppetiteRequestInd()
             {
-                return AppetiteRequestInd != null;
+                return this._appetiteRequestIndSpecified;
             }
             
             public virtual System.Boolean ShouldSerializeRiskAppetiteCd()

@@ -268,7 +268,7 @@ namespace AcordXML
         /// </summary>
         public virtual bool ShouldSerializeTransactionEffectiveDt()
         {
-            return (this.TransactionEffectiveDt != null);
+            return (this.TransactionEffectiveDt != default(System.DateTime));
         }
         /// <summary>
         /// Customization for serialization which optionally prevents serializing an empty CurCd
