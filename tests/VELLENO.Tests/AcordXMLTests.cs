@@ -114,8 +114,10 @@ namespace VELLENO.Tests
             try
             {
                 request.SaveIndicationCd = V127.SaveStatus.RQ;
+                request.FormsRequestedCd = V127.FormsRequested.Both;
                 request.SaveToFile(path);
                 Assert.Equal("RQ", Code(File.ReadAllText(path), "SaveIndicationCd"));
+                Assert.NotNull(Code(File.ReadAllText(path), "FormsRequestedCd"));
                 var fromFile = V127.WatercraftPolicyQuoteInqRq_Type.LoadFromFile(path);
                 AssertV0127Request(fromFile);
                 Assert.Equal(V127.SaveStatus.RQ, fromFile.SaveIndicationCd);

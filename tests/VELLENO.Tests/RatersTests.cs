@@ -186,6 +186,8 @@ namespace VELLENO.Tests
             var document = XDocument.Load(RaterFile(quote));
             Assert.Equal(new[] { "Hill, Harry", "Hill, Helen", "Hill, Henry J." }, Elements(document, "Driver").Select(d => d.Elements().Single(e => e.Name.LocalName == "Name").Value).OrderBy(n => n));
             Assert.Equal(new[] { "1FTEW1EP5JFA12345", "2HGFB2F59FH512345" }, Elements(document, "PersVeh").SelectMany(v => Elements(new XDocument(v), "VehIdentificationNumber")).Select(v => v.Value).OrderBy(v => v));
+            Assert.NotEmpty(Elements(document, "Coverage"));
+            Assert.Empty(Elements(document, "Rate"));
             Assert.Contains("File Saved", _captions);
 
             var sent = Data.GetQuote(HillQuote).QuoteLines[0].QuoteLineTransactions.Single(t => t.RaterCode == "ACORD");
