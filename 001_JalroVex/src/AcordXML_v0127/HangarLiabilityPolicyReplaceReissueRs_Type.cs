@@ -20,6 +20,8 @@ namespace AcordXML_v0127
 	{
 		private bool _shouldSerializeSaveIndicationCd = false;
 
+		private SaveStatus _saveIndicationCd;
+
 		private bool _shouldSerializeFormsRequestedCd = false;
 
 		private bool _shouldSerializeRiskAppetiteCd = false;
@@ -69,7 +71,18 @@ namespace AcordXML_v0127
 		public URLType ResponseURL { get; set; }
 
 		[XmlElement(Order = 14)]
-		public SaveStatus SaveIndicationCd { get; set; }
+		public SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return _saveIndicationCd;
+			}
+			set
+			{
+				_saveIndicationCd = value;
+				_shouldSerializeSaveIndicationCd = true;
+			}
+		}
 
 		[XmlElement("CodeList", Order = 5)]
 		public List<CodeList_Type> CodeList
