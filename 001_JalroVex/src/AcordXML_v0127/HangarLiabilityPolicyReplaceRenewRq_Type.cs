@@ -26,6 +26,14 @@ namespace AcordXML_v0127
 
 		private bool _shouldSerializeBroadLOBCd = false;
 
+		private BroadLineBusiness _broadLOBCd;
+
+		private ACORDStandardVersion _aCORDStandardVersionCd;
+
+		private FormsRequested _formsRequestedCd;
+
+		private SaveStatus _saveIndicationCd;
+
 		private List<CodeList_Type> _codeList;
 
 		private List<ConversionRate_Type> _conversionRate;
@@ -65,10 +73,32 @@ namespace AcordXML_v0127
 		public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 
 		[XmlElement(Order = 8)]
-		public BroadLineBusiness BroadLOBCd { get; set; }
+		public BroadLineBusiness BroadLOBCd
+		{
+			get
+			{
+				return _broadLOBCd;
+			}
+			set
+			{
+				_broadLOBCd = value;
+				_shouldSerializeBroadLOBCd = true;
+			}
+		}
 
 		[XmlElement(Order = 9)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return _aCORDStandardVersionCd;
+			}
+			set
+			{
+				_aCORDStandardVersionCd = value;
+				_shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
 
 		[XmlElement(Order = 10)]
 		public Boolean PendManualProcessingInd { get; set; }
@@ -77,10 +107,32 @@ namespace AcordXML_v0127
 		public Boolean AppetiteRequestInd { get; set; }
 
 		[XmlElement(Order = 12)]
-		public FormsRequested FormsRequestedCd { get; set; }
+		public FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return _formsRequestedCd;
+			}
+			set
+			{
+				_formsRequestedCd = value;
+				_shouldSerializeFormsRequestedCd = true;
+			}
+		}
 
 		[XmlElement(Order = 13)]
-		public SaveStatus SaveIndicationCd { get; set; }
+		public SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return _saveIndicationCd;
+			}
+			set
+			{
+				_saveIndicationCd = value;
+				_shouldSerializeSaveIndicationCd = true;
+			}
+		}
 
 		[XmlElement(Order = 18)]
 		public CommlPolicy_Type CommlPolicy { get; set; }
