@@ -156,6 +156,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.broadLOBCdField = value;
+                this.shouldSerializeBroadLOBCdField = true;
             }
         }
         
@@ -166,6 +167,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this.shouldSerializeACORDStandardVersionCdField = true;
             }
         }
         
@@ -196,6 +198,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.formsRequestedCdField = value;
+                this.shouldSerializeFormsRequestedCdField = true;
             }
         }
         
@@ -206,6 +209,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.saveIndicationCdField = value;
+                this.shouldSerializeSaveIndicationCdField = true;
             }
         }
         
