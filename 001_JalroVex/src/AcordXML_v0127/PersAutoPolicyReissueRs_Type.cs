@@ -213,6 +213,7 @@ namespace AcordXML_v0127 {
             set
             {
                 this.aCORDStandardVersionCdField = value;
+                this.shouldSerializeACORDStandardVersionCdField = true;
             }
         }
 
@@ -241,6 +242,7 @@ namespace AcordXML_v0127 {
             set
             {
                 this.riskAppetiteCdField = value;
+                this.shouldSerializeRiskAppetiteCdField = true;
             }
         }
 
@@ -255,6 +257,7 @@ namespace AcordXML_v0127 {
             set
             {
                 this.formsRequestedCdField = value;
+                this.shouldSerializeFormsRequestedCdField = true;
             }
         }
 
@@ -283,6 +286,7 @@ namespace AcordXML_v0127 {
             set
             {
                 this.saveIndicationCdField = value;
+                this.shouldSerializeSaveIndicationCdField = true;
             }
         }
 
