@@ -30,6 +30,10 @@ namespace AcordXML_v0127
         bool _shouldSerializeFormsRequestedCd;
         bool _shouldSerializeACORDStandardVersionCd;
         bool _shouldSerializeBroadLOBCd;
+        private BroadLineBusiness _broadLOBCd;
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+        private FormsRequested _formsRequestedCd;
+        private SaveStatus _saveIndicationCd;
         private List<CodeList_Type> _codeList;
         private List<ConversionRate_Type> _conversionRate;
         private List<ModInfo_Type> _modInfo;
@@ -624,15 +628,15 @@ namespace AcordXML_v0127
         [XmlElementAttribute(Order=8)]
         public BroadLineBusiness BroadLOBCd
         {
-            get;
-            set;
+            get { return _broadLOBCd; }
+            set { _broadLOBCd = value; _shouldSerializeBroadLOBCd = true; }
         }
         
         [XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get { return _aCORDStandardVersionCd; }
+            set { _aCORDStandardVersionCd = value; _shouldSerializeACORDStandardVersionCd = true; }
         }
         
         [XmlElementAttribute(Order=10)]
@@ -652,15 +656,15 @@ namespace AcordXML_v0127
         [XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd
         {
-            get;
-            set;
+            get { return _formsRequestedCd; }
+            set { _formsRequestedCd = value; _shouldSerializeFormsRequestedCd = true; }
         }
         
         [XmlElementAttribute(Order=13)]
         public SaveStatus SaveIndicationCd
         {
-            get;
-            set;
+            get { return _saveIndicationCd; }
+            set { _saveIndicationCd = value; _shouldSerializeSaveIndicationCd = true; }
         }
         #endregion
     }
