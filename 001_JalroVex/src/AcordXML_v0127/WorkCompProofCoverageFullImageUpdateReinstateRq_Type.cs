@@ -175,6 +175,7 @@ namespace AcordXML_v0127 {
       }
       set {
         this.broadLOBCdField = value;
+        this.shouldSerializeBroadLOBCdField = true;
       }
     }
     
@@ -186,6 +187,7 @@ namespace AcordXML_v0127 {
       }
       set {
         this.aCORDStandardVersionCdField = value;
+        this.shouldSerializeACORDStandardVersionCdField = true;
       }
     }
     
@@ -219,6 +221,7 @@ namespace AcordXML_v0127 {
       }
       set {
         this.formsRequestedCdField = value;
+        this.shouldSerializeFormsRequestedCdField = true;
       }
     }
     
@@ -230,6 +233,7 @@ namespace AcordXML_v0127 {
       }
       set {
         this.saveIndicationCdField = value;
+        this.shouldSerializeSaveIndicationCdField = true;
       }
     }
     
