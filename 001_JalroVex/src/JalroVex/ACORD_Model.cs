@@ -751,6 +751,7 @@ m_RqUID = value;
 		/// Min Occurrences 1 (Required)
 		/// Max occurrences 1
 		/// </summary>
+		[ElementInfoSeqClsMnd("CrimeLineBusiness", "", XmlElementType.Class, typeof(CrimeLineBusiness), true)]
 		public CrimeLineBusiness CrimeLineBusiness
 		{
 			get
