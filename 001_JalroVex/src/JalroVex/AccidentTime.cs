@@ -40,8 +40,8 @@ namespace JalroVex
 			AccidentTime o = new AccidentTime(_elementName);
 			o.m_Id = m_Id;
 			o.m_IsValidId = m_IsValidId;
-			// The clone is given the same XmlDateTime object that this instance holds.
-			o._primitiveValue = _primitiveValue;
+			// The clone is given its own copy of the XmlDateTime object that this instance holds.
+			o._primitiveValue = (_primitiveValue == null) ? null : (XmlDateTime)_primitiveValue.Clone();
 			
 			return o;
 		}
