@@ -921,6 +921,7 @@ namespace JalroVex
 		/// <summary>
 		/// Indicates additional quotes that were generated for this requested quote
 		/// </summary>
+		[ElementInfoSeqClsColAttribute("AdditionalQuotedScenario", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<AdditionalQuotedScenario> AdditionalQuotedScenario
 		{
 			get
@@ -930,6 +931,7 @@ namespace JalroVex
 		}
 
 		// Child Element : PersAutoPolicyQuoteInqRs_SeqA
+		[ElementInfoSeqClsOptAttribute("PersAutoPolicyQuoteInqRs_SeqA", "", XmlObjectBase.XmlElementType.Element, typeof(PersAutoPolicyQuoteInqRs_SeqA))]
 		public PersAutoPolicyQuoteInqRs_SeqA PersAutoPolicyQuoteInqRs_SeqA
 		{
 			get
