@@ -417,8 +417,9 @@ namespace JalroVex
 		#endregion // SaveIndicationCd	
 		#region AsOfDt Property 
 		/// <summary>
-		/// Unlike its neighbours, this property carries no element-info attribute. Null clears it.
+		/// Like its neighbours, this property carries an element-info attribute. Null clears it.
 		/// </summary>
+		[ElementInfoSeqClsOpt("AsOfDt", "", XmlObjectBase.XmlElementType.elementReference, typeof(AsOfDt))]
 		public AsOfDt AsOfDt
 		{
 			get { return m_AsOfDt; }
@@ -434,6 +435,7 @@ namespace JalroVex
 		}
 		#endregion // AsOfDt	
 		#region Requestor Property 
+		[ElementInfoSeqClsMnd("Requestor", "", XmlObjectBase.XmlElementType.elementReference, typeof(Requestor), false)]
 		public Requestor Requestor
 		{
 			get { return m_Requestor; }
@@ -447,6 +449,7 @@ namespace JalroVex
 		}
 		#endregion // Requestor	
 		#region PartyInqInfo Property 
+		[ElementInfoSeqClsMnd("PartyInqInfo", "", XmlObjectBase.XmlElementType.elementReference, typeof(PartyInqInfo), false)]
 		public PartyInqInfo PartyInqInfo
 		{
 			get { return m_PartyInqInfo; }
