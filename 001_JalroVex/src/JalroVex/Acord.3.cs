@@ -704,6 +704,7 @@ public class AirportFBOPolicyModRs : XmlCommonBase
     /// <summary>
     /// Gets MAirportFBOPolicy/Sets the protected responsible MAirportFBOPolicy.
     /// </summary>
+    [ElementInfoSeqClsCol("AirportFBOPolicy", "", XmlObjectBase.XmlElementType.Concrete)]
     public XmlObjectCollection<AirportFBOPolicy> AirportFBOPolicy
     {
         get
