@@ -512,6 +512,7 @@ namespace JalroVex
 		/// <summary>
 		/// XmlObjectInfo for element: ReinstateInfo
 		/// </summary>	
+		[ElementInfoSeqClsOptAttribute("ReinstateInfo", "", XmlObjectBase.XmlElementType.ComplexClass, typeof (ReinstateInfo))]
 		public ReinstateInfo ReinstateInfo
 		{
 			get
