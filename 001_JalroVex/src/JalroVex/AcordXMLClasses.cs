@@ -369,6 +369,7 @@ namespace JalroVex {
 			}
 		}
 
+		[ElementInfoSeqClsOptAttribute("ReinstateInfo", "", XmlObjectBase.XmlElementType.Local, typeof(ReinstateInfo))]
 		public ReinstateInfo ReinstateInfo {
 			get {
 				return m_ReinstateInfo;
