@@ -399,6 +399,7 @@ namespace JalroVex
         /// <summary>
         /// Return or set a Requestor object
         /// </summary>
+        [ElementInfoSeqClsOptAttribute("Requestor", "", XmlElementType.Normal, typeof(Requestor))]
         public Requestor Requestor
         {
             get { return m_Requestor; }
@@ -410,6 +411,7 @@ namespace JalroVex
         /// <summary>
         /// Return or set a EvaluationPeriod object
         /// </summary>
+        [ElementInfoSeqClsOptAttribute("EvaluationPeriod", "", XmlElementType.Normal, typeof(EvaluationPeriod))]
         public EvaluationPeriod EvaluationPeriod
         {
             get { return m_EvaluationPeriod; }
