@@ -115,7 +115,7 @@ namespace JalroVex
     /// <summary>
 // Required to identify this additional scenario within the application
   ///</summary>
-    [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.XsBoolean, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+    [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 
     public string Id
     {
