@@ -67,7 +67,7 @@ public class AdditionsExtensionsIncludedCd : XmlCommonBase, IOpenEnum
     /// <summary>
 	///@attribute
 	///</summary>
-    [AttributeInfoPrimitive("id", "", "IsValidId", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, null, "", "-1", "-1", "", "", "", "", "-1")]
+    [AttributeInfoPrimitive("id", "", "IsValidId", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
     public string Id
     {
         get 
@@ -110,7 +110,7 @@ public class AdditionsExtensionsIncludedCd : XmlCommonBase, IOpenEnum
 	/// <summary>
 	///@attribute
 	///</summary>
-    [AttributeInfoPrimitive("CodeListRef", "", "IsValidCodeListRef", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, null, "", "-1", "-1", "", "", "", "", "-1")]
+    [AttributeInfoPrimitive("CodeListRef", "", "IsValidCodeListRef", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
     public string CodeListRef
     {
         get 
