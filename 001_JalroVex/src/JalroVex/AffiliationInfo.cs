@@ -124,6 +124,7 @@ namespace JalroVex
       }
     }
 
+	  [ElementInfoSeqClsColAttribute("LegalEntityCd", @"", XmlElementType.Normal)]
     public XmlObjectCollection<LegalEntityCd> LegalEntityCd
     {
       get
@@ -132,6 +133,7 @@ namespace JalroVex
       }
     }
 
+	  [ElementInfoSeqClsOptAttribute("TitleRelationshipCd", @"", XmlElementType.Normal, typeof(TitleRelationshipCd))]
     public TitleRelationshipCd TitleRelationshipCd
     {
       get
