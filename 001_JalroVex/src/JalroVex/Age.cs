@@ -54,7 +54,7 @@ public class Age : XmlCommonBase {
 	/// <summary>
 	/// Presence is tracked by IsValidId; the getter throws when the id is absent.
 	/// </summary>
-	[AttributeInfoPrimitive("id", "", "IsValidId", ConversionType.QName, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+	[AttributeInfoPrimitive("id", "", "IsValidId", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 	public string Id
 	{
 		get {
