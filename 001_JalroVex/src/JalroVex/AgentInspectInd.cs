@@ -86,7 +86,7 @@ namespace JalroVex
       get { return ""; }
     }     
 
-    [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.XsBoolean, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+    [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.XsID, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 
     public string Id
     {
