@@ -569,9 +569,10 @@ namespace JalroVex
 
 		protected AircraftTypeCd m_AircraftTypeCd;
 		/// <summary>
-		/// This property and the others without an element attribute are still cloned and reset in
+		/// This property and the others like it are cloned and reset in
 		/// Init.
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute("AircraftTypeCd", "", XmlObjectBase.XmlElementType.Class, typeof(AircraftTypeCd))]
 		public AircraftTypeCd AircraftTypeCd
 		{
 			get
@@ -592,6 +593,7 @@ namespace JalroVex
 		}
 
 		protected AircraftUseCd m_AircraftUseCd;
+		[ElementInfoSeqClsOptAttribute("AircraftUseCd", "", XmlObjectBase.XmlElementType.Class, typeof(AircraftUseCd))]
 		public AircraftUseCd AircraftUseCd
 		{
 			get
@@ -612,6 +614,7 @@ namespace JalroVex
 		}
 
 		protected AircraftUseDesc m_AircraftUseDesc;
+		[ElementInfoSeqClsOptAttribute("AircraftUseDesc", "", XmlObjectBase.XmlElementType.Class, typeof(AircraftUseDesc))]
 		public AircraftUseDesc AircraftUseDesc
 		{
 			get
@@ -632,6 +635,7 @@ namespace JalroVex
 		}
 
 		protected AircraftEngineTypeCd m_AircraftEngineTypeCd;
+		[ElementInfoSeqClsOptAttribute("AircraftEngineTypeCd", "", XmlObjectBase.XmlElementType.Class, typeof(AircraftEngineTypeCd))]
 		public AircraftEngineTypeCd AircraftEngineTypeCd
 		{
 			get
@@ -652,6 +656,7 @@ namespace JalroVex
 		}
 
 		protected Horsepower m_Horsepower;
+		[ElementInfoSeqClsOptAttribute("Horsepower", "", XmlObjectBase.XmlElementType.Class, typeof(Horsepower))]
 		public Horsepower Horsepower
 		{
 			get
@@ -672,6 +677,7 @@ namespace JalroVex
 		}
 
 		protected SeatingCapacity m_SeatingCapacity;
+		[ElementInfoSeqClsOptAttribute("SeatingCapacity", "", XmlObjectBase.XmlElementType.Class, typeof(SeatingCapacity))]
 		public SeatingCapacity SeatingCapacity
 		{
 			get
@@ -692,6 +698,7 @@ namespace JalroVex
 		}
 
 		protected ItemValueAmt m_ItemValueAmt;
+		[ElementInfoSeqClsOptAttribute("ItemValueAmt", "", XmlObjectBase.XmlElementType.Class, typeof(ItemValueAmt))]
 		public ItemValueAmt ItemValueAmt
 		{
 			get
@@ -712,6 +719,7 @@ namespace JalroVex
 		}
 
 		protected AircraftStorageCd m_AircraftStorageCd;
+		[ElementInfoSeqClsOptAttribute("AircraftStorageCd", "", XmlObjectBase.XmlElementType.Class, typeof(AircraftStorageCd))]
 		public AircraftStorageCd AircraftStorageCd
 		{
 			get
@@ -769,6 +777,7 @@ namespace JalroVex
 		}
 
 		protected NonPavedUseWhereDesc m_NonPavedUseWhereDesc;
+		[ElementInfoSeqClsOptAttribute("NonPavedUseWhereDesc", "", XmlObjectBase.XmlElementType.Class, typeof(NonPavedUseWhereDesc))]
 		public NonPavedUseWhereDesc NonPavedUseWhereDesc
 		{
 			get
@@ -789,6 +798,7 @@ namespace JalroVex
 		}
 
 		protected NonPavedUsePurposeDesc m_NonPavedUsePurposeDesc;
+		[ElementInfoSeqClsOptAttribute("NonPavedUsePurposeDesc", "", XmlObjectBase.XmlElementType.Class, typeof(NonPavedUsePurposeDesc))]
 		public NonPavedUsePurposeDesc NonPavedUsePurposeDesc
 		{
 			get
@@ -809,6 +819,7 @@ namespace JalroVex
 		}
 
 		protected NonPavedUseFrequencyCd m_NonPavedUseFrequencyCd;
+		[ElementInfoSeqClsOptAttribute("NonPavedUseFrequencyCd", "", XmlObjectBase.XmlElementType.Class, typeof(NonPavedUseFrequencyCd))]
 		public NonPavedUseFrequencyCd NonPavedUseFrequencyCd
 		{
 			get
@@ -829,6 +840,7 @@ namespace JalroVex
 		}
 
 		protected TerritoryDesc m_TerritoryDesc;
+		[ElementInfoSeqClsOptAttribute("TerritoryDesc", "", XmlObjectBase.XmlElementType.Class, typeof(TerritoryDesc))]
 		public TerritoryDesc TerritoryDesc
 		{
 			get
