@@ -604,13 +604,17 @@ namespace JalroVex
 		/// Repeating children share the collection created in Init; this object owns them and Clone
 		/// copies each item.
 		/// </summary>
+		[ElementInfoSeqClsColAttribute("Aircraft","",(XmlObjectBase.XmlElementType)0)]
 		public XmlObjectCollection<Aircraft> Aircraft { get { return m_Aircraft;	}}
+		[ElementInfoSeqClsColAttribute("Airport","",(XmlObjectBase.XmlElementType)0)]
 		public XmlObjectCollection<Airport> Airport { get { return m_Airport;	}}
+		[ElementInfoSeqClsColAttribute("Pilot","",(XmlObjectBase.XmlElementType)0)]
 		public XmlObjectCollection<Pilot> Pilot { get { return m_Pilot;	}}
 		
 		/// <summary>
 		/// Null clears the optional child; any other value is stored by reference, not copied.
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute("NonOwnedAircraft","",(XmlObjectBase.XmlElementType)0,typeof(NonOwnedAircraft))]
 		public NonOwnedAircraft NonOwnedAircraft
 		{
 			get { return m_NonOwnedAircraft; }
@@ -624,6 +628,7 @@ namespace JalroVex
 				m_NonOwnedAircraft  = value;				
 			}
 		}
+		[ElementInfoSeqClsOptAttribute("TurbineAircraft","",(XmlObjectBase.XmlElementType)0,typeof(TurbineAircraft))]
 		public TurbineAircraft TurbineAircraft
 		{
 			get { return m_TurbineAircraft; }
@@ -637,6 +642,7 @@ namespace JalroVex
 				m_TurbineAircraft  = value;				
 			}
 		}
+		[ElementInfoSeqClsOptAttribute("AgriculturalAviation","",(XmlObjectBase.XmlElementType)0,typeof(AgriculturalAviation))]
 		public AgriculturalAviation AgriculturalAviation
 		{
 			get { return m_AgriculturalAviation; }
