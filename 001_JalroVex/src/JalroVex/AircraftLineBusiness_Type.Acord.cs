@@ -734,6 +734,7 @@ namespace JalroVex
         /// <summary>
         /// Gets the Aircraft property
         /// </summary>
+        [ElementInfoSeqClsColAttribute("Aircraft", "", XmlObjectBase.XmlElementType.NotSet)]
         public XmlObjectCollection<Aircraft> Aircraft
         {
             get
@@ -745,6 +746,7 @@ namespace JalroVex
         /// <summary>
         /// Gets the Airport property
         /// </summary>
+        [ElementInfoSeqClsColAttribute("Airport", "", XmlObjectBase.XmlElementType.NotSet)]
         public XmlObjectCollection<Airport> Airport
         {
             get
@@ -756,6 +758,7 @@ namespace JalroVex
         /// <summary>
         /// Gets the Pilot property
         /// </summary>
+        [ElementInfoSeqClsColAttribute("Pilot", "", XmlObjectBase.XmlElementType.NotSet)]
         public XmlObjectCollection<Pilot> Pilot
         {
             get
@@ -768,6 +771,7 @@ namespace JalroVex
         /// Gets or sets the NonOwnedAircraft property.
         /// If null the sub-element NonOwnedAircraft is deleted
         /// </summary>
+        [ElementInfoSeqClsOptAttribute("NonOwnedAircraft", "", XmlObjectBase.XmlElementType.NotSet, typeof(NonOwnedAircraft))]
         public NonOwnedAircraft NonOwnedAircraft
         {
             get
@@ -789,6 +793,7 @@ namespace JalroVex
         /// Gets or sets the TurbineAircraft property.
         /// If null the sub-element TurbineAircraft is deleted
         /// </summary>
+        [ElementInfoSeqClsOptAttribute("TurbineAircraft", "", XmlObjectBase.XmlElementType.NotSet, typeof(TurbineAircraft))]
         public TurbineAircraft TurbineAircraft
         {
             get
@@ -810,6 +815,7 @@ namespace JalroVex
         /// Gets or sets the AgriculturalAviation property.
         /// If null the sub-element AgriculturalAviation is deleted
         /// </summary>
+        [ElementInfoSeqClsOptAttribute("AgriculturalAviation", "", XmlObjectBase.XmlElementType.NotSet, typeof(AgriculturalAviation))]
         public AgriculturalAviation AgriculturalAviation
         {
             get
