@@ -211,6 +211,7 @@ namespace JalroVex
             }
         }
 
+        [ElementInfoSeqClsMndAttribute("AircraftLineBusiness", "", XmlObjectBase.XmlElementType.Normal, typeof(AircraftLineBusiness), true)]
         public AircraftLineBusiness AircraftLineBusiness
         {
             get
