@@ -519,9 +519,10 @@ namespace JalroVex
 		}
 		
 		/// <summary>
-		/// Unlike its neighbours this property carries no element-info attribute, though its setter
-		/// still refuses null like the other mandatory children.
+		/// Like its neighbours this property carries an element-info attribute, and its setter
+		/// refuses null like the other mandatory children.
 		/// </summary>
+		[ElementInfoSeqClsMndAttribute("AircraftLineBusiness", "", XmlElementType.Element, typeof(AircraftLineBusiness), true)]
 		public AircraftLineBusiness AircraftLineBusiness
 		{
 			get
