@@ -333,6 +333,7 @@ namespace JalroVex
 		/// <summary>
 		/// Aircraft full image
 		/// </summary>
+		[ElementInfoSeqClsOpt("AircraftPolicyFullImageNotifyRs_SeqA", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(AircraftPolicyFullImageNotifyRs_SeqA))]
 		public AircraftPolicyFullImageNotifyRs_SeqA AircraftPolicyFullImageNotifyRs_SeqA
 		{
 			get
@@ -353,6 +354,7 @@ namespace JalroVex
 			}
  		}
 
+		[ElementInfoSeqClsOpt("AircraftPolicyFullImageNotifyRs_SeqB", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(AircraftPolicyFullImageNotifyRs_SeqB))]
 		public AircraftPolicyFullImageNotifyRs_SeqB AircraftPolicyFullImageNotifyRs_SeqB
 		{
 			get
