@@ -115,6 +115,7 @@ namespace JalroVex
       }
     }
 
+	  [ElementInfoSeqClsMndAttribute("AircraftLineBusiness", @"", XmlElementType.Normal, typeof(AircraftLineBusiness), true)]
     public  AircraftLineBusiness AircraftLineBusiness
     {
       get
