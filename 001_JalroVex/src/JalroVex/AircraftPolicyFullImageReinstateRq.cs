@@ -608,6 +608,7 @@ namespace JalroVex
 		/// <summary>
 		/// Null is rejected here, the same as for the other mandatory single elements.
 		/// </summary>
+		[ElementInfoSeqClsMndAttribute("AircraftLineBusiness","",XmlObjectBase.XmlElementType.Element, typeof(AircraftLineBusiness),false)]
 		public AircraftLineBusiness AircraftLineBusiness
 		{
 			get
