@@ -231,6 +231,9 @@ namespace JalroVex
     /// <summary>
     /// Gets or sets the RqUID Element's Simple Property
     /// </summary>
+    [ElementInfoSeqPrimMnd("RqUID", "", null, Conversions.ConversionType.type_string, null, false, 
+      WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", null, null, null, null, null, null, -1, -1, 
+      null, false)]
     public string RqUID
     {
       get
