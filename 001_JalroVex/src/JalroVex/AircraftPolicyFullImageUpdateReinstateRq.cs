@@ -542,6 +542,8 @@ namespace JalroVex
     
    
 
+    [ElementInfoSeqClsMndAttribute("AircraftLineBusiness", "", XmlElementType.WrappedInLocalScope, typeof(AircraftLineBusiness), false)]
+
     public AircraftLineBusiness AircraftLineBusiness
     {
       get { return this.m_AircraftLineBusiness; }
