@@ -533,6 +533,7 @@ namespace JalroVex {
 		}
 
 		/*Property AircraftLineBusiness accesses the AircraftLineBusiness element.  Returns null if the element is null*/
+		[ElementInfoSeqClsMndAttribute("AircraftLineBusiness", "", XmlObjectBase.XmlElementType.Unknown, typeof(AircraftLineBusiness), true)]
 		public AircraftLineBusiness AircraftLineBusiness
 		{
 			get
