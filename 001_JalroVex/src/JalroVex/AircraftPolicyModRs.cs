@@ -490,9 +490,9 @@ namespace JalroVex
         }
 
         /// <summary>
-        /// No element attribute is shown here: this member is a pseudo element whose children are
-        /// written inline.
+        /// This member is a pseudo element whose children are written inline.
         /// </summary>
+        [ElementInfoSeqClsOptAttribute("AircraftPolicyModRs_SeqA", "", XmlObjectBase.XmlElementType.Pseudo, typeof(AircraftPolicyModRs_SeqA))]
         public AircraftPolicyModRs_SeqA    AircraftPolicyModRs_SeqA
         {
             get
@@ -533,9 +533,9 @@ namespace JalroVex
         }
 
         /// <summary>
-        /// No element attribute is shown on this collection, unlike the other collections in this
-        /// class.
+        /// Collection of aircraft policy items, like the other collections in this class.
         /// </summary>
+        [ElementInfoSeqClsColAttribute("AircraftPolicy", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<AircraftPolicy>    AircraftPolicy
         { 
             get
