@@ -141,9 +141,10 @@ namespace JalroVex
 		}
 
 		/// <summary>
-		/// The setter rejects null, but this property carries no element attribute, unlike
+		/// The setter rejects null, and this property carries an element attribute, like
 		/// CommlPolicy.
 		/// </summary>
+		[ElementInfoSeqClsMnd("AircraftLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(AircraftLineBusiness), true)]
 		public AircraftLineBusiness AircraftLineBusiness
 		{
 			get
