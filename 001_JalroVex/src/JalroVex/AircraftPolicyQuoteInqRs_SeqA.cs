@@ -136,6 +136,7 @@ namespace JalroVex
             get { return m_Location; }
         }
 
+        [ElementInfoSeqClsMndAttribute("AircraftLineBusiness", "", XmlElementType.ContentOriented, typeof(AircraftLineBusiness), true)]
         public AircraftLineBusiness AircraftLineBusiness
         {
             get { return m_AircraftLineBusiness; }
