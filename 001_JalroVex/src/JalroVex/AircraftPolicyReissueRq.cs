@@ -135,8 +135,7 @@ namespace JalroVex
 			m_Location = new XmlObjectCollection<Location>("Location", "", 0, -1, false);
 
 
-			// Mandatory like CommlPolicy, but its property carries no element-info attribute,
-			// unlike the other mandatory children.
+			// Mandatory like CommlPolicy, so it starts as an empty instance rather than null.
 			m_AircraftLineBusiness = new AircraftLineBusiness("AircraftLineBusiness");
 			m_RemarkText = new XmlObjectCollection<RemarkText>("RemarkText", "", 0, -1, false);
 
@@ -658,6 +657,7 @@ namespace JalroVex
 		/// <summary>
 		/// Aircraft Line of Business
 		/// </summary>
+		[ElementInfoSeqClsMnd("AircraftLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(AircraftLineBusiness), true)]
 		public AircraftLineBusiness AircraftLineBusiness
 		{
 			get
