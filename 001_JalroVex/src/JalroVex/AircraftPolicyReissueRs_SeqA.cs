@@ -175,6 +175,7 @@ namespace JalroVex
         /// <summary>
         /// Mandatory like CommlPolicy, so null is rejected as well.
         /// </summary>
+        [ElementInfoSeqClsMndAttribute("AircraftLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(AircraftLineBusiness), true)]
         public AircraftLineBusiness    AircraftLineBusiness
         {
             get
