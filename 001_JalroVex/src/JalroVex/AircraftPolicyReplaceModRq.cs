@@ -265,9 +265,10 @@ namespace JalroVex
     }
 
     /// <summary>
-    /// This property, unlike the others that map to elements, carries no element attribute. Its
+    /// Mandatory element, like CommlPolicy. Its
     /// setter still rejects null.
     /// </summary>
+    [ElementInfoSeqClsMnd ("AircraftLineBusiness", "", XmlElementType.element, typeof(AircraftLineBusiness), true)]
     public AircraftLineBusiness AircraftLineBusiness
     {
       get { return (m_AircraftLineBusiness); }
