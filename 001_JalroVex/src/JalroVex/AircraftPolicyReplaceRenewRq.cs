@@ -489,8 +489,9 @@ namespace JalroVex
 
  
         /// <summary>
-        /// This property carries no element info attribute, unlike the other children.
+        /// This property carries an element info attribute, like the other children.
         /// </summary>
+        [ElementInfoSeqClsMnd("AircraftLineBusiness", "", XmlObjectBase.XmlElementType.Regular, typeof(AircraftLineBusiness), true)]
         public AircraftLineBusiness AircraftLineBusiness
         {
             get {
