@@ -203,6 +203,7 @@ namespace JalroVex
         
     protected
       String m_RqUID;
+    [ElementInfoSeqPrimMnd("RqUID", "", null, XmlObjectBase.XmlElementType.Element, Conversions.ConversionType.type_string, null, null)]
     public
       String RqUID
     {
