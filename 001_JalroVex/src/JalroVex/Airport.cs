@@ -712,6 +712,7 @@ namespace JalroVex
 		/// <summary>
 		///<para></para> <para>Type=IC_Infinite, Minimum Length = 3, Maximum Length = ~Infinite~</para>
 		///</summary>
+		[ElementInfoSeqClsOpt("ActivitiesDesc", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(IC_Infinite))]
 		public IC_Infinite ActivitiesDesc
 		{
 			get
@@ -825,6 +826,7 @@ namespace JalroVex
 		/// <summary>
 		///<para>Container for airline information.</para>
 		///</summary>
+		[ElementInfoSeqClsCol("Airline", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<Airline> Airline
 		{
 			get
@@ -835,6 +837,7 @@ namespace JalroVex
 		/// <summary>
 		///<para>A container for airline equipment information</para>
 		///</summary>
+		[ElementInfoSeqClsCol("AirlineEquipment", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<AirlineEquipment> AirlineEquipment
 		{
 			get
