@@ -559,42 +559,49 @@ namespace JalroVex
         }
 
         // Get sequence element, minOccurs=0, maxOccurs=unbounded
+        [ElementInfoSeqClsColAttribute("Airport", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Airport> Airport
         {
             get { return m_Airport; }
         }
 
         // Get sequence element, minOccurs=0, maxOccurs=unbounded
+        [ElementInfoSeqClsColAttribute("GrossReceipts", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<GrossReceipts> GrossReceipts
         {
             get { return m_GrossReceipts; }
         }
 
         // Get sequence element, minOccurs=0, maxOccurs=unbounded
+        [ElementInfoSeqClsColAttribute("Fueling", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Fueling> Fueling
         {
             get { return m_Fueling; }
         }
 
         // Get sequence element, minOccurs=0, maxOccurs=unbounded
+        [ElementInfoSeqClsColAttribute("TieDownHangaring", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<TieDownHangaring> TieDownHangaring
         {
             get { return m_TieDownHangaring; }
         }
 
         // Get sequence element, minOccurs=0, maxOccurs=unbounded
+        [ElementInfoSeqClsColAttribute("Hangar", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Hangar> Hangar
         {
             get { return m_Hangar; }
         }
 
         // Get sequence element, minOccurs=0, maxOccurs=unbounded
+        [ElementInfoSeqClsColAttribute("Pilot", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Pilot> Pilot
         {
             get { return m_Pilot; }
         }
 
         // Get sequence element, minOccurs=0, maxOccurs=unbounded
+        [ElementInfoSeqClsColAttribute("VehElevatorAircraft", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<VehElevatorAircraft> VehElevatorAircraft
         {
             get { return m_VehElevatorAircraft; }
