@@ -535,6 +535,7 @@ namespace JalroVex
 				}
 			}
 		}
+		[ElementInfoSeqClsCol("Airport", "", XmlElementType.NotSpecified)]
 		public XmlObjectCollection<Airport> Airport
 		{
 			get
@@ -542,6 +543,7 @@ namespace JalroVex
 				return m_Airport;
 			}
 		}
+		[ElementInfoSeqClsCol("GrossReceipts", "", XmlElementType.NotSpecified)]
 		public XmlObjectCollection<GrossReceipts> GrossReceipts
 		{
 			get
@@ -549,6 +551,7 @@ namespace JalroVex
 				return m_GrossReceipts;
 			}
 		}
+		[ElementInfoSeqClsCol("Fueling", "", XmlElementType.NotSpecified)]
 		public XmlObjectCollection<Fueling> Fueling
 		{
 			get
@@ -556,6 +559,7 @@ namespace JalroVex
 				return m_Fueling;
 			}
 		}
+		[ElementInfoSeqClsCol("TieDownHangaring", "", XmlElementType.NotSpecified)]
 		public XmlObjectCollection<TieDownHangaring> TieDownHangaring
 		{
 			get
@@ -563,6 +567,7 @@ namespace JalroVex
 				return m_TieDownHangaring;
 			}
 		}
+		[ElementInfoSeqClsCol("Hangar", "", XmlElementType.NotSpecified)]
 		public XmlObjectCollection<Hangar> Hangar
 		{
 			get
@@ -570,6 +575,7 @@ namespace JalroVex
 				return m_Hangar;
 			}
 		}
+		[ElementInfoSeqClsCol("Pilot", "", XmlElementType.NotSpecified)]
 		public XmlObjectCollection<Pilot> Pilot
 		{
 			get
@@ -577,6 +583,7 @@ namespace JalroVex
 				return m_Pilot;
 			}
 		}
+		[ElementInfoSeqClsCol("VehElevatorAircraft", "", XmlElementType.NotSpecified)]
 		public XmlObjectCollection<VehElevatorAircraft> VehElevatorAircraft
 		{
 			get
