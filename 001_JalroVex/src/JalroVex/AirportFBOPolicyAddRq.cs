@@ -508,10 +508,10 @@ namespace JalroVex
 		}
 
 		/// <summary>
-		/// Unlike its neighbours, this property carries no element-info attribute, so any
-		/// serialization driven by those attributes does not see it, even though Init and Clone
-		/// always populate it.
+		/// Like its neighbours, this property carries an element-info attribute, so serialization
+		/// driven by those attributes sees it, and Init and Clone always populate it.
 		/// </summary>
+		[ElementInfoSeqClsMndAttribute("AirportFBOLineBusiness", "", XmlObjectBase.XmlElementType.ElementBaseTypeUndefined,typeof(AirportFBOLineBusiness), true)]
 		public AirportFBOLineBusiness AirportFBOLineBusiness
 		{
 			get
