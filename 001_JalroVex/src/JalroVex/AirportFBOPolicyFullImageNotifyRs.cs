@@ -264,9 +264,10 @@ namespace JalroVex
         }
 
         /// <summary>
-        /// This property and SeqB carry no element attribute, unlike the other children, so they
-        /// take no part in the attribute-driven sequence shown here.
+        /// This property and SeqB are pseudo-elements, so their sequence content is written and read
+        /// inline, without a wrapping element.
         /// </summary>
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOptAttribute("AirportFBOPolicyFullImageNotifyRs_SeqA", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.PseudoElement, typeof(AirportFBOPolicyFullImageNotifyRs_SeqA))]
         public  AirportFBOPolicyFullImageNotifyRs_SeqA AirportFBOPolicyFullImageNotifyRs_SeqA
         {
             get
@@ -283,6 +284,7 @@ namespace JalroVex
             }
         }
 
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOptAttribute("AirportFBOPolicyFullImageNotifyRs_SeqB", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.PseudoElement, typeof(AirportFBOPolicyFullImageNotifyRs_SeqB))]
         public  AirportFBOPolicyFullImageNotifyRs_SeqB AirportFBOPolicyFullImageNotifyRs_SeqB
         {
             get
