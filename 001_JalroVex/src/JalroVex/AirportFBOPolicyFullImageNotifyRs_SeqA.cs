@@ -106,6 +106,7 @@ namespace JalroVex
 		}
 		protected XmlObjectCollection<Location> m_Location;
 		
+		[ElementInfoSeqClsMndAttribute("AirportFBOLineBusiness","",XmlObjectBase.XmlElementType.Default,typeof(AirportFBOLineBusiness),true)]
 		public AirportFBOLineBusiness AirportFBOLineBusiness
 		{
 			get{ return m_AirportFBOLineBusiness; }
