@@ -118,6 +118,7 @@ namespace JalroVex
     /// RqUID is a plain string rather than a child element object, so its value is normalized and
     /// checked here before it is stored.
     /// </summary>
+    [ElementInfoSeqPrimMnd("RqUID", "", null, XmlObjectBase.XmlElementType.et_Default, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string RqUID
     {
       get { return (m_RqUID); }
