@@ -618,6 +618,7 @@ namespace JalroVex
     /// Like the other mandatory children, this one refuses null and holds the reference it is
     /// handed without copying it.
     /// </summary>
+    [ElementInfoSeqClsMnd("AirportFBOLineBusiness", "", XmlElementType.Element, typeof(AirportFBOLineBusiness), false)]
     public AirportFBOLineBusiness AirportFBOLineBusiness
     {
       get
