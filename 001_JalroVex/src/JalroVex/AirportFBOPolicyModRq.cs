@@ -550,6 +550,8 @@ namespace JalroVex
 				return this.m_Location;
 			}		
 		}
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMnd("AirportFBOLineBusiness", "",
+						XmlObjectBase.XmlElementType.Element, typeof(AirportFBOLineBusiness), true)]
 		public AirportFBOLineBusiness AirportFBOLineBusiness
 		{
 			get
