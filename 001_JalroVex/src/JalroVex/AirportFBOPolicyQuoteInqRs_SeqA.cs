@@ -120,10 +120,10 @@ namespace JalroVex
 		}
 
 		/// <summary>Gets and sets a AirportFBOLineBusiness object</summary>
+		[ElementInfoSeqClsMnd("AirportFBOLineBusiness","",XmlObjectBase.XmlElementType.Element,typeof(AirportFBOLineBusiness),true)]
 		public AirportFBOLineBusiness AirportFBOLineBusiness
         {	get { return m_AirportFBOLineBusiness; }
-			// Mandatory like CommlPolicy, so null is rejected; unlike the other members this
-			// property carries no element info attribute.
+			// Mandatory like CommlPolicy, so null is rejected.
 			set{ Throw_IfPropertyIsNull(value, "AirportFBOLineBusiness"); m_AirportFBOLineBusiness = value; }
 		}
 
