@@ -495,9 +495,10 @@ namespace JalroVex {
 		/// <summary>
 		/// Sets/Gets the AirportFBOLineBusiness.
 		/// </summary>
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute( "AirportFBOLineBusiness", "", XmlObjectBase.XmlElementType.XmlNormal, typeof( AirportFBOLineBusiness), true)]
 		public AirportFBOLineBusiness AirportFBOLineBusiness {
-			// This property carries no element-info attribute, unlike its siblings, so any
-			// attribute-driven handling of the other children does not apply to it.
+			// This property carries an element-info attribute like its siblings, so the same
+			// attribute-driven handling applies to it.
 			get {
 				return m_AirportFBOLineBusiness;
 			}
