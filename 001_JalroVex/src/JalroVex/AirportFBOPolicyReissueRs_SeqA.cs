@@ -163,6 +163,7 @@ namespace JalroVex
         return m_Location;
       }
     }
+    [ElementInfoSeqClsMndAttribute("AirportFBOLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(AirportFBOLineBusiness), true )]
     public AirportFBOLineBusiness AirportFBOLineBusiness
     {
       get
