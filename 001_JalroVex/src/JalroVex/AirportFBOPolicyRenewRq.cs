@@ -443,6 +443,7 @@ namespace JalroVex
         /// <summary>
         /// Null is rejected here as for the other mandatory children.
         /// </summary>
+        [ElementInfoSeqClsMndAttribute("AirportFBOLineBusiness", "", XmlElementType.ContentOriented, typeof(AirportFBOLineBusiness), true)]
         public AirportFBOLineBusiness AirportFBOLineBusiness
         {
             get { return m_AirportFBOLineBusiness; }
