@@ -199,6 +199,7 @@ namespace JalroVex
         /// Specifies machine generated comment documentation.
         /// </summary>
         /// <value>Type AirportFBOLineBusiness.</value>
+        [ElementInfoSeqClsMndAttribute("AirportFBOLineBusiness", "", XmlObjectBase.XmlElementType.Default, typeof(AirportFBOLineBusiness), true)]
 		public AirportFBOLineBusiness AirportFBOLineBusiness
 		{
 			get { return m_AirportFBOLineBusiness; }
