@@ -561,9 +561,10 @@ public class AirportFBOPolicyReplaceAddRq : XmlCommonBase
 	}
 
 	/// <summary>
-	/// This property has no element attribute, unlike its neighbours. Any serialization of it
-	/// depends on how the runtime discovers members that carry no attribute.
+	/// This property carries an element attribute, like its neighbours, so the runtime maps it as
+	/// a mandatory child element.
 	/// </summary>
+	[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute("AirportFBOLineBusiness", "", default(LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType), typeof(AirportFBOLineBusiness), true)]
 	public AirportFBOLineBusiness  AirportFBOLineBusiness
 	{
 		get
