@@ -406,6 +406,7 @@ namespace JalroVex
             get { return m_Location; }
         }
 
+        [ElementInfoSeqClsMndAttribute("AirportFBOLineBusiness", "", XmlObjectBase.XmlElementType.NORMAL, typeof(AirportFBOLineBusiness), true)]
         public AirportFBOLineBusiness AirportFBOLineBusiness
         {
             get
