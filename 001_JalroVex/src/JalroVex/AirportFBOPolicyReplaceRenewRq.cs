@@ -567,6 +567,7 @@ namespace JalroVex
         /// <summary>
         /// There are no comments for AirportFBOLineBusiness in the schema.
         /// </summary>
+        [ElementInfoSeqClsMnd("AirportFBOLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(JalroVex.AirportFBOLineBusiness), true)]
         public JalroVex.AirportFBOLineBusiness AirportFBOLineBusiness
         {
             get
