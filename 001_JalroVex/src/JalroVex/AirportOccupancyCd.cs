@@ -86,7 +86,7 @@ namespace JalroVex
 		/// Sample values: "", (some reasonable sample value)</para>
 		/// </summary>
 		[LiquidTechnologies.Runtime.Net40.AttributeInfoPrimitiveAttribute("id", "", "IsValidId"
-		, global::LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.StringType
+		, global::LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.type_string
 		, null
 		, global::LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string Id
@@ -137,7 +137,7 @@ namespace JalroVex
 		/// Sample values: "", (some reasonable sample value)</para>
 		/// </summary>
 		[LiquidTechnologies.Runtime.Net40.AttributeInfoPrimitiveAttribute("CodeListRef", "", "IsValidCodeListRef"
-		, global::LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.StringType
+		, global::LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.type_string
 		, null
 		, global::LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string CodeListRef
