@@ -124,6 +124,7 @@ namespace JalroVex
                 }
             }
         }
+        [AttributeInfoPrimitive("AppraiserRef", "", "IsValidAppraiserRef", (Conversions.ConversionType.type_IDREF), null, (WhitespaceUtils.WhitespaceRule.Collapse), null, "", "-1", "-1", "", "", "", "", "-1")]
         public string AppraiserRef
         {
             get
