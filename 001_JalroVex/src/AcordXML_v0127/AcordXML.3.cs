@@ -167,6 +167,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.broadLOBCdField = value;
+                this.shouldSerializeBroadLOBCd = true;
             }
         }
         
@@ -184,6 +185,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this.shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -223,6 +225,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.formsRequestedCdField = value;
+                this.shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -240,6 +243,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.saveIndicationCdField = value;
+                this.shouldSerializeSaveIndicationCd = true;
             }
         }
         
@@ -723,6 +727,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this.shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -751,6 +756,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.riskAppetiteCdField = value;
+                this.shouldSerializeRiskAppetiteCd = true;
             }
         }
         
@@ -768,6 +774,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.formsRequestedCdField = value;
+                this.shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -796,6 +803,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.saveIndicationCdField = value;
+                this.shouldSerializeSaveIndicationCd = true;
             }
         }
         

@@ -52,17 +52,61 @@ namespace AcordXML_v0127
 		[System.Xml.Serialization.XmlElementAttribute(Order=8)]
 		public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return _aCORDStandardVersionCd;
+			}
+			set
+			{
+				_aCORDStandardVersionCd = value;
+				_shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
 		[System.Xml.Serialization.XmlElementAttribute(Order=10)]
 		public bool AppetiteRequestInd { get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order=11)]
-		public AppetiteType RiskAppetiteCd { get; set; }
+		public AppetiteType RiskAppetiteCd
+		{
+			get
+			{
+				return _riskAppetiteCd;
+			}
+			set
+			{
+				_riskAppetiteCd = value;
+				_shouldSerializeRiskAppetiteCd = true;
+			}
+		}
 		[System.Xml.Serialization.XmlElementAttribute(Order=12)]
-		public FormsRequested FormsRequestedCd { get; set; }
+		public FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return _formsRequestedCd;
+			}
+			set
+			{
+				_formsRequestedCd = value;
+				_shouldSerializeFormsRequestedCd = true;
+			}
+		}
 		[System.Xml.Serialization.XmlElementAttribute(Order=13)]
 		public URLType ResponseURL { get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order=14)]
-		public SaveStatus SaveIndicationCd { get; set; }
+		public SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return _saveIndicationCd;
+			}
+			set
+			{
+				_saveIndicationCd = value;
+				_shouldSerializeSaveIndicationCd = true;
+			}
+		}
 		[System.Xml.Serialization.XmlElementAttribute("AdditionalQuotedScenario", Order=15)]
 		public List<AdditionalQuotedScenario_Type> AdditionalQuotedScenario{get {
             if(_additionalQuotedScenario == null)
@@ -138,6 +182,8 @@ namespace AcordXML_v0127
         }
         private bool _shouldSerializeSaveIndicationCd = false;
 
+        private SaveStatus _saveIndicationCd;
+
         public virtual bool ShouldSerializeACORDStandardVersionCd() 
         {
             if (_shouldSerializeACORDStandardVersionCd)
@@ -149,7 +195,11 @@ namespace AcordXML_v0127
 
         private bool _shouldSerializeFormsRequestedCd = false;
 
+        private FormsRequested _formsRequestedCd;
+
         private bool _shouldSerializeRiskAppetiteCd = false;
+
+        private AppetiteType _riskAppetiteCd;
 
         public virtual bool ShouldSerializeRiskAppetiteCd() 
         {
@@ -169,6 +219,8 @@ namespace AcordXML_v0127
             return FormsRequestedCd != 0;
         }
         private bool _shouldSerializeACORDStandardVersionCd = false;
+
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         public virtual bool ShouldSerializeSaveIndicationCd() 
         {
@@ -400,17 +452,61 @@ namespace AcordXML_v0127
 		[System.Xml.Serialization.XmlElementAttribute(Order=7)]
 		public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order=8)]
-		public BroadLineBusiness BroadLOBCd { get; set; }
+		public BroadLineBusiness BroadLOBCd
+		{
+			get
+			{
+				return _broadLOBCd;
+			}
+			set
+			{
+				_broadLOBCd = value;
+				_shouldSerializeBroadLOBCd = true;
+			}
+		}
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return _aCORDStandardVersionCd;
+			}
+			set
+			{
+				_aCORDStandardVersionCd = value;
+				_shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
 		[System.Xml.Serialization.XmlElementAttribute(Order=10)]
 		public bool PendManualProcessingInd { get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order=11)]
 		public bool AppetiteRequestInd { get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order=12)]
-		public FormsRequested FormsRequestedCd { get; set; }
+		public FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return _formsRequestedCd;
+			}
+			set
+			{
+				_formsRequestedCd = value;
+				_shouldSerializeFormsRequestedCd = true;
+			}
+		}
 		[System.Xml.Serialization.XmlElementAttribute(Order=13)]
-		public SaveStatus SaveIndicationCd { get; set; }
+		public SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return _saveIndicationCd;
+			}
+			set
+			{
+				_saveIndicationCd = value;
+				_shouldSerializeSaveIndicationCd = true;
+			}
+		}
 		[System.Xml.Serialization.XmlElementAttribute("ModInfo", Order=14)]
 		public List<ModInfo_Type> ModInfo{get {
             if(_modInfo == null)
@@ -484,6 +580,8 @@ namespace AcordXML_v0127
         }
         private bool _shouldSerializeBroadLOBCd = false;
 
+        private BroadLineBusiness _broadLOBCd;
+
         public virtual bool ShouldSerializeBroadLOBCd() 
         {
             if (_shouldSerializeBroadLOBCd)
@@ -494,6 +592,8 @@ namespace AcordXML_v0127
         }
 
         private bool _shouldSerializeSaveIndicationCd = false;
+
+        private SaveStatus _saveIndicationCd;
 
         public virtual bool ShouldSerializeACORDStandardVersionCd() 
         {
@@ -506,7 +606,11 @@ namespace AcordXML_v0127
 
         private bool _shouldSerializeFormsRequestedCd = false;
 
+        private FormsRequested _formsRequestedCd;
+
         private bool _shouldSerializeACORDStandardVersionCd = false;
+
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         public virtual bool ShouldSerializeFormsRequestedCd() 
         {

@@ -12,13 +12,23 @@ namespace AcordXML_v0127 {
         
         private bool _shouldSerializeNonPavedUseFrequencyCd = false;
         
+        private Frequency _nonPavedUseFrequencyCd;
+        
         private bool _shouldSerializeAircraftStorageCd = false;
+        
+        private AircraftStorage _aircraftStorageCd;
         
         private bool _shouldSerializeAircraftEngineTypeCd = false;
         
+        private AircraftEngineType _aircraftEngineTypeCd;
+        
         private bool _shouldSerializeAircraftUseCd = false;
         
+        private AircraftUse _aircraftUseCd;
+        
         private bool _shouldSerializeAircraftTypeCd = false;
+        
+        private AircraftType _aircraftTypeCd;
         
         private System.Collections.Generic.List<LoggedHours_Type> _loggedHours;
         
@@ -56,11 +66,33 @@ namespace AcordXML_v0127 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
-        public AircraftType AircraftTypeCd { get; set; }
+        public AircraftType AircraftTypeCd
+        {
+            get
+            {
+                return this._aircraftTypeCd;
+            }
+            set
+            {
+                this._aircraftTypeCd = value;
+                this._shouldSerializeAircraftTypeCd = true;
+            }
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
-        public AircraftUse AircraftUseCd { get; set; }
+        public AircraftUse AircraftUseCd
+        {
+            get
+            {
+                return this._aircraftUseCd;
+            }
+            set
+            {
+                this._aircraftUseCd = value;
+                this._shouldSerializeAircraftUseCd = true;
+            }
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
@@ -68,7 +100,18 @@ namespace AcordXML_v0127 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public AircraftEngineType AircraftEngineTypeCd { get; set; }
+        public AircraftEngineType AircraftEngineTypeCd
+        {
+            get
+            {
+                return this._aircraftEngineTypeCd;
+            }
+            set
+            {
+                this._aircraftEngineTypeCd = value;
+                this._shouldSerializeAircraftEngineTypeCd = true;
+            }
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
@@ -84,7 +127,18 @@ namespace AcordXML_v0127 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public AircraftStorage AircraftStorageCd { get; set; }
+        public AircraftStorage AircraftStorageCd
+        {
+            get
+            {
+                return this._aircraftStorageCd;
+            }
+            set
+            {
+                this._aircraftStorageCd = value;
+                this._shouldSerializeAircraftStorageCd = true;
+            }
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
@@ -117,7 +171,18 @@ namespace AcordXML_v0127 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=18)]
-        public Frequency NonPavedUseFrequencyCd { get; set; }
+        public Frequency NonPavedUseFrequencyCd
+        {
+            get
+            {
+                return this._nonPavedUseFrequencyCd;
+            }
+            set
+            {
+                this._nonPavedUseFrequencyCd = value;
+                this._shouldSerializeNonPavedUseFrequencyCd = true;
+            }
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=19)]

@@ -26,14 +26,22 @@ namespace AcordXML_v0127
 		/// <exclude/>
 		private bool _shouldSerializeSaveIndicationCd = false;
 
+		private SaveStatus _saveIndicationCd;
+
 		/// <exclude/>
 		private bool _shouldSerializeFormsRequestedCd = false;
+
+		private FormsRequested _formsRequestedCd;
 
 		/// <exclude/>
 		private bool _shouldSerializeRiskAppetiteCd = false;
 
+		private AppetiteType _riskAppetiteCd;
+
 		/// <exclude/>
 		private bool _shouldSerializeACORDStandardVersionCd = false;
+
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		/// <exclude/>
 		private System.Collections.Generic.List<CodeList_Type> _codeList;
@@ -178,8 +186,15 @@ namespace AcordXML_v0127
 		[XmlElement(Order=9)]
 		public ACORDStandardVersion ACORDStandardVersionCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
 		}
 		
 		[XmlElement(Order=10)]
@@ -192,15 +207,29 @@ namespace AcordXML_v0127
 		[XmlElement(Order=11)]
 		public AppetiteType RiskAppetiteCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._riskAppetiteCd;
+			}
+			set
+			{
+				this._riskAppetiteCd = value;
+				this._shouldSerializeRiskAppetiteCd = true;
+			}
 		}
 		
 		[XmlElement(Order=12)]
 		public FormsRequested FormsRequestedCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
 		}
 		
 		/// <summary>
@@ -219,8 +248,15 @@ namespace AcordXML_v0127
 		[XmlElement(Order=14)]
 		public SaveStatus SaveIndicationCd
 		{
-			get;
-			set;
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
 		}
 		
 		[XmlElement("ModInfo", Order=15)]

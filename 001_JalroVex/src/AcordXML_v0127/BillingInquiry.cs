@@ -180,6 +180,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -202,6 +203,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
             }
         }
         
@@ -213,6 +215,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -235,6 +238,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         
@@ -693,6 +697,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.inquiryTermsCd = value;
+                this._shouldSerializeInquiryTermsCd = true;
             }
         }
         
@@ -704,6 +709,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.inquiryTypeCd = value;
+                this._shouldSerializeInquiryTypeCd = true;
             }
         }
         
@@ -1045,6 +1051,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
             }
         }
         
@@ -1056,6 +1063,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -1089,6 +1097,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -1100,6 +1109,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         

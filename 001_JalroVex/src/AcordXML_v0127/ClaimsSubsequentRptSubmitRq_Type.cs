@@ -77,9 +77,19 @@ namespace AcordXML_v0127 {
 
         private bool _shouldSerializeBroadLOBCd = false;
         
+        private BroadLineBusiness _broadLOBCd;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd {
+            get {
+                return this._broadLOBCd;
+            }
+            set {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
         
         public virtual bool ShouldSerializeBroadLOBCd() {
             if (_shouldSerializeBroadLOBCd) return true;
@@ -89,9 +99,19 @@ namespace AcordXML_v0127 {
 
         private bool _shouldSerializeACORDStandardVersionCd = false;
         
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd {
+            get {
+                return this._aCORDStandardVersionCd;
+            }
+            set {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
         
         public virtual bool ShouldSerializeACORDStandardVersionCd() {
             if (_shouldSerializeACORDStandardVersionCd) return true;

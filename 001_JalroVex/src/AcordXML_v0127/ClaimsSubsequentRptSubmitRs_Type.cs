@@ -91,9 +91,19 @@ namespace AcordXML_v0127 {
 
         private bool _shouldSerializeACORDStandardVersionCd = false;
 
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd {
+            get {
+                return this._aCORDStandardVersionCd;
+            }
+            set {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
         
         public virtual bool ShouldSerializeACORDStandardVersionCd() {
             if (_shouldSerializeACORDStandardVersionCd) return true;

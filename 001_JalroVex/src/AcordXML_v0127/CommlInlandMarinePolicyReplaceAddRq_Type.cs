@@ -13,6 +13,7 @@ namespace AcordXML_v0127
     {
 
         bool _shouldSerializeSaveIndicationCd;
+        SaveStatus _saveIndicationCd;
         private bool _shouldSerializeFormsRequestedCd;
         private bool _shouldSerializeACORDStandardVersionCd;
         private bool _shouldSerializeBroadLOBCd;
@@ -133,7 +134,18 @@ namespace AcordXML_v0127
         private FormsRequested _formsRequestedCd;
 
         [XmlElement(Order = 13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
 
         [XmlElement("ChangeStatus", Order = 14)]
         public System.Collections.Generic.List<ChangeStatus_Type> ChangeStatus

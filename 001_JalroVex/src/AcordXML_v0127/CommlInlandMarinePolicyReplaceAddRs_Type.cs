@@ -13,6 +13,7 @@ namespace AcordXML_v0127
     {
 
         bool _shouldSerializeSaveIndicationCd;
+        SaveStatus _saveIndicationCd;
         private bool _shouldSerializeFormsRequestedCd;
         private bool _shouldSerializeRiskAppetiteCd;
         private bool _shouldSerializeACORDStandardVersionCd;
@@ -127,7 +128,18 @@ namespace AcordXML_v0127
         public URLType ResponseURL { get; set; }
 
         [XmlElement(Order = 14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
 
         private static System.Xml.Serialization.XmlSerializer _serializerXml;
 

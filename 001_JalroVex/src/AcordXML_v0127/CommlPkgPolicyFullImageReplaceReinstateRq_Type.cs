@@ -89,16 +89,42 @@ namespace AcordXML_v0127
 		///<para>Min Occurs: 0</para>
 		///</summary>
 		[XmlElementAttribute(ElementName="BroadLOBCd", Order = 8)]
-		public  BroadLineBusiness BroadLOBCd{ get; set; }
+		public  BroadLineBusiness BroadLOBCd
+		{
+			get
+			{
+				return this._broadLOBCd;
+			}
+			set
+			{
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
+		}
 		private bool _shouldSerializeBroadLOBCd = false;
+
+		private BroadLineBusiness _broadLOBCd;
 
 		///<summary>
 		///<para> This is an identifier of the ACORD standard suite of active XML</para><para> schemas used for populating this application's data.</para><para> Built from ACORDStandardVersion</para>
 		///<para>Min Occurs: 0</para>
 		///</summary>
 		[XmlElementAttribute(ElementName="ACORDStandardVersionCd", Order = 9)]
-		public  ACORDStandardVersion ACORDStandardVersionCd{ get; set; }
+		public  ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
 		private bool _shouldSerializeACORDStandardVersionCd = false;
+
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		///<summary>
 		///<para>Defaults to False. True indicates the request should not be</para><para> processed and should be left in a pending status until manual intervention.</para><para> Built from Boolean</para>
@@ -119,16 +145,42 @@ namespace AcordXML_v0127
 		///<para>Min Occurs: 0</para>
 		///</summary>
 		[XmlElementAttribute(ElementName="FormsRequestedCd", Order = 12)]
-		public  FormsRequested FormsRequestedCd{ get; set; }
+		public  FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
+		}
 		private bool _shouldSerializeFormsRequestedCd = false;
+
+		private FormsRequested _formsRequestedCd;
 
 		///<summary>
 		///<para>Defines whether or not the quote or transaction with endorsement should be saved for quote or !legal document!;///^Types:#PolicySaveStatus;  v4.1.4</para><para> Built from SaveStatus</para>
 		///<para>Min Occurs: 0</para>
 		///</summary>
 		[XmlElementAttribute(ElementName="SaveIndicationCd", Order = 13)]
-		public  SaveStatus SaveIndicationCd{ get; set; }
+		public  SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
+		}
 		private bool _shouldSerializeSaveIndicationCd = false;
+
+		private SaveStatus _saveIndicationCd;
 
 		///<summary>
 		///<para>ReinstateInfo information</para><para> Built from ReinstateInfo_Type</para>

@@ -96,8 +96,21 @@ namespace AcordXML_v0127
 		///<para>Min Occurs: 0</para>
 		///</summary>
 		[XmlElementAttribute(ElementName="ACORDStandardVersionCd", Order = 9)]
-		public  ACORDStandardVersion ACORDStandardVersionCd{ get; set; }
+		public  ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
 		private bool _shouldSerializeACORDStandardVersionCd = false;
+
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		///<summary>
 		///<para>Indicator of whether risk analysis or risk analysis has shown any indication</para><para> that the class or classes requested are desirable.</para><para> Built from Boolean</para>
@@ -111,16 +124,42 @@ namespace AcordXML_v0127
 		///<para>Min Occurs: 0</para>
 		///</summary>
 		[XmlElementAttribute(ElementName="RiskAppetiteCd", Order = 11)]
-		public  AppetiteType RiskAppetiteCd{ get; set; }
+		public  AppetiteType RiskAppetiteCd
+		{
+			get
+			{
+				return this._riskAppetiteCd;
+			}
+			set
+			{
+				this._riskAppetiteCd = value;
+				this._shouldSerializeRiskAppetiteCd = true;
+			}
+		}
 		private bool _shouldSerializeRiskAppetiteCd = false;
+
+		private AppetiteType _riskAppetiteCd;
 
 		///<summary>
 		///<para>A distinct list of forms bound to be automatically added to the saved policy, or a distinct list of forms bound to only bind, but not be added to the FormSchedule nor returned  when the code is None. v4.7.1 Removed enumeration additions. >>EU v6.0.1 Added enumerations 'ACA', 'Cyber', 'Employment', 'Fiduciary', 'Security', 'Terr', 'Cov1st' for RiskBisk forms</para><para> Built from FormsRequested</para>
 		///<para>Min Occurs: 0</para>
 		///</summary>
 		[XmlElementAttribute(ElementName="FormsRequestedCd", Order = 12)]
-		public  FormsRequested FormsRequestedCd{ get; set; }
+		public  FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
+		}
 		private bool _shouldSerializeFormsRequestedCd = false;
+
+		private FormsRequested _formsRequestedCd;
 
 		///<summary>
 		///<para>!array!;///reqtype:URL;resptype:URL;///^ResponseURLDescription;  v4.3.4</para><para> Built from URLType</para>
@@ -134,8 +173,21 @@ namespace AcordXML_v0127
 		///<para>Min Occurs: 0</para>
 		///</summary>
 		[XmlElementAttribute(ElementName="SaveIndicationCd", Order = 14)]
-		public  SaveStatus SaveIndicationCd{ get; set; }
+		public  SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
+		}
 		private bool _shouldSerializeSaveIndicationCd = false;
+
+		private SaveStatus _saveIndicationCd;
 
 		#endregion
 

@@ -17,11 +17,19 @@ namespace AcordXML_v0127 {
     public class CommlPkgPolicyUpdateRenewRq_Type   {
         private bool _shouldSerializeSaveIndicationCd = false;
         
+        private SaveStatus _saveIndicationCd;
+        
         private bool _shouldSerializeFormsRequestedCd = false;
+        
+        private FormsRequested _formsRequestedCd;
         
         private bool _shouldSerializeACORDStandardVersionCd = false;
         
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+        
         private bool _shouldSerializeBroadLOBCd = false;
+        
+        private BroadLineBusiness _broadLOBCd;
         
         private System.Collections.Generic.List<CodeList_Type> _codeList;
         
@@ -100,10 +108,26 @@ namespace AcordXML_v0127 {
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd {
+            get {
+                return this._broadLOBCd;
+            }
+            set {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd {
+            get {
+                return this._aCORDStandardVersionCd;
+            }
+            set {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public bool PendManualProcessingInd { get; set; }
@@ -112,10 +136,26 @@ namespace AcordXML_v0127 {
         public bool AppetiteRequestInd { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd {
+            get {
+                return this._formsRequestedCd;
+            }
+            set {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd {
+            get {
+                return this._saveIndicationCd;
+            }
+            set {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute("ChangeStatus", Order=14)]
         public System.Collections.Generic.List<ChangeStatus_Type> ChangeStatus {

@@ -18,11 +18,19 @@ namespace AcordXML_v0127 {
     public class CommlPkgPolicyUpdateRenewRs_Type   {
         private bool _shouldSerializeSaveIndicationCd = false;
         
+        private SaveStatus _saveIndicationCd;
+        
         private bool _shouldSerializeFormsRequestedCd = false;
+        
+        private FormsRequested _formsRequestedCd;
         
         private bool _shouldSerializeRiskAppetiteCd = false;
         
+        private AppetiteType _riskAppetiteCd;
+        
         private bool _shouldSerializeACORDStandardVersionCd = false;
+        
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         private System.Collections.Generic.List<CodeList_Type> _codeList;
         
@@ -76,22 +84,54 @@ namespace AcordXML_v0127 {
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd {
+            get {
+                return this._aCORDStandardVersionCd;
+            }
+            set {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public bool AppetiteRequestInd { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd {
+            get {
+                return this._riskAppetiteCd;
+            }
+            set {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd {
+            get {
+                return this._formsRequestedCd;
+            }
+            set {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public URLType ResponseURL { get; set; }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd {
+            get {
+                return this._saveIndicationCd;
+            }
+            set {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
         
         private static System.Xml.Serialization.XmlSerializer _serializerXml;
         

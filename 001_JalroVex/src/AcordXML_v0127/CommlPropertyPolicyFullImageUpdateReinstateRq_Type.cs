@@ -61,13 +61,33 @@ namespace AcordXML_v0127 {
 
 		/// <summary>Broad line of business code.</summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=8)]
-		public BroadLineBusiness BroadLOBCd { get; set; }
+		public BroadLineBusiness BroadLOBCd {
+			get {
+				return this._broadLOBCd;
+			}
+			set {
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
+		}
 		private bool _shouldSerializeBroadLOBCd = false;
+
+		private BroadLineBusiness _broadLOBCd;
 
 		/// <summary>ACORD implementation version code.</summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd {
+			get {
+				return this._aCORDStandardVersionCd;
+			}
+			set {
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
 		private bool _shouldSerializeACORDStandardVersionCd = false;
+
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		/// <summary>If true, system has suspended processing and is waiting for manual manipulation or review. The transaction requires additional processing before it can be completed. For example, if after renewing a quote, some data cannot be carried forward to the new policy (like exceptions), the carrier might set this value to &quot;true&quot;, indicating the new policy needs remarketing or additional manual processing. In some cases, the entity that starts the transaction can also be the entity responsible for the manual processing that must take place. In those cases, the transaction originator can send back a new request to set this indicator to &quot;false&quot; once the manual processing is completed. In order for the entity that initiated the transaction not to block the entire transaction changing this element to false, NoInspectionCompletedInd can be set to &quot;True&quot; to explicitly declare manual processing has begun.</summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=10)]
@@ -79,13 +99,33 @@ namespace AcordXML_v0127 {
 
 		/// <summary>If not applicable, no values are allowed. If PolicyFormsRequested, the response may send back forms requested. If RenewalFormsRequested, renewal forms information may be sent back in the response if available. If Both, select all available form types.</summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=12)]
-		public FormsRequested FormsRequestedCd { get; set; }
+		public FormsRequested FormsRequestedCd {
+			get {
+				return this._formsRequestedCd;
+			}
+			set {
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
+		}
 		private bool _shouldSerializeFormsRequestedCd = false;
+
+		private FormsRequested _formsRequestedCd;
 
 		/// <summary>Save Status of the transaction.</summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=13)]
-		public SaveStatus SaveIndicationCd { get; set; }
+		public SaveStatus SaveIndicationCd {
+			get {
+				return this._saveIndicationCd;
+			}
+			set {
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
+		}
 		private bool _shouldSerializeSaveIndicationCd = false;
+
+		private SaveStatus _saveIndicationCd;
 
 		/// <summary>Specific information regarding a policy that has been reinstated either manually or electronically.</summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=14)]

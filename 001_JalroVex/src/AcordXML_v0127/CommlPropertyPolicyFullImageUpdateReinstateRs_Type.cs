@@ -65,8 +65,18 @@ namespace AcordXML_v0127 {
 
 		/// <summary>ACORD implementation version code.</summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd {
+			get {
+				return this._aCORDStandardVersionCd;
+			}
+			set {
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
 		private bool _shouldSerializeACORDStandardVersionCd = false;
+
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		/// <summary>If true, appetite service being requested if applicable.</summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=10)]
@@ -74,13 +84,33 @@ namespace AcordXML_v0127 {
 
 		/// <summary>Appetite status (if applicable).</summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=11)]
-		public AppetiteType RiskAppetiteCd { get; set; }
+		public AppetiteType RiskAppetiteCd {
+			get {
+				return this._riskAppetiteCd;
+			}
+			set {
+				this._riskAppetiteCd = value;
+				this._shouldSerializeRiskAppetiteCd = true;
+			}
+		}
 		private bool _shouldSerializeRiskAppetiteCd = false;
+
+		private AppetiteType _riskAppetiteCd;
 
 		/// <summary>If not applicable, no values are allowed. If PolicyFormsRequested, the response may send back forms requested. If RenewalFormsRequested, renewal forms information may be sent back in the response if available. If Both, select all available form types.</summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=12)]
-		public FormsRequested FormsRequestedCd { get; set; }
+		public FormsRequested FormsRequestedCd {
+			get {
+				return this._formsRequestedCd;
+			}
+			set {
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
+		}
 		private bool _shouldSerializeFormsRequestedCd = false;
+
+		private FormsRequested _formsRequestedCd;
 
 		/// <summary>URL associated with the response.</summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=13)]
@@ -88,8 +118,18 @@ namespace AcordXML_v0127 {
 
 		/// <summary>Save Status of the transaction.</summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order=14)]
-		public SaveStatus SaveIndicationCd { get; set; }
+		public SaveStatus SaveIndicationCd {
+			get {
+				return this._saveIndicationCd;
+			}
+			set {
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
+		}
 		private bool _shouldSerializeSaveIndicationCd = false;
+
+		private SaveStatus _saveIndicationCd;
 
 		/// <summary>Indicates whether the AcordStandardsVersionCd attribute is to be serialized when serializing this msg.</summary>
 		public virtual bool ShouldSerializeACORDStandardVersionCd() {

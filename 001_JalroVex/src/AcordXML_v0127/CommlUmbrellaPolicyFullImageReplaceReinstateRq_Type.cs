@@ -88,9 +88,17 @@ namespace AcordXML_v0127 {
         }
 	
         [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
-        public BroadLineBusiness BroadLOBCd {
-            get;
-            set;
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
 
         public virtual bool ShouldSerializeBroadLOBCd() {
@@ -101,10 +109,20 @@ namespace AcordXML_v0127 {
         }
         private bool _shouldSerializeBroadLOBCd = false;
 
+        private BroadLineBusiness _broadLOBCd;
+
         [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
-        public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
 
         public virtual bool ShouldSerializeACORDStandardVersionCd() {
@@ -114,6 +132,8 @@ namespace AcordXML_v0127 {
             return (ACORDStandardVersionCd != default(ACORDStandardVersion));
         }
         private bool _shouldSerializeACORDStandardVersionCd = false;
+
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 10)]
         public bool PendManualProcessingInd {
@@ -128,9 +148,17 @@ namespace AcordXML_v0127 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 12)]
-        public FormsRequested FormsRequestedCd {
-            get;
-            set;
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
 
         public virtual bool ShouldSerializeFormsRequestedCd() {
@@ -141,10 +169,20 @@ namespace AcordXML_v0127 {
         }
         private bool _shouldSerializeFormsRequestedCd = false;
 
+        private FormsRequested _formsRequestedCd;
+
         [System.Xml.Serialization.XmlElementAttribute(Order = 13)]
-        public SaveStatus SaveIndicationCd {
-            get;
-            set;
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
 
         public virtual bool ShouldSerializeSaveIndicationCd() {
@@ -154,6 +192,8 @@ namespace AcordXML_v0127 {
             return (SaveIndicationCd != default(SaveStatus));
         }
         private bool _shouldSerializeSaveIndicationCd = false;
+
+        private SaveStatus _saveIndicationCd;
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 14)]
         public ReinstateInfo_Type ReinstateInfo {

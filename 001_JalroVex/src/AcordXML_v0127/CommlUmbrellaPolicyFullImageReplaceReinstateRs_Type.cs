@@ -95,9 +95,17 @@ namespace AcordXML_v0127 {
         }
 	
         [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
-        public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
 
         public virtual bool ShouldSerializeACORDStandardVersionCd() {
@@ -108,6 +116,8 @@ namespace AcordXML_v0127 {
         }
         private bool _shouldSerializeACORDStandardVersionCd = false;
 
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+
         [System.Xml.Serialization.XmlElementAttribute(Order = 10)]
         public bool AppetiteRequestInd {
             get;
@@ -115,9 +125,17 @@ namespace AcordXML_v0127 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 11)]
-        public AppetiteType RiskAppetiteCd {
-            get;
-            set;
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
         }
 
         public virtual bool ShouldSerializeRiskAppetiteCd() {
@@ -128,10 +146,20 @@ namespace AcordXML_v0127 {
         }
         private bool _shouldSerializeRiskAppetiteCd = false;
 
+        private AppetiteType _riskAppetiteCd;
+
         [System.Xml.Serialization.XmlElementAttribute(Order = 12)]
-        public FormsRequested FormsRequestedCd {
-            get;
-            set;
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
 
         public virtual bool ShouldSerializeFormsRequestedCd() {
@@ -142,6 +170,8 @@ namespace AcordXML_v0127 {
         }
         private bool _shouldSerializeFormsRequestedCd = false;
 
+        private FormsRequested _formsRequestedCd;
+
         [System.Xml.Serialization.XmlElementAttribute(Order = 13)]
         public URLType ResponseURL {
             get;
@@ -149,9 +179,17 @@ namespace AcordXML_v0127 {
         }
 	
         [System.Xml.Serialization.XmlElementAttribute(Order = 14)]
-        public SaveStatus SaveIndicationCd {
-            get;
-            set;
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
 
         public virtual bool ShouldSerializeSaveIndicationCd() {
@@ -161,6 +199,8 @@ namespace AcordXML_v0127 {
             return (SaveIndicationCd != default(SaveStatus));
         }
         private bool _shouldSerializeSaveIndicationCd = false;
+
+        private SaveStatus _saveIndicationCd;
 
         private static System.Xml.Serialization.XmlSerializer _serializerXml;
 

@@ -159,6 +159,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.broadLOBCdField = value;
+                this.shouldSerializeBroadLOBCdField = true;
             }
         }
 
@@ -170,6 +171,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this.shouldSerializeACORDStandardVersionCdField = true;
             }
         }
 
@@ -331,6 +333,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.businessPurposeTypeCdField = value;
+                this.shouldSerializeBusinessPurposeTypeCdField = true;
             }
         }
 

@@ -199,6 +199,7 @@ namespace AcordXML_v0127
             set
             {
                 this.broadLOBCdField = value;
+                this.shouldSerializeBroadLOBCdField = true;
             }
         }
 
@@ -213,6 +214,7 @@ namespace AcordXML_v0127
             set
             {
                 this.aCORDStandardVersionCdField = value;
+                this.shouldSerializeACORDStandardVersionCdField = true;
             }
         }
 
@@ -255,6 +257,7 @@ namespace AcordXML_v0127
             set
             {
                 this.formsRequestedCdField = value;
+                this.shouldSerializeFormsRequestedCdField = true;
             }
         }
 
@@ -269,6 +272,7 @@ namespace AcordXML_v0127
             set
             {
                 this.saveIndicationCdField = value;
+                this.shouldSerializeSaveIndicationCdField = true;
             }
         }
 

@@ -222,6 +222,7 @@ namespace AcordXML_v0127
             set
             {
                 this.aCORDStandardVersionCdField = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -282,6 +283,7 @@ namespace AcordXML_v0127
             set
             {
                 this.formsRequestedCdField = value;
+                this._shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -302,6 +304,7 @@ namespace AcordXML_v0127
             set
             {
                 this.saveIndicationCdField = value;
+                this._shouldSerializeSaveIndicationCd = true;
             }
         }
         

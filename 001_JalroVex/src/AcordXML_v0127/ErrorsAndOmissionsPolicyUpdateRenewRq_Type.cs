@@ -160,6 +160,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.broadLOBCdField = value;
+                this.shouldSerializeBroadLOBCd = true;
             }
         }
 
@@ -170,6 +171,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this.shouldSerializeACORDStandardVersionCd = true;
             }
         }
 
@@ -200,6 +202,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.formsRequestedCdField = value;
+                this.shouldSerializeFormsRequestedCd = true;
             }
         }
 
@@ -210,6 +213,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.saveIndicationCdField = value;
+                this.shouldSerializeSaveIndicationCd = true;
             }
         }
 

@@ -152,6 +152,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this.shouldSerializeACORDStandardVersionCd = true;
             }
         }
 
@@ -172,6 +173,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.riskAppetiteCdField = value;
+                this.shouldSerializeRiskAppetiteCd = true;
             }
         }
 
@@ -182,6 +184,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.formsRequestedCdField = value;
+                this.shouldSerializeFormsRequestedCd = true;
             }
         }
 
@@ -202,6 +205,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.saveIndicationCdField = value;
+                this.shouldSerializeSaveIndicationCd = true;
             }
         }
 

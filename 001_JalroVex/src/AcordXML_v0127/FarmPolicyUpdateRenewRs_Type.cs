@@ -13,11 +13,19 @@ namespace AcordXML_v0127 {
         
         private bool _shouldSerializeSaveIndicationCd = false;
         
+        private SaveStatus _saveIndicationCd;
+        
         private bool _shouldSerializeFormsRequestedCd = false;
+        
+        private FormsRequested _formsRequestedCd;
         
         private bool _shouldSerializeRiskAppetiteCd = false;
         
+        private AppetiteType _riskAppetiteCd;
+        
         private bool _shouldSerializeACORDStandardVersionCd = false;
+        
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         private System.Collections.Generic.List<CodeList_Type> _codeList = null;
         
@@ -103,8 +111,13 @@ namespace AcordXML_v0127 {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+            get {
+                return this._aCORDStandardVersionCd;
+            }
+            set {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
         
         /// <remarks/>
@@ -117,15 +130,25 @@ namespace AcordXML_v0127 {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public AppetiteType RiskAppetiteCd {
-            get;
-            set;
+            get {
+                return this._riskAppetiteCd;
+            }
+            set {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd {
-            get;
-            set;
+            get {
+                return this._formsRequestedCd;
+            }
+            set {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
         
         /// <remarks/>
@@ -138,8 +161,13 @@ namespace AcordXML_v0127 {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public SaveStatus SaveIndicationCd {
-            get;
-            set;
+            get {
+                return this._saveIndicationCd;
+            }
+            set {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
         
         /// <remarks/>

@@ -76,11 +76,33 @@ namespace AcordXML_v0127
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=10)]
@@ -92,11 +114,33 @@ namespace AcordXML_v0127
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement("ChangeStatus", Order=14)]
@@ -270,11 +314,19 @@ namespace AcordXML_v0127
         
         private bool _shouldSerializeSaveIndicationCd = false;
         
+        private SaveStatus _saveIndicationCd;
+        
         private bool _shouldSerializeFormsRequestedCd = false;
+        
+        private FormsRequested _formsRequestedCd;
         
         private bool _shouldSerializeACORDStandardVersionCd = false;
         
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+        
         private bool _shouldSerializeBroadLOBCd = false;
+        
+        private BroadLineBusiness _broadLOBCd;
         
         private System.Collections.Generic.List<CodeList_Type> _codeList;
         

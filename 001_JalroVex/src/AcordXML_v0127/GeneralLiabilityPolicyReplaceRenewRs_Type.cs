@@ -80,7 +80,18 @@ namespace AcordXML_v0127
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=10)]
@@ -88,11 +99,33 @@ namespace AcordXML_v0127
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=13)]
@@ -100,15 +133,34 @@ namespace AcordXML_v0127
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
         
         private bool _shouldSerializeSaveIndicationCd = false;
         
+        private SaveStatus _saveIndicationCd;
+        
         private bool _shouldSerializeFormsRequestedCd = false;
+        
+        private FormsRequested _formsRequestedCd;
         
         private bool _shouldSerializeRiskAppetiteCd = false;
         
+        private AppetiteType _riskAppetiteCd;
+        
         private bool _shouldSerializeACORDStandardVersionCd = false;
+        
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         private System.Collections.Generic.List<CodeList_Type> _codeList;
         

@@ -11,11 +11,19 @@ namespace AcordXML_v0127 {
   public class GeneralLiabilityPolicyUpdateReissueRq_Type {
     private bool _shouldSerializeSaveIndicationCd = false;
 
+    private SaveStatus _saveIndicationCd;
+
     private bool _shouldSerializeFormsRequestedCd = false;
+
+    private FormsRequested _formsRequestedCd;
 
     private bool _shouldSerializeACORDStandardVersionCd = false;
 
+    private ACORDStandardVersion _aCORDStandardVersionCd;
+
     private bool _shouldSerializeBroadLOBCd = false;
+
+    private BroadLineBusiness _broadLOBCd;
 
     private System.Collections.Generic.List<CodeList_Type> _codeList;
 
@@ -114,15 +122,25 @@ namespace AcordXML_v0127 {
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=8)]
     public BroadLineBusiness BroadLOBCd {
-      get;
-      set;
+        get {
+            return this._broadLOBCd;
+        }
+        set {
+            this._broadLOBCd = value;
+            this._shouldSerializeBroadLOBCd = true;
+        }
     }
 
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=9)]
     public ACORDStandardVersion ACORDStandardVersionCd {
-      get;
-      set;
+        get {
+            return this._aCORDStandardVersionCd;
+        }
+        set {
+            this._aCORDStandardVersionCd = value;
+            this._shouldSerializeACORDStandardVersionCd = true;
+        }
     }
 
     /// <remarks/>
@@ -142,15 +160,25 @@ namespace AcordXML_v0127 {
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=12)]
     public FormsRequested FormsRequestedCd {
-      get;
-      set;
+        get {
+            return this._formsRequestedCd;
+        }
+        set {
+            this._formsRequestedCd = value;
+            this._shouldSerializeFormsRequestedCd = true;
+        }
     }
 
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=13)]
     public SaveStatus SaveIndicationCd {
-      get;
-      set;
+        get {
+            return this._saveIndicationCd;
+        }
+        set {
+            this._saveIndicationCd = value;
+            this._shouldSerializeSaveIndicationCd = true;
+        }
     }
 
     /// <remarks/>

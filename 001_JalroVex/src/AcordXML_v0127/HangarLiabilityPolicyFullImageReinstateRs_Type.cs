@@ -188,6 +188,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this.shouldSerializeACORDStandardVersionCd = true;
             }
         }
         
@@ -210,6 +211,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.riskAppetiteCdField = value;
+                this.shouldSerializeRiskAppetiteCd = true;
             }
         }
         
@@ -221,6 +223,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.formsRequestedCdField = value;
+                this.shouldSerializeFormsRequestedCd = true;
             }
         }
         
@@ -243,6 +246,7 @@ namespace AcordXML_v0127
             }
             set {
                 this.saveIndicationCdField = value;
+                this.shouldSerializeSaveIndicationCd = true;
             }
         }
         

@@ -66,11 +66,23 @@ namespace AcordXML_v0127 {
         }
         [XmlElement(Order = 8)]
         public BroadLineBusiness BroadLOBCd {
-            get; set;
+            get {
+                return _broadLOBCd;
+            }
+            set {
+                _broadLOBCd = value;
+                _shouldSerializeBroadLOBCd = true;
+            }
         }
         [XmlElement(Order = 9)]
         public ACORDStandardVersion ACORDStandardVersionCd {
-            get; set;
+            get {
+                return _aCORDStandardVersionCd;
+            }
+            set {
+                _aCORDStandardVersionCd = value;
+                _shouldSerializeACORDStandardVersionCd = true;
+            }
         }
         [XmlElement(Order = 10)]
         public Boolean PendManualProcessingInd {
@@ -82,11 +94,23 @@ namespace AcordXML_v0127 {
         }
         [XmlElement(Order = 12)]
         public FormsRequested FormsRequestedCd {
-            get; set;
+            get {
+                return _formsRequestedCd;
+            }
+            set {
+                _formsRequestedCd = value;
+                _shouldSerializeFormsRequestedCd = true;
+            }
         }
         [XmlElement(Order = 13)]
         public SaveStatus SaveIndicationCd {
-            get; set;
+            get {
+                return _saveIndicationCd;
+            }
+            set {
+                _saveIndicationCd = value;
+                _shouldSerializeSaveIndicationCd = true;
+            }
         }
         [XmlElement("ChangeStatus", Order = 14)]
         public List<ChangeStatus_Type> ChangeStatus {
@@ -182,12 +206,16 @@ namespace AcordXML_v0127 {
         }
         [XmlIgnore()]
         private bool _shouldSerializeSaveIndicationCd = false;
+        private SaveStatus _saveIndicationCd;
         [XmlIgnore()]
         private bool _shouldSerializeFormsRequestedCd = false;
+        private FormsRequested _formsRequestedCd;
         [XmlIgnore()]
         private bool _shouldSerializeACORDStandardVersionCd = false;
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         [XmlIgnore()]
         private bool _shouldSerializeBroadLOBCd = false;
+        private BroadLineBusiness _broadLOBCd;
         [XmlIgnore()]
         private List<CodeList_Type> _codeList;
         [XmlIgnore()]

@@ -70,7 +70,13 @@ namespace AcordXML_v0127 {
         }
         [XmlElement(Order = 9)]
         public ACORDStandardVersion ACORDStandardVersionCd {
-            get; set;
+            get {
+                return _aCORDStandardVersionCd;
+            }
+            set {
+                _aCORDStandardVersionCd = value;
+                _shouldSerializeACORDStandardVersionCd = true;
+            }
         }
         [XmlElement(Order = 10)]
         public Boolean AppetiteRequestInd {
@@ -78,11 +84,23 @@ namespace AcordXML_v0127 {
         }
         [XmlElement(Order = 11)]
         public AppetiteType RiskAppetiteCd {
-            get; set;
+            get {
+                return _riskAppetiteCd;
+            }
+            set {
+                _riskAppetiteCd = value;
+                _shouldSerializeRiskAppetiteCd = true;
+            }
         }
         [XmlElement(Order = 12)]
         public FormsRequested FormsRequestedCd {
-            get; set;
+            get {
+                return _formsRequestedCd;
+            }
+            set {
+                _formsRequestedCd = value;
+                _shouldSerializeFormsRequestedCd = true;
+            }
         }
         [XmlElement(Order = 13)]
         public URLType ResponseURL {
@@ -90,16 +108,26 @@ namespace AcordXML_v0127 {
         }
         [XmlElement(Order = 14)]
         public SaveStatus SaveIndicationCd {
-            get; set;
+            get {
+                return _saveIndicationCd;
+            }
+            set {
+                _saveIndicationCd = value;
+                _shouldSerializeSaveIndicationCd = true;
+            }
         }
         [XmlIgnore()]
         private bool _shouldSerializeSaveIndicationCd = false;
+        private SaveStatus _saveIndicationCd;
         [XmlIgnore()]
         private bool _shouldSerializeFormsRequestedCd = false;
+        private FormsRequested _formsRequestedCd;
         [XmlIgnore()]
         private bool _shouldSerializeRiskAppetiteCd = false;
+        private AppetiteType _riskAppetiteCd;
         [XmlIgnore()]
         private bool _shouldSerializeACORDStandardVersionCd = false;
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         [XmlIgnore()]
         private List<CodeList_Type> _codeList;
         [XmlIgnore()]

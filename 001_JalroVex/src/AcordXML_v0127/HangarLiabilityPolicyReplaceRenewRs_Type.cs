@@ -20,11 +20,19 @@ namespace AcordXML_v0127
 	{
 		private bool _shouldSerializeSaveIndicationCd = false;
 
+		private SaveStatus _saveIndicationCd;
+
 		private bool _shouldSerializeFormsRequestedCd = false;
+
+		private FormsRequested _formsRequestedCd;
 
 		private bool _shouldSerializeRiskAppetiteCd = false;
 
+		private AppetiteType _riskAppetiteCd;
+
 		private bool _shouldSerializeACORDStandardVersionCd = false;
+
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		private List<CodeList_Type> _codeList;
 
@@ -54,22 +62,66 @@ namespace AcordXML_v0127
 		public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 
 		[XmlElement(Order = 9)]
-		public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return _aCORDStandardVersionCd;
+			}
+			set
+			{
+				_aCORDStandardVersionCd = value;
+				_shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
 
 		[XmlElement(Order = 10)]
 		public Boolean AppetiteRequestInd { get; set; }
 
 		[XmlElement(Order = 11)]
-		public AppetiteType RiskAppetiteCd { get; set; }
+		public AppetiteType RiskAppetiteCd
+		{
+			get
+			{
+				return _riskAppetiteCd;
+			}
+			set
+			{
+				_riskAppetiteCd = value;
+				_shouldSerializeRiskAppetiteCd = true;
+			}
+		}
 
 		[XmlElement(Order = 12)]
-		public FormsRequested FormsRequestedCd { get; set; }
+		public FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return _formsRequestedCd;
+			}
+			set
+			{
+				_formsRequestedCd = value;
+				_shouldSerializeFormsRequestedCd = true;
+			}
+		}
 
 		[XmlElement(Order = 13)]
 		public URLType ResponseURL { get; set; }
 
 		[XmlElement(Order = 14)]
-		public SaveStatus SaveIndicationCd { get; set; }
+		public SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return _saveIndicationCd;
+			}
+			set
+			{
+				_saveIndicationCd = value;
+				_shouldSerializeSaveIndicationCd = true;
+			}
+		}
 
 		[XmlElement("CodeList", Order = 5)]
 		public List<CodeList_Type> CodeList

@@ -624,6 +624,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this.shouldSerializeACORDStandardVersionCdField = true;
             }
         }
         
@@ -644,6 +645,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.riskAppetiteCdField = value;
+                this.shouldSerializeRiskAppetiteCdField = true;
             }
         }
         
@@ -654,6 +656,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.formsRequestedCdField = value;
+                this.shouldSerializeFormsRequestedCdField = true;
             }
         }
         
@@ -674,6 +677,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.saveIndicationCdField = value;
+                this.shouldSerializeSaveIndicationCdField = true;
             }
         }
 
@@ -994,6 +998,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.broadLOBCdField = value;
+                this.shouldSerializeBroadLOBCdField = true;
             }
         }
         
@@ -1004,6 +1009,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this.shouldSerializeACORDStandardVersionCdField = true;
             }
         }
         
@@ -1034,6 +1040,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.formsRequestedCdField = value;
+                this.shouldSerializeFormsRequestedCdField = true;
             }
         }
         
@@ -1044,6 +1051,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.saveIndicationCdField = value;
+                this.shouldSerializeSaveIndicationCdField = true;
             }
         }
         

@@ -50,21 +50,69 @@ namespace AcordXML_v0127 {
 		[System.Xml.Serialization.XmlElementAttribute(Order=8)]
 		public AssignedIdentifier RENTADEXEditVersionApplied{ get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd{ get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
 		bool _shouldSerializeACORDStandardVersionCd;
+		ACORDStandardVersion _aCORDStandardVersionCd;
 		[System.Xml.Serialization.XmlElementAttribute(Order=10)]
 		public Boolean AppetiteRequestInd{ get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order=11)]
-		public AppetiteType RiskAppetiteCd{ get; set; }
+		public AppetiteType RiskAppetiteCd
+		{
+			get
+			{
+				return this._riskAppetiteCd;
+			}
+			set
+			{
+				this._riskAppetiteCd = value;
+				this._shouldSerializeRiskAppetiteCd = true;
+			}
+		}
 		bool _shouldSerializeRiskAppetiteCd;
+		AppetiteType _riskAppetiteCd;
 		[System.Xml.Serialization.XmlElementAttribute(Order=12)]
-		public FormsRequested FormsRequestedCd{ get; set; }
+		public FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
+		}
 		bool _shouldSerializeFormsRequestedCd;
+		FormsRequested _formsRequestedCd;
 		[System.Xml.Serialization.XmlElementAttribute(Order=13)]
 		public URLType ResponseURL{ get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order=14)]
-		public SaveStatus SaveIndicationCd{ get; set; }
+		public SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
+		}
 		bool _shouldSerializeSaveIndicationCd;
+		SaveStatus _saveIndicationCd;
 		[System.Xml.Serialization.XmlElementAttribute("ModInfo", Order=15)]
 		public System.Collections.Generic.List<ModInfo_Type> ModInfo{
 			get {
@@ -391,21 +439,69 @@ namespace AcordXML_v0127 {
 		[System.Xml.Serialization.XmlElementAttribute(Order=7)]
 		public AssignedIdentifier RENTADEXEditVersionApplied{ get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order=8)]
-		public BroadLineBusiness BroadLOBCd{ get; set; }
+		public BroadLineBusiness BroadLOBCd
+		{
+			get
+			{
+				return this._broadLOBCd;
+			}
+			set
+			{
+				this._broadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
+			}
+		}
 		bool _shouldSerializeBroadLOBCd;
+		BroadLineBusiness _broadLOBCd;
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd{ get; set; }
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return this._aCORDStandardVersionCd;
+			}
+			set
+			{
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
 		bool _shouldSerializeACORDStandardVersionCd;
+		ACORDStandardVersion _aCORDStandardVersionCd;
 		[System.Xml.Serialization.XmlElementAttribute(Order=10)]
 		public Boolean PendManualProcessingInd{ get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order=11)]
 		public Boolean AppetiteRequestInd{ get; set; }
 		[System.Xml.Serialization.XmlElementAttribute(Order=12)]
-		public FormsRequested FormsRequestedCd{ get; set; }
+		public FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return this._formsRequestedCd;
+			}
+			set
+			{
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
+		}
 		bool _shouldSerializeFormsRequestedCd;
+		FormsRequested _formsRequestedCd;
 		[System.Xml.Serialization.XmlElementAttribute(Order=13)]
-		public SaveStatus SaveIndicationCd{ get; set; }
+		public SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return this._saveIndicationCd;
+			}
+			set
+			{
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
+		}
 		bool _shouldSerializeSaveIndicationCd;
+		SaveStatus _saveIndicationCd;
 		[System.Xml.Serialization.XmlElementAttribute("ModInfo", Order=14)]
 		public System.Collections.Generic.List<ModInfo_Type> ModInfo{
 			get {

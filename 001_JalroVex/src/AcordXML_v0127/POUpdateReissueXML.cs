@@ -82,10 +82,23 @@ namespace AcordXML_v0127
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 
         [XmlElement(Order = 8)]
-        public BroadLineBusiness BroadLOBCd { get; set; }
+        public BroadLineBusiness BroadLOBCd
+        {
+            get
+            {
+                return this._broadLOBCd;
+            }
+            set
+            {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
+        }
 
         [XmlIgnore]
         private bool _shouldSerializeBroadLOBCd = false;
+
+        private BroadLineBusiness _broadLOBCd;
 
         public virtual bool ShouldSerializeBroadLOBCd()
         {
@@ -94,10 +107,23 @@ namespace AcordXML_v0127
         }
 
         [XmlElement(Order = 9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
 
         [XmlIgnore]
         private bool _shouldSerializeACORDStandardVersionCd = false;
+
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         public virtual bool ShouldSerializeACORDStandardVersionCd()
         {
@@ -112,10 +138,23 @@ namespace AcordXML_v0127
         public bool AppetiteRequestInd { get; set; }
 
         [XmlElement(Order = 12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
 
         [XmlIgnore]
         private bool _shouldSerializeFormsRequestedCd = false;
+
+        private FormsRequested _formsRequestedCd;
 
         public virtual bool ShouldSerializeFormsRequestedCd()
         {
@@ -124,10 +163,23 @@ namespace AcordXML_v0127
         }
 
         [XmlElement(Order = 13)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
 
         [XmlIgnore]
         private bool _shouldSerializeSaveIndicationCd = false;
+
+        private SaveStatus _saveIndicationCd;
 
         public virtual bool ShouldSerializeSaveIndicationCd()
         {
@@ -536,10 +588,23 @@ namespace AcordXML_v0127
         public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 
         [XmlElement(Order = 9)]
-        public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+        public ACORDStandardVersion ACORDStandardVersionCd
+        {
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
+        }
 
         [XmlIgnore]
         private bool _shouldSerializeACORDStandardVersionCd = false;
+
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         public virtual bool ShouldSerializeACORDStandardVersionCd()
         {
@@ -551,10 +616,23 @@ namespace AcordXML_v0127
         public bool AppetiteRequestInd { get; set; }
 
         [XmlElement(Order = 11)]
-        public AppetiteType RiskAppetiteCd { get; set; }
+        public AppetiteType RiskAppetiteCd
+        {
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
+        }
 
         [XmlIgnore]
         private bool _shouldSerializeRiskAppetiteCd = false;
+
+        private AppetiteType _riskAppetiteCd;
 
         public virtual bool ShouldSerializeRiskAppetiteCd()
         {
@@ -563,10 +641,23 @@ namespace AcordXML_v0127
         }
 
         [XmlElement(Order = 12)]
-        public FormsRequested FormsRequestedCd { get; set; }
+        public FormsRequested FormsRequestedCd
+        {
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
+        }
 
         [XmlIgnore]
         private bool _shouldSerializeFormsRequestedCd = false;
+
+        private FormsRequested _formsRequestedCd;
 
         public virtual bool ShouldSerializeFormsRequestedCd()
         {
@@ -578,10 +669,23 @@ namespace AcordXML_v0127
         public URLType ResponseURL { get; set; }
 
         [XmlElement(Order = 14)]
-        public SaveStatus SaveIndicationCd { get; set; }
+        public SaveStatus SaveIndicationCd
+        {
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
+        }
 
         [XmlIgnore]
         private bool _shouldSerializeSaveIndicationCd = false;
+
+        private SaveStatus _saveIndicationCd;
 
         public virtual bool ShouldSerializeSaveIndicationCd()
         {

@@ -195,6 +195,7 @@ namespace AcordXML_v0127 {
             set
             {
                 this.broadLOBCdField = value;
+                this.shouldSerializeBroadLOBCdField = true;
             }
         }
 
@@ -209,6 +210,7 @@ namespace AcordXML_v0127 {
             set
             {
                 this.aCORDStandardVersionCdField = value;
+                this.shouldSerializeACORDStandardVersionCdField = true;
             }
         }
 
@@ -251,6 +253,7 @@ namespace AcordXML_v0127 {
             set
             {
                 this.formsRequestedCdField = value;
+                this.shouldSerializeFormsRequestedCdField = true;
             }
         }
 
@@ -265,6 +268,7 @@ namespace AcordXML_v0127 {
             set
             {
                 this.saveIndicationCdField = value;
+                this.shouldSerializeSaveIndicationCdField = true;
             }
         }
 

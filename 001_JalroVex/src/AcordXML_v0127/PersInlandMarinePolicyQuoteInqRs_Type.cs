@@ -12,11 +12,19 @@ namespace AcordXML_v0127 {
         
         private bool _shouldSerializeSaveIndicationCd ;
         
+        private SaveStatus _saveIndicationCd;
+        
         private bool _shouldSerializeFormsRequestedCd ;
+        
+        private FormsRequested _formsRequestedCd;
         
         private bool _shouldSerializeRiskAppetiteCd ;
         
+        private AppetiteType _riskAppetiteCd;
+        
         private bool _shouldSerializeACORDStandardVersionCd ;
+        
+        private ACORDStandardVersion _aCORDStandardVersionCd;
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
         public string RqUID {
@@ -92,8 +100,13 @@ namespace AcordXML_v0127 {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+            get {
+                return _aCORDStandardVersionCd;
+            }
+            set {
+                _aCORDStandardVersionCd = value;
+                _shouldSerializeACORDStandardVersionCd = true;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
@@ -104,14 +117,24 @@ namespace AcordXML_v0127 {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public AppetiteType RiskAppetiteCd {
-            get;
-            set;
+            get {
+                return _riskAppetiteCd;
+            }
+            set {
+                _riskAppetiteCd = value;
+                _shouldSerializeRiskAppetiteCd = true;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd {
-            get;
-            set;
+            get {
+                return _formsRequestedCd;
+            }
+            set {
+                _formsRequestedCd = value;
+                _shouldSerializeFormsRequestedCd = true;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
@@ -122,8 +145,13 @@ namespace AcordXML_v0127 {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public SaveStatus SaveIndicationCd {
-            get;
-            set;
+            get {
+                return _saveIndicationCd;
+            }
+            set {
+                _saveIndicationCd = value;
+                _shouldSerializeSaveIndicationCd = true;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("AdditionalQuotedScenario", Order=15)]

@@ -12,11 +12,19 @@ namespace AcordXML_v0127 {
         
         private bool _shouldSerializeSaveIndicationCd ;
         
+        private SaveStatus _saveIndicationCd;
+        
         private bool _shouldSerializeFormsRequestedCd ;
+        
+        private FormsRequested _formsRequestedCd;
         
         private bool _shouldSerializeACORDStandardVersionCd ;
         
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+        
         private bool _shouldSerializeBroadLOBCd ;
+        
+        private BroadLineBusiness _broadLOBCd;
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
         public string RqUID {
@@ -86,14 +94,24 @@ namespace AcordXML_v0127 {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public BroadLineBusiness BroadLOBCd {
-            get;
-            set;
+            get {
+                return _broadLOBCd;
+            }
+            set {
+                _broadLOBCd = value;
+                _shouldSerializeBroadLOBCd = true;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+            get {
+                return _aCORDStandardVersionCd;
+            }
+            set {
+                _aCORDStandardVersionCd = value;
+                _shouldSerializeACORDStandardVersionCd = true;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
@@ -110,14 +128,24 @@ namespace AcordXML_v0127 {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd {
-            get;
-            set;
+            get {
+                return _formsRequestedCd;
+            }
+            set {
+                _formsRequestedCd = value;
+                _shouldSerializeFormsRequestedCd = true;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public SaveStatus SaveIndicationCd {
-            get;
-            set;
+            get {
+                return _saveIndicationCd;
+            }
+            set {
+                _saveIndicationCd = value;
+                _shouldSerializeSaveIndicationCd = true;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ModInfo", Order=14)]

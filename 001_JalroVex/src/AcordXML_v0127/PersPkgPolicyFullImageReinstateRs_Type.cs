@@ -208,6 +208,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.aCORDStandardVersionCdField = value;
+                this.shouldSerializeACORDStandardVersionCd = true;
             }
         }
 
@@ -230,6 +231,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.riskAppetiteCdField = value;
+                this.shouldSerializeRiskAppetiteCd = true;
             }
         }
 
@@ -241,6 +243,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.formsRequestedCdField = value;
+                this.shouldSerializeFormsRequestedCd = true;
             }
         }
 
@@ -263,6 +266,7 @@ namespace AcordXML_v0127 {
             }
             set {
                 this.saveIndicationCdField = value;
+                this.shouldSerializeSaveIndicationCd = true;
             }
         }
 

@@ -27,9 +27,13 @@ namespace AcordXML_v0127
     {
         #region Fields
         bool _shouldSerializeSaveIndicationCd;
+        SaveStatus _saveIndicationCd;
         bool _shouldSerializeFormsRequestedCd;
+        FormsRequested _formsRequestedCd;
         bool _shouldSerializeRiskAppetiteCd;
+        AppetiteType _riskAppetiteCd;
         bool _shouldSerializeACORDStandardVersionCd;
+        ACORDStandardVersion _aCORDStandardVersionCd;
         private List<CodeList_Type> _codeList;
         private List<ConversionRate_Type> _conversionRate;
         private List<ModInfo_Type> _modInfo;
@@ -638,8 +642,15 @@ namespace AcordXML_v0127
         [XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get
+            {
+                return this._aCORDStandardVersionCd;
+            }
+            set
+            {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
         
         [XmlElementAttribute(Order=10)]
@@ -652,15 +663,29 @@ namespace AcordXML_v0127
         [XmlElementAttribute(Order=11)]
         public AppetiteType RiskAppetiteCd
         {
-            get;
-            set;
+            get
+            {
+                return this._riskAppetiteCd;
+            }
+            set
+            {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
         }
         
         [XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd
         {
-            get;
-            set;
+            get
+            {
+                return this._formsRequestedCd;
+            }
+            set
+            {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
         
         [XmlElementAttribute(Order=13)]
@@ -673,8 +698,15 @@ namespace AcordXML_v0127
         [XmlElementAttribute(Order=14)]
         public SaveStatus SaveIndicationCd
         {
-            get;
-            set;
+            get
+            {
+                return this._saveIndicationCd;
+            }
+            set
+            {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
         #endregion
     }

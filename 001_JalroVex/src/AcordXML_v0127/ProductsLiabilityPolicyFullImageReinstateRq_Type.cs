@@ -93,16 +93,30 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
         public BroadLineBusiness BroadLOBCd
         {
-            get;
-            set;
+            get
+            {
+                return _broadLOBCd;
+            }
+            set
+            {
+                _broadLOBCd = value;
+                _shouldSerializeBroadLOBCd = true;
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get
+            {
+                return _aCORDStandardVersionCd;
+            }
+            set
+            {
+                _aCORDStandardVersionCd = value;
+                _shouldSerializeACORDStandardVersionCd = true;
+            }
         }
 
         /// <remarks/>
@@ -125,16 +139,30 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order = 12)]
         public FormsRequested FormsRequestedCd
         {
-            get;
-            set;
+            get
+            {
+                return _formsRequestedCd;
+            }
+            set
+            {
+                _formsRequestedCd = value;
+                _shouldSerializeFormsRequestedCd = true;
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 13)]
         public SaveStatus SaveIndicationCd
         {
-            get;
-            set;
+            get
+            {
+                return _saveIndicationCd;
+            }
+            set
+            {
+                _saveIndicationCd = value;
+                _shouldSerializeSaveIndicationCd = true;
+            }
         }
 
         /// <remarks/>
@@ -430,11 +458,19 @@ namespace AcordXML_v0127
         #region "XmlSerializer"
         private bool _shouldSerializeSaveIndicationCd = false;
 
+        private SaveStatus _saveIndicationCd;
+
         private bool _shouldSerializeFormsRequestedCd = false;
+
+        private FormsRequested _formsRequestedCd;
 
         private bool _shouldSerializeACORDStandardVersionCd = false;
 
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+
         private bool _shouldSerializeBroadLOBCd = false;
+
+        private BroadLineBusiness _broadLOBCd;
 
         private System.Collections.Generic.List<CodeList_Type> _codeList;
 

@@ -101,8 +101,15 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
         public ACORDStandardVersion ACORDStandardVersionCd
         {
-            get;
-            set;
+            get
+            {
+                return _aCORDStandardVersionCd;
+            }
+            set
+            {
+                _aCORDStandardVersionCd = value;
+                _shouldSerializeACORDStandardVersionCd = true;
+            }
         }
 
         /// <remarks/>
@@ -117,16 +124,30 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order = 11)]
         public AppetiteType RiskAppetiteCd
         {
-            get;
-            set;
+            get
+            {
+                return _riskAppetiteCd;
+            }
+            set
+            {
+                _riskAppetiteCd = value;
+                _shouldSerializeRiskAppetiteCd = true;
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order = 12)]
         public FormsRequested FormsRequestedCd
         {
-            get;
-            set;
+            get
+            {
+                return _formsRequestedCd;
+            }
+            set
+            {
+                _formsRequestedCd = value;
+                _shouldSerializeFormsRequestedCd = true;
+            }
         }
 
         /// <remarks/>
@@ -141,8 +162,15 @@ namespace AcordXML_v0127
         [System.Xml.Serialization.XmlElementAttribute(Order = 14)]
         public SaveStatus SaveIndicationCd
         {
-            get;
-            set;
+            get
+            {
+                return _saveIndicationCd;
+            }
+            set
+            {
+                _saveIndicationCd = value;
+                _shouldSerializeSaveIndicationCd = true;
+            }
         }
 
         /// <remarks/>
@@ -446,11 +474,19 @@ namespace AcordXML_v0127
         #region "XmlSerializer"
         private bool _shouldSerializeSaveIndicationCd = false;
 
+        private SaveStatus _saveIndicationCd;
+
         private bool _shouldSerializeFormsRequestedCd = false;
+
+        private FormsRequested _formsRequestedCd;
 
         private bool _shouldSerializeRiskAppetiteCd = false;
 
+        private AppetiteType _riskAppetiteCd;
+
         private bool _shouldSerializeACORDStandardVersionCd = false;
+
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         private System.Collections.Generic.List<CodeList_Type> _codeList;
 

@@ -167,6 +167,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this._BroadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
 			}
 		}
 
@@ -177,6 +178,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this._ACORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
 			}
 		}
 
@@ -207,6 +209,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this._FormsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
 			}
 		}
 
@@ -217,6 +220,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this._SaveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
 			}
 		}
 

@@ -185,6 +185,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this._ACORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
 			}
 		}
 
@@ -205,6 +206,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this._RiskAppetiteCd = value;
+				this._shouldSerializeRiskAppetiteCd = true;
 			}
 		}
 
@@ -215,6 +217,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this._FormsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
 			}
 		}
 
@@ -235,6 +238,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this._SaveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
 			}
 		}
 

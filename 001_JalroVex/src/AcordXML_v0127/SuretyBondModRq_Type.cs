@@ -169,6 +169,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this._BroadLOBCd = value;
+				this._shouldSerializeBroadLOBCd = true;
 			}
 		}
 
@@ -179,6 +180,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this._ACORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
 			}
 		}
 
@@ -209,6 +211,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this._FormsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
 			}
 		}
 
@@ -219,6 +222,7 @@ namespace AcordXML_v0127
 			}
 			set {
 				this._SaveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
 			}
 		}
 

@@ -69,21 +69,69 @@ namespace AcordXML_v0127
 	[XmlElement(Order=8)]
 	public AssignedIdentifier RENTADEXEditVersionApplied { get; set; }
 	private bool _shouldSerializeACORDStandardVersionCd ;
+	private ACORDStandardVersion _aCORDStandardVersionCd;
 	[XmlElement(Order=9)]
-	public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+	public ACORDStandardVersion ACORDStandardVersionCd
+	{
+		get
+		{
+			return this._aCORDStandardVersionCd;
+		}
+		set
+		{
+			this._aCORDStandardVersionCd = value;
+			this._shouldSerializeACORDStandardVersionCd = true;
+		}
+	}
 	[XmlElement(Order=10)]
 	public Boolean AppetiteRequestInd { get; set; }
 	private bool _shouldSerializeRiskAppetiteCd ;
+	private AppetiteType _riskAppetiteCd;
 	[XmlElement(Order=11)]
-	public AppetiteType RiskAppetiteCd { get; set; }
+	public AppetiteType RiskAppetiteCd
+	{
+		get
+		{
+			return this._riskAppetiteCd;
+		}
+		set
+		{
+			this._riskAppetiteCd = value;
+			this._shouldSerializeRiskAppetiteCd = true;
+		}
+	}
 	private bool _shouldSerializeFormsRequestedCd ;
+	private FormsRequested _formsRequestedCd;
 	[XmlElement(Order=12)]
-	public FormsRequested FormsRequestedCd { get; set; }
+	public FormsRequested FormsRequestedCd
+	{
+		get
+		{
+			return this._formsRequestedCd;
+		}
+		set
+		{
+			this._formsRequestedCd = value;
+			this._shouldSerializeFormsRequestedCd = true;
+		}
+	}
 	[XmlElement(Order=13)]
 	public URLType ResponseURL { get; set; }
 	private bool _shouldSerializeSaveIndicationCd ;
+	private SaveStatus _saveIndicationCd;
 	[XmlElement(Order=14)]
-	public SaveStatus SaveIndicationCd { get; set; }
+	public SaveStatus SaveIndicationCd
+	{
+		get
+		{
+			return this._saveIndicationCd;
+		}
+		set
+		{
+			this._saveIndicationCd = value;
+			this._shouldSerializeSaveIndicationCd = true;
+		}
+	}
 	///<summary> Entity that sells, solicits or negotiates insurance. A producer can be an employee, individual agent, agent or broker.</summary>	
 	/// Entity that sells, solicits or negotiates insurance. A producer can be an employee, individual agent, agent or broker.
 	[XmlElement("Producer", Order=15)]

@@ -84,11 +84,35 @@ namespace AcordXML_v0127
 	}
 	private List<MsgStatus_Type> _msgStatus;
 	[XmlElement(Order=8)]
-	public BroadLineBusiness BroadLOBCd { get; set; }
+	public BroadLineBusiness BroadLOBCd
+	{
+		get
+		{
+			return this._broadLOBCd;
+		}
+		set
+		{
+			this._broadLOBCd = value;
+			this._shouldSerializeBroadLOBCd = true;
+		}
+	}
 	private bool _shouldSerializeBroadLOBCd ;
+	private BroadLineBusiness _broadLOBCd;
 	[XmlElement(Order=9)]
-	public ACORDStandardVersion ACORDStandardVersionCd { get; set; }
+	public ACORDStandardVersion ACORDStandardVersionCd
+	{
+		get
+		{
+			return this._aCORDStandardVersionCd;
+		}
+		set
+		{
+			this._aCORDStandardVersionCd = value;
+			this._shouldSerializeACORDStandardVersionCd = true;
+		}
+	}
 	private bool _shouldSerializeACORDStandardVersionCd ;
+	private ACORDStandardVersion _aCORDStandardVersionCd;
 	///<summary> Entity that sells, solicits or negotiates insurance. A producer can be an employee, individual agent, agent or broker.</summary>	
 	/// Entity that sells, solicits or negotiates insurance. A producer can be an employee, individual agent, agent or broker.
 	[XmlElement("Producer", Order=10)]
@@ -208,8 +232,20 @@ namespace AcordXML_v0127
 	}
 	private List<CommlSubLocation_Type> _commlSubLocation;
 	[XmlElement(Order=18)]
-	public CycleBusinessPurpose BusinessPurposeTypeCd { get; set; }
+	public CycleBusinessPurpose BusinessPurposeTypeCd
+	{
+		get
+		{
+			return this._businessPurposeTypeCd;
+		}
+		set
+		{
+			this._businessPurposeTypeCd = value;
+			this._shouldSerializeBusinessPurposeTypeCd = true;
+		}
+	}
 	private bool _shouldSerializeBusinessPurposeTypeCd ;
+	private CycleBusinessPurpose _businessPurposeTypeCd;
 	[XmlElement(Order=19)]
 	public CancelNonRenewInfo_Type CancelNonRenewInfo { get; set; }
 	[XmlElement(Order=20)]

@@ -16,11 +16,19 @@ namespace AcordXML_v0127 {
         
         private bool _shouldSerializeSaveIndicationCd = false;
         
+        private SaveStatus _saveIndicationCd;
+        
         private bool _shouldSerializeFormsRequestedCd = false;
+        
+        private FormsRequested _formsRequestedCd;
         
         private bool _shouldSerializeACORDStandardVersionCd = false;
         
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+        
         private bool _shouldSerializeBroadLOBCd = false;
+        
+        private BroadLineBusiness _broadLOBCd;
         
         private System.Collections.Generic.List<CodeList_Type> _codeList;
 
@@ -115,15 +123,25 @@ namespace AcordXML_v0127 {
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=8)]
         public BroadLineBusiness BroadLOBCd {
-            get;
-            set;
+            get {
+                return _broadLOBCd;
+            }
+            set {
+                _broadLOBCd = value;
+                _shouldSerializeBroadLOBCd = true;
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+            get {
+                return _aCORDStandardVersionCd;
+            }
+            set {
+                _aCORDStandardVersionCd = value;
+                _shouldSerializeACORDStandardVersionCd = true;
+            }
         }
         
         /// <remarks/>
@@ -143,15 +161,25 @@ namespace AcordXML_v0127 {
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=12)]
         public FormsRequested FormsRequestedCd {
-            get;
-            set;
+            get {
+                return _formsRequestedCd;
+            }
+            set {
+                _formsRequestedCd = value;
+                _shouldSerializeFormsRequestedCd = true;
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElement(Order=13)]
         public SaveStatus SaveIndicationCd {
-            get;
-            set;
+            get {
+                return _saveIndicationCd;
+            }
+            set {
+                _saveIndicationCd = value;
+                _shouldSerializeSaveIndicationCd = true;
+            }
         }
         
         /// <remarks/>

@@ -67,7 +67,18 @@ namespace AcordXML_v0127
 		public AssignedIdentifier RENTADEXEditVersionApplied{get;set;}
 
 		[XmlElement(Order=8)]
-		public BroadLineBusiness BroadLOBCd{get;set;}
+		public BroadLineBusiness BroadLOBCd
+		{
+			get
+			{
+				return _broadLOBCd;
+			}
+			set
+			{
+				_broadLOBCd = value;
+				_shouldSerializeBroadLOBCd = true;
+			}
+		}
 
 		public virtual bool ShouldSerializeBroadLOBCd()
 		{
@@ -80,8 +91,21 @@ namespace AcordXML_v0127
 		/// </summary>
 		private bool _shouldSerializeBroadLOBCd=false;
 
+		private BroadLineBusiness _broadLOBCd;
+
 		[XmlElement(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd{get;set;}
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return _aCORDStandardVersionCd;
+			}
+			set
+			{
+				_aCORDStandardVersionCd = value;
+				_shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
 
 		public virtual bool ShouldSerializeACORDStandardVersionCd()
 		{
@@ -90,6 +114,8 @@ namespace AcordXML_v0127
 		}
 
 		private bool _shouldSerializeACORDStandardVersionCd=false;
+
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 
 		/// <summary>
 		/// Boolean indicators are always written, so an unset value goes out as false rather than
@@ -102,7 +128,18 @@ namespace AcordXML_v0127
 		public Boolean AppetiteRequestInd{get;set;}
 
 		[XmlElement(Order=12)]
-		public FormsRequested FormsRequestedCd{get;set;}
+		public FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return _formsRequestedCd;
+			}
+			set
+			{
+				_formsRequestedCd = value;
+				_shouldSerializeFormsRequestedCd = true;
+			}
+		}
 
 		public virtual bool ShouldSerializeFormsRequestedCd()
 		{
@@ -112,8 +149,21 @@ namespace AcordXML_v0127
 
 		private bool _shouldSerializeFormsRequestedCd=false;
 
+		private FormsRequested _formsRequestedCd;
+
 		[XmlElement(Order=13)]
-		public SaveStatus SaveIndicationCd{get;set;}
+		public SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return _saveIndicationCd;
+			}
+			set
+			{
+				_saveIndicationCd = value;
+				_shouldSerializeSaveIndicationCd = true;
+			}
+		}
 
 		public virtual bool ShouldSerializeSaveIndicationCd()
 		{
@@ -122,6 +172,8 @@ namespace AcordXML_v0127
 		}
 
 		private bool _shouldSerializeSaveIndicationCd=false;
+
+		private SaveStatus _saveIndicationCd;
 
 		[XmlElement(Order=14)]
 		public List<ModInfo_Type> ModInfo{

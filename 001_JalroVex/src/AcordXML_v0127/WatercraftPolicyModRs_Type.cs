@@ -67,7 +67,18 @@ namespace AcordXML_v0127
 		public AssignedIdentifier RENTADEXEditVersionApplied{get;set;}
 
 		[XmlElement(Order=9)]
-		public ACORDStandardVersion ACORDStandardVersionCd{get;set;}
+		public ACORDStandardVersion ACORDStandardVersionCd
+		{
+			get
+			{
+				return _aCORDStandardVersionCd;
+			}
+			set
+			{
+				_aCORDStandardVersionCd = value;
+				_shouldSerializeACORDStandardVersionCd = true;
+			}
+		}
 
 		/// <summary>
 		/// Same pattern as the request type: the private flag is always false, so the code is left
@@ -81,6 +92,8 @@ namespace AcordXML_v0127
 
 		private bool _shouldSerializeACORDStandardVersionCd=false;
 
+		private ACORDStandardVersion _aCORDStandardVersionCd;
+
 		/// <summary>
 		/// AppetiteRequestInd has no ShouldSerialize method, so false is always written out.
 		/// </summary>
@@ -92,7 +105,18 @@ namespace AcordXML_v0127
 		/// default AppetiteType value.
 		/// </summary>
 		[XmlElement(Order=11)]
-		public AppetiteType RiskAppetiteCd{get;set;}
+		public AppetiteType RiskAppetiteCd
+		{
+			get
+			{
+				return _riskAppetiteCd;
+			}
+			set
+			{
+				_riskAppetiteCd = value;
+				_shouldSerializeRiskAppetiteCd = true;
+			}
+		}
 
 		public virtual bool ShouldSerializeRiskAppetiteCd()
 		{
@@ -102,8 +126,21 @@ namespace AcordXML_v0127
 
 		private bool _shouldSerializeRiskAppetiteCd=false;
 
+		private AppetiteType _riskAppetiteCd;
+
 		[XmlElement(Order=12)]
-		public FormsRequested FormsRequestedCd{get;set;}
+		public FormsRequested FormsRequestedCd
+		{
+			get
+			{
+				return _formsRequestedCd;
+			}
+			set
+			{
+				_formsRequestedCd = value;
+				_shouldSerializeFormsRequestedCd = true;
+			}
+		}
 
 		public virtual bool ShouldSerializeFormsRequestedCd()
 		{
@@ -113,6 +150,8 @@ namespace AcordXML_v0127
 
 		private bool _shouldSerializeFormsRequestedCd=false;
 
+		private FormsRequested _formsRequestedCd;
+
 		/// <summary>
 		/// ResponseURL is omitted when null.
 		/// </summary>
@@ -120,7 +159,18 @@ namespace AcordXML_v0127
 		public URLType ResponseURL{get;set;}
 
 		[XmlElement(Order=14)]
-		public SaveStatus SaveIndicationCd{get;set;}
+		public SaveStatus SaveIndicationCd
+		{
+			get
+			{
+				return _saveIndicationCd;
+			}
+			set
+			{
+				_saveIndicationCd = value;
+				_shouldSerializeSaveIndicationCd = true;
+			}
+		}
 
 		public virtual bool ShouldSerializeSaveIndicationCd()
 		{
@@ -129,6 +179,8 @@ namespace AcordXML_v0127
 		}
 
 		private bool _shouldSerializeSaveIndicationCd=false;
+
+		private SaveStatus _saveIndicationCd;
 
 		[XmlElement(Order=15)]
 		public List<ModInfo_Type> ModInfo{

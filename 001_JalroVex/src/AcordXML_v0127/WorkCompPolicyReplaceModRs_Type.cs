@@ -81,8 +81,13 @@ namespace AcordXML_v0127 {
 		
 		[System.Xml.Serialization.XmlElementAttribute(Order=9)]
 		public ACORDStandardVersion ACORDStandardVersionCd {
-			get;
-			set;
+			get {
+				return this._aCORDStandardVersionCd;
+			}
+			set {
+				this._aCORDStandardVersionCd = value;
+				this._shouldSerializeACORDStandardVersionCd = true;
+			}
 		}
 		
 		[System.Xml.Serialization.XmlElementAttribute(Order=10)]
@@ -93,14 +98,24 @@ namespace AcordXML_v0127 {
 		
 		[System.Xml.Serialization.XmlElementAttribute(Order=11)]
 		public AppetiteType RiskAppetiteCd {
-			get;
-			set;
+			get {
+				return this._riskAppetiteCd;
+			}
+			set {
+				this._riskAppetiteCd = value;
+				this._shouldSerializeRiskAppetiteCd = true;
+			}
 		}
 		
 		[System.Xml.Serialization.XmlElementAttribute(Order=12)]
 		public FormsRequested FormsRequestedCd {
-			get;
-			set;
+			get {
+				return this._formsRequestedCd;
+			}
+			set {
+				this._formsRequestedCd = value;
+				this._shouldSerializeFormsRequestedCd = true;
+			}
 		}
 		
 		[System.Xml.Serialization.XmlElementAttribute(Order=13)]
@@ -111,16 +126,28 @@ namespace AcordXML_v0127 {
 		
 		[System.Xml.Serialization.XmlElementAttribute(Order=14)]
 		public SaveStatus SaveIndicationCd {
-			get;
-			set;
+			get {
+				return this._saveIndicationCd;
+			}
+			set {
+				this._saveIndicationCd = value;
+				this._shouldSerializeSaveIndicationCd = true;
+			}
 		}
 		private bool _shouldSerializeSaveIndicationCd = false;
 		
+		private SaveStatus _saveIndicationCd;
+		
 		private bool _shouldSerializeFormsRequestedCd = false;
+		
+		private FormsRequested _formsRequestedCd;
 		
 		private bool _shouldSerializeRiskAppetiteCd = false;
 		
+		private AppetiteType _riskAppetiteCd;
+		
 		private bool _shouldSerializeACORDStandardVersionCd = false;
+		private ACORDStandardVersion _aCORDStandardVersionCd;
 		private System.Collections.Generic.List<CodeList_Type> _codeList;
 		
 		private System.Collections.Generic.List<ConversionRate_Type> _conversionRate;

@@ -20,11 +20,19 @@ namespace AcordXML_v0127 {
 
         private bool _shouldSerializeSaveIndicationCd;
 
+        private SaveStatus _saveIndicationCd;
+
         private bool _shouldSerializeFormsRequestedCd;
+
+        private FormsRequested _formsRequestedCd;
 
         private bool _shouldSerializeACORDStandardVersionCd;
 
+        private ACORDStandardVersion _aCORDStandardVersionCd;
+
         private bool _shouldSerializeBroadLOBCd;
+
+        private BroadLineBusiness _broadLOBCd;
 
         private List<CodeList_Type> _codeList;
 
@@ -92,14 +100,24 @@ namespace AcordXML_v0127 {
         ///The line of business for the Product determines which broad market the product is written on for commercial lines. For example, CommercialProperty (CPP) is written on the CommercialLines market.  See the Products section of the User Guide for more details about Lines of Business.</summary>
         [XmlElementAttribute(Order=8)]
         public BroadLineBusiness BroadLOBCd {
-            get;
-            set;
+            get {
+                return this._broadLOBCd;
+            }
+            set {
+                this._broadLOBCd = value;
+                this._shouldSerializeBroadLOBCd = true;
+            }
         }
 
         [XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+            get {
+                return this._aCORDStandardVersionCd;
+            }
+            set {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
 
         /// <summary>
@@ -128,16 +146,26 @@ namespace AcordXML_v0127 {
         ///Indicate what forms (blank application, supplemental application, quote worksheet) should be returned in the response. Assumes at least one value is provided. The responding system may provide an error message if an unsupported value is provided.</summary>
         [XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd {
-            get;
-            set;
+            get {
+                return this._formsRequestedCd;
+            }
+            set {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
 
         /// <summary>
         ///Indicator to determine weither to save the data received in the request</summary>
         [XmlElementAttribute(Order=13)]
         public SaveStatus SaveIndicationCd {
-            get;
-            set;
+            get {
+                return this._saveIndicationCd;
+            }
+            set {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
 
         [XmlElementAttribute(Order=18)]

@@ -20,11 +20,19 @@ namespace AcordXML_v0127 {
 
         private bool _shouldSerializeSaveIndicationCd;
 
+        private SaveStatus _saveIndicationCd;
+
         private bool _shouldSerializeFormsRequestedCd;
+
+        private FormsRequested _formsRequestedCd;
 
         private bool _shouldSerializeRiskAppetiteCd;
 
+        private AppetiteType _riskAppetiteCd;
+
         private bool _shouldSerializeACORDStandardVersionCd;
+
+        private ACORDStandardVersion _aCORDStandardVersionCd;
 
         private List<CodeList_Type> _codeList;
 
@@ -84,8 +92,13 @@ namespace AcordXML_v0127 {
 
         [XmlElementAttribute(Order=9)]
         public ACORDStandardVersion ACORDStandardVersionCd {
-            get;
-            set;
+            get {
+                return this._aCORDStandardVersionCd;
+            }
+            set {
+                this._aCORDStandardVersionCd = value;
+                this._shouldSerializeACORDStandardVersionCd = true;
+            }
         }
 
         /// <summary>
@@ -100,16 +113,26 @@ namespace AcordXML_v0127 {
 
         [XmlElementAttribute(Order=11)]
         public AppetiteType RiskAppetiteCd {
-            get;
-            set;
+            get {
+                return this._riskAppetiteCd;
+            }
+            set {
+                this._riskAppetiteCd = value;
+                this._shouldSerializeRiskAppetiteCd = true;
+            }
         }
 
         /// <summary>
         ///Indicate what forms (blank application, supplemental application, quote worksheet) should be returned in the response. Assumes at least one value is provided. The responding system may provide an error message if an unsupported value is provided.</summary>
         [XmlElementAttribute(Order=12)]
         public FormsRequested FormsRequestedCd {
-            get;
-            set;
+            get {
+                return this._formsRequestedCd;
+            }
+            set {
+                this._formsRequestedCd = value;
+                this._shouldSerializeFormsRequestedCd = true;
+            }
         }
 
         /// <summary>
@@ -124,8 +147,13 @@ namespace AcordXML_v0127 {
         ///Indicator to determine whether the official record will be saved based on the request. True = Save official record. False/Not present = Do not save.  If not included in the message to the service provider, do not include in the response to the requestor.</summary>
         [XmlElementAttribute(Order=14)]
         public SaveStatus SaveIndicationCd {
-            get;
-            set;
+            get {
+                return this._saveIndicationCd;
+            }
+            set {
+                this._saveIndicationCd = value;
+                this._shouldSerializeSaveIndicationCd = true;
+            }
         }
 
         [XmlElementAttribute("CodeList", Order=5)]

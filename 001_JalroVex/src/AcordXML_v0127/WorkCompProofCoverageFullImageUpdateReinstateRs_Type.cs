@@ -164,6 +164,7 @@ namespace AcordXML_v0127 {
       }
       set {
         this.aCORDStandardVersionCdField = value;
+        this.shouldSerializeACORDStandardVersionCdField = true;
       }
     }
     
@@ -186,6 +187,7 @@ namespace AcordXML_v0127 {
       }
       set {
         this.riskAppetiteCdField = value;
+        this.shouldSerializeRiskAppetiteCdField = true;
       }
     }
     
@@ -197,6 +199,7 @@ namespace AcordXML_v0127 {
       }
       set {
         this.formsRequestedCdField = value;
+        this.shouldSerializeFormsRequestedCdField = true;
       }
     }
     
@@ -219,6 +222,7 @@ namespace AcordXML_v0127 {
       }
       set {
         this.saveIndicationCdField = value;
+        this.shouldSerializeSaveIndicationCdField = true;
       }
     }
     

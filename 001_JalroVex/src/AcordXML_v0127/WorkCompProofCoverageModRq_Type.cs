@@ -173,6 +173,7 @@ namespace AcordXML_v0127 {
       }
       set {
         this.broadLOBCdField = value;
+        this.shouldSerializeBroadLOBCdField = true;
       }
     }
     
@@ -184,6 +185,7 @@ namespace AcordXML_v0127 {
       }
       set {
         this.aCORDStandardVersionCdField = value;
+        this.shouldSerializeACORDStandardVersionCdField = true;
       }
     }
     
@@ -217,6 +219,7 @@ namespace AcordXML_v0127 {
       }
       set {
         this.formsRequestedCdField = value;
+        this.shouldSerializeFormsRequestedCdField = true;
       }
     }
     
@@ -228,6 +231,7 @@ namespace AcordXML_v0127 {
       }
       set {
         this.saveIndicationCdField = value;
+        this.shouldSerializeSaveIndicationCdField = true;
       }
     }
     
