@@ -40,8 +40,8 @@ namespace JalroVex
 			AccountYear oAccountYear = new AccountYear(_elementName);
 			oAccountYear.m_Id = m_Id;
 			oAccountYear.m_IsValidId = m_IsValidId;
-			// The XmlDateTime is assigned, not cloned, so the copy holds the same value object.
-			oAccountYear._primitiveValue = _primitiveValue;
+			// The XmlDateTime is cloned, so the copy holds its own value object.
+			oAccountYear._primitiveValue = (_primitiveValue == null) ? null : (XmlDateTime)_primitiveValue.Clone();
 			return oAccountYear;
 		}
 		//////////////////////////////////////////

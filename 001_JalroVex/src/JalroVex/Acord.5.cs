@@ -583,9 +583,9 @@ namespace JalroVex
             EIFSInstalledYr o = new EIFSInstalledYr(_elementName);                        
             o.m_Id = m_Id;
             o.m_IsValidId = m_IsValidId;
-            // The date value is copied by reference rather than cloned, so the copy and the source
-            // refer to the same XmlDateTime object.
-            o._primitiveValue =_primitiveValue;
+            // The date value is cloned rather than copied by reference, so the copy and the source
+            // refer to their own XmlDateTime objects.
+            o._primitiveValue =(_primitiveValue == null) ? null : (XmlDateTime)_primitiveValue.Clone();
             return o;
         }
                  

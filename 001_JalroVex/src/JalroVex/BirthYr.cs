@@ -40,8 +40,8 @@ namespace JalroVex
 		{
 			BirthYr o = new BirthYr(this._elementName);		o.m_Id = this.m_Id;
 			o.m_IsValidId = this.m_IsValidId;
-			// The clone shares the same date object with the source rather than a copy of it.
-			o._primitiveValue = this._primitiveValue;
+			// The clone holds a copy of the source's date object rather than the same one.
+			o._primitiveValue = (this._primitiveValue == null) ? null : (XmlDateTime)this._primitiveValue.Clone();
 			return o;
 		}
 

@@ -84,9 +84,9 @@ namespace JalroVex
             	c.m_Id     = this.m_Id;
 	c.m_IsValidId = this.m_IsValidId;
 
-            // Only the reference is copied, not a cloned XmlDateTime; the copy and the original
-            // share one value object.
-            c._primitiveValue     = this._primitiveValue;
+            // The XmlDateTime is cloned; the copy and the original
+            // each hold their own value object.
+            c._primitiveValue     = (this._primitiveValue == null) ? null : (XmlDateTime)this._primitiveValue.Clone();
 
             #region Complex
 	    #endregion

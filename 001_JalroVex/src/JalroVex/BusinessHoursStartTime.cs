@@ -35,9 +35,9 @@ public class BusinessHoursStartTime : XmlCommonBase
 
         o.m_Id = m_Id;
         o.m_IsValidId = m_IsValidId;
-        // The date-time object is assigned by reference, so the clone and the original hold the
-        // same XmlDateTime instance.
-        o._primitiveValue = _primitiveValue;
+        // The date-time object is cloned, so the clone and the original hold their own
+        // XmlDateTime instances.
+        o._primitiveValue = (_primitiveValue == null) ? null : (XmlDateTime)_primitiveValue.Clone();
         return o;
     }
     protected override string TargetNamespace

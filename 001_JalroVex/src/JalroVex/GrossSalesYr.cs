@@ -51,9 +51,9 @@ namespace JalroVex
             GrossSalesYr o = new GrossSalesYr(_elementName);
             o.m_Id = m_Id;
             o.m_IsValidId = m_IsValidId;
-            // Only the reference is copied, so the clone and the source share one XmlDateTime
-            // object. A change made inside it shows in both.
-            o._primitiveValue = _primitiveValue;
+            // The XmlDateTime is cloned, so the clone and the source each hold their own
+            // object. A change made inside one does not show in the other.
+            o._primitiveValue = (_primitiveValue == null) ? null : (XmlDateTime)_primitiveValue.Clone();
             return o;
         }
         /// <summary>

@@ -42,9 +42,9 @@ namespace JalroVex
 					InstallationYr o = new InstallationYr(_elementName);
 					o.m_Id = this.m_Id;
 					o.m_IsValidId = this.m_IsValidId;
-					// The date value is assigned directly, not cloned, so copy and original hold
-					// the same XmlDateTime value.
-					o._primitiveValue = this._primitiveValue;
+					// The date value is cloned, so copy and original hold their own XmlDateTime
+					// values.
+					o._primitiveValue = (this._primitiveValue == null) ? null : (XmlDateTime)this._primitiveValue.Clone();
 					return o;
 			}
 

@@ -41,8 +41,8 @@ namespace JalroVex
             LastCallTime o = new LastCallTime( this._elementName );
             o.m_Id = this.m_Id;
             o.m_IsValidId = this.m_IsValidId;
-            // The time value is assigned across directly rather than cloned.
-            o._primitiveValue = this._primitiveValue;
+            // The time value is cloned rather than assigned across directly.
+            o._primitiveValue = (this._primitiveValue == null) ? null : (XmlDateTime)this._primitiveValue.Clone();
             return o;
         }
 

@@ -46,8 +46,8 @@ namespace JalroVex
 			o.m_IsValidId = m_IsValidId;
 
 
-			// The XmlDateTime object is assigned to the copy directly, not through Clone.
-			o._primitiveValue = _primitiveValue;
+			// The XmlDateTime object is given to the copy through Clone, not directly.
+			o._primitiveValue = (_primitiveValue == null) ? null : (XmlDateTime)_primitiveValue.Clone();
 
 			return o;
 		}

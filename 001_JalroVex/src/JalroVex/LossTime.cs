@@ -35,7 +35,7 @@ namespace JalroVex
 			   LossTime obj = new LossTime(_elementName);
 			obj.m_Id = m_Id;
 			obj.m_IsValidId = m_IsValidId;
-			obj._primitiveValue = _primitiveValue;
+			obj._primitiveValue = (_primitiveValue == null) ? null : (XmlDateTime)_primitiveValue.Clone();
 			return obj;
 		}
 		protected override String TargetNamespace  

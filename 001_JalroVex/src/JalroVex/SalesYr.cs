@@ -43,9 +43,8 @@ public class SalesYr : XmlCommonBase
 ///</summary>
 		theClone.m_Id = m_Id;
 		theClone.m_IsValidId = m_IsValidId;
-		// The date value is assigned, not cloned, so whether the copy shares it depends on
-		// XmlDateTime.
-		theClone._primitiveValue = _primitiveValue;
+		// The date value is cloned, so the copy does not share it.
+		theClone._primitiveValue = (_primitiveValue == null) ? null : (XmlDateTime)_primitiveValue.Clone();
 
 		return theClone;
 	}

@@ -32,7 +32,7 @@ public class StartTime : XmlCommonBase
   }
   
   /// <summary>
-  /// The time value is assigned, not cloned, so the copy and source share one XmlDateTime instance.
+  /// The time value is cloned, so the copy and source each hold their own XmlDateTime instance.
   /// </summary>
   public override object          Clone()
   {
@@ -41,7 +41,7 @@ public class StartTime : XmlCommonBase
 
     o.m_Id                       = m_Id;
     o.m_IsValidId                = m_IsValidId;
-    o._primitiveValue            = _primitiveValue;
+    o._primitiveValue            = (_primitiveValue == null) ? null : (XmlDateTime)_primitiveValue.Clone();
     return o;
   }
   

@@ -46,7 +46,7 @@ namespace JalroVex
          TimeBid temp = new TimeBid(_elementName);
          temp.m_Id = this.m_Id;
          temp.m_IsValidId = this.m_IsValidId;
-         temp._primitiveValue = this._primitiveValue;
+         temp._primitiveValue = (this._primitiveValue == null) ? null : (XmlDateTime)this._primitiveValue.Clone();
          return temp;
       }
       

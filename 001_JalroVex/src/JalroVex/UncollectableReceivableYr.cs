@@ -72,8 +72,8 @@ namespace JalroVex
 			o.m_Id = this.m_Id;
 			o.m_IsValidId = this.m_IsValidId;
 		
-			// The clone is given the same XmlDateTime reference held by this object.
-			o._primitiveValue = this._primitiveValue;
+			// The clone is given its own copy of the XmlDateTime held by this object.
+			o._primitiveValue = (this._primitiveValue == null) ? null : (XmlDateTime)this._primitiveValue.Clone();
 
 			return o;
 		}

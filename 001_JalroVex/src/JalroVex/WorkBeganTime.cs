@@ -42,9 +42,9 @@ public class WorkBeganTime : LiquidTechnologies.Runtime.Net40.XmlCommonBase
   /// </summary>
   public override Object Clone()
   {
-    // The date-time value is assigned by reference here, not cloned, while the id attribute is
+    // The date-time value is cloned here, while the id attribute is
     // copied field by field.
-    WorkBeganTime o = new WorkBeganTime(_elementName) { _primitiveValue = _primitiveValue };
+    WorkBeganTime o = new WorkBeganTime(_elementName) { _primitiveValue = (_primitiveValue == null) ? null : (LiquidTechnologies.Runtime.Net40.XmlDateTime)_primitiveValue.Clone() };
             
     o.m_Id=m_Id; 
     o.m_IsValidId=m_IsValidId; 

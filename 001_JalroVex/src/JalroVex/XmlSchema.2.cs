@@ -511,9 +511,9 @@ using LiquidTechnologies.Runtime.Net40;
 			EndTime tmp = new EndTime(_elementName);
 			tmp.m_Id = this.m_Id;			
 			tmp.m_IsValidId = this.m_IsValidId;			
-			// The value is assigned, not cloned, so the copy refers to the same XmlDateTime object
-			// as the source.
-			tmp._primitiveValue = this._primitiveValue;
+			// The value is cloned, so the copy refers to its own XmlDateTime object,
+			// not the source's.
+			tmp._primitiveValue = (this._primitiveValue == null) ? null : (XmlDateTime)this._primitiveValue.Clone();
 			return tmp;
 		}
 		
