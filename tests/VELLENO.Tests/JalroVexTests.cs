@@ -60,6 +60,16 @@ namespace VELLENO.Tests
         }
 
         [Fact]
+        public void ACloneOfADateTimeElementKeepsItsOwnValue()
+        {
+            AccidentTime time = new AccidentTime();
+            time.PrimitiveValue.Parse("2024-05-06T07:08:09");
+            AccidentTime copy = (AccidentTime)time.Clone();
+            copy.PrimitiveValue.Parse("2025-01-02T03:04:05");
+            Assert.Equal("2024-05-06T07:08:09", time.PrimitiveValue.ToString());
+        }
+
+        [Fact]
         public void RestrictionViolationsRaiseLtInvalidValueExceptionOnSetAndOnRead()
         {
             SignonRs signon = new SignonRs();
