@@ -6,7 +6,7 @@ namespace JalroVex
 /// <summary>
 /// Maps this type to a coded element whose text content is held in PrimitiveValue.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "AssignedRiskReasonCd", "", true, true, Conversions.ConversionType.Base64Binary, null, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "AssignedRiskReasonCd", "", true, true, Conversions.ConversionType.String, null, false)]
 public class AssignedRiskReasonCd : XmlCommonBase, IOpenEnum
 {
 
@@ -70,7 +70,7 @@ public class AssignedRiskReasonCd : XmlCommonBase, IOpenEnum
 
 	// Attribute methods
 	// m_Id
-	[AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.Base64Binary, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+	[AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 	public string Id
 	{
 		// Throws while the id is absent; check IsValidId before reading.
@@ -110,7 +110,7 @@ public class AssignedRiskReasonCd : XmlCommonBase, IOpenEnum
 	}
 
 	// m_CodeListRef
-	[AttributeInfoPrimitive("CodeListRef", "", "IsValidCodeListRef", Conversions.ConversionType.Base64Binary, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+	[AttributeInfoPrimitive("CodeListRef", "", "IsValidCodeListRef", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 	public string CodeListRef
 	{
 		// Throws while the code list reference is absent; check IsValidCodeListRef before reading.
