@@ -165,7 +165,7 @@ namespace JalroVex
 		/// The id attribute is a token. Its value is collapsed before it is stored, and IsValidId
 		/// tracks whether the attribute is present.
 		/// </summary>
-		[AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.Token, null, WhitespaceUtils.WhitespaceRule.collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.Token, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string Id
 		{
 			get 
@@ -203,6 +203,7 @@ namespace JalroVex
 				}
 			}
 		}
+		[AttributeInfoPrimitive("AuditorRef", "", "IsValidAuditorRef", Conversions.ConversionType.Token, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string AuditorRef
 		{
 			get 
