@@ -6,7 +6,7 @@ namespace JalroVex
 /// <summary>
 /// Maps this type to a coded element whose text content is held in PrimitiveValue.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "AuditTransactionType", "", true, true, Conversions.ConversionType.Base64Binary, null, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "AuditTransactionType", "", true, true, Conversions.ConversionType.String, null, false)]
 public class AuditTransactionType : XmlCommonBase, IOpenEnum
 {
 
@@ -73,7 +73,7 @@ public class AuditTransactionType : XmlCommonBase, IOpenEnum
 
 	// Attribute methods
 	// m_Id
-	[AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.Base64Binary, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+	[AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 	public string Id
 	{
 		// Throws while the id is absent; check IsValidId before reading.
@@ -113,7 +113,7 @@ public class AuditTransactionType : XmlCommonBase, IOpenEnum
 	}
 
 	// m_CodeListRef
-	[AttributeInfoPrimitive("CodeListRef", "", "IsValidCodeListRef", Conversions.ConversionType.Base64Binary, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+	[AttributeInfoPrimitive("CodeListRef", "", "IsValidCodeListRef", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 	public string CodeListRef
 	{
 		// Throws while the code list reference is absent; check IsValidCodeListRef before reading.
