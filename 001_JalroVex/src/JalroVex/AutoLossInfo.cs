@@ -453,8 +453,10 @@ namespace JalroVex
 	        }
 	        set
 	        {
-	            // This setter has no restriction check; only whitespace is collapsed before
-	            // storing.
+	            //Do restriction checks before primemitive checks to enable exception to be thrown
+	            CheckAttributeRestriction( 4, value );
+	
+	            //convert this into whitepsace handling and patterns checks
 	            value = WhitespaceUtils.Collapse( value );
 	            //Set flag and value 
 	            m_IsValidClaimsPartyRefs = true; 
