@@ -215,7 +215,7 @@ public class AutomationSystem : XmlCommonBase
 
 	// Attribute methods
 	// m_Id
-	[AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.Base64Binary, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+	[AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 	public string Id
 	{
 		// Reading the id while it is absent throws LtInvalidStateException instead of returning
