@@ -234,6 +234,7 @@ namespace JalroVex {
         /// These line-of-business setters accept null and store it, which removes the element. Any
         /// non-null value is stored by reference, not copied.
         /// </summary>
+        [ElementInfoSeqClsOpt("AircraftLineBusiness", "", XmlObjectBase.XmlElementType.ELEMENT_DEF, typeof(AircraftLineBusiness))]
         public AircraftLineBusiness AircraftLineBusiness {
             get {
                 return this.m_AircraftLineBusiness;
@@ -247,6 +248,7 @@ namespace JalroVex {
             }
         }
         
+        [ElementInfoSeqClsOpt("AirportFBOLineBusiness", "", XmlObjectBase.XmlElementType.ELEMENT_DEF, typeof(AirportFBOLineBusiness))]
         public AirportFBOLineBusiness AirportFBOLineBusiness {
             get {
                 return this.m_AirportFBOLineBusiness;
@@ -260,6 +262,7 @@ namespace JalroVex {
             }
         }
         
+        [ElementInfoSeqClsOpt("CommlPropertyLineBusiness", "", XmlObjectBase.XmlElementType.ELEMENT_DEF, typeof(CommlPropertyLineBusiness))]
         public CommlPropertyLineBusiness CommlPropertyLineBusiness {
             get {
                 return this.m_CommlPropertyLineBusiness;
@@ -273,6 +276,7 @@ namespace JalroVex {
             }
         }
         
+        [ElementInfoSeqClsOpt("GeneralLiabilityLineBusiness", "", XmlObjectBase.XmlElementType.ELEMENT_DEF, typeof(GeneralLiabilityLineBusiness))]
         public GeneralLiabilityLineBusiness GeneralLiabilityLineBusiness {
             get {
                 return this.m_GeneralLiabilityLineBusiness;
@@ -286,6 +290,7 @@ namespace JalroVex {
             }
         }
         
+        [ElementInfoSeqClsOpt("HangarLiabilityLineBusiness", "", XmlObjectBase.XmlElementType.ELEMENT_DEF, typeof(HangarLiabilityLineBusiness))]
         public HangarLiabilityLineBusiness HangarLiabilityLineBusiness {
             get {
                 return this.m_HangarLiabilityLineBusiness;
@@ -299,6 +304,7 @@ namespace JalroVex {
             }
         }
         
+        [ElementInfoSeqClsOpt("ProductsLiabilityLineBusiness", "", XmlObjectBase.XmlElementType.ELEMENT_DEF, typeof(ProductsLiabilityLineBusiness))]
         public ProductsLiabilityLineBusiness ProductsLiabilityLineBusiness {
             get {
                 return this.m_ProductsLiabilityLineBusiness;
