@@ -488,9 +488,9 @@ namespace JalroVex
 		protected XmlObjectCollection<CommlSubLocation> m_CommlSubLocation;
 
 		/// <summary>
-		/// The six line-of-business properties have no element attribute, unlike the other children
-		/// of this class.
+		/// The six line-of-business properties are optional children of this class.
 		/// </summary>
+		[ElementInfoSeqClsOpt("AircraftLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(AircraftLineBusiness))]
 		public AircraftLineBusiness AircraftLineBusiness
 		{
 			get { return m_AircraftLineBusiness; }
@@ -506,6 +506,7 @@ namespace JalroVex
 		}
 		protected AircraftLineBusiness m_AircraftLineBusiness;
 
+		[ElementInfoSeqClsOpt("AirportFBOLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(AirportFBOLineBusiness))]
 		public AirportFBOLineBusiness AirportFBOLineBusiness
 		{
 			get { return m_AirportFBOLineBusiness; }
@@ -521,6 +522,7 @@ namespace JalroVex
 		}
 		protected AirportFBOLineBusiness m_AirportFBOLineBusiness;
 
+		[ElementInfoSeqClsOpt("CommlPropertyLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CommlPropertyLineBusiness))]
 		public CommlPropertyLineBusiness CommlPropertyLineBusiness
 		{
 			get { return m_CommlPropertyLineBusiness; }
@@ -536,6 +538,7 @@ namespace JalroVex
 		}
 		protected CommlPropertyLineBusiness m_CommlPropertyLineBusiness;
 
+		[ElementInfoSeqClsOpt("GeneralLiabilityLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(GeneralLiabilityLineBusiness))]
 		public GeneralLiabilityLineBusiness GeneralLiabilityLineBusiness
 		{
 			get { return m_GeneralLiabilityLineBusiness; }
@@ -551,6 +554,7 @@ namespace JalroVex
 		}
 		protected GeneralLiabilityLineBusiness m_GeneralLiabilityLineBusiness;
 
+		[ElementInfoSeqClsOpt("HangarLiabilityLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(HangarLiabilityLineBusiness))]
 		public HangarLiabilityLineBusiness HangarLiabilityLineBusiness
 		{
 			get { return m_HangarLiabilityLineBusiness; }
@@ -566,6 +570,7 @@ namespace JalroVex
 		}
 		protected HangarLiabilityLineBusiness m_HangarLiabilityLineBusiness;
 
+		[ElementInfoSeqClsOpt("ProductsLiabilityLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(ProductsLiabilityLineBusiness))]
 		public ProductsLiabilityLineBusiness ProductsLiabilityLineBusiness
 		{
 			get { return m_ProductsLiabilityLineBusiness; }
