@@ -209,6 +209,7 @@ namespace JalroVex
         /// <summary>
         /// Get/Set the object (specsNamespace.AviationPkgPolicyFullImageNotifyRs_SeqA) that corresponds to the "AviationPkgPolicyFullImageNotifyRs_SeqA" element
         /// </summary>
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOptAttribute("AviationPkgPolicyFullImageNotifyRs_SeqA", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Cls, typeof(JalroVex.AviationPkgPolicyFullImageNotifyRs_SeqA))]
         public JalroVex.AviationPkgPolicyFullImageNotifyRs_SeqA AviationPkgPolicyFullImageNotifyRs_SeqA
         {
             get { return m_AviationPkgPolicyFullImageNotifyRs_SeqA;}
@@ -219,6 +220,7 @@ namespace JalroVex
         /// <summary>
         /// Get/Set the object (specsNamespace.AviationPkgPolicyFullImageNotifyRs_SeqB) that corresponds to the "AviationPkgPolicyFullImageNotifyRs_SeqB" element
         /// </summary>
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOptAttribute("AviationPkgPolicyFullImageNotifyRs_SeqB", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Cls, typeof(JalroVex.AviationPkgPolicyFullImageNotifyRs_SeqB))]
         public JalroVex.AviationPkgPolicyFullImageNotifyRs_SeqB AviationPkgPolicyFullImageNotifyRs_SeqB
         {
             get { return m_AviationPkgPolicyFullImageNotifyRs_SeqB;}
