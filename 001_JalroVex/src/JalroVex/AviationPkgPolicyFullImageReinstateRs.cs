@@ -477,9 +477,10 @@ namespace JalroVex
 		}
 
 		/// <summary>
-		/// ReinstateInfo has no mapping attribute here, unlike its neighbours. Null clears it, and
+		/// ReinstateInfo is mapped as an optional element, like its neighbours. Null clears it, and
 		/// any other value is stored by reference.
 		/// </summary>
+		[ElementInfoSeqClsOpt("ReinstateInfo", "", XmlObjectBase.XmlElementType.Element, typeof(ReinstateInfo))]
 		public ReinstateInfo ReinstateInfo
 		{
 			get
