@@ -446,6 +446,7 @@ namespace JalroVex
 		/// <summary>
 		/// Null clears this line of business; a non-null value is stored by reference.
 		/// </summary>
+		[ElementInfoSeqClsOpt("AircraftLineBusiness","",XmlElementType.Normal, typeof(AircraftLineBusiness))]
 		public AircraftLineBusiness AircraftLineBusiness
 		{ get { return m_AircraftLineBusiness; }
 			set {
@@ -457,6 +458,7 @@ namespace JalroVex
 			}
 		}
 
+		[ElementInfoSeqClsOpt("AirportFBOLineBusiness","",XmlElementType.Normal, typeof(AirportFBOLineBusiness))]
 		public AirportFBOLineBusiness AirportFBOLineBusiness
 		{ get { return m_AirportFBOLineBusiness; }
 			set {
@@ -468,6 +470,7 @@ namespace JalroVex
 			}
 		}
 
+		[ElementInfoSeqClsOpt("CommlPropertyLineBusiness","",XmlElementType.Normal, typeof(CommlPropertyLineBusiness))]
 		public CommlPropertyLineBusiness CommlPropertyLineBusiness
 		{ get { return m_CommlPropertyLineBusiness; }
 			set {
@@ -479,6 +482,7 @@ namespace JalroVex
 			}
 		}
 
+		[ElementInfoSeqClsOpt("GeneralLiabilityLineBusiness","",XmlElementType.Normal, typeof(GeneralLiabilityLineBusiness))]
 		public GeneralLiabilityLineBusiness GeneralLiabilityLineBusiness
 		{ get { return m_GeneralLiabilityLineBusiness; }
 			set {
@@ -490,6 +494,7 @@ namespace JalroVex
 			}
 		}
 
+		[ElementInfoSeqClsOpt("HangarLiabilityLineBusiness","",XmlElementType.Normal, typeof(HangarLiabilityLineBusiness))]
 		public HangarLiabilityLineBusiness HangarLiabilityLineBusiness
 		{ get { return m_HangarLiabilityLineBusiness; }
 			set {
@@ -501,6 +506,7 @@ namespace JalroVex
 			}
 		}
 
+		[ElementInfoSeqClsOpt("ProductsLiabilityLineBusiness","",XmlElementType.Normal, typeof(ProductsLiabilityLineBusiness))]
 		public ProductsLiabilityLineBusiness ProductsLiabilityLineBusiness
 		{ get { return m_ProductsLiabilityLineBusiness; }
 			set {
