@@ -434,6 +434,7 @@ namespace JalroVex {
         }
 
         // Access methods for AviationPkgPolicy
+        [ElementInfoSeqClsColAttribute("AviationPkgPolicy", "", XmlElementType.None)]
         public XmlObjectCollection<AviationPkgPolicy> AviationPkgPolicy {
             get {
                 return this.m_AviationPkgPolicy;
