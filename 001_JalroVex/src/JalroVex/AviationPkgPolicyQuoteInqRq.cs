@@ -796,11 +796,12 @@ namespace JalroVex
         /// <summary>
         /// This property gets or sets the value of the optional XSD element <c>AircraftLineBusiness</c>
         /// </summary>
+        [ElementInfoSeqClsOpt("AircraftLineBusiness", "", XmlObjectBase.XmlElementType.ClosedNoSubClass, typeof(AircraftLineBusiness))]
         public AircraftLineBusiness AircraftLineBusiness
         {
-            // Unlike the other optional elements, the line-of-business properties carry no
-            // element-info attribute, so any attribute-driven handling of elements does not pick
-            // them up here.
+            // Like the other optional elements, the line-of-business properties carry an
+            // element-info attribute, so attribute-driven handling of elements picks them up
+            // here.
             get
             {
                 return m_AircraftLineBusiness ;
@@ -823,6 +824,7 @@ namespace JalroVex
         /// <summary>
         /// This property gets or sets the value of the optional XSD element <c>AirportFBOLineBusiness</c>
         /// </summary>
+        [ElementInfoSeqClsOpt("AirportFBOLineBusiness", "", XmlObjectBase.XmlElementType.ClosedNoSubClass, typeof(AirportFBOLineBusiness))]
         public AirportFBOLineBusiness AirportFBOLineBusiness
         {
             get
@@ -846,6 +848,7 @@ namespace JalroVex
         /// This property gets or sets the value of the optional XSD element <c>CommlPropertyLineBusiness</c>
         ///<br />
         ///</summary>
+        [ElementInfoSeqClsOpt("CommlPropertyLineBusiness", "", XmlObjectBase.XmlElementType.ClosedNoSubClass, typeof(CommlPropertyLineBusiness))]
         public CommlPropertyLineBusiness CommlPropertyLineBusiness
         {
             get
@@ -869,6 +872,7 @@ namespace JalroVex
         /// This property gets or sets the value of the optional XSD element <c>GeneralLiabilityLineBusiness</c>
         ///<br />
         ///</summary>
+        [ElementInfoSeqClsOpt("GeneralLiabilityLineBusiness", "", XmlObjectBase.XmlElementType.ClosedNoSubClass, typeof(GeneralLiabilityLineBusiness))]
         public GeneralLiabilityLineBusiness GeneralLiabilityLineBusiness
         {
             get
@@ -892,6 +896,7 @@ namespace JalroVex
         /// This property gets or sets the value of the optional XSD element <c>HangarLiabilityLineBusiness</c>
         ///<br />
         ///</summary>
+        [ElementInfoSeqClsOpt("HangarLiabilityLineBusiness", "", XmlObjectBase.XmlElementType.ClosedNoSubClass, typeof(HangarLiabilityLineBusiness))]
         public HangarLiabilityLineBusiness HangarLiabilityLineBusiness
         {
             get
@@ -915,6 +920,7 @@ namespace JalroVex
         /// This property gets or sets the value of the optional XSD element <c>ProductsLiabilityLineBusiness</c>
         ///<br />
         ///</summary>
+        [ElementInfoSeqClsOpt("ProductsLiabilityLineBusiness", "", XmlObjectBase.XmlElementType.ClosedNoSubClass, typeof(ProductsLiabilityLineBusiness))]
         public ProductsLiabilityLineBusiness ProductsLiabilityLineBusiness
         {
             get
