@@ -177,6 +177,7 @@ namespace JalroVex {
     /// <summary>
     /// Setting null removes this line of business. Any other value is stored as given, not copied.
     /// </summary>
+    [ElementInfoSeqClsOptAttribute("AircraftLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof (AircraftLineBusiness))]
     public AircraftLineBusiness AircraftLineBusiness {
       get {
         return m_AircraftLineBusiness;
@@ -190,6 +191,7 @@ namespace JalroVex {
       }
     }
 
+    [ElementInfoSeqClsOptAttribute("AirportFBOLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof (AirportFBOLineBusiness))]
     public AirportFBOLineBusiness AirportFBOLineBusiness {
       get {
         return m_AirportFBOLineBusiness;
@@ -203,6 +205,7 @@ namespace JalroVex {
       }
     }
 
+    [ElementInfoSeqClsOptAttribute("CommlPropertyLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof (CommlPropertyLineBusiness))]
     public CommlPropertyLineBusiness CommlPropertyLineBusiness {
       get {
         return m_CommlPropertyLineBusiness;
@@ -216,6 +219,7 @@ namespace JalroVex {
       }
     }
 
+    [ElementInfoSeqClsOptAttribute("GeneralLiabilityLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof (GeneralLiabilityLineBusiness))]
     public GeneralLiabilityLineBusiness GeneralLiabilityLineBusiness {
       get {
         return m_GeneralLiabilityLineBusiness;
@@ -229,6 +233,7 @@ namespace JalroVex {
       }
     }
 
+    [ElementInfoSeqClsOptAttribute("HangarLiabilityLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof (HangarLiabilityLineBusiness))]
     public HangarLiabilityLineBusiness HangarLiabilityLineBusiness {
       get {
         return m_HangarLiabilityLineBusiness;
@@ -242,6 +247,7 @@ namespace JalroVex {
       }
     }
 
+    [ElementInfoSeqClsOptAttribute("ProductsLiabilityLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof (ProductsLiabilityLineBusiness))]
     public ProductsLiabilityLineBusiness ProductsLiabilityLineBusiness {
       get {
         return m_ProductsLiabilityLineBusiness;
