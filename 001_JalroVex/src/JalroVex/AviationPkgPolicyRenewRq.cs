@@ -475,8 +475,9 @@ namespace JalroVex
 			}
 		}
 		/// <summary>
-		/// The line-of-business properties carry no element attribute, unlike the other members.
+		/// The line-of-business properties are optional single elements, like the other optional members.
 		/// </summary>
+		[ElementInfoSeqClsOpt("AircraftLineBusiness", "", XmlObjectBase.XmlElementType.Element,typeof(AircraftLineBusiness))]
 		public AircraftLineBusiness AircraftLineBusiness
 		{
 			get{
@@ -490,6 +491,7 @@ namespace JalroVex
 				m_AircraftLineBusiness = value;
 			}
 		}
+		[ElementInfoSeqClsOpt("AirportFBOLineBusiness", "", XmlObjectBase.XmlElementType.Element,typeof(AirportFBOLineBusiness))]
 		public AirportFBOLineBusiness AirportFBOLineBusiness
 		{
 			get{
@@ -503,6 +505,7 @@ namespace JalroVex
 				m_AirportFBOLineBusiness = value;
 			}
 		}
+		[ElementInfoSeqClsOpt("CommlPropertyLineBusiness", "", XmlObjectBase.XmlElementType.Element,typeof(CommlPropertyLineBusiness))]
 		public CommlPropertyLineBusiness CommlPropertyLineBusiness
 		{
 			get{
@@ -516,6 +519,7 @@ namespace JalroVex
 				m_CommlPropertyLineBusiness = value;
 			}
 		}
+		[ElementInfoSeqClsOpt("GeneralLiabilityLineBusiness", "", XmlObjectBase.XmlElementType.Element,typeof(GeneralLiabilityLineBusiness))]
 		public GeneralLiabilityLineBusiness GeneralLiabilityLineBusiness
 		{
 			get{
@@ -529,6 +533,7 @@ namespace JalroVex
 				m_GeneralLiabilityLineBusiness = value;
 			}
 		}
+		[ElementInfoSeqClsOpt("HangarLiabilityLineBusiness", "", XmlObjectBase.XmlElementType.Element,typeof(HangarLiabilityLineBusiness))]
 		public HangarLiabilityLineBusiness HangarLiabilityLineBusiness
 		{
 			get{
@@ -542,6 +547,7 @@ namespace JalroVex
 				m_HangarLiabilityLineBusiness = value;
 			}
 		}
+		[ElementInfoSeqClsOpt("ProductsLiabilityLineBusiness", "", XmlObjectBase.XmlElementType.Element,typeof(ProductsLiabilityLineBusiness))]
 		public ProductsLiabilityLineBusiness ProductsLiabilityLineBusiness
 		{
 			get{
