@@ -423,8 +423,9 @@ namespace JalroVex
        }
     }
     /// <summary>
-    /// This property carries no element attribute, unlike its neighbours.
+    /// Optional nested sequence, mapped like its neighbours.
     /// </summary>
+    [ElementInfoSeqClsOptAttribute("AviationPkgPolicyRenewRs_SeqA","",XmlObjectBase.XmlElementType.Sequence, typeof(AviationPkgPolicyRenewRs_SeqA))]
     public AviationPkgPolicyRenewRs_SeqA AviationPkgPolicyRenewRs_SeqA
     {
        get
