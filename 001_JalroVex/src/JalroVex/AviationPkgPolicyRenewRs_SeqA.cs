@@ -152,6 +152,7 @@ namespace JalroVex {
 		public XmlObjectCollection<CommlSubLocation> CommlSubLocation {
 			get { return m_CommlSubLocation; }
 		}
+		[ElementInfoSeqClsOpt("AircraftLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(AircraftLineBusiness))]
 		public AircraftLineBusiness AircraftLineBusiness {
 			get {
 				return m_AircraftLineBusiness;
@@ -167,6 +168,7 @@ namespace JalroVex {
 				m_AircraftLineBusiness = value;
 			}
 		}
+		[ElementInfoSeqClsOpt("AirportFBOLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(AirportFBOLineBusiness))]
 		public AirportFBOLineBusiness AirportFBOLineBusiness {
 			get {
 				return m_AirportFBOLineBusiness;
@@ -179,6 +181,7 @@ namespace JalroVex {
 				m_AirportFBOLineBusiness = value;
 			}
 		}
+		[ElementInfoSeqClsOpt("CommlPropertyLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CommlPropertyLineBusiness))]
 		public CommlPropertyLineBusiness CommlPropertyLineBusiness {
 			get {
 				return m_CommlPropertyLineBusiness;
@@ -191,6 +194,7 @@ namespace JalroVex {
 				m_CommlPropertyLineBusiness = value;
 			}
 		}
+		[ElementInfoSeqClsOpt("GeneralLiabilityLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(GeneralLiabilityLineBusiness))]
 		public GeneralLiabilityLineBusiness GeneralLiabilityLineBusiness {
 			get {
 				return m_GeneralLiabilityLineBusiness;
@@ -203,6 +207,7 @@ namespace JalroVex {
 				m_GeneralLiabilityLineBusiness = value;
 			}
 		}
+		[ElementInfoSeqClsOpt("HangarLiabilityLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(HangarLiabilityLineBusiness))]
 		public HangarLiabilityLineBusiness HangarLiabilityLineBusiness {
 			get {
 				return m_HangarLiabilityLineBusiness;
@@ -215,6 +220,7 @@ namespace JalroVex {
 				m_HangarLiabilityLineBusiness = value;
 			}
 		}
+		[ElementInfoSeqClsOpt("ProductsLiabilityLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(ProductsLiabilityLineBusiness))]
 		public ProductsLiabilityLineBusiness ProductsLiabilityLineBusiness {
 			get {
 				return m_ProductsLiabilityLineBusiness;
