@@ -91,7 +91,7 @@ namespace JalroVex
         }
 
 
-        [ElementInfoSeqClsMnd("BinLength", "", XmlObjectBase.XmlElementType.ChoiceFixed, typeof(BinLength), false)]
+        [ElementInfoSeqClsMnd("BinLength", "", XmlObjectBase.XmlElementType.Element, typeof(BinLength), false)]
         public BinLength BinLength
         { 
             get { return m_BinLength; }
@@ -104,7 +104,7 @@ namespace JalroVex
         }
 
 
-        [ElementInfoSeqClsMnd("BinData", "", XmlObjectBase.XmlElementType.ChoiceFixed, typeof(BinData), false)]
+        [ElementInfoSeqClsMnd("BinData", "", XmlObjectBase.XmlElementType.Element, typeof(BinData), false)]
         public BinData BinData
         { 
             get { return m_BinData; }
