@@ -156,9 +156,10 @@ namespace JalroVex {
 			}
 		}
 		/// <summary>
-		/// Mandatory like CommlPolicy, but it has no element attribute. Only Clone can leave this
+		/// Mandatory like CommlPolicy, with the same kind of element attribute. Only Clone can leave this
 		/// field null.
 		/// </summary>
+		[ElementInfoSeqClsMndAttribute("BOPLineBusiness", "",XmlObjectBase.XmlElementType.Unqualified,typeof(BOPLineBusiness),true)]////mandatory 1
 		public BOPLineBusiness BOPLineBusiness {	////mandatory3
 			get {
 				return m_BOPLineBusiness;
