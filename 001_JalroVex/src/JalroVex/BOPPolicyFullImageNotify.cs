@@ -332,9 +332,10 @@ namespace JalroVex
             get { return m_Location; }
         }
         /// <summary>
-        /// Mandatory, with null rejected. Unlike the other members, this property carries no
-        /// element info attribute.
+        /// Mandatory, with null rejected. This property carries an element info attribute, so it
+        /// is written and read like the other mandatory children.
         /// </summary>
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute("BOPLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(BOPLineBusiness), true)]
         public BOPLineBusiness BOPLineBusiness
         {
             get { return m_BOPLineBusiness; }
