@@ -510,9 +510,10 @@ namespace JalroVex
 		public XmlObjectCollection<Location> Location => m_Location;
 
 		/// <summary>
-		/// This property has no element attribute, unlike its neighbours, so reflection-driven code
-		/// that lists elements through those attributes will not find BOPLineBusiness here.
+		/// This property carries an element attribute like its neighbours, so reflection-driven code
+		/// that lists elements through those attributes will find BOPLineBusiness here.
 		/// </summary>
+		[ElementInfoSeqClsMnd("BOPLineBusiness", "", (XmlObjectBase.XmlElementType) 0, typeof(BOPLineBusiness), false)]
 		public BOPLineBusiness BOPLineBusiness
 		{
 			get
