@@ -530,9 +530,10 @@ namespace JalroVex
 		///<b>Carrier Reply / Answer</b> |-Carrier may confirm agent's information set in the request-SaveIndicationCd is returned again and may not match SaveIndicationCd in the request if a decision to bind (covered), which is also lock in agents rating, was not made due to insured decision to proceeded later etc, resulting in change to SaveIndicationCd..-is what W values the return is keyed on.-W value MUST be returned if ReinstatementSeqNum was set in th erequest
 		///<br/> 
 		/// </summary>
+		[ElementInfoSeqClsOpt ("ReinstateInfo" , "" , XmlElementType.Element , typeof(ReinstateInfo) )]
 		public ReinstateInfo ReinstateInfo
 		{
-			// Unlike its sibling properties, this one carries no element-info attribute.
+			// Like its sibling properties, this one carries an element-info attribute.
 			get	{ return m_ReinstateInfo;	}
 			set
 			{
