@@ -116,9 +116,10 @@ namespace JalroVex {
 			}
 		}
 		/// <summary>
-		/// Unlike CommlPolicy, this property has no element attribute, yet its setter still rejects
+		/// Like CommlPolicy, this property is a mandatory element, so its setter rejects
 		/// null.
 		/// </summary>
+		[ElementInfoSeqClsMndAttribute("BOPLineBusiness", "",XmlObjectBase.XmlElementType.Unqualified,typeof(BOPLineBusiness),true)]
 		public BOPLineBusiness BOPLineBusiness {	////mandatory3
 			get {
 				return m_BOPLineBusiness;
