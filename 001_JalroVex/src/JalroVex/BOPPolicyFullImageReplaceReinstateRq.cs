@@ -528,9 +528,9 @@ namespace JalroVex
 			}
 		}
 		/// <summary>
-		/// This property has no element attribute, unlike its neighbours, even though Init creates
-		/// the object and Clone copies it.
+		/// Mandatory child; Init creates the object and Clone copies it.
 		/// </summary>
+		[ElementInfoSeqClsMndAttribute("BOPLineBusiness", "", XmlObjectBase.XmlElementType.element, typeof(BOPLineBusiness), false)]
 		public BOPLineBusiness BOPLineBusiness
 		{
 			get
