@@ -365,6 +365,7 @@ public class BOPPolicyFullImageUpdateReinstateRq : XmlCommonBase {
 
 		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("Location", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Class)]
 		public XmlObjectCollection<Location> Location { get { return this.m_Location; } } 
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute("BOPLineBusiness", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Class, typeof(BOPLineBusiness), false)]
 		public BOPLineBusiness BOPLineBusiness {
 			get { return this.m_BOPLineBusiness; }
 			set {
