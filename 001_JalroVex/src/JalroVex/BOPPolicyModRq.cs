@@ -506,6 +506,7 @@ namespace JalroVex
 		#endregion
 		
 		#region Element property BOPLineBusiness	
+		[ElementInfoSeqClsMnd("BOPLineBusiness", "", XmlObjectBase.XmlElementType.Class, typeof(BOPLineBusiness), true)]
 		public BOPLineBusiness BOPLineBusiness
 		{
 			get {return this.m_BOPLineBusiness;}
