@@ -578,9 +578,10 @@ public PolicySummaryInfo PolicySummaryInfo
 	#region BOPPolicy
 
 /// <summary>
-/// Unlike CodeList and ModInfo, this collection property has no element attribute. Its items are
+/// Like CodeList and ModInfo, this collection property carries an element attribute. Its items are
 /// still cloned and start empty.
 /// </summary>
+	[ElementInfoSeqClsCol("BOPPolicy", "", XmlObjectBase.XmlElementType.Element)]
 public XmlObjectCollection<BOPPolicy> BOPPolicy
 {
 	get {return (m_BOPPolicy);}
