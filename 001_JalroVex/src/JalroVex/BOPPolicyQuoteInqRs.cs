@@ -437,8 +437,9 @@ namespace JalroVex
     }
     
     /// <summary>
-    /// Carries no element-info attribute, unlike the other collections.
+    /// Collection of additional quoted scenarios, 0..n.
     /// </summary>
+    [ElementInfoSeqClsColAttribute("AdditionalQuotedScenario", "", XmlObjectBase.XmlElementType.XML_ELEMENT)]
     public XmlObjectCollection<AdditionalQuotedScenario> AdditionalQuotedScenario
     {
       get
@@ -466,9 +467,10 @@ namespace JalroVex
     }
     
     /// <summary>
-    /// Optional and without an attribute here. Null clears it, in contrast to the throwing setter
+    /// Optional here. Null clears it, in contrast to the throwing setter
     /// in the renewal sequence.
     /// </summary>
+    [ElementInfoSeqClsOptAttribute("CommlPolicy", "", XmlObjectBase.XmlElementType.XML_ELEMENT, typeof(CommlPolicy))]
     public CommlPolicy CommlPolicy
     {
       get
@@ -495,6 +497,7 @@ namespace JalroVex
       }
     }
     
+    [ElementInfoSeqClsOptAttribute("BOPLineBusiness", "", XmlObjectBase.XmlElementType.XML_ELEMENT, typeof(BOPLineBusiness))]
     public BOPLineBusiness BOPLineBusiness
     {
       get
