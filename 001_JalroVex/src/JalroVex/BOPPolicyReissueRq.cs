@@ -447,9 +447,14 @@ public class BOPPolicyReissueRq : XmlCommonBase {
         get { return m_Location; }
     }
     /// <summary>
-    /// This property carries no element-info attribute, unlike the other members. Its setter still
+    /// This property carries a mandatory element-info attribute, like CommlPolicy. Its setter still
     /// rejects null.
     /// </summary>
+    [ElementInfoSeqClsMndAttribute(@"BOPLineBusiness",
+        @"",
+        XmlObjectBase.XmlElementType.Undefined,
+        typeof(BOPLineBusiness),
+        true)]
     public BOPLineBusiness BOPLineBusiness {
         get { return m_BOPLineBusiness; }
         set {
