@@ -153,9 +153,10 @@ namespace JalroVex
       } // Location
 
       /// <summary>
-      /// This member has no element-info attribute, but Init and Clone still treat it like the
-      /// other mandatory children.
+      /// This member is a mandatory child, and Init and Clone treat it like the other mandatory
+      /// children.
       /// </summary>
+      [ElementInfoSeqClsMndAttribute("BOPLineBusiness", "", XmlObjectBase.XmlElementType.SeqType_Element, typeof(BOPLineBusiness), true)]
       public BOPLineBusiness BOPLineBusiness
       {
          get
