@@ -402,6 +402,7 @@ namespace JalroVex
 		/// Setting a replacement object is the only way to change this element, because null is
 		/// rejected.
 		/// </summary>
+		[ElementInfoSeqClsMndAttribute("BOPLineBusiness", "", XmlElementType.Normal, typeof(BOPLineBusiness), true)]
 		public BOPLineBusiness BOPLineBusiness
 		{
 			get { return m_BOPLineBusiness; }
