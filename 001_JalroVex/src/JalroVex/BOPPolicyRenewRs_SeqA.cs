@@ -140,8 +140,9 @@ namespace JalroVex
     }
     
     /// <summary>
-    /// No element-info attribute, unlike the other members. Null is still rejected on set.
+    /// Mandatory element. Null is rejected on set.
     /// </summary>
+    [ElementInfoSeqClsMndAttribute("BOPLineBusiness", "", XmlObjectBase.XmlElementType.XML_ELEMENT, typeof(BOPLineBusiness), true)]
     public BOPLineBusiness BOPLineBusiness
     {
       get
