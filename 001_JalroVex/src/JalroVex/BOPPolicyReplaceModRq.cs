@@ -563,9 +563,10 @@ namespace JalroVex
       } // Location
 
       /// <summary>
-      /// Unlike the other members, BOPLineBusiness has no element-info attribute. Its setter still
-      /// rejects null, and both Init and Clone include it.
+      /// BOPLineBusiness is a mandatory element. Its setter rejects null, and both Init and Clone
+      /// include it.
       /// </summary>
+      [ElementInfoSeqClsMndAttribute("BOPLineBusiness", "", XmlObjectBase.XmlElementType.SeqType_Element, typeof(BOPLineBusiness), true)]
       public BOPLineBusiness BOPLineBusiness
       {
          get
