@@ -153,6 +153,7 @@ namespace JalroVex
     ///  Get or Set the value for <code>RqUID</code>.
     ///  mapped from XSD element <code>RqUID</code>.
     /// </summary>
+    [ElementInfoSeqPrimMnd("RqUID", "", null, XmlObjectBase.XmlElementType.Element, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, -1, null, null, null, null, -1, -1, -1, null, null)]
     public string RqUID
     {
       get { return m_RqUID; }
