@@ -486,6 +486,7 @@ public class BOPPolicyReplaceReissueRq : XmlCommonBase
 		get { return m_Location; }
 	}
 
+	[ElementInfoSeqClsMndAttribute("BOPLineBusiness", "", XmlElementType.Standard, typeof(BOPLineBusiness), true)]
 	public BOPLineBusiness BOPLineBusiness
 	{
 		get { return m_BOPLineBusiness; }
