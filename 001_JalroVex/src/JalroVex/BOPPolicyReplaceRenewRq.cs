@@ -543,6 +543,7 @@ namespace       JalroVex
 		/// <summary>
 		/// The setter refuses null, the same as for the other mandatory children.
 		/// </summary>
+		[ElementInfoSeqClsMnd("BOPLineBusiness", "", XmlObjectBase.XmlElementType.Global, typeof(BOPLineBusiness), true)]
 		public BOPLineBusiness BOPLineBusiness 
 		{ 
 			get
