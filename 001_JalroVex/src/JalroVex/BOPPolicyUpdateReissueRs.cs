@@ -110,6 +110,7 @@ public class BOPPolicyUpdateReissueRs : XmlCommonBase
     }
     
 	
+	[ElementInfoSeqPrimMnd("RqUID", "", null, XmlElementType.Normal, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", null, null, null, null, null, false)]
     public string RqUID
     {
         get { return m_RqUID; }
