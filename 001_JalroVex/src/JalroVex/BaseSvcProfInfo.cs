@@ -76,6 +76,7 @@ namespace JalroVex
       }
     }
 
+    [ElementInfoSeqClsMnd("SvcCore", "", null, XmlObjectBase.XmlElementType.Element)]
     public SvcCore SvcCore
     {
       get
