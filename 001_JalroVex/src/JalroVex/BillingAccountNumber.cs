@@ -113,8 +113,8 @@ namespace JalroVex
         public string PrimitiveValue
         {
             get { return _primitiveValue; }
-            // Preserve keeps whitespace as given, unlike the collapsed id and RqUID.
-            set { _primitiveValue = WhitespaceUtils.Preserve(value); }
+            // Collapsed as NMTOKEN text, like the id and RqUID.
+            set { _primitiveValue = WhitespaceUtils.Collapse(value); }
         }
         #endregion
 
