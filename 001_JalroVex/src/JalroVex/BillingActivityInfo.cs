@@ -158,6 +158,7 @@ namespace JalroVex
 				}
 			}
 		}
+		[AttributeInfoPrimitive("PayorRef", "", "IsValidPayorRef", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "","-1","-1","","","","","-1")]
 		public string PayorRef
 		{
 			get
