@@ -499,6 +499,7 @@ namespace JalroVex
         /// Optional element like the others. Null clears it, and a non-null value is kept as the
         /// same instance.
         /// </summary>
+        [ElementInfoSeqClsOpt("PolicyCancelReinstate", "", XmlObjectBase.XmlElementType.Normal, typeof(PolicyCancelReinstate))]
         public PolicyCancelReinstate PolicyCancelReinstate
         {
             get
