@@ -464,6 +464,7 @@ namespace JalroVex
                 return m_InsuredOrPrincipal;
             }
         }
+        [ElementInfoSeqClsOpt("PolicyCancelReinstate", "", XmlObjectBase.XmlElementType.Element, typeof(PolicyCancelReinstate))]
         public PolicyCancelReinstate PolicyCancelReinstate
         {
             get
