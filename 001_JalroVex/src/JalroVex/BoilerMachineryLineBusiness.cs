@@ -743,9 +743,13 @@ public class BoilerMachineryLineBusiness: XmlCommonBase
     /// Group: Choice
     /// </summary>
 
+    [ElementInfoSeqClsColAttribute("BoilerMachineryInfo"
+        ,""
+         , XmlObjectBase.XmlElementType.None
+        )]
     public XmlObjectCollection<BoilerMachineryInfo> BoilerMachineryInfo
     {
-      // Unlike the other collections, this property carries no element info attribute.
+      // Like the other collections, this property carries an element info attribute.
       get
       {
         return m_BoilerMachineryInfo;
