@@ -455,6 +455,8 @@ namespace JalroVex
         }
       }
     }
+
+    [ElementInfoSeqClsColAttribute(@"BoilerMachineryInfo",@"",XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<BoilerMachineryInfo> BoilerMachineryInfo
     {
       get {
