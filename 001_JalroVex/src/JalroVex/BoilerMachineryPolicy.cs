@@ -213,8 +213,9 @@ namespace JalroVex
 		protected BoilerMachineryLineBusiness m_BoilerMachineryLineBusiness;
 		
 		/// <summary>
-		/// This property carries no element attribute, though it is mandatory and created in Init.
+		/// This property is mandatory and created in Init.
 		/// </summary>
+		[ElementInfoSeqClsMnd("BoilerMachineryLineBusiness", "", XmlElementType.Normal, typeof(BoilerMachineryLineBusiness), true)]
 		public BoilerMachineryLineBusiness BoilerMachineryLineBusiness
 		{
 			get
