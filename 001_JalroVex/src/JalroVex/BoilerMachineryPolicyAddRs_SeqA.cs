@@ -142,9 +142,11 @@ namespace JalroVex
             }
         }
         /// <summary>
-        /// This property has no ElementInfo attribute, unlike its neighbours, yet null is still
-        /// rejected.
+        /// Mandatory line-of-business element; null is rejected.
         /// </summary>
+        [ElementInfo("BoilerMachineryLineBusiness", ""
+            , XmlObjectBase.XmlElementType.Element
+            , typeof(BoilerMachineryLineBusiness), true), ElementInfoSeqClsMnd()]
         public BoilerMachineryLineBusiness BoilerMachineryLineBusiness
         {
             get
