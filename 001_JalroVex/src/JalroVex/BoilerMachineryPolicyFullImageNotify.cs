@@ -354,9 +354,10 @@ namespace JalroVex {
             }
         }
         /// <summary>
-        /// No element-info attribute marks this property, unlike the other mandatory children,
-        /// though Init and Clone still handle it.
+        /// An element-info attribute marks this property, like the other mandatory children,
+        /// and Init and Clone handle it.
         /// </summary>
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMnd("BoilerMachineryLineBusiness", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Child, typeof(BoilerMachineryLineBusiness), true)]
         public BoilerMachineryLineBusiness BoilerMachineryLineBusiness {
             get {
                 return this.m_BoilerMachineryLineBusiness;
