@@ -154,6 +154,7 @@ namespace JalroVex
 		}
 		
 
+		[ElementInfoSeqClsMnd("BoilerMachineryLineBusiness", "", XmlObjectBase.XmlElementType.Unknown, typeof(BoilerMachineryLineBusiness), true)] 
 		public BoilerMachineryLineBusiness BoilerMachineryLineBusiness
 		{
 			get
