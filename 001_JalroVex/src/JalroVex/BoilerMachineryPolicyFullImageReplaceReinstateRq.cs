@@ -528,6 +528,7 @@ namespace JalroVex {
             }
         }
         
+        [ElementInfoSeqClsMnd("BoilerMachineryLineBusiness", "", XmlElementType.NotSet, typeof(BoilerMachineryLineBusiness), false)] // XmlEditCtlCsValueObjectGenerator.GeneratePropertyGet()
         public BoilerMachineryLineBusiness BoilerMachineryLineBusiness {
             get {
                 return m_BoilerMachineryLineBusiness;
