@@ -420,9 +420,10 @@ namespace JalroVex
     /// <summary>
     ///   The BoilerMachineryLineBusiness element (mandatory, may not be null)
     /// </summary>
+    [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMnd("BoilerMachineryLineBusiness", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Complex, typeof(BoilerMachineryLineBusiness), true)]
     public BoilerMachineryLineBusiness BoilerMachineryLineBusiness
     {
-      // This property has no element-info attribute, unlike its neighbours. Its null check still
+      // This property has an element-info attribute, like its neighbours. Its null check also
       // makes it mandatory.
       get { return m_BoilerMachineryLineBusiness; }
       set
