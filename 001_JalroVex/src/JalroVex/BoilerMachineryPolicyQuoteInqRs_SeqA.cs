@@ -166,7 +166,7 @@ namespace JalroVex
             "BoilerMachineryLineBusiness", "", 
             LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, 
             typeof(JalroVex.BoilerMachineryLineBusiness), 
-            false)]
+            true)]
         public JalroVex.BoilerMachineryLineBusiness BoilerMachineryLineBusiness
         {
             set { Throw_IfPropertyIsNull(value, "BoilerMachineryLineBusiness"); m_BoilerMachineryLineBusiness = value; }
