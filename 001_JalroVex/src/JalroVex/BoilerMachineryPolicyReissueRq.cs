@@ -384,6 +384,7 @@ namespace JalroVex {
 				}
 			}
 
+    		[ElementInfoSeqClsMnd("BoilerMachineryLineBusiness", "", XmlObjectBase.XmlElementType.None, typeof(BoilerMachineryLineBusiness), true)]
             public BoilerMachineryLineBusiness BoilerMachineryLineBusiness {
                 get {
                     return m_BoilerMachineryLineBusiness;
