@@ -137,6 +137,7 @@ namespace JalroVex
         return m_Location;
       }
     }
+    [ElementInfoSeqClsMndAttribute(@"BoilerMachineryLineBusiness",@"",XmlObjectBase.XmlElementType.Element,typeof(JalroVex.BoilerMachineryLineBusiness),true)]
     public BoilerMachineryLineBusiness BoilerMachineryLineBusiness
     {
       get {
