@@ -572,6 +572,7 @@ namespace JalroVex
 	//-----------------------------------------------------------
 	//		BoilerMachineryLineBusiness property
 	//-----------------------------------------------------------
+	[ElementInfoSeqClsMndAttribute(@"BoilerMachineryLineBusiness", @"", XmlObjectBase.XmlElementType.SeqElement, typeof(BoilerMachineryLineBusiness), true)]
 	public  BoilerMachineryLineBusiness BoilerMachineryLineBusiness
 	{ 
 		get
