@@ -552,6 +552,7 @@ namespace JalroVex {
 		/// <para>Remarks about the element &lt;BoilerMachineryLineBusiness&gt;</para>
 		/// <para>Original Schema: <c>BoilerMachineryLineBusiness</c></para>
 		///</remarks>
+		[ElementInfoSeqClsMnd("BoilerMachineryLineBusiness", "", XmlElementType.Default, typeof(BoilerMachineryLineBusiness), true)]
 		public BoilerMachineryLineBusiness BoilerMachineryLineBusiness {
 			get {
 				return m_BoilerMachineryLineBusiness;
