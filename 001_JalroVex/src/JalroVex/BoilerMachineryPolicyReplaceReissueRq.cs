@@ -466,6 +466,7 @@ namespace JalroVex
         /// <summary>
         /// Mandatory. Null is rejected in the setter, and Init supplies a default instance.
         /// </summary>
+        [ElementInfoSeqClsMnd("BoilerMachineryLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(BoilerMachineryLineBusiness), true)]
         public BoilerMachineryLineBusiness BoilerMachineryLineBusiness
         {
             get
