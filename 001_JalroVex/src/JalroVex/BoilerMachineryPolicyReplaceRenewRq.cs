@@ -478,6 +478,7 @@ namespace JalroVex {
         /// Assigning null throws, so this member, created in Init, can be replaced but never
         /// cleared.
         /// </summary>
+        [ElementInfoSeqClsMnd("BoilerMachineryLineBusiness", "", XmlElementType.Global, typeof(BoilerMachineryLineBusiness), true)]
         public BoilerMachineryLineBusiness BoilerMachineryLineBusiness {
             get {
                 return m_BoilerMachineryLineBusiness;
