@@ -178,6 +178,7 @@ namespace JalroVex
             }
         }
 
+        [ElementInfoSeqPrimMnd("RqUID", "", null, XmlObjectBase.XmlElementType.xeDynamic, Conversions.ConversionType.type_string, null, null)]
         public string RqUID
         {
             get
