@@ -561,6 +561,7 @@ namespace JalroVex {
         }
         
         // Name: BoilerMachineryLineBusiness, Type: element, Min occurrences: 1, Max occurrences: 1
+        [ElementInfoSeqClsMnd("BoilerMachineryLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(BoilerMachineryLineBusiness), true)]
         public  BoilerMachineryLineBusiness BoilerMachineryLineBusiness {
             get {
                 return m_BoilerMachineryLineBusiness;
