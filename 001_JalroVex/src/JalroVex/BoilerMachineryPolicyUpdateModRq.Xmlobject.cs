@@ -129,8 +129,8 @@ public class BoilerMachineryPolicyUpdateModRq : XmlCommonBase
 		
 		m_Location = new XmlObjectCollection<Location>("Location", "", 1, -1, false);
 		
-		// Created like the other required children, but its property carries no element attribute,
-		// so the runtime does not map it the way it maps the rest.
+		// Created like the other required children, and its property carries an element attribute,
+		// so the runtime maps it the way it maps the rest.
 		m_BoilerMachineryLineBusiness = new BoilerMachineryLineBusiness("BoilerMachineryLineBusiness");
 		
 		m_CommlSubLocation = new XmlObjectCollection<CommlSubLocation>("CommlSubLocation", "", 0, -1, false);
@@ -557,6 +557,7 @@ public class BoilerMachineryPolicyUpdateModRq : XmlCommonBase
 		get { return m_Location; }
 	}
 	
+	[ElementInfoSeqClsMnd("BoilerMachineryLineBusiness", "", XmlElementType.Model, typeof(BoilerMachineryLineBusiness), true)]
 	public BoilerMachineryLineBusiness BoilerMachineryLineBusiness
 	{
 		get { return m_BoilerMachineryLineBusiness; }
