@@ -455,6 +455,7 @@ namespace JalroVex {
             }
         }
         
+        [ElementInfoSeqClsMnd("BoilerMachineryLineBusiness", "", XmlObjectBase.XmlElementType.Standard, typeof(BoilerMachineryLineBusiness), true)]
         public JalroVex.BoilerMachineryLineBusiness BoilerMachineryLineBusiness {
             get {
                 return this.m_BoilerMachineryLineBusiness;
