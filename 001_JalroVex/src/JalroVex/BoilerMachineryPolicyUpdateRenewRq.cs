@@ -744,6 +744,7 @@ namespace JalroVex
 		/// <summary>
 		/// Getter/setter for BoilerMachineryLineBusiness
 		/// </summary>
+		[ElementInfoSeqClsMndAttribute ("BoilerMachineryLineBusiness","",XmlObjectBase.XmlElementType.Cls, typeof(BoilerMachineryLineBusiness),true)]
 		public BoilerMachineryLineBusiness BoilerMachineryLineBusiness
 		{
 			get
