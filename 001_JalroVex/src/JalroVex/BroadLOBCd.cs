@@ -62,7 +62,7 @@ namespace JalroVex
 
 
 		// Id
-		[AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.CvtBytesHexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.CvtString, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string Id 
 		{
 			get 
@@ -106,7 +106,7 @@ namespace JalroVex
 		}
 	
 		// CodeListRef
-		[AttributeInfoPrimitiveAttribute("CodeListRef", "", "IsValidCodeListRef", Conversions.ConversionType.CvtBytesHexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitiveAttribute("CodeListRef", "", "IsValidCodeListRef", Conversions.ConversionType.CvtString, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string CodeListRef 
 		{
 			get 
