@@ -99,7 +99,7 @@ namespace JalroVex
 
 
 		// Id
-		[AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.CvtBytesHexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.CvtString, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string Id 
 		{
 			get 
