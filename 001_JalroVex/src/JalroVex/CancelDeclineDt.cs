@@ -7,7 +7,7 @@ namespace JalroVex
     /// Date element whose value is held as a collapsed string; no date parsing or range check is
     /// made here.
     /// </summary>
-    [XmlObjectInfoAttribute (XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "CancelDeclineDt", "", true, false, Conversions.ConversionType.String, null, false)]
+    [XmlObjectInfoAttribute (XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "CancelDeclineDt", "", true, false, Conversions.ConversionType.type_string, null, false)]
     public class CancelDeclineDt : XmlCommonBase
     {
         protected bool m_IsValidId ;
@@ -55,7 +55,7 @@ namespace JalroVex
             }
         }
 
-				[AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1","-1","","","","","-1")]
+				[AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1","-1","","","","","-1")]
         public string Id 
         {
             get 
