@@ -97,7 +97,7 @@ namespace JalroVex
         /// <b>Optional attribute</b> of type "string"<br/><br/>
         /// Default value for the property is ""
         /// </summary>
-        [AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.PT_string, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, null, "", "-1", "-1", "", "", "", "", "-1")]
+        [AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.PT_string, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
         public string Id
         {
             get
