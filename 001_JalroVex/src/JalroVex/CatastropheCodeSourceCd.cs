@@ -63,7 +63,7 @@ namespace JalroVex
 
 
 		// Id
-		[AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.CvtBytesHexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.CvtString, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string Id 
 		{
 			get 
@@ -107,7 +107,7 @@ namespace JalroVex
 		}
 	
 		// CodeListRef
-		[AttributeInfoPrimitiveAttribute("CodeListRef", "", "IsValidCodeListRef", Conversions.ConversionType.CvtBytesHexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitiveAttribute("CodeListRef", "", "IsValidCodeListRef", Conversions.ConversionType.CvtString, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string CodeListRef 
 		{
 			get 
