@@ -94,8 +94,9 @@ namespace JalroVex
 		[ElementInfoSeqClsCol( "Location", "", XmlObjectBase.XmlElementType.eNone )]
 		public XmlObjectCollection<Location> Location { get { return m_Location; } }
 		/// <summary>
-		/// Unlike the collections above, this one has no element-info attribute.
+		/// Like the collections above, this one carries an element-info attribute.
 		/// </summary>
+		[ElementInfoSeqClsCol( "CertificatePolicyInfo", "", XmlObjectBase.XmlElementType.eNone )]
 		public XmlObjectCollection<CertificatePolicyInfo> CertificatePolicyInfo { get { return m_CertificatePolicyInfo; } }
 		/// <summary>
 		/// The optional children below accept null to mark them absent, and no other check is made.
@@ -131,8 +132,9 @@ namespace JalroVex
 		    }
 		}
 		/// <summary>
-		/// This collection also has no element-info attribute.
+		/// This collection also carries an element-info attribute.
 		/// </summary>
+		[ElementInfoSeqClsCol( "CertificateHolderInfo", "", XmlObjectBase.XmlElementType.eNone )]
 		public XmlObjectCollection<CertificateHolderInfo> CertificateHolderInfo { get { return m_CertificateHolderInfo; } }
 		public CertificateNumber CertificateNumber
 		{
