@@ -157,10 +157,10 @@ namespace JalroVex
 		#region Elements
 
 		/// <summary>
-		/// ChimneyCd is the only element here declared without an explicit position. The others
+		/// ChimneyCd is declared at position 0. The others
 		/// carry 1 to 12, which matches the declaration order of the fields.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute ("ChimneyCd", "", XmlElementType.ELEMENT, typeof(ChimneyCd))]
+		[ElementInfoSeqClsOptAttribute ("ChimneyCd", "", XmlElementType.ELEMENT, typeof(ChimneyCd), 0)]
 		public ChimneyCd ChimneyCd
 		{
 			get 
