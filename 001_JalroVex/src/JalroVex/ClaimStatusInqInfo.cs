@@ -124,14 +124,16 @@ namespace JalroVex
 		public IOpenEnum OBVERELCd { get { return m_OBVERELCd; } set { if (value == null) m_OBVERELCd = null; else { m_OBVERELCd = value; SetElementName(value.GetBase(), "OBVERELCd"); } } }
 
 		/// <summary>
-		/// AsOfDt and ClaimsParty carry no element attribute, unlike the other child properties
+		/// AsOfDt and ClaimsParty carry an element attribute, like the other child properties
 		/// here.
 		/// </summary>
+		[ElementInfoSeqClsOpt("AsOfDt", "", XmlObjectBase.XmlElementType.Element, typeof(AsOfDt))]
 		public AsOfDt AsOfDt { get { return m_AsOfDt; } set { if (value == null) m_AsOfDt = null; else m_AsOfDt = value; } }
 
 		[ElementInfoSeqClsOpt("InsuredOrPrincipal", "", XmlObjectBase.XmlElementType.Element, typeof(InsuredOrPrincipal))]
 		public InsuredOrPrincipal InsuredOrPrincipal { get { return m_InsuredOrPrincipal; } set { if (value == null) m_InsuredOrPrincipal = null; else m_InsuredOrPrincipal = value; } }
 
+		[ElementInfoSeqClsOpt("ClaimsParty", "", XmlObjectBase.XmlElementType.Element, typeof(ClaimsParty))]
 		public ClaimsParty ClaimsParty { get { return m_ClaimsParty; } set { if (value == null) m_ClaimsParty = null; else m_ClaimsParty = value; } }
 
 
