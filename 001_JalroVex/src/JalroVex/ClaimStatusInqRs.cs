@@ -221,6 +221,7 @@ namespace JalroVex {
 		/// <summary>
 		/// Class property TransactionSeqNumber
 		/// </summary>
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOptAttribute("TransactionSeqNumber", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Normal, typeof(TransactionSeqNumber))]
 		public TransactionSeqNumber TransactionSeqNumber
 		{
 			get
@@ -381,6 +382,7 @@ namespace JalroVex {
 		/// <summary>
 		/// Class property Requestor
 		/// </summary>
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute("Requestor", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Normal, typeof(Requestor), true)]
 		public Requestor Requestor
 		{
 			get
@@ -391,7 +393,7 @@ namespace JalroVex {
 			set
 			{
 				// Requestor and ClaimStatusInqInfo also reject null, like the other mandatory
-				// children, even though they carry no element info attribute here.
+				// children.
 				Throw_IfPropertyIsNull(value, "Requestor");
 
 				m_Requestor = value;
@@ -403,6 +405,7 @@ namespace JalroVex {
 		/// <summary>
 		/// Class property ClaimStatusInqInfo
 		/// </summary>
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute("ClaimStatusInqInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Normal, typeof(ClaimStatusInqInfo), true)]
 		public ClaimStatusInqInfo ClaimStatusInqInfo
 		{
 			get
@@ -451,6 +454,7 @@ namespace JalroVex {
 		/// <summary>
 		/// Class property ClaimsSummaryInfo
 		/// </summary>
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOptAttribute("ClaimsSummaryInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Normal, typeof(ClaimsSummaryInfo))]
 		public ClaimsSummaryInfo ClaimsSummaryInfo
 		{
 			get
