@@ -235,6 +235,7 @@ namespace JalroVex
       /// </summary>
       /// 
 
+      [ElementInfoSeqClsOptAttribute("TransactionSeqNumber", "", XmlObjectBase.XmlElementType.XET_ComplexType, typeof(JalroVex.TransactionSeqNumber))]
       public JalroVex.TransactionSeqNumber TransactionSeqNumber
       {
          get 
@@ -382,8 +383,9 @@ namespace JalroVex
       }
 
       /// <summary>
-      /// This property has no element-info attribute, unlike the other optional children.
+      /// This property has an element-info attribute, like the other optional children.
       /// </summary>
+      [ElementInfoSeqClsOptAttribute("EvaluationPeriod", "", XmlObjectBase.XmlElementType.XET_ComplexType, typeof(JalroVex.EvaluationPeriod))]
       public JalroVex.EvaluationPeriod EvaluationPeriod
       {
          get 
