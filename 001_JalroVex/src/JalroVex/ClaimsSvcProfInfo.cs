@@ -69,6 +69,7 @@ namespace JalroVex
         /// <summary>
         /// SvcCore element (sequence with Min=1 Max=1 items)
         /// </summary>	
+		[ElementInfoSeqClsMnd("SvcCore", "", null)]
 		public SvcCore SvcCore
 		{
             get { return m_SvcCore; }
