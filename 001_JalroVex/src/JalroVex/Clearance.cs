@@ -104,6 +104,7 @@ namespace JalroVex
             }
         }
 
+        [ElementInfoSeqClsOptAttribute("Distance", "", XmlObjectBase.XmlElementType.ElementGlobal, typeof(Distance))]
         public Distance Distance
         {
             get
