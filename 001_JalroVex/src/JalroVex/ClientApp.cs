@@ -93,7 +93,7 @@ namespace JalroVex
 		/// <summary>
 		/// The attribute declares a Basic Latin pattern for Version.
 		/// </summary>
-		[ElementInfoSeqPrimMnd("Version", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Always, @"[\p{IsBasicLatin}]*", "1", "12", "", "", "", "", "-1")]
+		[ElementInfoSeqPrimMnd("Version", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, @"[\p{IsBasicLatin}]*", "1", "12", "", "", "", "", "-1")]
 		public string Version
 		{
 			get	{ return m_Version; }
