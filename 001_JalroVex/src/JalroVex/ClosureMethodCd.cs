@@ -131,7 +131,7 @@ namespace JalroVex
 		//---------------------------------------------
 		[AttributeInfoPrimitiveAttribute("CodeListRef","",
 		  "IsValidCodeListRef", // boolean field that controls Field/attribute valid or not
-		  LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.wk_xsd_ID_,
+		  LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.wk_xsd_NMTOKEN_,
 		  null,
 		  WhitespaceUtils.WhitespaceRule.Collapse,
 		  null,
