@@ -370,6 +370,7 @@ namespace JalroVex
 
 		#region Property accessors for Element "MsgSetUID"
 
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMnd("MsgSetUID", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(JalroVex.MsgSetUID), false)]
 		public MsgSetUID MsgSetUID
 		{
 			get
@@ -389,6 +390,7 @@ namespace JalroVex
 
 		#region Property accessor for Element "MsgSetResponse_Choice"
 
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMnd("MsgSetResponse_Choice", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Pseudo, typeof(JalroVex.MsgSetResponse_Choice), true)]
 		public MsgSetResponse_Choice MsgSetResponse_Choice
 		{
 			get
