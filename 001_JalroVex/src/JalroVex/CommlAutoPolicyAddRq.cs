@@ -497,9 +497,10 @@ namespace JalroVex
 		}
 		
 		/// <summary>
-		/// This property carries no element info attribute, unlike its siblings, so it is not
-		/// described to the binding runtime the way the others are.
+		/// Like its siblings, this property carries an element info attribute, so it is
+		/// described to the binding runtime the same way the others are.
 		/// </summary>
+		[ElementInfoSeqClsMndAttribute("CommlAutoLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CommlAutoLineBusiness), true)]
 		public CommlAutoLineBusiness CommlAutoLineBusiness
 		{
 			get
