@@ -89,6 +89,7 @@ namespace JalroVex {
             get { return m_Location; } 
         }
 	///<summary>Line of business information</summary>
+        [ElementInfoSeqClsMnd("CommlAutoLineBusiness", "", XmlElementType.Element, typeof(CommlAutoLineBusiness), true)]
         public CommlAutoLineBusiness  CommlAutoLineBusiness {
             get { return m_CommlAutoLineBusiness; } 
             set { 
