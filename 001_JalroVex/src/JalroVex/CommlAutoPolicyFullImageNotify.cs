@@ -515,6 +515,7 @@ namespace JalroVex
 		/// (Required)
 		/// &lt;xsd:element name="CommlAutoLineBusiness" type="CommlAutoLineBusiness" /&gt;
 		/// </summary>
+		[ElementInfoSeqClsMndAttribute("CommlAutoLineBusiness","",XmlObjectBase.XmlElementType.Element, typeof(CommlAutoLineBusiness), true)]
 		public CommlAutoLineBusiness CommlAutoLineBusiness
 		{
 			get
