@@ -227,6 +227,7 @@ namespace JalroVex
 
 
 		
+        [ElementInfoSeqPrimMndAttribute("RqUID", "", null, XmlObjectBase.XmlElementType.ElementGlobal, Conversions.ConversionType.type_string, null, false, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string RqUID
         {
             get
