@@ -440,9 +440,10 @@ namespace JalroVex
         [ElementInfoSeqClsCol("Location", "", XmlObjectBase.XmlElementType.NormalElement)]
         public XmlObjectCollection<Location> Location { get { return m_Location;} }
         /// <summary>
-        /// No element attribute is attached to this property, unlike the other children, so
-        /// reflection driven by these attributes finds nothing for CommlAutoLineBusiness.
+        /// An element attribute is attached to this property, like the other children, so
+        /// reflection driven by these attributes finds CommlAutoLineBusiness.
         /// </summary>
+        [ElementInfoSeqClsMnd("CommlAutoLineBusiness", "", XmlObjectBase.XmlElementType.NormalElement, typeof(CommlAutoLineBusiness), false)]
         public CommlAutoLineBusiness CommlAutoLineBusiness 
          {
             get { return m_CommlAutoLineBusiness; }
