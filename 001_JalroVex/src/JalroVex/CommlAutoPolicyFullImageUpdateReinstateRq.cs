@@ -517,6 +517,7 @@ namespace JalroVex
         }
         [ElementInfoSeqClsColAttribute("Location", "", XmlObjectBase.XmlElementType.Normal)]
         public XmlObjectCollection<Location> Location { get { return m_Location; } }
+        [ElementInfoSeqClsMndAttribute("CommlAutoLineBusiness", "", XmlObjectBase.XmlElementType.Normal, typeof(CommlAutoLineBusiness), false)]
         public CommlAutoLineBusiness CommlAutoLineBusiness
         {
             get
