@@ -551,6 +551,7 @@ namespace JalroVex
         /// <summary>
         /// Gets or sets the Auto Line of Business Summary block. The type of the object is CommlAutoLineBusiness which maps to AutoLineBusiness
         /// </summary>
+        [ElementInfoSeqClsMnd("CommlAutoLineBusiness", @"", XmlObjectBase.XmlElementType.Regular, typeof(CommlAutoLineBusiness), true)]
         public CommlAutoLineBusiness CommlAutoLineBusiness
         {
             get
