@@ -515,6 +515,9 @@ namespace JalroVex
         //
         // Sequence Element Accessor: CommlAutoPolicyModRs_SeqA 
         //
+        [ElementInfoSeqClsOpt("CommlAutoPolicyModRs_SeqA", "",
+                                        XmlObjectBase.XmlElementType.eEltNone,
+                                        typeof(CommlAutoPolicyModRs_SeqA))]
         public CommlAutoPolicyModRs_SeqA CommlAutoPolicyModRs_SeqA
         {
             get {
