@@ -114,9 +114,10 @@ namespace JalroVex
 		}
 
 		/// <summary>
-		/// Carries no element attribute, unlike the other children, yet still rejects null on
+		/// Carries the mandatory element attribute like CommlPolicy, and rejects null on
 		/// assignment.
 		/// </summary>
+		[ElementInfoSeqClsMndAttribute("CommlAutoLineBusiness", "", XmlElementType.All, typeof(CommlAutoLineBusiness), true)]
 		public CommlAutoLineBusiness CommlAutoLineBusiness
 		{
 			get { return m_CommlAutoLineBusiness; }
