@@ -257,9 +257,11 @@ namespace JalroVex {
         
         
         /// <summary>
-        /// Unlike the other elements, this property carries no element attribute, so it takes part
-        /// in serialization only through whatever the base class does without that metadata.
+        /// Like the other elements, this property carries an element attribute, so it takes part
+        /// in serialization through that metadata.
         /// </summary>
+        [ElementInfoSeqClsMnd("CommlAutoLineBusiness","",XmlObjectBase.XmlElementType.Element,typeof(
+         CommlAutoLineBusiness),true)]
         public CommlAutoLineBusiness CommlAutoLineBusiness {
             get {return m_CommlAutoLineBusiness;}
             // Null is rejected, so the line-of-business object can be replaced but never removed.
