@@ -159,6 +159,7 @@ namespace JalroVex
         #region Property CommlAutoLineBusiness
         protected CommlAutoLineBusiness m_CommlAutoLineBusiness;
     
+        [ElementInfoSeqClsMndAttribute("CommlAutoLineBusiness","",XmlObjectBase.XmlElementType.Element, typeof(CommlAutoLineBusiness), true)]
         public CommlAutoLineBusiness CommlAutoLineBusiness
         {
             set
