@@ -307,6 +307,7 @@ namespace JalroVex {
         public XmlObjectCollection<Location>  Location {
             get { return m_Location; } 
         }
+        [ElementInfoSeqClsMnd("CommlAutoLineBusiness", "", XmlElementType.Element, typeof(CommlAutoLineBusiness), true)]
         public CommlAutoLineBusiness  CommlAutoLineBusiness {
             get { return m_CommlAutoLineBusiness; } 
             set { 
