@@ -114,11 +114,12 @@ namespace JalroVex
 			}
 		}
 		protected CommlAutoLineBusiness m_CommlAutoLineBusiness;
+		[ElementInfoSeqClsMndAttribute(@"CommlAutoLineBusiness",@"",XmlElementType.NotXmlAttribute,typeof(CommlAutoLineBusiness),true)]
 		public CommlAutoLineBusiness CommlAutoLineBusiness{
 			get{
 				return m_CommlAutoLineBusiness;
 			}
-			// This setter also throws on null, although no element attribute is declared here.
+			// This setter also throws on null, because CommlAutoLineBusiness is mandatory too.
 			set
 			{
 				base.Throw_IfPropertyIsNull(value , "CommlAutoLineBusiness");
