@@ -641,8 +641,11 @@ namespace JalroVex
     #region Property CommlAutoLineBusiness (CommlAutoLineBusiness)
 
     /// <summary>
-    /// Unlike the other complex children, this property carries no element metadata attribute.
+    /// CommlAutoLineBusiness is a complex class
+    /// Error message:
+    /// If any error occurs setting the child please use the child's properties to find out what happened
     /// </summary>
+    [ElementInfoSeqClsMnd("CommlAutoLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CommlAutoLineBusiness), true)]
     public CommlAutoLineBusiness CommlAutoLineBusiness
     {
       get
