@@ -598,6 +598,7 @@ namespace JalroVex
         /// <summary>
         /// Throws on null, since the line-of-business section is mandatory.
         /// </summary>
+        [ElementInfoSeqClsMndAttribute("CommlAutoLineBusiness","",XmlObjectBase.XmlElementType.Element, typeof(CommlAutoLineBusiness), true)]
         public CommlAutoLineBusiness CommlAutoLineBusiness
         {
             set
