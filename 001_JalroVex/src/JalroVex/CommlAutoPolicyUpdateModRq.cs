@@ -514,6 +514,7 @@ namespace JalroVex
 		/// Required child; null is rejected, so the instance always holds one unless a subclass
 		/// changes the field directly.
 		/// </summary>
+		[ElementInfoSeqClsMnd("CommlAutoLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CommlAutoLineBusiness), true)]
 		public CommlAutoLineBusiness CommlAutoLineBusiness
 		{
 			get
