@@ -128,9 +128,10 @@ namespace JalroVex
         }
 
         /// <summary>
-        /// This collection carries no element info attribute, unlike the other collections in the
-        /// class; its element name and its one-to-unbounded bounds come only from Init.
+        /// This collection carries an element info attribute, like the other collections in the
+        /// class; its one-to-unbounded bounds come from Init.
         /// </summary>
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("CommlVehSchedule", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Default)]
         public XmlObjectCollection<CommlVehSchedule> CommlVehSchedule
         {
             get
