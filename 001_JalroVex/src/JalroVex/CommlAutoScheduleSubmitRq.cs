@@ -248,6 +248,7 @@ namespace JalroVex
             }
         }
         
+        [ElementInfoSeqClsColAttribute("CommlVehSchedule", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<CommlVehSchedule> CommlVehSchedule
         {
             get
