@@ -84,7 +84,7 @@ namespace JalroVex
 			}
 		}
 
-		[AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.QName, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.ID, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string Id {
 			get {
 				if (m_IsValidId == false) {
