@@ -80,6 +80,7 @@ public class CommlDriver_Type : XmlCommonBase, IPCBASICDRIVER, IPCBASICDRIVER_No
 	}
 
 	//Element: CommlDriver_Type.GeneralPartyInfo
+	[ElementInfoSeqClsMnd("GeneralPartyInfo", "", XmlElementType.None, typeof(GeneralPartyInfo))]
 	public GeneralPartyInfo GeneralPartyInfo {
 		get {
 		return m_GeneralPartyInfo;
