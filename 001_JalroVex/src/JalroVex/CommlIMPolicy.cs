@@ -163,10 +163,11 @@ namespace JalroVex
 		}
 
 		/// <summary>
-		/// This property has no element attribute, unlike CommlPolicy. Its serialization therefore
-		/// depends on the base class. It is still never null, because it is set in Init and its
+		/// Like CommlPolicy, this property carries a mandatory element attribute. It is never
+		/// null, because it is set in Init and its
 		/// setter rejects null.
 		/// </summary>
+		[ElementInfoSeqClsMnd("CommlInlandMarineLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CommlInlandMarineLineBusiness), true)]
 		public CommlInlandMarineLineBusiness CommlInlandMarineLineBusiness
 		{
 			get { return m_CommlInlandMarineLineBusiness; }
