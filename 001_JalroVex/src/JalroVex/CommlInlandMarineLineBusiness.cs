@@ -333,6 +333,7 @@ namespace JalroVex
             set { m_PremiumAdjustmentFrequencyCd = value; }
         }
 
+        [ElementInfoSeqClsCol("CommlIMInfo", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<CommlIMInfo> CommlIMInfo
         {
             get { return m_CommlIMInfo; }
@@ -344,6 +345,7 @@ namespace JalroVex
             get { return m_CommlCoverage; }
         }
 
+        [ElementInfoSeqClsCol("CreditOrSurcharge", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<CreditOrSurcharge> CreditOrSurcharge
         {
             get { return m_CreditOrSurcharge; }
