@@ -133,9 +133,10 @@ namespace JalroVex
 		}
 
 		/// <summary>
-		/// This property has no element-info attribute, unlike its neighbours, but its setter still
-		/// rejects null the same way.
+		/// This property carries a mandatory element-info attribute like its neighbours, and its
+		/// setter rejects null the same way.
 		/// </summary>
+		[ElementInfoSeqClsMnd("CommlInlandMarineLineBusiness", "", XmlObjectBase.XmlElementType.Simple, typeof(CommlInlandMarineLineBusiness), true)]
 		public CommlInlandMarineLineBusiness CommlInlandMarineLineBusiness {
 			get {
 				return m_CommlInlandMarineLineBusiness;
