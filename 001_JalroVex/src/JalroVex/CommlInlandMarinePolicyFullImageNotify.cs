@@ -397,6 +397,7 @@ namespace JalroVex {
             }
         }
         
+        [ElementInfoSeqClsMnd("CommlInlandMarineLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CommlInlandMarineLineBusiness), true)]
         public CommlInlandMarineLineBusiness CommlInlandMarineLineBusiness {
             get {
                 return m_CommlInlandMarineLineBusiness;
