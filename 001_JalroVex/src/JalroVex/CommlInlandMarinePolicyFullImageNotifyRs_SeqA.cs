@@ -203,6 +203,7 @@ namespace JalroVex
 
 
 		/// <summary>'CommlInlandMarineLineBusiness'. [Min:1, Max:1] </summary>
+		[ElementInfoSeqClsMndAttribute("CommlInlandMarineLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CommlInlandMarineLineBusiness), true)]
 		public CommlInlandMarineLineBusiness CommlInlandMarineLineBusiness
 		{
 			get
