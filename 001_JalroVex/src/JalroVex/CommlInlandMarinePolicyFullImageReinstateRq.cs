@@ -378,6 +378,7 @@ public class CommlInlandMarinePolicyFullImageReinstateRq : XmlCommonBase {
 		get {
 			return (m_Location); } }
 
+	[ElementInfoSeqClsMnd("CommlInlandMarineLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof (CommlInlandMarineLineBusiness), true)]
 	public CommlInlandMarineLineBusiness CommlInlandMarineLineBusiness {
 		get {
 			return (m_CommlInlandMarineLineBusiness); }
