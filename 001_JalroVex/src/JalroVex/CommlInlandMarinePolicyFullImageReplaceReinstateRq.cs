@@ -446,6 +446,7 @@ public class CommlInlandMarinePolicyFullImageReplaceReinstateRq : XmlCommonBase
 	/// This setter follows the same null-rejecting rule as the other mandatory children. The object
 	/// starts as a fresh default from Init, not as null.
 	/// </summary>
+	[ElementInfoSeqClsMnd("CommlInlandMarineLineBusiness", "", XmlObjectBase.XmlElementType.notLocal, typeof(CommlInlandMarineLineBusiness), true)]
 	public CommlInlandMarineLineBusiness CommlInlandMarineLineBusiness {
 		get {
 			return m_CommlInlandMarineLineBusiness;
