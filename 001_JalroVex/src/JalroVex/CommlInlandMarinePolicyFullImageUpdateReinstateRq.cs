@@ -591,6 +591,7 @@ namespace JalroVex
         /// <summary>
         /// Required like the others, so null is rejected and the value is stored by reference.
         /// </summary>
+        [ElementInfoSeqClsMnd("CommlInlandMarineLineBusiness", "", XmlElementType.ELEMENT, typeof(CommlInlandMarineLineBusiness), true)]
         public CommlInlandMarineLineBusiness CommlInlandMarineLineBusiness
         {
             get
