@@ -390,6 +390,7 @@ namespace JalroVex {
 				return m_Location;
 			}
 		}
+		[ElementInfoSeqClsMnd("CommlInlandMarineLineBusiness", "", XmlElementType.Standard, typeof(CommlInlandMarineLineBusiness), true) ]
 		public CommlInlandMarineLineBusiness CommlInlandMarineLineBusiness {
 			get {
 				return m_CommlInlandMarineLineBusiness;
