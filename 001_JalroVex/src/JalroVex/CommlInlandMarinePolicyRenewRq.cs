@@ -73,7 +73,7 @@ namespace JalroVex
             m_CommlPolicy = new CommlPolicy("CommlPolicy") ;
             m_Location = new XmlObjectCollection<Location>( "Location", "", 0, -1,false ) ;
             // The line-of-business block is required too, so Init creates it here. Its property
-            // carries no element attribute, unlike the other members.
+            // carries a mandatory element attribute, like CommlPolicy.
             m_CommlInlandMarineLineBusiness = new CommlInlandMarineLineBusiness("CommlInlandMarineLineBusiness") ;
             m_CommlSubLocation = new XmlObjectCollection<CommlSubLocation>( "CommlSubLocation", "", 0, -1,false ) ;
             m_MiscParty = new XmlObjectCollection<MiscParty>( "MiscParty", "", 0, -1,false ) ;
@@ -608,6 +608,7 @@ namespace JalroVex
         /// Inland Marine Line-of-Business information
         /// Note: This data element requires a response as part of the refresh process.
         /// </summary>
+        [ElementInfoSeqClsMnd("CommlInlandMarineLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CommlInlandMarineLineBusiness), true)]
         public CommlInlandMarineLineBusiness CommlInlandMarineLineBusiness 
         {
             get
