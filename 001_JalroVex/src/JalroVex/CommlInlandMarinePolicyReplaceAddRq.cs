@@ -581,6 +581,7 @@ namespace JalroVex
             }
         }
         
+        [ElementInfoSeqClsMndAttribute("CommlInlandMarineLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CommlInlandMarineLineBusiness), true)]
         public CommlInlandMarineLineBusiness CommlInlandMarineLineBusiness
         {
             get
