@@ -496,9 +496,10 @@ namespace JalroVex
 			get {return this.m_Location;}
 		}
 		/// <summary>
-		/// Unlike its neighbours this property has no element attribute, though its setter still
-		/// refuses null.
+		/// Like its neighbours this property has an element attribute, and its setter refuses
+		/// null.
 		/// </summary>
+		[ElementInfoSeqClsMndAttribute("CommlInlandMarineLineBusiness", "", XmlObjectBase.XmlElementType.Normal, typeof(CommlInlandMarineLineBusiness), true)]
 		public CommlInlandMarineLineBusiness CommlInlandMarineLineBusiness
 		{
 			get {return this.m_CommlInlandMarineLineBusiness;}
