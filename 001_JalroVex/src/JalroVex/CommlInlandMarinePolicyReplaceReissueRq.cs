@@ -349,6 +349,7 @@ namespace JalroVex {
                 return m_Location;
             }
         }
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMnd("CommlInlandMarineLineBusiness", "", XmlObjectBase.XmlElementType.Normal, typeof(CommlInlandMarineLineBusiness), true)]
         public CommlInlandMarineLineBusiness CommlInlandMarineLineBusiness { 
             get {
                 return m_CommlInlandMarineLineBusiness;
