@@ -488,9 +488,10 @@ namespace JalroVex
 
 
 		/// <summary>
-		/// This property has no element-info attribute, unlike its neighbours, although its setter
-		/// rejects null just as the mandatory members do.
+		/// This property carries a mandatory element-info attribute, and its setter rejects null
+		/// just as the other mandatory members do.
 		/// </summary>
+		[ElementInfoSeqClsMnd("CommlInlandMarineLineBusiness", "", XmlElementType.Member, typeof(CommlInlandMarineLineBusiness), true)]
 		public CommlInlandMarineLineBusiness CommlInlandMarineLineBusiness
 		{
 			get { return m_CommlInlandMarineLineBusiness; } // getter
