@@ -328,9 +328,9 @@ public XmlObjectCollection<Location> Location
 	}	
 protected CommlInlandMarineLineBusiness m_CommlInlandMarineLineBusiness;
 /// <summary>
-/// This property has no element attribute, unlike its neighbours; it still follows the
-/// mandatory-value rule in its setter.
+/// This property follows the mandatory-value rule in its setter.
 /// </summary>
+[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute("CommlInlandMarineLineBusiness","",LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element,typeof(JalroVex.CommlInlandMarineLineBusiness),true)]
 public CommlInlandMarineLineBusiness CommlInlandMarineLineBusiness
 	{
 	get 
