@@ -626,6 +626,7 @@ namespace JalroVex
         /// This property C# type is CommlInlandMarineLineBusiness, required property true, is choice item false.
         /// </summary>
 
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMnd("CommlInlandMarineLineBusiness", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(JalroVex.CommlInlandMarineLineBusiness), true)]
         public JalroVex.CommlInlandMarineLineBusiness CommlInlandMarineLineBusiness
         {
             get
