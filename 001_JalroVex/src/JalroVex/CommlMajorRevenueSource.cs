@@ -196,6 +196,7 @@ namespace JalroVex
 		#endregion
 		#region RevenuePct
 
+		[ElementInfoSeqClsOpt("RevenuePct" , "" , XmlObjectBase.XmlElementType.normal , typeof(RevenuePct))]
 		public RevenuePct RevenuePct
 		{
 			get
@@ -216,6 +217,7 @@ namespace JalroVex
 		#endregion
 		#region ProjectCostAmt
 
+		[ElementInfoSeqClsOpt("ProjectCostAmt" , "" , XmlObjectBase.XmlElementType.normal , typeof(ProjectCostAmt))]
 		public ProjectCostAmt ProjectCostAmt
 		{
 			get
@@ -255,6 +257,7 @@ namespace JalroVex
 		#endregion
 		#region ProjectTerm
 
+		[ElementInfoSeqClsOpt("ProjectTerm" , "" , XmlObjectBase.XmlElementType.normal , typeof(ProjectTerm))]
 		public ProjectTerm ProjectTerm
 		{
 			get
