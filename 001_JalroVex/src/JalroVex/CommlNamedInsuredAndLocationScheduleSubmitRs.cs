@@ -72,9 +72,9 @@ namespace JalroVex
 		protected XmlObjectCollection<Producer> m_Producer;
 
 		/// <summary>
-		/// This property has no element-info attribute, unlike its neighbours, so it is not marked
-		/// as an optional sequence child the way the others are.
+		/// This property is marked as an optional sequence child, like its neighbours.
 		/// </summary>
+		[ElementInfoSeqClsOpt("CommlScheduleEstablishment", "", XmlObjectBase.XmlElementType.Element, typeof(CommlScheduleEstablishment ))]
 		public CommlScheduleEstablishment CommlScheduleEstablishment  
 		{ 
 			get { return m_CommlScheduleEstablishment; }
