@@ -274,9 +274,10 @@ namespace JalroVex {
         }
         
         /// <summary>
-        /// None of the line-of-business properties from here through ErrorsAndOmissionsLineBusiness
-        /// carry an element-info attribute, unlike the other child properties in this class.
+        /// The line-of-business properties from here through ErrorsAndOmissionsLineBusiness
+        /// carry element-info attributes, like the other child properties in this class.
         /// </summary>
+        [ElementInfoSeqClsOpt("CommlPropertyLineBusiness", "", XmlElementType.LocalElement, typeof(CommlPropertyLineBusiness))]
         public CommlPropertyLineBusiness CommlPropertyLineBusiness {
             get {
                 return this.m_CommlPropertyLineBusiness;
@@ -292,6 +293,7 @@ namespace JalroVex {
             }
         }
         
+        [ElementInfoSeqClsOpt("GeneralLiabilityLineBusiness", "", XmlElementType.LocalElement, typeof(GeneralLiabilityLineBusiness))]
         public GeneralLiabilityLineBusiness GeneralLiabilityLineBusiness {
             get {
                 return this.m_GeneralLiabilityLineBusiness;
@@ -305,12 +307,14 @@ namespace JalroVex {
             }
         }
         
+        [ElementInfoSeqClsCol("CommlAutoLineBusiness", "", XmlElementType.LocalElement)]
         public XmlObjectCollection<CommlAutoLineBusiness> CommlAutoLineBusiness {
             get {
                 return this.m_CommlAutoLineBusiness;
             }
         }
         
+        [ElementInfoSeqClsOpt("CrimeLineBusiness", "", XmlElementType.LocalElement, typeof(CrimeLineBusiness))]
         public CrimeLineBusiness CrimeLineBusiness {
             get {
                 return this.m_CrimeLineBusiness;
@@ -324,6 +328,7 @@ namespace JalroVex {
             }
         }
         
+        [ElementInfoSeqClsOpt("BoilerMachineryLineBusiness", "", XmlElementType.LocalElement, typeof(BoilerMachineryLineBusiness))]
         public BoilerMachineryLineBusiness BoilerMachineryLineBusiness {
             get {
                 return this.m_BoilerMachineryLineBusiness;
@@ -337,6 +342,7 @@ namespace JalroVex {
             }
         }
         
+        [ElementInfoSeqClsOpt("EDPLineBusiness", "", XmlElementType.LocalElement, typeof(EDPLineBusiness))]
         public EDPLineBusiness EDPLineBusiness {
             get {
                 return this.m_EDPLineBusiness;
@@ -350,6 +356,7 @@ namespace JalroVex {
             }
         }
         
+        [ElementInfoSeqClsOpt("CommlUmbrellaLineBusiness", "", XmlElementType.LocalElement, typeof(CommlUmbrellaLineBusiness))]
         public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness {
             get {
                 return this.m_CommlUmbrellaLineBusiness;
@@ -363,18 +370,21 @@ namespace JalroVex {
             }
         }
         
+        [ElementInfoSeqClsCol("CommlInlandMarineLineBusiness", "", XmlElementType.LocalElement)]
         public XmlObjectCollection<CommlInlandMarineLineBusiness> CommlInlandMarineLineBusiness {
             get {
                 return this.m_CommlInlandMarineLineBusiness;
             }
         }
         
+        [ElementInfoSeqClsCol("EPLILineBusiness", "", XmlElementType.LocalElement)]
         public XmlObjectCollection<EPLILineBusiness> EPLILineBusiness {
             get {
                 return this.m_EPLILineBusiness;
             }
         }
         
+        [ElementInfoSeqClsCol("ErrorsAndOmissionsLineBusiness", "", XmlElementType.LocalElement)]
         public XmlObjectCollection<ErrorsAndOmissionsLineBusiness> ErrorsAndOmissionsLineBusiness {
             get {
                 return this.m_ErrorsAndOmissionsLineBusiness;
