@@ -529,9 +529,10 @@ namespace JalroVex
         [ElementInfoSeqClsCol("CommlSubLocation", "", XmlElementType.Normal)]
         public XmlObjectCollection<CommlSubLocation> CommlSubLocation { get { return  m_CommlSubLocation ; } }
         /// <summary>
-        /// Unlike the properties above, this one and the other line-of-business members below carry
-        /// no element attribute.
+        /// Like the properties above, this one and the other line-of-business members below carry
+        /// an element attribute.
         /// </summary>
+        [ElementInfoSeqClsOpt("CommlPropertyLineBusiness", "", XmlElementType.Normal, typeof(CommlPropertyLineBusiness))]
         public CommlPropertyLineBusiness CommlPropertyLineBusiness
         {
             set
@@ -548,6 +549,7 @@ namespace JalroVex
                 return m_CommlPropertyLineBusiness;
             }
         }
+        [ElementInfoSeqClsOpt("GeneralLiabilityLineBusiness", "", XmlElementType.Normal, typeof(GeneralLiabilityLineBusiness))]
         public GeneralLiabilityLineBusiness GeneralLiabilityLineBusiness
         {
             set
@@ -564,7 +566,9 @@ namespace JalroVex
                 return m_GeneralLiabilityLineBusiness;
             }
         }
+        [ElementInfoSeqClsCol("CommlAutoLineBusiness", "", XmlElementType.Normal)]
         public XmlObjectCollection<CommlAutoLineBusiness> CommlAutoLineBusiness { get { return  m_CommlAutoLineBusiness ; } }
+        [ElementInfoSeqClsOpt("CrimeLineBusiness", "", XmlElementType.Normal, typeof(CrimeLineBusiness))]
         public CrimeLineBusiness CrimeLineBusiness
         {
             set
@@ -581,6 +585,7 @@ namespace JalroVex
                 return m_CrimeLineBusiness;
             }
         }
+        [ElementInfoSeqClsOpt("BoilerMachineryLineBusiness", "", XmlElementType.Normal, typeof(BoilerMachineryLineBusiness))]
         public BoilerMachineryLineBusiness BoilerMachineryLineBusiness
         {
             set
@@ -597,6 +602,7 @@ namespace JalroVex
                 return m_BoilerMachineryLineBusiness;
             }
         }
+        [ElementInfoSeqClsOpt("EDPLineBusiness", "", XmlElementType.Normal, typeof(EDPLineBusiness))]
         public EDPLineBusiness EDPLineBusiness
         {
             set
@@ -613,6 +619,7 @@ namespace JalroVex
                 return m_EDPLineBusiness;
             }
         }
+        [ElementInfoSeqClsOpt("CommlUmbrellaLineBusiness", "", XmlElementType.Normal, typeof(CommlUmbrellaLineBusiness))]
         public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness
         {
             set
@@ -629,8 +636,11 @@ namespace JalroVex
                 return m_CommlUmbrellaLineBusiness;
             }
         }
+        [ElementInfoSeqClsCol("CommlInlandMarineLineBusiness", "", XmlElementType.Normal)]
         public XmlObjectCollection<CommlInlandMarineLineBusiness> CommlInlandMarineLineBusiness { get { return  m_CommlInlandMarineLineBusiness ; } }
+        [ElementInfoSeqClsCol("EPLILineBusiness", "", XmlElementType.Normal)]
         public XmlObjectCollection<EPLILineBusiness> EPLILineBusiness { get { return  m_EPLILineBusiness ; } }
+        [ElementInfoSeqClsCol("ErrorsAndOmissionsLineBusiness", "", XmlElementType.Normal)]
         public XmlObjectCollection<ErrorsAndOmissionsLineBusiness> ErrorsAndOmissionsLineBusiness { get { return  m_ErrorsAndOmissionsLineBusiness ; } }
 
         [ElementInfoSeqClsCol("RemarkText", "", XmlElementType.Normal)]
