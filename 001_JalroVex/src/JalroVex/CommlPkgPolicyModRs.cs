@@ -449,9 +449,10 @@ namespace JalroVex
 			}
 			
 			/// <summary>
-			/// No element attribute here; the collection is still created in Init and cloned item
+			/// The collection is created in Init and cloned item
 			/// by item.
 			/// </summary>
+			[ElementInfoSeqClsColAttribute("CommlPkgPolicy", "", XmlObjectBase.XmlElementType.DefinedElement)]
 			public XmlObjectCollection<CommlPkgPolicy> CommlPkgPolicy {
 				get {
 					return m_CommlPkgPolicy;
