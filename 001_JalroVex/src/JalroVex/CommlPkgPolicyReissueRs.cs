@@ -330,9 +330,10 @@ namespace JalroVex
 			get {return m_ModInfo;}
 		}
 		/// <summary>
-		/// This property has no element attribute, unlike its neighbours. It holds the
+		/// This property is marked as a sequence group. It holds the
 		/// CommlPkgPolicyReissueRs_SeqA group as a single optional object.
 		/// </summary>
+		[ElementInfoSeqClsOpt("CommlPkgPolicyReissueRs_SeqA", "", XmlObjectBase.XmlElementType.Sequence, typeof(CommlPkgPolicyReissueRs_SeqA))]
 		public CommlPkgPolicyReissueRs_SeqA CommlPkgPolicyReissueRs_SeqA
 		{
 			get { return m_CommlPkgPolicyReissueRs_SeqA; }
