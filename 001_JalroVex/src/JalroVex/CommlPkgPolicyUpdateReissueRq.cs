@@ -698,9 +698,10 @@ namespace JalroVex
         }
 
         /// <summary>
-        /// The line-of-business properties from here to ErrorsAndOmissionsLineBusiness carry no
-        /// element attribute, unlike the properties around them.
+        /// The line-of-business properties from here to ErrorsAndOmissionsLineBusiness carry an
+        /// element attribute, like the properties around them.
         /// </summary>
+        [ElementInfoSeqClsOpt("CommlPropertyLineBusiness", "", XmlElementType.Element, typeof(CommlPropertyLineBusiness))]
         public CommlPropertyLineBusiness CommlPropertyLineBusiness
         {
             get
@@ -721,6 +722,7 @@ namespace JalroVex
             }
         }
 
+        [ElementInfoSeqClsOpt("GeneralLiabilityLineBusiness", "", XmlElementType.Element, typeof(GeneralLiabilityLineBusiness))]
         public GeneralLiabilityLineBusiness GeneralLiabilityLineBusiness
         {
             get
@@ -746,6 +748,7 @@ namespace JalroVex
         /// ErrorsAndOmissionsLineBusiness can repeat, whereas the other lines of business hold at
         /// most one object each.
         /// </summary>
+        [ElementInfoSeqClsCol("CommlAutoLineBusiness", "", XmlElementType.Element)]
         public XmlObjectCollection<CommlAutoLineBusiness> CommlAutoLineBusiness
         {
             get
@@ -754,6 +757,7 @@ namespace JalroVex
             }
         }
 
+        [ElementInfoSeqClsOpt("CrimeLineBusiness", "", XmlElementType.Element, typeof(CrimeLineBusiness))]
         public CrimeLineBusiness CrimeLineBusiness
         {
             get
@@ -774,6 +778,7 @@ namespace JalroVex
             }
         }
 
+        [ElementInfoSeqClsOpt("BoilerMachineryLineBusiness", "", XmlElementType.Element, typeof(BoilerMachineryLineBusiness))]
         public BoilerMachineryLineBusiness BoilerMachineryLineBusiness
         {
             get
@@ -794,6 +799,7 @@ namespace JalroVex
             }
         }
 
+        [ElementInfoSeqClsOpt("EDPLineBusiness", "", XmlElementType.Element, typeof(EDPLineBusiness))]
         public EDPLineBusiness EDPLineBusiness
         {
             get
@@ -814,6 +820,7 @@ namespace JalroVex
             }
         }
 
+        [ElementInfoSeqClsOpt("CommlUmbrellaLineBusiness", "", XmlElementType.Element, typeof(CommlUmbrellaLineBusiness))]
         public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness
         {
             get
@@ -834,6 +841,7 @@ namespace JalroVex
             }
         }
 
+        [ElementInfoSeqClsCol("CommlInlandMarineLineBusiness", "", XmlElementType.Element)]
         public XmlObjectCollection<CommlInlandMarineLineBusiness> CommlInlandMarineLineBusiness
         {
             get
@@ -842,6 +850,7 @@ namespace JalroVex
             }
         }
 
+        [ElementInfoSeqClsCol("EPLILineBusiness", "", XmlElementType.Element)]
         public XmlObjectCollection<EPLILineBusiness> EPLILineBusiness
         {
             get
@@ -850,6 +859,7 @@ namespace JalroVex
             }
         }
 
+        [ElementInfoSeqClsCol("ErrorsAndOmissionsLineBusiness", "", XmlElementType.Element)]
         public XmlObjectCollection<ErrorsAndOmissionsLineBusiness> ErrorsAndOmissionsLineBusiness
         {
             get
