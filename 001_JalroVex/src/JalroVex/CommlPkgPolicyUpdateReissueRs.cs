@@ -159,6 +159,7 @@ namespace JalroVex {
     /// <summary>
     /// Required.
     /// </summary>
+    [ElementInfoSeqPrimMnd("RqUID", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", null, null, null, null, -1, -1, null, null, null)]
     public string RqUID {
       get {
         return this.m_RqUID;
