@@ -1803,9 +1803,11 @@ namespace JalroVex
 			}
 		}  //IsValidId
 		/// <summary>
-		/// This property has no element attribute, unlike its neighbours, so it is not described to
-		/// the runtime as an element of the sequence.
+		/// Like its neighbours, this property is described to the runtime as an optional element
+		/// of the sequence.
 		/// </summary>
+		[ElementInfoSeqClsOpt("CommlPolicySupplement", "", 
+		XmlObjectBase.XmlElementType.Element,typeof(CommlPolicySupplement))]
 		public CommlPolicySupplement CommlPolicySupplement
 		{
 			get
@@ -1823,8 +1825,10 @@ namespace JalroVex
 			}
 		}  //CommlPolicySupplement
 		/// <summary>
-		/// Like CommlPolicySupplement, this property has no element attribute; null clears it.
+		/// Like CommlPolicySupplement, this property is an optional element; null clears it.
 		/// </summary>
+		[ElementInfoSeqClsOpt("WrapUpInd", "", 
+		XmlObjectBase.XmlElementType.Element,typeof(WrapUpInd))]
 		public WrapUpInd WrapUpInd
 		{
 			get
