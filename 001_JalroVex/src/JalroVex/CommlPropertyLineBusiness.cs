@@ -290,6 +290,7 @@ namespace JalroVex
 			set { if(value != m_IsValidId){Id = "";m_IsValidId = value;} }
 		}
 
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute("PropertyInfo", @"", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.COMPLEX_TYPE_ELEMENT,typeof(PropertyInfo),false)]
 		public PropertyInfo PropertyInfo
 		{
 			get { return m_PropertyInfo;}
