@@ -386,6 +386,7 @@ namespace JalroVex
         //-----------------------------------------------------
         // Property for the member PropertyInfo
         //-----------------------------------------------------
+        [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMnd("PropertyInfo", "", XmlObjectBase.XmlElementType.Element, typeof(PropertyInfo), true)]
         public PropertyInfo PropertyInfo
         {
             get { return m_PropertyInfo; }
