@@ -124,9 +124,10 @@ namespace JalroVex
         } // End Location
 
         /// <summary>
-        /// This property carries no element attribute, unlike its neighbours, yet its setter still
+        /// This property carries a mandatory element attribute, like its neighbours, and its setter
         /// rejects null like the other mandatory members.
         /// </summary>
+        [ElementInfoSeqClsMnd("CommlPropertyLineBusiness", "", XmlObjectBase.XmlElementType.SeqCls, typeof(CommlPropertyLineBusiness), true)]
         public CommlPropertyLineBusiness CommlPropertyLineBusiness 
         {
             get { return m_CommlPropertyLineBusiness; }
