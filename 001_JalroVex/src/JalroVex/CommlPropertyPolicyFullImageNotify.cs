@@ -343,6 +343,7 @@ namespace JalroVex
     /// The setter rejects null, and Init gives it a value, so it is non-null unless replaced by
     /// Clone from a null source.
     /// </summary>
+    [ElementInfoSeqClsMnd("CommlPropertyLineBusiness", "", XmlElementType.Normal, typeof(CommlPropertyLineBusiness), true)]
     public CommlPropertyLineBusiness	CommlPropertyLineBusiness
     {
       get { return m_CommlPropertyLineBusiness;}
