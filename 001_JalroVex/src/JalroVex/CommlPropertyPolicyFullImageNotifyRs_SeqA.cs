@@ -209,8 +209,9 @@ namespace JalroVex {
 		/// CommlPropertyLineBusiness
 		/// </para>
 		/// </summary>
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute("CommlPropertyLineBusiness", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.elementTypeElement, typeof(JalroVex.CommlPropertyLineBusiness), true)]
 		public JalroVex.CommlPropertyLineBusiness CommlPropertyLineBusiness {
-			// This member has no element attribute, unlike the other single members in this class.
+			// This member has an element attribute, like the other single members in this class.
 			get {
 				return m_CommlPropertyLineBusiness;
 			}
