@@ -598,6 +598,7 @@ namespace JalroVex
     ///<summary>
     ///Get/Set the value of the CommlPropertyLineBusiness element
     ///</summary>
+    [ElementInfoSeqClsMnd("CommlPropertyLineBusiness", "", XmlObjectBase.XmlElementType.None, typeof(CommlPropertyLineBusiness), false)]
 	  public CommlPropertyLineBusiness CommlPropertyLineBusiness
   	{
 	  	get
