@@ -640,6 +640,7 @@ namespace JalroVex
         /// Required child. The constructor fills it with a default instance, and the setter rejects
         /// null.
         /// </summary>
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute("CommlPropertyLineBusiness", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Simple, typeof(CommlPropertyLineBusiness ), false)]
         public CommlPropertyLineBusiness  CommlPropertyLineBusiness
         {
             get
