@@ -495,9 +495,9 @@ namespace JalroVex {
 		/// CommlPropertyPolicyModRs_SeqA
 		/// </para>
 		/// </summary>
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOptAttribute("", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.elementTypeSequence, typeof(JalroVex.CommlPropertyPolicyModRs_SeqA))]
 		public JalroVex.CommlPropertyPolicyModRs_SeqA CommlPropertyPolicyModRs_SeqA {
-			// The sequence group carries no element attribute, unlike the other members, and may
-			// be null.
+			// The sequence group is optional and may be null.
 			get {
 				return m_CommlPropertyPolicyModRs_SeqA;
 			}
