@@ -569,6 +569,7 @@ namespace JalroVex
 			get { return m_Location; }
 		}
 
+		[ElementInfoSeqClsMnd("CommlPropertyLineBusiness", "", XmlObjectBase.XmlElementType.NotReservedWord,  typeof(CommlPropertyLineBusiness), true)]
 		public CommlPropertyLineBusiness CommlPropertyLineBusiness
 		{
 			get
