@@ -442,6 +442,7 @@ public CommlPropertyPolicyQuoteInqRs(string elementName)
     /// The collection is get-only like CodeList, so callers add or remove scenarios and never swap
     /// the collection.
     /// </summary>
+    [ElementInfoSeqClsCol("AdditionalQuotedScenario", "", XmlElementType.Element)]
     public XmlObjectCollection<AdditionalQuotedScenario> AdditionalQuotedScenario
     {
         get
