@@ -361,6 +361,7 @@ public class CommlPropertyPolicyRateRs : XmlCommonBase {
 			return m_Location;
 		}
 	}
+	[ElementInfoSeqClsMnd("CommlPropertyLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(JalroVex.CommlPropertyLineBusiness), true)]
 	public JalroVex.CommlPropertyLineBusiness CommlPropertyLineBusiness {
 		get {
 			return m_CommlPropertyLineBusiness;
