@@ -754,6 +754,7 @@ namespace JalroVex
         ///  &lt;xs:element name="CommlPropertyLineBusiness" type="CommlPropertyLineBusinessType"/&gt;
         /// </para>
         /// </summary>
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute(ElementName="CommlPropertyLineBusiness", Namespace="", Type=LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.XmlElement, ConcreteType=typeof(JalroVex.CommlPropertyLineBusiness), IsDerivedRestriction=true)]
         public JalroVex.CommlPropertyLineBusiness CommlPropertyLineBusiness
         {
             get	{ return m_CommlPropertyLineBusiness; }
