@@ -472,9 +472,9 @@ namespace JalroVex {
     }
 
     /// <summary>
-    /// This property has no element attribute and no doc comment, unlike the element properties;
-    /// null just clears it.
+    /// This property maps the untagged nested sequence; null just clears it.
     /// </summary>
+    [ElementInfoSeqClsOpt(null, "", XmlElementType.unknown, typeof(JalroVex.CommlPropertyPolicyReissueRs_SeqA))]
     public CommlPropertyPolicyReissueRs_SeqA CommlPropertyPolicyReissueRs_SeqA {
       get {
         return m_CommlPropertyPolicyReissueRs_SeqA;
