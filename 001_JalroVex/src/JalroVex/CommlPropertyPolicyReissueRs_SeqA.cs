@@ -171,6 +171,7 @@ namespace JalroVex
 		//********
 		// CommlPropertyLineBusiness
 		//********
+		[ElementInfoSeqClsMnd("CommlPropertyLineBusiness", "", XmlElementType.Normal, typeof(CommlPropertyLineBusiness), true)]
 		public CommlPropertyLineBusiness CommlPropertyLineBusiness
 		{
 			get	{	return m_CommlPropertyLineBusiness;	}
