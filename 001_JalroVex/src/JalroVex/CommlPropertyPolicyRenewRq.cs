@@ -510,9 +510,10 @@ namespace JalroVex
 		}
 
 		/// <summary>
-		/// This property has no element attribute, unlike its neighbours, but its setter still
+		/// This property carries an element attribute like its neighbours, and its setter
 		/// rejects null like the other mandatory elements.
 		/// </summary>
+		[ElementInfoSeqClsMnd("CommlPropertyLineBusiness", "", XmlObjectBase.XmlElementType.etDefault, typeof(CommlPropertyLineBusiness), true)]
 		public CommlPropertyLineBusiness CommlPropertyLineBusiness
 		{
 			get { return m_CommlPropertyLineBusiness; }
