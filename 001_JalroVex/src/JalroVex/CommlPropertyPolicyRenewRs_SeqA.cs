@@ -120,6 +120,7 @@ namespace JalroVex
 		{
 			get { return m_Location ; }
 		}
+		[ElementInfoSeqClsMnd("CommlPropertyLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CommlPropertyLineBusiness), true)]	
 		public CommlPropertyLineBusiness CommlPropertyLineBusiness
 		{
 			get { return m_CommlPropertyLineBusiness ; }
