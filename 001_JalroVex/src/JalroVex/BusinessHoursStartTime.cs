@@ -25,9 +25,9 @@ public class BusinessHoursStartTime : XmlCommonBase
         Registration.iRegistrationIndicator = 0;
         m_Id = "";
         m_IsValidId = false;
-        // A new object starts with an empty date-time holder of the full date-time kind, never
+        // A new object starts with an empty date-time holder of the time kind, never
         // null, so PrimitiveValue can be read before it is set.
-        _primitiveValue = new XmlDateTime(XmlDateTime.DateType.eDateTime);
+        _primitiveValue = new XmlDateTime(XmlDateTime.DateType.Time);
     }
     public override object Clone()
     {
