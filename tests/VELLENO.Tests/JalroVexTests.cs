@@ -70,6 +70,14 @@ namespace VELLENO.Tests
         }
 
         [Fact]
+        public void ATimeElementReadsAndWritesATime()
+        {
+            BusinessHoursStartTime start = new BusinessHoursStartTime();
+            start.FromXml("<BusinessHoursStartTime>08:30:00</BusinessHoursStartTime>");
+            Assert.Contains(">08:30:00<", start.ToXml());
+        }
+
+        [Fact]
         public void RestrictionViolationsRaiseLtInvalidValueExceptionOnSetAndOnRead()
         {
             SignonRs signon = new SignonRs();
