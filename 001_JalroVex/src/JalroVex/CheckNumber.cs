@@ -101,9 +101,8 @@ namespace JalroVex
         {
             set
             {
-                // Whitespace is preserved here, unlike the collapsed id, so internal spaces and
-                // line breaks in the value are kept.
-                _primitiveValue = WhitespaceUtils.Preserve(value);
+                // Collapsed as NMTOKEN text, like the id.
+                _primitiveValue = WhitespaceUtils.Collapse(value);
             }
             get
             {
