@@ -14,7 +14,6 @@ namespace LiquidTechnologies.Runtime.Net40
 			Date,
 			DateTimeType,
 			dtGYear,
-			eDateTime,
 			GYEAR,
 			gYear,
 			Time,
