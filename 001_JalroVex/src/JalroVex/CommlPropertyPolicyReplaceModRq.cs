@@ -599,7 +599,8 @@ namespace JalroVex
     		}
 		}
 
-		public	CommlPropertyLineBusiness	CommlPropertyLineBusiness
+          		                          		    [ElementInfoSeqClsMnd("CommlPropertyLineBusiness", "", XmlObjectBase.XmlElementType.Normal, typeof(CommlPropertyLineBusiness), true)]
+          public	CommlPropertyLineBusiness	CommlPropertyLineBusiness
 		{
 		    get
 		    {
