@@ -664,6 +664,7 @@ namespace JalroVex
         /// 
         /// XSD Location: 6763.0
         /// </summary>
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute(@"CommlPropertyLineBusiness", @"", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.simpleElement, typeof(JalroVex.CommlPropertyLineBusiness), true)]
         public JalroVex.CommlPropertyLineBusiness CommlPropertyLineBusiness
         {
             get
