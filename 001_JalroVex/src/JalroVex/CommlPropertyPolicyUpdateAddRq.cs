@@ -583,7 +583,7 @@ namespace JalroVex
 			}
 		}
 
-		[ElementInfoSeqClsOpt("CommlPropertyLineBusiness", "", XmlElementType.LocalElement, typeof(CommlPropertyLineBusiness))]
+		[ElementInfoSeqClsMnd("CommlPropertyLineBusiness", "", XmlElementType.LocalElement, typeof(CommlPropertyLineBusiness), false)]
 		public CommlPropertyLineBusiness CommlPropertyLineBusiness
 		{
 			get
