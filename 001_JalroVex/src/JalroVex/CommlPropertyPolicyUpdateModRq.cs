@@ -597,6 +597,7 @@ namespace JalroVex
         /// A mandatory single element. Null is rejected by the setter, and Init supplies a default
         /// instance.
         /// </summary>
+        [ElementInfoSeqClsMndAttribute("CommlPropertyLineBusiness", "", XmlObjectBase.XmlElementType.Default, typeof(CommlPropertyLineBusiness), true)]
         public CommlPropertyLineBusiness CommlPropertyLineBusiness
         {
             get
