@@ -420,6 +420,7 @@ namespace JalroVex
                 return m_Location;
             }
         }
+        [ElementInfoSeqClsMnd("CommlPropertyLineBusiness", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(CommlPropertyLineBusiness), true)]
         public CommlPropertyLineBusiness CommlPropertyLineBusiness
         {
             get
