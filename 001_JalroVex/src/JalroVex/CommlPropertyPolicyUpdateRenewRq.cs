@@ -579,9 +579,10 @@ public class CommlPropertyPolicyUpdateRenewRq:XmlCommonBase
 	}
 	
 	/// <summary>
-	/// This property carries no element attribute, unlike the other children, so the
-	/// attribute-driven metadata does not list it.
+	/// This property carries an element attribute like the other children, so the
+	/// attribute-driven metadata lists it.
 	/// </summary>
+	[ElementInfoSeqClsMnd("CommlPropertyLineBusiness", "", XmlObjectBase.XmlElementType.None, typeof(CommlPropertyLineBusiness), true)]
 	public CommlPropertyLineBusiness CommlPropertyLineBusiness
 	{
 		get
