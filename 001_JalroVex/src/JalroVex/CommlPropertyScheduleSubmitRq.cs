@@ -326,9 +326,9 @@ namespace JalroVex
       }
     }
     /// <summary>
-    /// This collection carries no element-info attribute, unlike its siblings, even though Init
-    /// sets a minimum of one entry for it.
+    /// Gets the CommlPropertySchedule collection. Init sets a minimum of one entry for it.
     /// </summary>
+    [ElementInfoSeqClsCol("CommlPropertySchedule", "", XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<CommlPropertySchedule> CommlPropertySchedule
     {
       get
