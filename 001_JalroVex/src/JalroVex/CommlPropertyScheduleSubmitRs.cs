@@ -283,6 +283,7 @@ namespace JalroVex
 		/// Collections have no setter: callers add to or clear the instance made in Init, so the
 		/// occurrence limits given there always hold.
 		/// </summary>
+		[global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol(@"CommlPropertySchedule", @"", (global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)(0))]
 		public global::LiquidTechnologies.Runtime.Net40.XmlObjectCollection<global::JalroVex.CommlPropertySchedule> CommlPropertySchedule
 		{
 			get
