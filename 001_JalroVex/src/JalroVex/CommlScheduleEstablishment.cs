@@ -121,6 +121,7 @@ namespace JalroVex {
         }
         
         /// <summary>Complex type "BusinessPurposeTypeCd"</summary>
+        [ElementInfoSeqClsOptAttribute("BusinessPurposeTypeCd", "", XmlElementType.Normal, typeof(BusinessPurposeTypeCd))]
         public BusinessPurposeTypeCd BusinessPurposeTypeCd {
             get {
                 return this.m_BusinessPurposeTypeCd;
@@ -151,6 +152,7 @@ namespace JalroVex {
             }
         }
         
+        [ElementInfoSeqClsOptAttribute("PaymentOption", "", XmlElementType.Normal, typeof(PaymentOption))]
         public PaymentOption PaymentOption {
             get {
                 return this.m_PaymentOption;
