@@ -465,6 +465,7 @@ protected override string TargetNamespace { get { return "";} }
         {
             get { return m_CommlCoverage; }
         }
+        [ElementInfoSeqClsOpt("FirstDollarDefenseInd", "", XmlObjectBase.XmlElementType.Custom, typeof(FirstDollarDefenseInd))]
         public FirstDollarDefenseInd FirstDollarDefenseInd
         {
             get { return m_FirstDollarDefenseInd; }
@@ -474,10 +475,12 @@ protected override string TargetNamespace { get { return "";} }
                 else {m_FirstDollarDefenseInd=value;}
             }
         }
+        [ElementInfoSeqAbsClsCol("LiabilitySymbolCd", "", XmlObjectBase.XmlElementType.Custom)]
         public XmlAbstractObjectCollection<IOpenEnum> LiabilitySymbolCd
         {
             get { return m_LiabilitySymbolCd; }
         }
+        [ElementInfoSeqClsCol("UnderlyingExposureInfo", "", XmlObjectBase.XmlElementType.Custom)]
         public XmlObjectCollection<UnderlyingExposureInfo> UnderlyingExposureInfo
         {
             get { return m_UnderlyingExposureInfo; }
@@ -486,6 +489,7 @@ protected override string TargetNamespace { get { return "";} }
         /// Same pattern as the IOpenEnum properties: the assigned object is renamed to
         /// UnderlyingInfoDesc, and null removes the element.
         /// </summary>
+        [ElementInfoSeqAbsClsOpt("UnderlyingInfoDesc", "", XmlObjectBase.XmlElementType.Custom, typeof(ClassFactory), "IC_InfiniteCreateObject")]
         public IC_Infinite UnderlyingInfoDesc
         {
             get { return m_UnderlyingInfoDesc; }
@@ -499,14 +503,17 @@ protected override string TargetNamespace { get { return "";} }
                 }
             }
         }
+        [ElementInfoSeqClsCol("CareCustodyControlInfo", "", XmlObjectBase.XmlElementType.Custom)]
         public XmlObjectCollection<CareCustodyControlInfo> CareCustodyControlInfo
         {
             get { return m_CareCustodyControlInfo; }
         }
+        [ElementInfoSeqClsCol("AdvertisersLiabilityInfo", "", XmlObjectBase.XmlElementType.Custom)]
         public XmlObjectCollection<AdvertisersLiabilityInfo> AdvertisersLiabilityInfo
         {
             get { return m_AdvertisersLiabilityInfo; }
         }
+        [ElementInfoSeqClsOpt("ContractorsUnderwritingQuestions", "", XmlObjectBase.XmlElementType.Custom, typeof(ContractorsUnderwritingQuestions))]
         public ContractorsUnderwritingQuestions ContractorsUnderwritingQuestions
         {
             get { return m_ContractorsUnderwritingQuestions; }
@@ -516,38 +523,47 @@ protected override string TargetNamespace { get { return "";} }
                 else {m_ContractorsUnderwritingQuestions=value;}
             }
         }
+        [ElementInfoSeqClsCol("EmployersLiabilityInfo", "", XmlObjectBase.XmlElementType.Custom)]
         public XmlObjectCollection<EmployersLiabilityInfo> EmployersLiabilityInfo
         {
             get { return m_EmployersLiabilityInfo; }
         }
+        [ElementInfoSeqClsCol("MalpracticeLiabilityInfo", "", XmlObjectBase.XmlElementType.Custom)]
         public XmlObjectCollection<MalpracticeLiabilityInfo> MalpracticeLiabilityInfo
         {
             get { return m_MalpracticeLiabilityInfo; }
         }
+        [ElementInfoSeqClsCol("PollutionLiabilityInfo", "", XmlObjectBase.XmlElementType.Custom)]
         public XmlObjectCollection<PollutionLiabilityInfo> PollutionLiabilityInfo
         {
             get { return m_PollutionLiabilityInfo; }
         }
+        [ElementInfoSeqClsCol("ProductLiabilityInfo", "", XmlObjectBase.XmlElementType.Custom)]
         public XmlObjectCollection<ProductLiabilityInfo> ProductLiabilityInfo
         {
             get { return m_ProductLiabilityInfo; }
         }
+        [ElementInfoSeqClsCol("ProtectiveLiabilityInfo", "", XmlObjectBase.XmlElementType.Custom)]
         public XmlObjectCollection<ProtectiveLiabilityInfo> ProtectiveLiabilityInfo
         {
             get { return m_ProtectiveLiabilityInfo; }
         }
+        [ElementInfoSeqClsCol("WatercraftLiabilityInfo", "", XmlObjectBase.XmlElementType.Custom)]
         public XmlObjectCollection<WatercraftLiabilityInfo> WatercraftLiabilityInfo
         {
             get { return m_WatercraftLiabilityInfo; }
         }
+        [ElementInfoSeqClsCol("RealEstate", "", XmlObjectBase.XmlElementType.Custom)]
         public XmlObjectCollection<RealEstate> RealEstate
         {
             get { return m_RealEstate; }
         }
+        [ElementInfoSeqClsCol("CommlVehFleetInfo", "", XmlObjectBase.XmlElementType.Custom)]
         public XmlObjectCollection<CommlVehFleetInfo> CommlVehFleetInfo
         {
             get { return m_CommlVehFleetInfo; }
         }
+        [ElementInfoSeqClsCol("CommlDriver", "", XmlObjectBase.XmlElementType.Custom)]
         public XmlObjectCollection<CommlDriver> CommlDriver
         {
             get { return m_CommlDriver; }
