@@ -550,6 +550,7 @@ namespace JalroVex
     } // end:
 
 
+    [ElementInfoSeqClsOptAttribute("FirstDollarDefenseInd","",XmlObjectBase.XmlElementType.Element,typeof(JalroVex.FirstDollarDefenseInd))]
     public FirstDollarDefenseInd FirstDollarDefenseInd
     {
       get { return m_FirstDollarDefenseInd; }
@@ -568,18 +569,21 @@ namespace JalroVex
     /// The collection is fixed for the object's lifetime. Add items through it; their concrete
     /// types come from ClassFactory when they are read.
     /// </summary>
+    [ElementInfoSeqClsColAttribute("LiabilitySymbolCd","",XmlObjectBase.XmlElementType.Element)]
     public XmlAbstractObjectCollection<IOpenEnum> LiabilitySymbolCd
     {
       get { return m_LiabilitySymbolCd; }
     } // end:
 
 
+    [ElementInfoSeqClsColAttribute("UnderlyingExposureInfo","",XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<UnderlyingExposureInfo> UnderlyingExposureInfo
     {
       get { return m_UnderlyingExposureInfo; }
     } // end:
 
 
+    [ElementInfoSeqAbsClsOptAttribute("UnderlyingInfoDesc","",XmlObjectBase.XmlElementType.Element,typeof(JalroVex.ClassFactory),"IC_InfiniteCreateObject")]
     public IC_Infinite UnderlyingInfoDesc {
       get { return m_UnderlyingInfoDesc; }
       set 
@@ -595,18 +599,21 @@ namespace JalroVex
     } // end:
 
 
+    [ElementInfoSeqClsColAttribute("CareCustodyControlInfo","",XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<CareCustodyControlInfo> CareCustodyControlInfo
     {
       get { return m_CareCustodyControlInfo; }
     } // end:
 
 
+    [ElementInfoSeqClsColAttribute("AdvertisersLiabilityInfo","",XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<AdvertisersLiabilityInfo> AdvertisersLiabilityInfo
     {
       get { return m_AdvertisersLiabilityInfo; }
     } // end:
 
 
+    [ElementInfoSeqClsOptAttribute("ContractorsUnderwritingQuestions","",XmlObjectBase.XmlElementType.Element,typeof(JalroVex.ContractorsUnderwritingQuestions))]
     public ContractorsUnderwritingQuestions ContractorsUnderwritingQuestions
     {
       get { return m_ContractorsUnderwritingQuestions; }
@@ -621,54 +628,63 @@ namespace JalroVex
     } // end:
 
 
+    [ElementInfoSeqClsColAttribute("EmployersLiabilityInfo","",XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<EmployersLiabilityInfo> EmployersLiabilityInfo
     {
       get { return m_EmployersLiabilityInfo; }
     } // end:
 
 
+    [ElementInfoSeqClsColAttribute("MalpracticeLiabilityInfo","",XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<MalpracticeLiabilityInfo> MalpracticeLiabilityInfo
     {
       get { return m_MalpracticeLiabilityInfo; }
     } // end:
 
 
+    [ElementInfoSeqClsColAttribute("PollutionLiabilityInfo","",XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<PollutionLiabilityInfo> PollutionLiabilityInfo
     {
       get { return m_PollutionLiabilityInfo; }
     } // end:
 
 
+    [ElementInfoSeqClsColAttribute("ProductLiabilityInfo","",XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<ProductLiabilityInfo> ProductLiabilityInfo
     {
       get { return m_ProductLiabilityInfo; }
     } // end:
 
 
+    [ElementInfoSeqClsColAttribute("ProtectiveLiabilityInfo","",XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<ProtectiveLiabilityInfo> ProtectiveLiabilityInfo
     {
       get { return m_ProtectiveLiabilityInfo; }
     } // end:
 
 
+    [ElementInfoSeqClsColAttribute("WatercraftLiabilityInfo","",XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<WatercraftLiabilityInfo> WatercraftLiabilityInfo
     {
       get { return m_WatercraftLiabilityInfo; }
     } // end:
 
 
+    [ElementInfoSeqClsColAttribute("RealEstate","",XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<RealEstate> RealEstate
     {
       get { return m_RealEstate; }
     } // end:
 
 
+    [ElementInfoSeqClsColAttribute("CommlVehFleetInfo","",XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<CommlVehFleetInfo> CommlVehFleetInfo
     {
       get { return m_CommlVehFleetInfo; }
     } // end:
 
 
+    [ElementInfoSeqClsColAttribute("CommlDriver","",XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<CommlDriver> CommlDriver
     {
       get { return m_CommlDriver; }
