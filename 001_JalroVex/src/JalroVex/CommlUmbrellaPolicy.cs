@@ -215,6 +215,7 @@ namespace JalroVex
 		//********
 		// CommlUmbrellaLineBusiness
 		//********
+		[ElementInfoSeqClsMnd("CommlUmbrellaLineBusiness", "", XmlElementType.Normal, typeof(CommlUmbrellaLineBusiness), true)]
 		public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness
 		{
 			get	{	return m_CommlUmbrellaLineBusiness;	}
