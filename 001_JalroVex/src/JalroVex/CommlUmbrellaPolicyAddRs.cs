@@ -185,6 +185,7 @@ namespace JalroVex {
             }
         }
         
+        [ElementInfoSeqPrimMndAttribute("RqUID", "", null, XmlElementType.Normal, Conversions.ConversionType.type_string, null, null)]
         public System.String RqUID {
             get {
                 return this.m_RqUID;
