@@ -117,9 +117,10 @@ namespace JalroVex
         }
 
         /// <summary>
-        /// No element attribute is present on this property, so the attribute-driven XML handling
-        /// has no details to read for it.
+        /// The element attribute on this property gives the attribute-driven XML handling
+        /// the details to read for it.
         /// </summary>
+        [ElementInfoSeqClsMnd("CommlUmbrellaLineBusiness","", XmlElementType.Element,typeof(CommlUmbrellaLineBusiness), true)]
         public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness {
             get { return m_CommlUmbrellaLineBusiness; }
             // Null is rejected because this child is mandatory, and the previous value stays.
