@@ -507,6 +507,7 @@ namespace JalroVex {
 
     protected CommlUmbrellaLineBusiness m_CommlUmbrellaLineBusiness;
 
+    [ElementInfoSeqClsMnd("CommlUmbrellaLineBusiness","",XmlElementType.ComplexType,typeof(CommlUmbrellaLineBusiness),false)]
     public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness {
       get {
         return m_CommlUmbrellaLineBusiness;
