@@ -231,9 +231,10 @@ namespace JalroVex
     /// <summary>
     /// Document: Container for information that is specific to this line of business.
     /// </summary>
+    [ElementInfoSeqClsMndAttribute("CommlUmbrellaLineBusiness", "", XmlElementType.Normal, typeof(CommlUmbrellaLineBusiness), true)]
     public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness
     {
-      // This property has no element-info attribute, unlike its siblings, though Init creates it
+      // Like its siblings, this property carries an element-info attribute; Init creates it
       // and Clone copies it.
       get
       {
