@@ -361,6 +361,7 @@ public XmlObjectCollection<Location> Location
 /// <summary>
 /// Null is refused here just as for the other mandatory parts.
 /// </summary>
+[ElementInfoSeqClsMndAttribute("CommlUmbrellaLineBusiness", "", XmlElementType.Normal, typeof(CommlUmbrellaLineBusiness), false)]
 public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness
 {
   get { return m_CommlUmbrellaLineBusiness; }
