@@ -597,6 +597,7 @@ m_CommlUmbrellaLineBusiness = new CommlUmbrellaLineBusiness("CommlUmbrellaLineBu
 		get { return this.m_Location; }
 		}  // Location - Public
 
+		[ElementInfoSeqClsMndAttribute("CommlUmbrellaLineBusiness", "", XmlObjectBase.XmlElementType.IsElement, typeof(CommlUmbrellaLineBusiness), true)]
 		public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness
 		{
 			get
