@@ -388,8 +388,7 @@ namespace JalroVex {
         }
 
         /// <summary>
-        /// Unlike its neighbours, this property and CommlUmbrellaPolicy carry no element-info
-        /// attribute.
+        /// Unlike its neighbours, this property carries no element-info attribute.
         /// </summary>
         public CommlUmbrellaPolicyModRs_SeqA CommlUmbrellaPolicyModRs_SeqA {
             get {
@@ -422,6 +421,7 @@ namespace JalroVex {
         /// Read-only like the other collections, so the list returned here is the same one the
         /// clone copies item by item.
         /// </summary>
+        [ElementInfoSeqClsCol("CommlUmbrellaPolicy", "", XmlElementType.Element)]
         public XmlObjectCollection<CommlUmbrellaPolicy> CommlUmbrellaPolicy {
             get {
                 return m_CommlUmbrellaPolicy;
