@@ -505,8 +505,9 @@ namespace JalroVex
         }
 
         /// <summary>
-        /// Unlike the other collections, this property carries no element-info attribute.
+        /// Like the other collections, this property carries an element-info attribute.
         /// </summary>
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute(@"AdditionalQuotedScenario", @"", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<AdditionalQuotedScenario> AdditionalQuotedScenario
         {
             get
