@@ -155,6 +155,7 @@ namespace JalroVex {
         /// <summary>
         /// 'CommlUmbrellaLineBusiness' sequence class mandatory property.
         /// </summary>
+        [ElementInfoSeqClsMndAttribute("CommlUmbrellaLineBusiness", "", (XmlObjectBase.XmlElementType.Element), typeof(CommlUmbrellaLineBusiness), true)]
         public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness {
             get {
                 return this.m_CommlUmbrellaLineBusiness;
