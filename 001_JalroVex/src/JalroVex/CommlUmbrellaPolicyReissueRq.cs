@@ -409,9 +409,9 @@ public class CommlUmbrellaPolicyReissueRq : XmlCommonBase
 	[ElementInfoSeqClsColAttribute(@"Location",@"",0)]
 	public XmlObjectCollection<Location> Location { get { return m_Location; } }
 	/// <summary>
-	/// This property has no element attribute, unlike its neighbours, although it is mandatory and
-	/// rejects null.
+	/// This property is mandatory and rejects null.
 	/// </summary>
+	[ElementInfoSeqClsMndAttribute(@"CommlUmbrellaLineBusiness",@"",0, typeof(CommlUmbrellaLineBusiness), true)]
 	public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness  
 	{
 		get { return m_CommlUmbrellaLineBusiness; }
