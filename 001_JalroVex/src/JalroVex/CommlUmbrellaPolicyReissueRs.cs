@@ -374,6 +374,7 @@ namespace JalroVex
 		}
 
 		/// <summary>Gets/Sets the CommlUmbrellaPolicyReissueRs_SeqA element value in the internal representation</summary>
+		[ElementInfoSeqClsOpt("CommlUmbrellaPolicyReissueRs_SeqA", "", XmlObjectBase.XmlElementType.Sequence, typeof(CommlUmbrellaPolicyReissueRs_SeqA))]
 		public CommlUmbrellaPolicyReissueRs_SeqA CommlUmbrellaPolicyReissueRs_SeqA
 		{
 			get { return m_CommlUmbrellaPolicyReissueRs_SeqA; }
