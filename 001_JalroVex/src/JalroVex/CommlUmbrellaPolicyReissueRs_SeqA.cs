@@ -231,9 +231,10 @@ namespace JalroVex
     /// <summary>
     /// Document: Container for information that is specific to this line of business.
     /// </summary>
+    [ElementInfoSeqClsMndAttribute("CommlUmbrellaLineBusiness", "", XmlElementType.Normal, typeof(CommlUmbrellaLineBusiness), true)]
     public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness
     {
-      // This property has no element-info attribute, unlike the other members, though it is still
+      // This property has an element-info attribute, like the other members, and is also
       // created in Init and copied in Clone.
       get
       {
