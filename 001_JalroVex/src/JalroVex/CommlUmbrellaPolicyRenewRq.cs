@@ -504,6 +504,7 @@ namespace JalroVex
         /// CommlUmbrellaLineBusiness is mandatory: Init() always creates one, and the setter
         /// rejects null.
         /// </summary>
+        [ElementInfoSeqClsMnd("CommlUmbrellaLineBusiness", "", XmlObjectBase.XmlElementType.Standard, typeof (CommlUmbrellaLineBusiness), true)]
         public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness
         {
             get { return (m_CommlUmbrellaLineBusiness); }
