@@ -154,6 +154,7 @@ namespace JalroVex
 		/// <summary>
 		/// The setter likewise rejects null.
 		/// </summary>
+		[ElementInfoSeqClsMndAttribute("CommlUmbrellaLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CommlUmbrellaLineBusiness), true)]
 		public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness
 		{
 			get
