@@ -611,6 +611,7 @@ public class CommlUmbrellaPolicyReplaceAddRq : XmlCommonBase
     }
 
    
+    [ElementInfoSeqClsMnd( "CommlUmbrellaLineBusiness", "",XmlElementType.Base, typeof(CommlUmbrellaLineBusiness), true)]
     public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness 
     { 
         get 
