@@ -534,6 +534,7 @@ namespace JalroVex
 
 		// Property to get and set the value of element CommlUmbrellaLineBusiness.
 
+		[ElementInfoSeqClsMndAttribute("CommlUmbrellaLineBusiness", "", XmlObjectBase.XmlElementType.Sequence, typeof(CommlUmbrellaLineBusiness), true)]
 		public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness
 		{
 			get {
