@@ -505,6 +505,7 @@ namespace JalroVex
       /// <summary>
       /// Mandatory child: assigning null throws and the previous value is kept.
       /// </summary>
+      [ElementInfoSeqClsMnd("CommlUmbrellaLineBusiness", "", XmlElementType.SeqCls, typeof(CommlUmbrellaLineBusiness), true)]
       public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness
       {
          get { return m_CommlUmbrellaLineBusiness; }
