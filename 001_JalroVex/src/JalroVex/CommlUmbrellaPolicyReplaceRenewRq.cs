@@ -658,6 +658,7 @@ namespace JalroVex
     /// Mandatory. A null assignment throws, so after Init this property is never null through the
     /// setter.
     /// </summary>
+    [ElementInfoSeqClsMnd("CommlUmbrellaLineBusiness", "", XmlElementType.Element, typeof(CommlUmbrellaLineBusiness), true)]
     public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness {
       get { 
          return m_CommlUmbrellaLineBusiness; 
