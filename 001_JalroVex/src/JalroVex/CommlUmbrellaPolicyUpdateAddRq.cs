@@ -396,9 +396,10 @@ namespace JalroVex
         }
 
         /// <summary>
-        /// This property carries no element attribute, unlike its neighbours, so the
-        /// attribute-driven XML handling has no details to read for it here.
+        /// Like CommlPolicy, this mandatory complex element passes true as the final flag of its
+        /// element attribute.
         /// </summary>
+        [ElementInfoSeqClsMnd("CommlUmbrellaLineBusiness","", XmlElementType.Element,typeof(CommlUmbrellaLineBusiness), true)]
         public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness {
             get { return m_CommlUmbrellaLineBusiness; }
             // Null is rejected so that the line-of-business element always holds an object.
