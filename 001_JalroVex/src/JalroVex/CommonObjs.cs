@@ -321,6 +321,7 @@ namespace JalroVex
                 }
 			}
 
+			[ElementInfoSeqClsOptAttribute("AgencyBinderNumber", "", XmlElementType.ELEMENT, typeof(AgencyBinderNumber))]
 			public AgencyBinderNumber AgencyBinderNumber
 			{
 				get
@@ -527,6 +528,7 @@ namespace JalroVex
                 }
 			}
 
+			[ElementInfoSeqClsOptAttribute("FullTermAmt", "", XmlElementType.ELEMENT, typeof(FullTermAmt))]
 			public FullTermAmt FullTermAmt
 			{
 				get
@@ -606,6 +608,7 @@ namespace JalroVex
                 }
 			}
 
+			[ElementInfoSeqClsOptAttribute("OtherOrPriorPolicy", "", XmlElementType.ELEMENT, typeof(OtherOrPriorPolicy))]
 			public OtherOrPriorPolicy OtherOrPriorPolicy
 			{
 				get
