@@ -50,7 +50,7 @@ namespace JalroVex {
         }
     
         [ AttributeInfoPrimitiveAttribute( "id", "", "IsValidId", Conversions.ConversionType.xsString, 
-		null, WhitespaceUtils.WhitespaceRule.COLLAPSE, null, "", "-1", "-1", 
+		null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", 
 		"", "", "", "", "-1" ) ]
         public string Id {
             get {
