@@ -416,8 +416,9 @@ namespace JalroVex
 
 
 		/// <summary>
-		/// Unlike ReinstateInfo, this property has no element-info attribute.
+		/// Like ReinstateInfo, this property has a mandatory element-info attribute.
 		/// </summary>
+		[ElementInfoSeqClsMnd("PartialPolicy", "", XmlObjectBase.XmlElementType.Element, typeof(PartialPolicy), false)]
 		public PartialPolicy PartialPolicy {
 			get {
 				return m_PartialPolicy;
@@ -818,9 +819,10 @@ namespace JalroVex
 			}
 		}
 		/// <summary>
-		/// Producer and QuoteInfo are created in Init and their setters reject null, but unlike
-		/// TransactionRequestDt they have no element-info attribute.
+		/// Producer and QuoteInfo are created in Init and their setters reject null, and like
+		/// TransactionRequestDt they have a mandatory element-info attribute.
 		/// </summary>
+		[ElementInfoSeqClsMnd("Producer", "", XmlObjectBase.XmlElementType.Element, typeof(Producer), false)]
 		public Producer Producer {
 			get {
 				return m_Producer;
@@ -833,6 +835,7 @@ namespace JalroVex
 				m_Producer = value;
 			}
 		}
+		[ElementInfoSeqClsMnd("QuoteInfo", "", XmlObjectBase.XmlElementType.Element, typeof(QuoteInfo), false)]
 		public QuoteInfo QuoteInfo {
 			get {
 				return m_QuoteInfo;
