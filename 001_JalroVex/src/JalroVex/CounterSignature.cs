@@ -175,6 +175,7 @@ namespace JalroVex
         /// Null clears the child; any other value is renamed to FieldOfficeCd, but only after it is
         /// stored.
         /// </summary>
+        [ElementInfoSeqAbsClsOptAttribute("FieldOfficeCd", "", XmlObjectBase.XmlElementType.eInSequence, typeof(ClassFactory), "IOpenEnumCreateObject")]
         public IOpenEnum FieldOfficeCd
         {
             get
