@@ -126,6 +126,7 @@ namespace JalroVex
         /// <summary>
         /// Get or Set CrimeCoverageFormCd
         /// </summary>
+        [ElementInfoSeqClsOpt("CrimeCoverageFormCd", "", XmlObjectBase.XmlElementType.ElementLocal)]
         public CrimeCoverageFormCd CrimeCoverageFormCd
         {
             get
