@@ -251,6 +251,7 @@ namespace JalroVex
         /// <summary>
         /// Get or Set CrimeLineBusiness
         /// </summary>
+        [ElementInfoSeqClsMnd("CrimeLineBusiness", "", XmlObjectBase.XmlElementType.ElementLocal, typeof(CrimeLineBusiness), true)]
         public CrimeLineBusiness CrimeLineBusiness
         {
             get
