@@ -545,9 +545,10 @@ namespace JalroVex
 
 
             /// <summary>
-            /// Unlike its neighbours this property carries no element attribute, but it is still
+            /// Like its neighbours this property carries an element attribute, and it is
             /// initialised, cloned and kept non-null.
             /// </summary>
+            [ElementInfoSeqClsMnd("CrimeLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CrimeLineBusiness), false)]
             public CrimeLineBusiness CrimeLineBusiness
             {
                 get
