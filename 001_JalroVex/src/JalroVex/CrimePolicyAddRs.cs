@@ -197,7 +197,7 @@ namespace JalroVex
         }
 
         protected string m_RqUID;
-
+        [ElementInfoSeqPrimMndAttribute(  "RqUID"  ,  ""  , null, XmlObjectBase.XmlElementType.ELEMENT  , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string RqUID
         {
             get
