@@ -45,10 +45,11 @@ namespace JalroVex
         [ElementInfoSeqClsCol("Location", "" ,XmlElementType.Normal)]
         public XmlObjectCollection<Location> Location { get { return m_Location;}}
         /// <summary>
-        /// No element attribute is attached here, unlike the other members. It still has the same
-        /// null-rejecting setter and is created in Init.
+        /// Mandatory child, like CommlPolicy. It has the same null-rejecting setter and is
+        /// created in Init.
         /// </summary>
         protected CrimeLineBusiness m_CrimeLineBusiness;
+        [ElementInfoSeqClsMnd("CrimeLineBusiness", "" ,XmlElementType.Normal,typeof(CrimeLineBusiness), true)]	
         public CrimeLineBusiness CrimeLineBusiness
         {
             set
