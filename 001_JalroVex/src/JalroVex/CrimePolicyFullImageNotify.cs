@@ -396,9 +396,9 @@ namespace JalroVex
 		}
 		
 		/// <summary>
-		/// This mandatory property has a null check but no element metadata attribute, unlike the
-		/// other mandatory members.
+		/// Mandatory like CommlPolicy; assigning null throws.
 		/// </summary>
+		[ElementInfoSeqClsMnd("CrimeLineBusiness", "", XmlObjectBase.XmlElementType.Normal, typeof(global::JalroVex.CrimeLineBusiness), true)]
 		public CrimeLineBusiness CrimeLineBusiness
 		{
 			get {return m_CrimeLineBusiness;}
