@@ -533,6 +533,7 @@ namespace JalroVex {
     /// <summary>
     /// Contains an instance of the class "CrimePolicyFullImageReinstateRq.CrimeLineBusiness"
     /// </summary>  
+    [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute("CrimeLineBusiness", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(JalroVex.CrimeLineBusiness), false)]
     public JalroVex.CrimeLineBusiness CrimeLineBusiness {
       get {
         return m_CrimeLineBusiness;
