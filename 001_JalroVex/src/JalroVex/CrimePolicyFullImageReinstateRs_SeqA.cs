@@ -149,6 +149,7 @@ namespace JalroVex
       }
     }
 
+    [ElementInfoSeqClsMnd("CrimeLineBusiness", "", XmlObjectBase.XmlElementType.XML_CMPLX_ELMNT, typeof(CrimeLineBusiness), true)]
     public CrimeLineBusiness CrimeLineBusiness
     {
       get 
