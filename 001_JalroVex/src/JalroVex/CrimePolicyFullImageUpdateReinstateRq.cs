@@ -385,8 +385,9 @@ namespace JalroVex
         }
         protected JalroVex.CrimeLineBusiness m_CrimeLineBusiness;
         /// <summary>
-        /// This property carries no element info attribute, unlike its neighbours.
+        /// This property carries a mandatory element info attribute, like its neighbours.
         /// </summary>
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute("CrimeLineBusiness", "", (LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType)0, typeof(JalroVex.CrimeLineBusiness), false)]
         public JalroVex.CrimeLineBusiness CrimeLineBusiness {
             get { return this.m_CrimeLineBusiness; }
             set {
