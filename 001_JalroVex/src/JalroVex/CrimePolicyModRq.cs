@@ -460,8 +460,8 @@ namespace JalroVex
         #region CommlPolicy
 
         /// <summary>
-        /// The last argument is true here but false for TransactionRequestDt. CrimeLineBusiness has
-        /// no element attribute on its property.
+        /// The last argument is true here but false for TransactionRequestDt. CrimeLineBusiness uses
+        /// the same form of element attribute on its property.
         /// </summary>
         [ElementInfoSeqClsMndAttribute("CommlPolicy", "", XmlObjectBase.XmlElementType.Element, typeof(CommlPolicy), true)]
         public CommlPolicy CommlPolicy
@@ -482,6 +482,7 @@ namespace JalroVex
         }
         #endregion
         #region CrimeLineBusiness
+        [ElementInfoSeqClsMndAttribute("CrimeLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CrimeLineBusiness), true)]
         public CrimeLineBusiness CrimeLineBusiness
         {
             get{ return this.m_CrimeLineBusiness; }
