@@ -462,6 +462,7 @@ namespace JalroVex
 			}
 		}
 
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute("CrimeLineBusiness", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.XmlEltText, typeof(JalroVex.CrimeLineBusiness), true)]
 		public JalroVex.CrimeLineBusiness CrimeLineBusiness
 		{
 			get
