@@ -89,6 +89,7 @@ set { Throw_IfPropertyIsNull(value, "CommlPolicy"); m_CommlPolicy = value; }}
 [ElementInfoSeqClsColAttribute("Location", "", XmlObjectBase.XmlElementType.Element)]
 public XmlObjectCollection<Location> Location
 {get { return m_Location;} }
+[ElementInfoSeqClsMndAttribute("CrimeLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CrimeLineBusiness), true)]
 public CrimeLineBusiness CrimeLineBusiness{
 get{ return  m_CrimeLineBusiness; }
 // Null is rejected here too, so the getter returns null only if the field is set directly.
