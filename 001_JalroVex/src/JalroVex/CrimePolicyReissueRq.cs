@@ -522,6 +522,7 @@ namespace JalroVex
 			}
 		}
 		// Element CrimeLineBusiness of type CrimeLineBusiness (nominally CrimeLineBusiness)
+		[ElementInfoSeqClsMnd("CrimeLineBusiness", "", XmlObjectBase.XmlElementType.Global, typeof(CrimeLineBusiness), true)]
 		public CrimeLineBusiness CrimeLineBusiness
 		{
 			get
