@@ -133,9 +133,10 @@ namespace JalroVex
 		}
 
 		/// <summary>
-		/// Unlike its siblings, this property has no element attribute, so it is not declared to
+		/// Like its siblings, this property carries an element attribute, so it is declared to
 		/// the runtime the same way as the others.
 		/// </summary>
+		[ElementInfoSeqClsMnd("CrimeLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CrimeLineBusiness), true)]
 		public CrimeLineBusiness CrimeLineBusiness
 		{
 			get { return m_CrimeLineBusiness; }
