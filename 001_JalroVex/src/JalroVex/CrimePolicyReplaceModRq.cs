@@ -540,6 +540,7 @@ namespace JalroVex
 			}
 		}
 
+		[ElementInfoSeqClsMnd("CrimeLineBusiness", "", XmlElementType.Element, typeof(CrimeLineBusiness), true)]
 		public CrimeLineBusiness CrimeLineBusiness
 		{
 			get
