@@ -510,9 +510,9 @@ namespace JalroVex
         }
 
         /// <summary>
-        /// CrimeLineBusiness has no element-info attribute, unlike its neighbours. It is still
-        /// required, and null is rejected here.
+        /// CrimeLineBusiness is required, and null is rejected here.
         /// </summary>
+        [ElementInfoSeqClsMnd("CrimeLineBusiness", "", (XmlObjectBase.XmlElementType)0, typeof(CrimeLineBusiness), true)]
         public CrimeLineBusiness CrimeLineBusiness
         {
             get
