@@ -198,6 +198,7 @@ namespace JalroVex
 			}
 		}
 
+		[ElementInfoSeqPrimMnd("RqUID", @"", null, XmlObjectBase.XmlElementType.Normal, Conversions.ConversionType.type_string, null, null)]
 		public string RqUID
 		{
 			set
