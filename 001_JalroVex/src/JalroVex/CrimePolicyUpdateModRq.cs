@@ -568,6 +568,7 @@ namespace JalroVex
     /// Required like CommlPolicy: null is rejected, and the instance is shared with the caller
     /// rather than copied.
     /// </summary>
+    [ElementInfoSeqClsMnd("CrimeLineBusiness", "", XmlObjectBase.XmlElementType.XML_CMPLX_ELMNT, typeof(CrimeLineBusiness), true)]
     public CrimeLineBusiness CrimeLineBusiness
     {
       get 
