@@ -489,6 +489,7 @@ namespace JalroVex
 				return m_Location;
 			}
 		}
+		[ElementInfoSeqClsMndAttribute("CrimeLineBusiness", "", XmlElementType.Element, typeof(CrimeLineBusiness), true)]
 		public    CrimeLineBusiness CrimeLineBusiness
 		{
 			get
