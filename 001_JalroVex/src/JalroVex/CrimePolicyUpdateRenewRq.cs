@@ -489,6 +489,7 @@ public class CrimePolicyUpdateRenewRq : XmlCommonBase
 	/// <summary>
 	/// CrimeLineBusiness property
 	/// </summary>
+	[ElementInfoSeqClsMnd("CrimeLineBusiness", "", XmlObjectBase.XmlElementType.XmlElement, typeof(CrimeLineBusiness), true)]
 	public CrimeLineBusiness CrimeLineBusiness {
 		get {
 			return m_CrimeLineBusiness;
