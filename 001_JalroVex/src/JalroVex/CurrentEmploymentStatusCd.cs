@@ -96,7 +96,7 @@ namespace JalroVex
 			}
 		  }
 		}
-        [AttributeInfoPrimitive("CodeListRef", "", "IsValidCodeListRef", ConversionType.XsdTypeID, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+        [AttributeInfoPrimitive("CodeListRef", "", "IsValidCodeListRef", ConversionType.XsdTypeIDREF, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
         public string CodeListRef
         {
           get
