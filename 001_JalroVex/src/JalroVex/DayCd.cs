@@ -119,7 +119,7 @@ namespace JalroVex
     //
     // Property CodeListRef  (Attribute)
     //
-    [AttributeInfoPrimitiveAttribute( "CodeListRef", "", "IsValidCodeListRef", Conversions.ConversionType.XmlID, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, null, "", "-1", "-1", "", "", "", "", "-1")]
+    [AttributeInfoPrimitiveAttribute( "CodeListRef", "", "IsValidCodeListRef", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, null, "", "-1", "-1", "", "", "", "", "-1")]
     public string CodeListRef
     {
       get
