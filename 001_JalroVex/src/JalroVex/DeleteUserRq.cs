@@ -62,8 +62,9 @@ namespace JalroVex {
     [ElementInfoSeqClsMnd("TransactionRequestDt", "", XmlObjectBase.XmlElementType.Normal, typeof(TransactionRequestDt), false)]
     public TransactionRequestDt TransactionRequestDt{get{ return m_TransactionRequestDt; } set { Throw_IfPropertyIsNull(value, "TransactionRequestDt"); m_TransactionRequestDt = value; }}
     /// <summary>
-    /// CustId has no element-info attribute here, but its setter rejects null all the same.
+    /// CustId is a mandatory child, and its setter rejects null.
     /// </summary>
+    [ElementInfoSeqClsMnd("CustId", "", XmlObjectBase.XmlElementType.Normal, typeof(CustId), false)]
     public CustId CustId { get { return m_CustId; } set { Throw_IfPropertyIsNull(value, "CustId"); m_CustId = value; }}
 
     public override String Namespace { get{ return "";} }
