@@ -563,8 +563,9 @@ namespace JalroVex
         protected XmlObjectCollection<ShareHoldersInfo> m_ShareHoldersInfo;	
 
 	    /// <summary>
-	    /// Unlike the other members, this one has no element info attribute.
+	    /// Like the other members, this one has an element info attribute.
 	    /// </summary>
+	    [ElementInfoSeqClsColAttribute("ShareHoldersInfo", "", XmlObjectBase.XmlElementType.Normal)]
 	    public XmlObjectCollection<ShareHoldersInfo> ShareHoldersInfo
 	    {
 	        get
@@ -575,8 +576,9 @@ namespace JalroVex
         protected FinancialStatementInfo m_FinancialStatementInfo;	
 
 	    /// <summary>
-	    /// This has no element info attribute, unlike the other single elements.
+	    /// This has an element info attribute, like the other single elements.
 	    /// </summary>
+	    [ElementInfoSeqClsOptAttribute("FinancialStatementInfo", "", XmlObjectBase.XmlElementType.Normal, typeof(FinancialStatementInfo))]
 	    public FinancialStatementInfo FinancialStatementInfo
 	    {
 	        get
@@ -597,6 +599,7 @@ namespace JalroVex
 	    }
         protected XmlObjectCollection<StockInfo> m_StockInfo;	
 
+	    [ElementInfoSeqClsColAttribute("StockInfo", "", XmlObjectBase.XmlElementType.Normal)]
 	    public XmlObjectCollection<StockInfo> StockInfo
 	    {
 	        get
