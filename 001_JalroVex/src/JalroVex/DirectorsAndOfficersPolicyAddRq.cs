@@ -204,6 +204,7 @@ namespace JalroVex
 		/// <summary>
 		/// Gets or sets the <c>RqUID</c> element 
 		/// </summary>
+		[ElementInfoSeqPrimMnd("RqUID","",null,XmlObjectBase.XmlElementType.STANDARD,Conversions.ConversionType.type_string,null,null)]
 		public string RqUID 
 		{ 
 			get 
