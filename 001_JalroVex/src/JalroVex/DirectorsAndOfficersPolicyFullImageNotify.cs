@@ -265,7 +265,7 @@ namespace JalroVex
         /// <summary>
         /// CurCd is an optional element of type IOpenEnum.
         /// </summary>        
-        [ElementInfoSeqAbsClsMnd("CurCd", @"", XmlObjectBase.XmlElementType.Unknown, typeof(ClassFactory), "IOpenEnumCreateObject" )]
+        [ElementInfoSeqAbsClsOpt("CurCd", @"", XmlObjectBase.XmlElementType.Unknown, typeof(ClassFactory), "IOpenEnumCreateObject" )]
         public IOpenEnum CurCd
         {
             get
@@ -274,9 +274,12 @@ namespace JalroVex
             }
             set
             {
-                // The null check runs first, so the null test on the next line never fails once it
-                // is reached.
-                Throw_IfPropertyIsNull((object)value, "CurCd" );
+                //If CurCd is null then dereference
+                if( value == null )
+                {
+                    m_CurCd = null;
+                    return;
+                }
                 if ( value != null)
                     SetElementName( value.GetBase(), "CurCd" );
                 m_CurCd = value;
