@@ -207,6 +207,8 @@ namespace JalroVex
 			}
 		}
 		
+		/// <summary>RqUID (Required)</summary>
+		[ElementInfoSeqPrimMnd("RqUID", "", null, XmlObjectBase.XmlElementType.XmlNodeElement, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", null, null, null, null, -1, -1, null, null, false)]
 		public string RqUID
 		{
 			get
