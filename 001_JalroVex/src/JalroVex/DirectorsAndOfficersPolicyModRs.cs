@@ -502,9 +502,12 @@ namespace JalroVex
 		    }
 	    }
 	    /// <summary>
-	    /// This collection property has no element attribute, unlike the other collections. It
+	    /// This collection property maps the repeating DirectorsAndOfficersPolicyInfo element. It
 	    /// starts empty and repeats without an upper bound.
 	    /// </summary>
+        [ElementInfoSeqClsCol("DirectorsAndOfficersPolicyInfo",
+            "",
+            XmlObjectBase.XmlElementType.unspec)]
 	    public XmlObjectCollection<DirectorsAndOfficersPolicyInfo> DirectorsAndOfficersPolicyInfo
 	    {
 		    get
