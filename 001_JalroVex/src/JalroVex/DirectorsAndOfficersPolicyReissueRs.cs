@@ -579,6 +579,7 @@ namespace JalroVex
     //
     //   Property DirectorsAndOfficersPolicyReissueRs_SeqA  (Sequence)
     //
+    [ElementInfoSeqClsOptAttribute( "", "", XmlObjectBase.XmlElementType.Sequence, typeof(DirectorsAndOfficersPolicyReissueRs_SeqA ) )]
     public DirectorsAndOfficersPolicyReissueRs_SeqA DirectorsAndOfficersPolicyReissueRs_SeqA
     {
       get
