@@ -40,6 +40,7 @@ namespace JalroVex
     
     #region RqUID
     protected string m_RqUID = "";
+    [ElementInfoSeqPrimMnd("RqUID", "", null, XmlObjectBase.XmlElementType.INLINE, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string RqUID
     {
       get
