@@ -161,6 +161,7 @@ namespace JalroVex
 			}
 		}
 	
+		[ElementInfoSeqPrimMndAttribute("RqUID", "", null, XmlObjectBase.XmlElementType.Element, Conversions.ConversionType.type_string, null, null)]
 		public string RqUID
 		{
 			get { return m_RqUID; }
