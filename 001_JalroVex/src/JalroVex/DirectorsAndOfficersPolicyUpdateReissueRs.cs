@@ -147,6 +147,7 @@ namespace JalroVex
 			get { return ""; }
 		}
 
+		[ElementInfoSeqPrimMnd("RqUID", "", null, XmlElementType.ElementTypeLocal, Conversions.ConversionType.type_string, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string RqUID
 		{
 			get { return m_RqUID; }
