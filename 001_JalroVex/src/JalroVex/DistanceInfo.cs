@@ -121,6 +121,7 @@ namespace JalroVex
 		/// <summary>
 		/// Assigning null removes the child. Any other value is stored by reference and not copied.
 		/// </summary>
+		[ElementInfoSeqClsOpt("Distance","",XmlObjectBase.XmlElementType.eXET_ELEMENT_ONLY,typeof(Distance))]
 		public Distance Distance
 		{
 			get
@@ -142,6 +143,7 @@ namespace JalroVex
 		/// <summary>
 		/// Assigning null removes the child. Any other value is stored by reference.
 		/// </summary>
+		[ElementInfoSeqClsOpt("DistanceTypeCd","",XmlObjectBase.XmlElementType.eXET_ELEMENT_ONLY,typeof(DistanceTypeCd))]
 		public DistanceTypeCd DistanceTypeCd
 		{
 			get
@@ -185,6 +187,7 @@ namespace JalroVex
 		/// <summary>
 		/// Assigning null removes the child. Any other value is stored by reference.
 		/// </summary>
+		[ElementInfoSeqClsOpt("RevenuePct","",XmlObjectBase.XmlElementType.eXET_ELEMENT_ONLY,typeof(RevenuePct))]
 		public RevenuePct RevenuePct
 		{
 			get
