@@ -208,6 +208,7 @@ namespace JalroVex
 			{
 				// NumUnits is mandatory, so null is rejected.
 				Throw_IfPropertyIsNull(value, "NumUnits");
+				SetElementName(value.GetBase(), "NumUnits");
 				m_NumUnits = (NumUnits)value;
 			}		
 		}
