@@ -8,7 +8,7 @@ using LiquidTechnologies.Runtime.Net40;
     /// An 'open' enumeration, which exists on the MSL Object:
     ///  DoorRatingCd
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DoorRatingCd", "", true, true, Conversions.ConversionType.type_ID, null, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DoorRatingCd", "", true, true, Conversions.ConversionType.type_string, null, false)]
     public partial class DoorRatingCd : XmlCommonBase, IOpenEnum
     {
 
