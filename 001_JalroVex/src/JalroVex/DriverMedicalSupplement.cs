@@ -147,6 +147,7 @@ namespace JalroVex
 
 		
 	
+		[ElementInfoSeqClsColAttribute("TestAndTreatment", "", XmlObjectBase.XmlElementType.XmlObject)]
 		public XmlObjectCollection< TestAndTreatment> TestAndTreatment
 		{
 			get
