@@ -75,7 +75,7 @@ namespace JalroVex {
         /// <summary>
         /// This property is available to access, populate and validate the value associated with the id attribute.
         /// </summary>
-        [AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.type_ID, null, WhitespaceUtils.WhitespaceRule.collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+        [AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.type_ID, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
         public string Id {
             get {
                 // Id can be read only after it has been assigned or IsValidId has been set to
