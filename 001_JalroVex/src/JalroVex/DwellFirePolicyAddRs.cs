@@ -449,6 +449,7 @@ namespace JalroVex
 		}
 		
 
+		[ElementInfoSeqClsOpt( "DwellFirePolicyAddRs_SeqA", "", XmlElementType.PseudoElement, typeof( DwellFirePolicyAddRs_SeqA ) )]
 		public
 		DwellFirePolicyAddRs_SeqA
 		DwellFirePolicyAddRs_SeqA
