@@ -419,8 +419,10 @@ namespace JalroVex
 
 
     /// <summary>
-    /// Unlike the other members, this collection carries no element info attribute.
+    /// Like the other collections, this collection carries an element info attribute.
     /// </summary>
+    [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute( "AdditionalQuotedScenario", "",
+      LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.LocalNoNamespace)]
     public XmlObjectCollection<AdditionalQuotedScenario> AdditionalQuotedScenario {
       get {
         return m_AdditionalQuotedScenario;
@@ -429,7 +431,7 @@ namespace JalroVex
 
 
     /// <summary>
-    /// This property also has no element info attribute. Its content comes from an unnamed sequence
+    /// This property has no element info attribute. Its content comes from an unnamed sequence
     /// class rather than a single named element.
     /// </summary>
     public DwellFirePolicyQuoteInqRs_SeqA DwellFirePolicyQuoteInqRs_SeqA {
