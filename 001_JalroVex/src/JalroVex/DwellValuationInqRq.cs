@@ -288,6 +288,7 @@ namespace JalroVex
 			} 
 		}
 		protected XmlObjectCollection<RequestedValuationTypeCd> m_RequestedValuationTypeCd;
+		[ElementInfoSeqClsCol("RequestedValuationTypeCd", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<RequestedValuationTypeCd> RequestedValuationTypeCd { 
 			get { return m_RequestedValuationTypeCd; } 
 		}
@@ -306,6 +307,7 @@ namespace JalroVex
 		/// Dwell and Location are mandatory like TransactionRequestDt and reject null in the same
 		/// way.
 		/// </summary>
+		[ElementInfoSeqClsMnd("Dwell", "", XmlObjectBase.XmlElementType.Element, typeof(Dwell), false)]
 		public Dwell Dwell { 
 			get { return m_Dwell; } 
 
@@ -315,6 +317,7 @@ namespace JalroVex
 			} 
 		}
 		protected Location m_Location;
+		[ElementInfoSeqClsMnd("Location", "", XmlObjectBase.XmlElementType.Element, typeof(Location), false)]
 		public Location Location { 
 			get { return m_Location; } 
 
