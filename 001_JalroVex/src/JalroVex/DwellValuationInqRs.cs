@@ -495,6 +495,7 @@ namespace JalroVex
         /// <summary>
         /// Read-only collection; change the contents instead of swapping the instance.
         /// </summary>
+        [ElementInfoSeqClsColAttribute("RequestedValuationTypeCd", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<RequestedValuationTypeCd> RequestedValuationTypeCd
         {
             get
