@@ -86,21 +86,21 @@ namespace JalroVex
             set { if (value == null) { m_Description = null; return; } m_Description = value; } 
         }
         /// <summary>Property for the element NumUnits</summary>
-
+        [ElementInfoSeqClsOpt("NumUnits", "", XmlObjectBase.XmlElementType.Element, typeof(NumUnits))]
         public NumUnits NumUnits
         {
             get { return m_NumUnits; } 
-            // Stored by reference, and null removes the child. No ElementInfo attribute is
-            // declared on this property, unlike Description.
+            // Stored by reference, and null removes the child. An ElementInfo attribute is
+            // declared on this property, like Description.
             set { if (value == null) { m_NumUnits = null; return; } m_NumUnits = value; } 
         }
         /// <summary>Property for the element DetailCost</summary>
-
+        [ElementInfoSeqClsOpt("DetailCost", "", XmlObjectBase.XmlElementType.Element, typeof(DetailCost))]
         public DetailCost DetailCost
         {
             get { return m_DetailCost; } 
-            // Stored by reference, and null removes the child. No ElementInfo attribute is
-            // declared here either.
+            // Stored by reference, and null removes the child. An ElementInfo attribute is
+            // declared here as well.
             set { if (value == null) { m_DetailCost = null; return; } m_DetailCost = value; } 
         }
         public override string Namespace
