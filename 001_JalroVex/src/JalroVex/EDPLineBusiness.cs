@@ -468,9 +468,10 @@ namespace JalroVex
 		/// <summary>
 		/// Various Element for WB_EDPPCInfo
 		/// </summary>
+		[ElementInfoSeqClsCol("EDPInfo", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<EDPInfo> EDPInfo
 		{
-			// EDPInfo and ClassBusinessDetailInfo carry no element attribute, unlike the other
+			// EDPInfo and ClassBusinessDetailInfo carry an element attribute, like the other
 			// collections.
 			get { return m_EDPInfo; }
 		}
@@ -478,6 +479,7 @@ namespace JalroVex
 		/// <summary>
 		/// Supplemental classification information, required to process the policy
 		/// </summary>
+		[ElementInfoSeqClsCol("ClassBusinessDetailInfo", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ClassBusinessDetailInfo> ClassBusinessDetailInfo
 		{
 			get { return m_ClassBusinessDetailInfo; }
