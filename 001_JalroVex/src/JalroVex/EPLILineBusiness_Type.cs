@@ -375,6 +375,7 @@ namespace JalroVex
       }
     }
 
+    [ElementInfoSeqClsColAttribute("EmployeeCountInfo", "", XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<EmployeeCountInfo> EmployeeCountInfo
     {
       get
