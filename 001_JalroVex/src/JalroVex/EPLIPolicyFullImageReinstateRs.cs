@@ -222,6 +222,7 @@ namespace JalroVex {
         ///</para>
         ///</summary>
         /// <exception cref="AggregateException"> thrown if there are multiple validation errors when setting the value </exception>
+        [ElementInfoSeqPrimMnd("RqUID", "", null, XmlElementType.Element, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string RqUID {
             get {
                 return this.m_RqUID;
