@@ -476,9 +476,10 @@ public class EPLIPolicyQuoteInqRs : XmlCommonBase
     /// 
     /// Access the collection AdditionalQuotedScenario
     /// 
+    [ElementInfoSeqClsColAttribute("AdditionalQuotedScenario", "", XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<AdditionalQuotedScenario> AdditionalQuotedScenario
     {
-        // This collection and the SeqA property have no element-info attribute, unlike the other
+        // The SeqA property has no element-info attribute, unlike the other
         // members.
         get { return m_AdditionalQuotedScenario; }
     }
