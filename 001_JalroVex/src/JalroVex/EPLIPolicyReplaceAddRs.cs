@@ -164,6 +164,7 @@ namespace JalroVex
                 return "";
 			}
 		}
+		[ElementInfoSeqPrimMndAttribute("RqUID", "", null, LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, -1, null, null, null, null, -1, -1, null)]
 		public String RqUID
 		{
 			get
