@@ -63,7 +63,7 @@ namespace JalroVex
 		/// string and an absent id stay distinct.
 		/// </summary>
 		[AttributeInfoPrimitive("id", "", "IsValidId", 
-			ConversionType.strArray, null,
+			ConversionType.type_string, null,
   
 			WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1") ]
 		public string Id
