@@ -152,7 +152,7 @@ namespace JalroVex
       set { base.Throw_IfPropertyIsNull(value, "EmailAddr"); m_EmailAddr = value; }
     }
 
-    [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute("DoNotContactInd", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.NORMAL, typeof(global::JalroVex.DoNotContactInd), true)]
+    [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOptAttribute("DoNotContactInd", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.NORMAL, typeof(global::JalroVex.DoNotContactInd))]
     /// <summary>
     /// An element
     /// </summary>
