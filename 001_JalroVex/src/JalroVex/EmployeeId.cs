@@ -116,11 +116,11 @@ namespace JalroVex
 			{
 				return _primitiveValue;
 			}
-			// The element text is stored with whitespace preserved, not collapsed, unlike the id
+			// The element text is stored with whitespace collapsed, like the id
 			// attribute.
 			set
 			{
-				_primitiveValue = LiquidTechnologies.Runtime.Net40.WhitespaceUtils.Preserve(value);
+				_primitiveValue = LiquidTechnologies.Runtime.Net40.WhitespaceUtils.Collapse(value);
 			}
 		}
 
