@@ -154,8 +154,9 @@ namespace JalroVex
 			}
 		}
 		/// <summary>
-		/// This property carries no element-info attribute, unlike StartTime.
+		/// EmployeeScheduleCd is an optional element. Null means it is absent.
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute("EmployeeScheduleCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element,typeof(EmployeeScheduleCd))]
 		public EmployeeScheduleCd EmployeeScheduleCd
 		{
 			get
@@ -194,8 +195,9 @@ namespace JalroVex
 			}
 		}
 		/// <summary>
-		/// These count properties carry no element-info attribute. Null clears the value.
+		/// These count properties are optional elements. Null clears the value.
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute("NumHoursPerDay", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element,typeof(NumHoursPerDay))]
 		public NumHoursPerDay NumHoursPerDay
 		{
 			get
@@ -212,6 +214,7 @@ namespace JalroVex
 				this.m_NumHoursPerDay = value;
 			}
 		}
+		[ElementInfoSeqClsOptAttribute("NumHoursPerWeek", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element,typeof(NumHoursPerWeek))]
 		public NumHoursPerWeek NumHoursPerWeek
 		{
 			get
@@ -228,6 +231,7 @@ namespace JalroVex
 				this.m_NumHoursPerWeek = value;
 			}
 		}
+		[ElementInfoSeqClsOptAttribute("NumDaysPerWeek", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element,typeof(NumDaysPerWeek))]
 		public NumDaysPerWeek NumDaysPerWeek
 		{
 			get
@@ -244,6 +248,7 @@ namespace JalroVex
 				this.m_NumDaysPerWeek = value;
 			}
 		}
+		[ElementInfoSeqClsOptAttribute("OtherPartTimeInd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element,typeof(OtherPartTimeInd))]
 		public OtherPartTimeInd OtherPartTimeInd
 		{
 			get
@@ -260,6 +265,7 @@ namespace JalroVex
 				this.m_OtherPartTimeInd = value;
 			}
 		}
+		[ElementInfoSeqClsOptAttribute("NumEmployeesFullTime", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element,typeof(NumEmployeesFullTime))]
 		public NumEmployeesFullTime NumEmployeesFullTime
 		{
 			get
@@ -276,6 +282,7 @@ namespace JalroVex
 				this.m_NumEmployeesFullTime = value;
 			}
 		}
+		[ElementInfoSeqClsOptAttribute("NumEmployeesPartTime", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element,typeof(NumEmployeesPartTime))]
 		public NumEmployeesPartTime NumEmployeesPartTime
 		{
 			get
