@@ -7,7 +7,7 @@ namespace JalroVex
 	/// <para>From the element: /acp:ACORD/.../EmployeeScheduleCd</para>
 	/// <para>Derives from: string</para>
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlElementGroupType.Normal, XmlElementType.Normal, "EmployeeScheduleCd", "", true, true, Conversions.ConversionType.OpenEnum, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EmployeeScheduleCd", "", true, true, Conversions.ConversionType.OpenEnum, null, false)]
 	public class EmployeeScheduleCd : XmlCommonBase, IOpenEnum
 	{
 		protected bool m_IsValidId;
