@@ -100,7 +100,7 @@ namespace JalroVex
     /// The attribute ties Id to the IsValidId flag and applies collapse whitespace handling when
     /// reading.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+    [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
     public string Id
     {
       get
