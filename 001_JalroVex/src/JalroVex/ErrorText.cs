@@ -69,7 +69,7 @@ namespace JalroVex
 			get { return "";}
 		}
 		/// <summary>
-		/// Only the id attribute carries this metadata; the lang property shown here has none.
+		/// Both the id and the lang properties carry this metadata.
 		/// </summary>
 		[LiquidTechnologies.Runtime.Net40.AttributeInfoPrimitiveAttribute("id", "", "IsValidId", LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.Primitive_String, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.CollapseWhitespace, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string Id
@@ -108,6 +108,7 @@ namespace JalroVex
 				}
 			}
 		}
+		[LiquidTechnologies.Runtime.Net40.AttributeInfoPrimitiveAttribute("lang", "http://www.w3.org/XML/1998/namespace", "IsValidLang", LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.Primitive_String, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.CollapseWhitespace, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string Lang
 		{
 			get
