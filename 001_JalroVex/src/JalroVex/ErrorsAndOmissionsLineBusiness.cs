@@ -605,10 +605,11 @@ namespace JalroVex
         }
 
         /// <summary>
-        /// The binding attribute seen on the members above does not appear here. Assignment
-        /// otherwise behaves like the other optional elements: null means absent and the value is
+        /// Bound like the other optional elements above. Assignment behaves like the other
+        /// optional elements: null means absent and the value is
         /// stored as given.
         /// </summary>
+        [ElementInfoSeqClsOptAttribute("CommlSalesRevenueHistoryAndProjections", "", XmlObjectBase.XmlElementType.Element, typeof (CommlSalesRevenueHistoryAndProjections))]
         public CommlSalesRevenueHistoryAndProjections CommlSalesRevenueHistoryAndProjections
         {
             get
@@ -628,6 +629,7 @@ namespace JalroVex
             }
         }
 
+        [ElementInfoSeqClsOptAttribute("CommlMajorRevenueSource", "", XmlObjectBase.XmlElementType.Element, typeof (CommlMajorRevenueSource))]
         public CommlMajorRevenueSource CommlMajorRevenueSource
         {
             get
@@ -647,6 +649,7 @@ namespace JalroVex
             }
         }
 
+        [ElementInfoSeqClsOptAttribute("SubcontractedWorkPct", "", XmlObjectBase.XmlElementType.Element, typeof (SubcontractedWorkPct))]
         public SubcontractedWorkPct SubcontractedWorkPct
         {
             get
@@ -666,6 +669,7 @@ namespace JalroVex
             }
         }
 
+        [ElementInfoSeqClsOptAttribute("AverageProjectCostAmt", "", XmlObjectBase.XmlElementType.Element, typeof (AverageProjectCostAmt))]
         public AverageProjectCostAmt AverageProjectCostAmt
         {
             get
@@ -685,6 +689,7 @@ namespace JalroVex
             }
         }
 
+        [ElementInfoSeqClsOptAttribute("AverageProjectTerm", "", XmlObjectBase.XmlElementType.Element, typeof (AverageProjectTerm))]
         public AverageProjectTerm AverageProjectTerm
         {
             get
@@ -704,6 +709,7 @@ namespace JalroVex
             }
         }
 
+        [ElementInfoSeqClsOptAttribute("LegalReviewTestingCd", "", XmlObjectBase.XmlElementType.Element, typeof (LegalReviewTestingCd))]
         public LegalReviewTestingCd LegalReviewTestingCd
         {
             get
@@ -724,9 +730,10 @@ namespace JalroVex
         }
 
         /// <summary>
-        /// Read-only like the other repeating members. It has no binding attribute, unlike
+        /// Read-only like the other repeating members. It is bound like
         /// AdditionalInterest, AuditInfo, CommlCoverage and QuestionAnswer.
         /// </summary>
+        [ElementInfoSeqClsColAttribute("CommlParentOrSubsidiaryInfo", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<CommlParentOrSubsidiaryInfo> CommlParentOrSubsidiaryInfo
         {
             get
