@@ -183,6 +183,7 @@ public class ErrorsAndOmissionsPolicy : XmlCommonBase
 		}
 	}
 
+	[ElementInfoSeqClsMnd("ErrorsAndOmissionsLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(ErrorsAndOmissionsLineBusiness), true)]
 	public ErrorsAndOmissionsLineBusiness ErrorsAndOmissionsLineBusiness
 	{
 		get
