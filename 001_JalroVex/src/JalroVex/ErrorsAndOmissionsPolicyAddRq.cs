@@ -384,6 +384,7 @@ namespace JalroVex
 		protected ErrorsAndOmissionsLineBusiness m_ErrorsAndOmissionsLineBusiness;
 
 
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMnd( "ErrorsAndOmissionsLineBusiness", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof( JalroVex.ErrorsAndOmissionsLineBusiness ), true)]
 		public ErrorsAndOmissionsLineBusiness ErrorsAndOmissionsLineBusiness
 		{
 			get
