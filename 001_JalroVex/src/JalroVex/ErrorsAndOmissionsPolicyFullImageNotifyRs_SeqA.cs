@@ -132,9 +132,10 @@ public class ErrorsAndOmissionsPolicyFullImageNotifyRs_SeqA : XmlCommonBase
 	}
 
 	/// <summary>
-	/// No element attribute is shown here; the setter still rejects null, just as for the mandatory
-	/// children.
+	/// The element attribute marks this child as mandatory; the setter also rejects null, just as for
+	/// the other mandatory children.
 	/// </summary>
+	[ElementInfoSeqClsMnd("ErrorsAndOmissionsLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(ErrorsAndOmissionsLineBusiness), true)]
 	public ErrorsAndOmissionsLineBusiness ErrorsAndOmissionsLineBusiness
 	{
 		get
