@@ -645,6 +645,7 @@ namespace JalroVex
 		/// <summary>
 		/// ErrorsAndOmissionsLineBusiness
 		/// </summary>
+		[ElementInfoSeqClsMnd("ErrorsAndOmissionsLineBusiness", "", XmlObjectBase.XmlElementType.Default, typeof(ErrorsAndOmissionsLineBusiness), false)]
 		public ErrorsAndOmissionsLineBusiness ErrorsAndOmissionsLineBusiness
 		{
 			get
