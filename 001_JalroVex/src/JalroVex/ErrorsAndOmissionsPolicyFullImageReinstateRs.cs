@@ -453,6 +453,7 @@ namespace JalroVex
 		///<summary>
 		/// Gets or sets the <ReinstateInfo> element
 		/// </summary>
+		[ElementInfoSeqClsOpt("ReinstateInfo", "", (XmlObjectBase.XmlElementType) 0, typeof(JalroVex.ReinstateInfo))]
 		public ReinstateInfo ReinstateInfo
 		{
 			get { return m_ReinstateInfo ;}
