@@ -603,8 +603,9 @@ namespace JalroVex
         }
 
         /// <summary>
-        /// This property has no element-info attribute, unlike the other children here.
+        /// Mandatory child element; null is refused.
         /// </summary>
+        [ElementInfoSeqClsMndAttribute("ErrorsAndOmissionsLineBusiness", "", XmlElementType.None, typeof(ErrorsAndOmissionsLineBusiness), false)]  
         public ErrorsAndOmissionsLineBusiness ErrorsAndOmissionsLineBusiness
         {
             get 
