@@ -440,6 +440,7 @@ namespace JalroVex {
                 return m_Location;
             }
         }
+        [ElementInfoSeqClsMndAttribute("ErrorsAndOmissionsLineBusiness", "", XmlElementType.Element, typeof(ErrorsAndOmissionsLineBusiness), false)]
         public ErrorsAndOmissionsLineBusiness ErrorsAndOmissionsLineBusiness {
             get {
                 return m_ErrorsAndOmissionsLineBusiness;
