@@ -178,6 +178,7 @@ public class ErrorsAndOmissionsPolicyFullImageUpdateReinstateRs : XmlCommonBase,
     }
   }
   
+  [ElementInfoSeqPrimMnd(@"RqUID", @"", null, XmlObjectBase.XmlElementType.xetElement, Conversions.ConversionType.type_string, null, WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
   public string RqUID
   {
     get 
