@@ -676,6 +676,7 @@ namespace JalroVex
 
 
 		//  <summary>Collection ErrorsAndOmissionsPolicy</summary>
+		[ElementInfoSeqClsCol("ErrorsAndOmissionsPolicy", "", (XmlObjectBase.XmlElementType)XmlElementType.Default)]
 		public XmlObjectCollection<ErrorsAndOmissionsPolicy> ErrorsAndOmissionsPolicy
 		{
 			// <summary>ErrorsAndOmissionsPolicy</summary>
