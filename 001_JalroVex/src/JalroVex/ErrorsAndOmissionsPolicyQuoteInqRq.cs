@@ -615,6 +615,7 @@ namespace JalroVex
 		/// <summary>
 		/// Gets and sets the ErrorsAndOmissionsLineBusiness value
 		/// </summary>
+		[ElementInfoSeqClsMnd("ErrorsAndOmissionsLineBusiness", "", XmlElementType.Default, typeof(ErrorsAndOmissionsLineBusiness), true)]
 		public ErrorsAndOmissionsLineBusiness ErrorsAndOmissionsLineBusiness
 		{
 			get { return m_ErrorsAndOmissionsLineBusiness; }
