@@ -431,9 +431,9 @@ public class ErrorsAndOmissionsPolicyReissueRq : XmlCommonBase
 		}
 	}
 	/// <summary>
-	/// Has no element-info attribute, unlike its siblings, but its setter still rejects null like
-	/// the other mandatory children.
+	/// Its setter rejects null like the other mandatory children.
 	/// </summary>
+	[ElementInfoSeqClsMnd("ErrorsAndOmissionsLineBusiness",  "", XmlElementType.Element, typeof(ErrorsAndOmissionsLineBusiness),true)]
 	public ErrorsAndOmissionsLineBusiness ErrorsAndOmissionsLineBusiness
 	{
 		get
