@@ -395,6 +395,7 @@ namespace JalroVex
 			get { return m_Location; }
 		}
  
+		[ElementInfoSeqClsMnd("ErrorsAndOmissionsLineBusiness", "", default(XmlObjectBase.XmlElementType), typeof(ErrorsAndOmissionsLineBusiness), true)]
 		public ErrorsAndOmissionsLineBusiness ErrorsAndOmissionsLineBusiness
 		{
 			get { return m_ErrorsAndOmissionsLineBusiness; }
