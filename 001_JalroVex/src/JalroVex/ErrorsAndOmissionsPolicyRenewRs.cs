@@ -215,6 +215,7 @@ namespace JalroVex {
             }
         }
         
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqPrimMndAttribute("RqUID", "", "WS_Collapse", "", LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string RqUID {
             get {
                 return m_RqUID;
