@@ -120,6 +120,7 @@ namespace JalroVex {
             }
         }
 
+        [ElementInfoSeqClsMndAttribute("ErrorsAndOmissionsLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(ErrorsAndOmissionsLineBusiness), true)]
         public ErrorsAndOmissionsLineBusiness ErrorsAndOmissionsLineBusiness {
             get {
                 return m_ErrorsAndOmissionsLineBusiness;
