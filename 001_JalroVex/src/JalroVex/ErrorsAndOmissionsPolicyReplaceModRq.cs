@@ -511,6 +511,7 @@ namespace JalroVex {
         /// <summary>
         /// Represents insurance line specific portions of the information to be exchanged.
         /// </summary>
+        [ElementInfoSeqClsMnd("ErrorsAndOmissionsLineBusiness", "", XmlObjectBase.XmlElementType.NotSpecified, typeof(ErrorsAndOmissionsLineBusiness), true)]
         public ErrorsAndOmissionsLineBusiness ErrorsAndOmissionsLineBusiness {
             get {
                 return m_ErrorsAndOmissionsLineBusiness;
