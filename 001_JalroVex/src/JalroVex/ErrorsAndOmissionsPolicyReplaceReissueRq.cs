@@ -557,6 +557,7 @@ namespace JalroVex {
       /// Documentation string for ErrorsAndOmissionsLineBusiness
       /// @seeAlso ErrorsAndOmissionsLineBusiness
       /// </summary>
+      [ElementInfoSeqClsMnd("ErrorsAndOmissionsLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(ErrorsAndOmissionsLineBusiness), true)]
       public ErrorsAndOmissionsLineBusiness ErrorsAndOmissionsLineBusiness {
          get {
             return m_ErrorsAndOmissionsLineBusiness;
