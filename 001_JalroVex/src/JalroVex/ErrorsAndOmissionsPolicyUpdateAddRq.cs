@@ -526,9 +526,9 @@ namespace JalroVex
 
 
   /// <summary>
-  /// This property has no element-info attribute, unlike its neighbours, so the runtime's
-  /// attribute-driven handling has nothing to read for it here. The setter still rejects null.
+  /// Mandatory child element, declared like CommlPolicy. The setter still rejects null.
   /// </summary>
+  [ElementInfoSeqClsMnd("ErrorsAndOmissionsLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(ErrorsAndOmissionsLineBusiness), true)]
   public ErrorsAndOmissionsLineBusiness ErrorsAndOmissionsLineBusiness {
     get { return m_ErrorsAndOmissionsLineBusiness; }
     set {
