@@ -519,9 +519,10 @@ namespace JalroVex
 
 
 		/// <summary>
-		/// Unlike the other elements, this property has no element attribute, even though Init and
-		/// Clone still handle the field.
+		/// Like the other elements, this property carries an element attribute, and Init and
+		/// Clone handle the field.
 		/// </summary>
+		[ElementInfoSeqClsMndAttribute ("ErrorsAndOmissionsLineBusiness", "", XmlObjectBase.XmlElementType.Normal, typeof (ErrorsAndOmissionsLineBusiness), true)]
 		public ErrorsAndOmissionsLineBusiness ErrorsAndOmissionsLineBusiness
 		{
 			get
