@@ -80,6 +80,7 @@ public class ExcessWorkCompDeductible : XmlCommonBase, IPCDEDUCTIBLE, IPCDEDUCTI
 		}
 	}
 
+	[ElementInfoSeqClsMnd("PCDEDUCTIBLE_NoIDData", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(PCDEDUCTIBLE_NoID_Type), false)]
 	public PCDEDUCTIBLE_NoID_Type PCDEDUCTIBLE_NoIDData
 	{
 		get
@@ -93,6 +94,7 @@ public class ExcessWorkCompDeductible : XmlCommonBase, IPCDEDUCTIBLE, IPCDEDUCTI
 		}
 	}
 
+	[ElementInfoSeqClsMnd("PCDEDUCTIBLEData", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(PCDEDUCTIBLE_Type), false)]
 	public PCDEDUCTIBLE_Type PCDEDUCTIBLEData
 	{
 		get
