@@ -119,6 +119,7 @@ namespace JalroVex
     /// <summary>
     /// Group of FORMATTEDNUMBERData
     /// </summary>
+    [ElementInfoSeqClsMnd("FORMATTEDNUMBERData", "", XmlObjectBase.XmlElementType.Group, typeof(FORMATTEDNUMBER_Type), false )]
     public FORMATTEDNUMBER_Type FORMATTEDNUMBERData
     {
 			get
