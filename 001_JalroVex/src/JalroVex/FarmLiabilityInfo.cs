@@ -221,6 +221,7 @@ namespace JalroVex {
     /// <summary>
     /// Contains Exposure data for each location
     /// </summary>
+    [ElementInfoSeqClsCol("ExposureInfo", "", XmlObjectBase.XmlElementType.None)]
     /* sequence collection */
     public XmlObjectCollection<ExposureInfo> ExposureInfo {
       // The same collection instance is always returned, so callers add and remove children
@@ -266,6 +267,7 @@ namespace JalroVex {
     /// <summary>
     ///  <p>Equine liability information.</p>
     /// </summary>
+    [ElementInfoSeqClsCol("EquineLiabilityInfo", "", XmlObjectBase.XmlElementType.None)]
     /* sequence collection */
     public XmlObjectCollection<EquineLiabilityInfo> EquineLiabilityInfo {
       get {
