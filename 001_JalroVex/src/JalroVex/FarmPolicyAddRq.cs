@@ -358,6 +358,7 @@ namespace JalroVex
 
 		// 
 		// Get or set the RqUID element
+		[ElementInfoSeqPrimMnd("RqUID", "", null, XmlElementType.IsElement, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string RqUID
 		{
 			get
