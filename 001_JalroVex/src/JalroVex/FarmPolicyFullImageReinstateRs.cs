@@ -337,9 +337,10 @@ namespace JalroVex {
 		}
 
 		/// <summary>
-		/// Unlike its neighbours, this property has no element attribute. Its setter still only
+		/// Like its neighbours, this property carries an element attribute. Its setter still only
 		/// stores or clears the reference.
 		/// </summary>
+		[ElementInfoSeqClsOpt( "ReinstateInfo", "", XmlObjectBase.XmlElementType.standardElement, typeof(JalroVex.ReinstateInfo))]
 		public ReinstateInfo ReinstateInfo {
 			get { return m_ReinstateInfo; }
 			// set for complex type
