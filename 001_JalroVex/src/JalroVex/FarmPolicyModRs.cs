@@ -347,6 +347,7 @@ public PolicySummaryInfo PolicySummaryInfo {
 	}
 }
 
+[ElementInfoSeqClsCol("FarmPolicy", "", XmlObjectBase.XmlElementType.XmlElement)]
 public XmlObjectCollection<FarmPolicy> FarmPolicy { get { return m_FarmPolicy; } }
 
 public override string Namespace { get { return "";}}
