@@ -819,6 +819,7 @@ namespace JalroVex
 		///
 		/// 		</para>
 		/// </summary>
+		[ElementInfoSeqClsCol("AdditionalQuotedScenario","",XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<AdditionalQuotedScenario> AdditionalQuotedScenario
 		{
 			// This collection has no setter. Scenarios, including anonymous-type instances, are
