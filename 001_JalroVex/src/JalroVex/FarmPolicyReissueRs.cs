@@ -400,9 +400,9 @@ namespace JalroVex
         }
         
         /// <summary>
-        /// This sequence group has no element attribute, unlike its siblings, so it is written
-        /// inline without a wrapper element of its own.
+        /// This sequence group is mapped by its element attribute, like its siblings.
         /// </summary>
+        [ElementInfoSeqClsOptAttribute("FarmPolicyReissueRs_SeqA", "", XmlObjectBase.XmlElementType.REGULAR, typeof(FarmPolicyReissueRs_SeqA))]
         public FarmPolicyReissueRs_SeqA FarmPolicyReissueRs_SeqA
         {
             get { return m_FarmPolicyReissueRs_SeqA; }
