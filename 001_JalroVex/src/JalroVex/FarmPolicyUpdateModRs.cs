@@ -169,6 +169,7 @@ namespace JalroVex
 			}
 		}
 
+		[ElementInfoSeqPrimMndAttribute("RqUID", "", null, XmlObjectBase.XmlElementType.Element, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string RqUID
 		{
 			get
