@@ -2224,6 +2224,7 @@ namespace JalroVex
         /// <summary>
         /// CommlPolicySupplement class property
         /// </summary>
+		[ElementInfoSeqClsOptAttribute("CommlPolicySupplement", "", XmlObjectBase.XmlElementType.Unqualified, typeof(CommlPolicySupplement))]
         public CommlPolicySupplement CommlPolicySupplement
         {
             // The value is held by reference like the other optional children, and null clears it.
