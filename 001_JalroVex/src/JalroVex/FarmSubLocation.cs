@@ -153,7 +153,7 @@ namespace JalroVex
 			}
 		}
 		
-		[AttributeInfoPrimitiveAttribute("LocationRef", "", "IsValidLocationRef", Conversions.ConversionType.XSD_ID, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitiveAttribute("LocationRef", "", "IsValidLocationRef", Conversions.ConversionType.XSD_IDREF, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public String LocationRef
 		{
 			get 
@@ -186,7 +186,7 @@ namespace JalroVex
 			}
 		}
 		
-		[AttributeInfoPrimitiveAttribute("SubLocationRef", "", "IsValidSubLocationRef", Conversions.ConversionType.XSD_ID, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitiveAttribute("SubLocationRef", "", "IsValidSubLocationRef", Conversions.ConversionType.XSD_IDREF, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public String SubLocationRef
 		{
 			get 
