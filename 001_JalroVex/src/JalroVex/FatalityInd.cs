@@ -65,7 +65,7 @@ namespace JalroVex
 		}
 
 
-		[AttributeInfoPrimitiveAttribute(@"id", @"", @"IsValidId", ConversionType.Token, null, WhitespaceUtils.WhitespaceRule.collapse, null, @"", @"-1", @"-1", @"", @"", @"", @"", @"-1")]
+		[AttributeInfoPrimitiveAttribute(@"id", @"", @"IsValidId", ConversionType.Token, null, WhitespaceUtils.WhitespaceRule.Collapse, null, @"", @"-1", @"-1", @"", @"", @"", @"", @"-1")]
         public System.String Id
         {
             get
