@@ -111,7 +111,7 @@ public class FilingRequiredByCd : XmlCommonBase, IOpenEnum {
     }
   }
 
-  [AttributeInfoPrimitiveAttribute("CodeListRef", "", "IsValidCodeListRef", Conversions.ConversionType.XmlID, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+  [AttributeInfoPrimitiveAttribute("CodeListRef", "", "IsValidCodeListRef", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
   /// <summary>'CodeListRef' is an attribute</summary>
   public string CodeListRef { 
     get {
