@@ -357,7 +357,7 @@ namespace JalroVex
 		/// <summary>
 		///Checks id is valid and returns its value
 		///</summary>
-		[AttributeInfoPrimitive("id", "", "IsValidId", ConversionType.StringText, null, WhitespaceUtils.WhitespaceRule.collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitive("id", "", "IsValidId", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string Id
         {
 											
