@@ -116,7 +116,7 @@ namespace JalroVex
 		/// <summary>
 		///Checks ConversionRateRef is valid and returns its value
 		///</summary>
-		[AttributeInfoPrimitive("ConversionRateRef", "", "IsValidConversionRateRef", ConversionType.StringText, null, WhitespaceUtils.WhitespaceRule.collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitive("ConversionRateRef", "", "IsValidConversionRateRef", ConversionType.StringText, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string ConversionRateRef
         {
 											
@@ -249,7 +249,7 @@ namespace JalroVex
 		/// <summary>
 		///Checks id is valid and returns its value
 		///</summary>
-		[AttributeInfoPrimitive("id", "", "IsValidId", ConversionType.StringText, null, WhitespaceUtils.WhitespaceRule.collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitive("id", "", "IsValidId", ConversionType.StringText, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string Id
         {
 											
