@@ -106,9 +106,9 @@ public class FlightReviewDt : XmlCommonBase {
     ///<summary>Get/Set the primitive Value in the Element</summary>
     public string PrimitiveValue {
       get { return _primitiveValue; }
-      // The value is stored as a collapsed string, not parsed as a date: "  2010-01-01 " becomes
-      // "2010-01-01".
-      set { _primitiveValue = WhitespaceUtils.Collapse(value) ; }
+      // The value is stored as the string given, not parsed as a date: "  2010-01-01 " keeps
+      // its spaces.
+      set { _primitiveValue = value ; }
     }
 
   public override string Namespace{
