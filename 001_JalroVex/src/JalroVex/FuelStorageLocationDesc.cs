@@ -55,7 +55,7 @@ namespace JalroVex
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.ID, null, WhitespaceUtils.WhitespaceRule.COLLAPSE
+        [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.ID, null, WhitespaceUtils.WhitespaceRule.Collapse
 , null, "", "-1", "-1", "", "", "", "", "-1")]
         public string Id
         {
