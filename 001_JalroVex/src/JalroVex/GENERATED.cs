@@ -413,6 +413,7 @@ namespace JalroVex
 		}
 		#region Element RqUID
 
+		[ElementInfoSeqPrimMndAttribute("RqUID", "", null, XmlObjectBase.XmlElementType.XMLELEMENT, LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.CTSSTRING, null, WhitespaceUtils.WhitespaceRule.wrCOLLAPSE, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string RqUID
 		{
 			get
