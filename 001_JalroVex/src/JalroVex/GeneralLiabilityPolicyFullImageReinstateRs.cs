@@ -643,9 +643,10 @@ namespace JalroVex
         /// <remarks>
         /// Type:<see cref="ReinstateInfo" target="_blank" />  - Validation type:ElementClass - Use/Max/Min:optional/1/1
         /// </remarks>
+        [ElementInfoSeqClsOpt("ReinstateInfo", "", (XmlObjectBase.XmlElementType)0, typeof(ReinstateInfo))]
         public ReinstateInfo ReinstateInfo
         {
-            // Unlike the neighbouring optional properties, this one carries no element-info
+            // Like the neighbouring optional properties, this one carries an element-info
             // attribute; its null handling is the same.
             get
             {
@@ -673,7 +674,7 @@ namespace JalroVex
         /// </remarks>
         public GeneralLiabilityPolicyFullImageReinstateRs_SeqA GeneralLiabilityPolicyFullImageReinstateRs_SeqA
         {
-            // Holds a grouped sequence of children; it also has no element-info attribute, and
+            // Holds a grouped sequence of children; it has no element-info attribute, and
             // null clears it.
             get
             {
