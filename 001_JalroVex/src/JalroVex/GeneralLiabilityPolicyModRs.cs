@@ -387,8 +387,9 @@ namespace JalroVex {
             }
         }
         /// <summary>
-        /// Has no element attribute, unlike the other lists in this class.
+        /// Declared as a collection element, like the other lists in this class.
         /// </summary>
+        [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("GeneralLiabilityPolicy", "", XmlObjectBase.XmlElementType.Normal)]
         public XmlObjectCollection<GeneralLiabilityPolicy> GeneralLiabilityPolicy {
             get {
                 return this.m_GeneralLiabilityPolicy;
