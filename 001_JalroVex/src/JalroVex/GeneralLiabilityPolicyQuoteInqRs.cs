@@ -382,15 +382,16 @@ namespace JalroVex
         }
 
         /// <summary>
-        /// Unlike the other collections, this one has no element attribute on its property.
+        /// Like the other collections, this one has an element attribute on its property.
         /// </summary>
+        [ElementInfoSeqClsColAttribute("AdditionalQuotedScenario", "", XmlObjectBase.XmlElementType.XmlNormal)]
         public XmlObjectCollection<AdditionalQuotedScenario> AdditionalQuotedScenario
         {
              get { return m_AdditionalQuotedScenario; }
         }
 
         /// <summary>
-        /// This property also has no element attribute. The group may hold several elements, and
+        /// This property has no element attribute. The group may hold several elements, and
         /// null drops the whole group.
         /// </summary>
         public GeneralLiabilityPolicyQuoteInqRs_SeqA GeneralLiabilityPolicyQuoteInqRs_SeqA
