@@ -232,6 +232,7 @@ namespace JalroVex
 		#endregion
 		#region introspection
 
+		[ElementInfoSeqPrimMndAttribute("RqUID", "", null, XmlElementType.XmlElement, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string RqUID
 		{
 			get
