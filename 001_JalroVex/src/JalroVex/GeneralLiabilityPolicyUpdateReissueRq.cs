@@ -275,6 +275,7 @@ namespace JalroVex
 
          //Property RqUID 
          
+         [ElementInfoSeqPrimMnd("RqUID", "", XmlObjectBase.XmlElementType.Element, Conversions.ConversionType.type_string, null, false, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
          public string RqUID
          {
             get
