@@ -215,6 +215,7 @@ public class GeneralLiabilityScheduleSubmitRq : XmlCommonBase
     get { return m_Location; }
   }
 
+  [ElementInfoSeqClsColAttribute("GeneralLiabilityClassification","",XmlObjectBase.XmlElementType.Normal)]
   public XmlObjectCollection<GeneralLiabilityClassification> GeneralLiabilityClassification
   {
     get { return m_GeneralLiabilityClassification; }
