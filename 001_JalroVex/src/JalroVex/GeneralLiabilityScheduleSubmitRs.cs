@@ -256,6 +256,7 @@ namespace JalroVex
         /// <summary>
         /// Read-only. Add or remove classifications through the returned collection.
         /// </summary>
+        [ElementInfoSeqClsCol("GeneralLiabilityClassification", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<JalroVex.GeneralLiabilityClassification> GeneralLiabilityClassification
         {get { return m_GeneralLiabilityClassification; }}
             
