@@ -799,6 +799,7 @@ namespace JalroVex
 		protected SaveIndicationCd m_SaveIndicationCd;
 		//Content-ChoiceMember
 		//Cls: Mandatory... 
+		[ElementInfoSeqClsMnd( "TransactionIssueDt", "", XmlObjectBase.XmlElementType.Element, typeof(TransactionIssueDt), false) ]
 		public TransactionIssueDt TransactionIssueDt
 		{
 			get
