@@ -113,6 +113,7 @@ namespace JalroVex
 		}        /// <summary>
         /// Required
         /// </summary>
+		[ElementInfoSeqClsMnd("PCDEDUCTIBLE_NoIDData", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(PCDEDUCTIBLE_NoID_Type), false)]
 		public PCDEDUCTIBLE_NoID_Type PCDEDUCTIBLE_NoIDData
 		{
 			get { return m_PCDEDUCTIBLE_NoIDData; }
@@ -124,6 +125,7 @@ namespace JalroVex
 		}        /// <summary>
         /// Required
         /// </summary>
+		[ElementInfoSeqClsMnd("PCDEDUCTIBLEData", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(PCDEDUCTIBLE_Type), false)]
 		public PCDEDUCTIBLE_Type PCDEDUCTIBLEData
 		{
 			get { return m_PCDEDUCTIBLEData; }
@@ -135,6 +137,7 @@ namespace JalroVex
 		}        /// <summary>
         /// Required
         /// </summary>
+		[ElementInfoSeqClsMnd("Deductible_TypeData", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(Deductible_Type_Type), false)]
 		public Deductible_Type_Type Deductible_TypeData
 		{
 			get { return m_Deductible_TypeData; }
