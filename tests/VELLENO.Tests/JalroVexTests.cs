@@ -78,6 +78,18 @@ namespace VELLENO.Tests
         }
 
         [Fact]
+        public void AGroupAndAnXmlLangAttributeAreReadIntoTheirElement()
+        {
+            ExcessWorkCompDeductible deductible = new ExcessWorkCompDeductible();
+            deductible.FromXml("<ExcessWorkCompDeductible><FormatInteger>500</FormatInteger><DeductibleTypeCd>FL</DeductibleTypeCd></ExcessWorkCompDeductible>");
+            Assert.Equal("FL", deductible.PCDEDUCTIBLE_NoIDData.DeductibleTypeCd.PrimitiveValue);
+
+            ErrorText text = new ErrorText();
+            text.FromXml("<ErrorText xml:lang=\"en\">Missing policy number</ErrorText>");
+            Assert.Equal("en", text.Lang);
+        }
+
+        [Fact]
         public void RestrictionViolationsRaiseLtInvalidValueExceptionOnSetAndOnRead()
         {
             SignonRs signon = new SignonRs();
