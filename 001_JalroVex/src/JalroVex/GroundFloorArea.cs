@@ -136,7 +136,7 @@ namespace JalroVex
 		/// <exception cref="LiquidTechnologies.Runtime.Net40.XmlUsageException">
 		/// Required field NumUnits cannot be null (Nothing in VB.Net).
 		/// </exception>
-		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute("NumUnits", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.XmlModelGroup, typeof(NumUnits), false)]
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute("NumUnits", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.XmlElement, typeof(NumUnits), false)]
 		public NumUnits NumUnits
 		{
 			get
