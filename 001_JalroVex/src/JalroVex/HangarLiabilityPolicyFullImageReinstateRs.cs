@@ -436,6 +436,7 @@ namespace JalroVex
           /// <summary>
           /// This element can be null
           /// </summary>
+          [ElementInfoSeqClsOpt("ReinstateInfo", "", XmlObjectBase.XmlElementType.Sequence, typeof(ReinstateInfo))]
           public ReinstateInfo ReinstateInfo
           {
               get { return m_ReinstateInfo; }
@@ -455,6 +456,7 @@ namespace JalroVex
           /// <summary>
           /// This element can be null
           /// </summary>
+          [ElementInfoSeqClsOpt("HangarLiabilityPolicyFullImageReinstateRs_SeqA", "", XmlObjectBase.XmlElementType.Sequence, typeof(HangarLiabilityPolicyFullImageReinstateRs_SeqA))]
           public HangarLiabilityPolicyFullImageReinstateRs_SeqA HangarLiabilityPolicyFullImageReinstateRs_SeqA
           {
               get { return m_HangarLiabilityPolicyFullImageReinstateRs_SeqA; }
