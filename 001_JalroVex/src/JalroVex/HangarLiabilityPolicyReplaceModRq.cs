@@ -24,6 +24,7 @@ namespace JalroVex{
 	    /// <summary>
 		/// Gets or sets the value of a <c>JalroVex.RqUID</c> element.
 		/// </summary>
+		[ElementInfoSeqPrimMnd("RqUID", "", null, XmlObjectBase.XmlElementType.Element, ConversionType.type_string, null, -1, -1, "", WhitespaceRule.Collapse, null, -1, -1, null, null, null, null, -1, -1, -1, null, null, null, null, "")]
 		public string RqUID
 		{
 			get { return m_RqUID; }
