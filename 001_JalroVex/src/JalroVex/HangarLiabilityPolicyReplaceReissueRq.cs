@@ -224,6 +224,7 @@ namespace JalroVex
 			get { return ""; }
 		}
 
+		[ElementInfoSeqPrimMnd("RqUID", "", null, XmlElementType.NORMAL, Conversions.ConversionType.type_string, null, null)]
 		public string RqUID
 		{
 			get { return m_RqUID;}
