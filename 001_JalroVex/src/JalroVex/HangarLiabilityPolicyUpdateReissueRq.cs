@@ -177,6 +177,7 @@ namespace JalroVex
 		}
 
 		//! Class member access
+		[ElementInfoSeqPrimMnd("RqUID", "", null, XmlObjectBase.XmlElementType.Element, Conversions.ConversionType.type_string, null, null)]
 		public string RqUID
 		{
 			get
