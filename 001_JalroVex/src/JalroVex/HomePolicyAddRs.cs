@@ -200,8 +200,9 @@ public class HomePolicyAddRs : XmlCommonBase {
       set { if (value == null) { m_SaveIndicationCd= null ; return; } m_SaveIndicationCd =  value ; }
    }
    /// <summary>
-   /// This property, unlike its neighbours, has no element attribute.
+   /// This property holds the optional sequence group.
    /// </summary>
+   [ElementInfoSeqClsOpt(null,"",XmlElementType.Sequence,typeof(HomePolicyAddRs_SeqA))]
    public HomePolicyAddRs_SeqA  HomePolicyAddRs_SeqA {
       get {   return (HomePolicyAddRs_SeqA)m_HomePolicyAddRs_SeqA ; }
       set { if (value == null) { m_HomePolicyAddRs_SeqA= null ; return; } m_HomePolicyAddRs_SeqA =  value ; }
