@@ -217,6 +217,7 @@ namespace JalroVex
       /// <summary>
       /// SimpleType value of the element as a string.
       /// </summary>
+      [ElementInfoSeqPrimMnd("RqUID", "", null, XmlObjectBase.XmlElementType.NormalElement, Conversions.ConversionType.type_string, null, null)]
       public String RqUID
       {
          set
