@@ -424,8 +424,9 @@ namespace JalroVex
 
 
         /// <summary>
-        /// This property has no element mapping attribute, unlike the optional children around it.
+        /// This property is mapped as an optional element, like the optional children around it.
         /// </summary>
+        [ElementInfoSeqClsOpt("ReinstateInfo", "", XmlObjectBase.XmlElementType.Element, typeof(ReinstateInfo))]
         public ReinstateInfo ReinstateInfo
         {
             get {
