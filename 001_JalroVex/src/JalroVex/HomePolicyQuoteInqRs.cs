@@ -280,6 +280,7 @@ namespace JalroVex
             }
         }
         /// <summary>AdditionalQuotedScenario Documentation</summary>
+		[ElementInfoSeqClsCol("AdditionalQuotedScenario","",LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.NotSet)]
         public XmlObjectCollection<AdditionalQuotedScenario> AdditionalQuotedScenario
         {
             get
