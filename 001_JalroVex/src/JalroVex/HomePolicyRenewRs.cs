@@ -215,8 +215,9 @@ public class HomePolicyRenewRs : XmlCommonBase {
       get { return (XmlObjectCollection<ModInfo>)m_ModInfo ; }
    }
    /// <summary>
-   /// This property has no element attribute, unlike the others around it.
+   /// This property binds an optional unnamed sequence rather than a named element.
    /// </summary>
+   [ElementInfoSeqClsOpt(null,"",XmlElementType.Sequence,typeof(HomePolicyRenewRs_SeqA))]
    public HomePolicyRenewRs_SeqA  HomePolicyRenewRs_SeqA {
       get {   return (HomePolicyRenewRs_SeqA)m_HomePolicyRenewRs_SeqA ; }
       set { if (value == null) { m_HomePolicyRenewRs_SeqA= null ; return; } m_HomePolicyRenewRs_SeqA =  value ; }
