@@ -159,24 +159,28 @@ namespace JalroVex
         /// Null means the element is absent. A non-null value is kept by reference, shared with
         /// whoever passed it in.
         /// </summary>
+        [ElementInfoSeqClsOpt("Limit", "", XmlObjectBase.XmlElementType.Unspecified, typeof(Limit))]
         public Limit Limit
         { 
             get { return m_Limit; }
             set { if (value == null) { m_Limit = null; return; } m_Limit = value; } 
         }
 
+        [ElementInfoSeqClsOpt("Deductible", "", XmlObjectBase.XmlElementType.Unspecified, typeof(Deductible))]
         public Deductible Deductible
         { 
             get { return m_Deductible; }
             set { if (value == null) { m_Deductible = null; return; } m_Deductible = value; } 
         }
 
+        [ElementInfoSeqClsOpt("LOBCd", "", XmlObjectBase.XmlElementType.Unspecified, typeof(LOBCd))]
         public LOBCd LOBCd
         { 
             get { return m_LOBCd; }
             set { if (value == null) { m_LOBCd = null; return; } m_LOBCd = value; } 
         }
 
+        [ElementInfoSeqClsOpt("FullTermAmt", "", XmlObjectBase.XmlElementType.Unspecified, typeof(FullTermAmt))]
         public FullTermAmt FullTermAmt
         { 
             get { return m_FullTermAmt; }
