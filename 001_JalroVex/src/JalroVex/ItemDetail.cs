@@ -267,6 +267,7 @@ namespace JalroVex
       }
     }
 
+    [ElementInfoSeqClsMndAttribute("ItemTypeCd", "", XmlElementType.Element, typeof(ItemTypeCd))]
     public ItemTypeCd ItemTypeCd {
       get {
         return this.m_ItemTypeCd ;
