@@ -1236,6 +1236,7 @@ namespace JalroVex
                 }
             }
         }
+        [ElementInfoSeqClsMndAttribute("PolicyStatusCd", "", XmlElementType.SEQUENCE, typeof(PolicyStatusCd))]
         public  PolicyStatusCd PolicyStatusCd
         {
             get
