@@ -545,6 +545,7 @@ namespace JalroVex
     /// An open-enumeration code value. The text is held as PrimitiveValue, and the optional id and
     /// CodeListRef attributes each have a validity flag.
     /// </summary>
+    [LiquidTechnologies.Runtime.Net40.XmlObjectInfo(LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Default, "TaxType", "", true, true, LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.StringDefault, null, false)]
     public class TaxType : JalroVex.XmlCommonBase, JalroVex.IOpenEnum, LiquidTechnologies.Runtime.Net40.XmlObjectInterface, System.ICloneable
     {
         protected bool m_IsValidId;
