@@ -561,6 +561,7 @@ public class CommlAutoPolicy : XmlCommonBase
 		}
 	}
 	
+	[ElementInfoSeqClsMnd("CommlAutoLineBusiness", "", XmlObjectBase.XmlElementType.Object, typeof(CommlAutoLineBusiness), true)]
 	public CommlAutoLineBusiness CommlAutoLineBusiness
 	{
 		get
@@ -570,7 +571,7 @@ public class CommlAutoPolicy : XmlCommonBase
 		set
 		{
 			// The setter rejects null like a mandatory element, and Init creates an instance. This
-			// property has no element-info attribute, unlike its siblings.
+			// property is mapped as a mandatory element, like CommlPolicy.
 			Throw_IfPropertyIsNull(value, "CommlAutoLineBusiness");
 			m_CommlAutoLineBusiness = value;
 		}
