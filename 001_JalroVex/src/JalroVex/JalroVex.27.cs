@@ -248,6 +248,8 @@ namespace JalroVex
 	/// The same layout as MaxValueAllAircraftAmt: a mandatory Amt, an optional currency code and
 	/// precision, and optional ConversionRateRef and id attributes.
 	/// </summary>
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "MaxAmt", "", true, true, Conversions.ConversionType.None, null, false)]
+	
 	public class MaxAmt : XmlCommonBase, ICURRENCY_NoID
 	{
 	
