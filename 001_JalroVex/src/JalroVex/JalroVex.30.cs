@@ -454,6 +454,7 @@ namespace JalroVex
     /// <summary>
     /// Null clears this optional group. Any other value is stored as given, by reference.
     /// </summary>
+    [ElementInfoSeqClsOpt(null, "", XmlObjectBase.XmlElementType.Element, typeof(AviationPkgPolicyReissueRs_SeqA))]
     public AviationPkgPolicyReissueRs_SeqA AviationPkgPolicyReissueRs_SeqA
     {
       get
