@@ -170,6 +170,7 @@ namespace JalroVex
 				return this.m_Location;
 			}
 		}
+		[ElementInfoSeqClsMndAttribute("CommlPropertyLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CommlPropertyLineBusiness), true)]
 		public CommlPropertyLineBusiness CommlPropertyLineBusiness
 		{
 			get
