@@ -751,6 +751,7 @@ namespace JalroVex {
 		/// <summary>
 		/// Optional child. Assigning null removes it.
 		/// </summary>
+		[ElementInfoSeqClsOpt("MediaTypeCd", @"", XmlElementType.T_Element, typeof(MediaTypeCd))]
 		public MediaTypeCd MediaTypeCd {
 			get { return this.m_MediaTypeCd; }
 			set {
