@@ -876,6 +876,7 @@ namespace JalroVex
 		///<summary>
 		///XPath: LiabilityAuditExposureInfo/AuditPeriod
 		///</summary>
+		[ElementInfoSeqClsOptAttribute("AuditPeriod", "", XmlObjectBase.XmlElementType.Element, typeof(AuditPeriod))]
 		public AuditPeriod AuditPeriod
 		{
 			get { return m_AuditPeriod; }
@@ -896,6 +897,7 @@ namespace JalroVex
 		///<summary>
 		///XPath: LiabilityAuditExposureInfo/ClassCd
 		///</summary>
+		[ElementInfoSeqAbsClsOptAttribute("ClassCd", "", XmlObjectBase.XmlElementType.Element, typeof(ClassFactory), "IOpenEnumCreateObject")]
 		public IOpenEnum ClassCd
 		{
 			get { return m_ClassCd; }
