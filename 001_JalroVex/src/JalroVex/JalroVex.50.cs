@@ -265,6 +265,7 @@ namespace JalroVex
         /// <summary> 
         /// Get/Set the RqUID property
         /// </summary>
+        [ElementInfoSeqPrimMnd("RqUID", "", null, XmlObjectBase.XmlElementType.Element, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, null)]
         public string RqUID
         {
             get
@@ -844,6 +845,7 @@ namespace JalroVex
         /// <summary> 
         /// Returns The TransactionInfo property
         /// </summary>
+        [ElementInfoSeqClsOpt("TransactionInfo", "", XmlObjectBase.XmlElementType.Element, typeof (TransactionInfo))]
         public TransactionInfo TransactionInfo
         {
             get
