@@ -802,6 +802,7 @@ namespace JalroVex
         ////
         // Class Property JalroVex.PersInlandMarinePolicyModRs.PersInlandMarinePolicy
         ////
+        [ElementInfoSeqClsColAttribute ("PersInlandMarinePolicy", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection <PersInlandMarinePolicy> PersInlandMarinePolicy
         {
             // A live collection that is never null after construction. Items added here become
@@ -1163,6 +1164,7 @@ namespace JalroVex
         ////
         // Class Property JalroVex.PersInlandMarinePolicy.PersInlandMarineLineBusiness
         ////
+        [ElementInfoSeqClsMndAttribute ("PersInlandMarineLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(PersInlandMarineLineBusiness), true)]
         public PersInlandMarineLineBusiness PersInlandMarineLineBusiness
         {
             get
