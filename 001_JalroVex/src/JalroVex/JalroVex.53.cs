@@ -712,6 +712,7 @@ namespace JalroVex
     /// This is the same int-content layout as the other count classes. Its default element name is
     /// "NumRows".
     /// </summary>
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NumRows", "", true, false, Conversions.ConversionType.type_int, null, false)]
     public class NumRows : XmlCommonBase
     {
         #region Class Data Members
