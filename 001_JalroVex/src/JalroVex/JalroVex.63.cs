@@ -490,6 +490,7 @@ public class WorkCompNoticeAssignmentNotifyRq : XmlCommonBase
   }//End of property WorkCompLineBusiness
 
   //API JalroVex.WorkCompNoticeAssignmentNotifyRq.NoticeAssignmentInfo
+  [ElementInfoSeqClsOpt("NoticeAssignmentInfo", "", (XmlObjectBase.XmlElementType)0, typeof(NoticeAssignmentInfo))]
   public NoticeAssignmentInfo NoticeAssignmentInfo
   {
     get
@@ -508,6 +509,7 @@ public class WorkCompNoticeAssignmentNotifyRq : XmlCommonBase
   }//End of property NoticeAssignmentInfo
 
   //API JalroVex.WorkCompNoticeAssignmentNotifyRq.EventInfo
+  [ElementInfoSeqClsCol("EventInfo", "", (XmlObjectBase.XmlElementType)0)]
   public XmlObjectCollection<EventInfo> EventInfo
   {
     get
