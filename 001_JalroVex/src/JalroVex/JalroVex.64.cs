@@ -823,9 +823,9 @@ namespace JalroVex {
         }
         
         /// <summary>
-        /// There is no element attribute here, but like CommlPolicy it starts populated and rejects
-        /// null.
+        /// Like CommlPolicy it starts populated and rejects null.
         /// </summary>
+        [ElementInfoSeqClsMndAttribute("CommlUmbrellaLineBusiness", "", XmlObjectBase.XmlElementType.normal, typeof(CommlUmbrellaLineBusiness), true)]
         public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness {
             get {
                 return m_CommlUmbrellaLineBusiness;
