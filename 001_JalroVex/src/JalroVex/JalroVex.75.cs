@@ -529,6 +529,7 @@ _validElement = selectedElement;
   	protected XmlObjectCollection<Location> m_Location;
 
     // 'CommlAutoLineBusiness' is always rendered/saved when it is not null.
+    [ElementInfoSeqClsMnd("CommlAutoLineBusiness", "", XmlElementType.Element, typeof(CommlAutoLineBusiness), true)]
     public CommlAutoLineBusiness CommlAutoLineBusiness
     {
        get { return m_CommlAutoLineBusiness; }
@@ -686,6 +687,7 @@ _validElement = selectedElement;
   	protected XmlObjectCollection<Location> m_Location;
 
     // 'CommlAutoLineBusiness' is always rendered/saved when it is not null.
+    [ElementInfoSeqClsMnd("CommlAutoLineBusiness", "", XmlElementType.Element, typeof(CommlAutoLineBusiness), true)]
     public CommlAutoLineBusiness CommlAutoLineBusiness
     {
        get { return m_CommlAutoLineBusiness; }
