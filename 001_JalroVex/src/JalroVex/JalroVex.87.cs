@@ -800,6 +800,7 @@ namespace JalroVex
 			/// <summary>
 			/// PolicyReinstate Element
 			/// </summary>
+			[ElementInfoSeqClsOpt("PolicyReinstate", "", XmlObjectBase.XmlElementType.Normal, typeof(PolicyReinstate))]
 			public PolicyReinstate PolicyReinstate
 			{
 				get
