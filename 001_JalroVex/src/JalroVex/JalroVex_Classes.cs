@@ -887,6 +887,7 @@ namespace JalroVex
 		/// <summary>
 		/// Gets property Hangar
 		/// </summary>
+		[ElementInfoSeqClsCol("Hangar", "", XmlObjectBase.XmlElementType.element_form_default__unqualified)]
 		public XmlObjectCollection< Hangar > Hangar
 		{
 			get
