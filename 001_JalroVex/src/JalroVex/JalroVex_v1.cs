@@ -449,6 +449,7 @@ namespace JalroVex
         }
         
         // Element BankInfo
+        [global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute("BankInfo", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(BankInfo), false)]
         public BankInfo BankInfo
         {
             get
@@ -457,8 +458,7 @@ namespace JalroVex
             }
             set
             {
-                // BankInfo is mandatory, so null is rejected. Unlike the other members, this
-                // property has no element-info attribute here.
+                // BankInfo is mandatory, so null is rejected.
                 this.Throw_IfPropertyIsNull(value, "BankInfo");
                 this.m_BankInfo = value;
             }
