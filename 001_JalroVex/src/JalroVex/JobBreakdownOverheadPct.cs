@@ -77,7 +77,7 @@ namespace JalroVex {
 
 		/* Attributes */
 
-		[AttributeInfoPrimitiveAttribute( "id" , "" , "IsValidId" , Conversions.ConversionType.String , null , WhitespaceUtils.WhitespaceRule.collapse , null , "" , "-1" , "-1" , "" , "" , "" , "" , "-1" )]
+		[AttributeInfoPrimitiveAttribute( "id" , "" , "IsValidId" , Conversions.ConversionType.String , null , WhitespaceUtils.WhitespaceRule.Collapse , null , "" , "-1" , "-1" , "" , "" , "" , "" , "-1" )]
 		public string Id {
 			get { 
 				// Read only after setting the id or checking IsValidId; otherwise this throws.
