@@ -4,7 +4,7 @@ namespace JalroVex
   /// Element class for JudgmentRateInd, which holds a boolean as its content plus an optional id
   /// attribute.
   /// </summary>
-  [LiquidTechnologies.Runtime.Net40.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementGroupType.NonGroup,LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.ClassElement,@"JudgmentRateInd",@"",true,false,LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.CT_Boolean,(string)null,false)]
+  [LiquidTechnologies.Runtime.Net40.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementGroupType.NonGroup,LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.ClassElement,@"JudgmentRateInd",@"",true,false,LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.type_boolean,(string)null,false)]
   public class JudgmentRateInd : XmlCommonBase
   {
     protected bool m_IsValidId=false;
@@ -52,7 +52,7 @@ namespace JalroVex
       }
     }
 
-    [LiquidTechnologies.Runtime.Net40.AttributeInfoPrimitiveAttribute(@"id",@"","IsValidId",LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.CT_String,(string)null,LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse,(string)null,@"","-1","-1",@"",@"",@"",@"",@"-1")]
+    [LiquidTechnologies.Runtime.Net40.AttributeInfoPrimitiveAttribute(@"id",@"","IsValidId",LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.type_string,(string)null,LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse,(string)null,@"","-1","-1",@"",@"",@"",@"",@"-1")]
     public string Id
     {
       get
