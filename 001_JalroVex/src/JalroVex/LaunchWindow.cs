@@ -316,7 +316,7 @@ namespace JalroVex {
 		}
 		/* Attributes */
 
-		[AttributeInfoPrimitiveAttribute( "id" , "" , "IsValidId" , Conversions.ConversionType.String , null , WhitespaceUtils.WhitespaceRule.collapse , null , "" , "-1" , "-1" , "" , "" , "" , "" , "-1" )]
+		[AttributeInfoPrimitiveAttribute( "id" , "" , "IsValidId" , Conversions.ConversionType.String , null , WhitespaceUtils.WhitespaceRule.Collapse , null , "" , "-1" , "-1" , "" , "" , "" , "" , "-1" )]
 		public string Id {
 			get { 
 				if ( m_IsValidId == false ) throw new LtInvalidStateException("The Property id is not valid. Set idValid = true"); 
