@@ -123,6 +123,7 @@ namespace JalroVex
             }
         }                
 
+        [ElementInfoSeqClsOptAttribute("LayUpDuration", "", XmlElementType.normal, typeof(LayUpDuration))]
         public LayUpDuration LayUpDuration 
         {
             get { return m_LayUpDuration; }
@@ -139,6 +140,7 @@ namespace JalroVex
                 }        
             }
         }
+        [ElementInfoSeqClsOptAttribute("LayUpTypeCd", "", XmlElementType.normal, typeof(LayUpTypeCd))]
         public LayUpTypeCd LayUpTypeCd 
         {
             get { return m_LayUpTypeCd; }
