@@ -90,7 +90,7 @@ namespace JalroVex
         /// Represents the attribute Cmlbus.Dtd.LeasedPct_AttrGroup.id
         /// This attribute is optional but not defaulted and thus may have no value		
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+        [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string Id
 		{
 			get
