@@ -59,7 +59,7 @@ namespace JalroVex
             "IsValidId", 
             ConversionType.XmlID, 
             null, 
-            WhitespaceUtils.WhitespaceRule.collapse, 
+            WhitespaceUtils.WhitespaceRule.Collapse, 
             null, 
             "", 
             "-1", 
