@@ -151,6 +151,7 @@ namespace JalroVex
 			}
 		}
 
+		[ElementInfoSeqClsCol("GeneralLiabilityClassification", "", XmlElementType.Element)]
 		public XmlObjectCollection<GeneralLiabilityClassification> GeneralLiabilityClassification
 		{
 			get
@@ -159,6 +160,7 @@ namespace JalroVex
 			}
 		}
 
+		[ElementInfoSeqClsCol("CreditOrSurcharge", "", XmlElementType.Element)]
 		public XmlObjectCollection<CreditOrSurcharge> CreditOrSurcharge
 		{
 			get
@@ -171,6 +173,7 @@ namespace JalroVex
 		/// Null is accepted and means the optional element is omitted. Any other value is stored by
 		/// reference, not copied.
 		/// </summary>
+		[ElementInfoSeqClsOpt("ContractorsUnderwritingQuestions", "", XmlElementType.Element)]
 		public ContractorsUnderwritingQuestions ContractorsUnderwritingQuestions
 		{
 			get
