@@ -9,7 +9,7 @@ namespace JalroVex
 	/// Open-enum code element: an optional id and CodeListRef attribute, and a string text value
 	/// that is whitespace-collapsed on every set.
 	/// </summary>
-	[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Sequence, "Lining", "", true, true, (LiquidTechnologies.Runtime.Net40.Conversions.ConversionType)23, null, false)]
+	[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.None, "Lining", "", true, true, (LiquidTechnologies.Runtime.Net40.Conversions.ConversionType)23, null, false)]
 	public  class Lining : XmlCommonBase, IOpenEnum, XmlObjectInterface, System.ICloneable 
 	{
 		protected bool m_IsValidId;
