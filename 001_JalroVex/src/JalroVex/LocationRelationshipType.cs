@@ -49,7 +49,7 @@ namespace JalroVex {
         return @"";
       }
     }
-    [AttributeInfoPrimitive( "id", "", "IsValidId", ConversionType.Undefined, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, null, "", "-1", "-1", "", "", "", "", "-1")]
+    [AttributeInfoPrimitive( "id", "", "IsValidId", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, null, "", "-1", "-1", "", "", "", "", "-1")]
     public string Id {
       get {
         if (!m_IsValidId) {
@@ -77,7 +77,7 @@ namespace JalroVex {
       }
     }
     
-    [AttributeInfoPrimitive( "CodeListRef", "", "IsValidCodeListRef", ConversionType.Undefined, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, null, "", "-1", "-1", "", "", "", "", "-1")]
+    [AttributeInfoPrimitive( "CodeListRef", "", "IsValidCodeListRef", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, null, "", "-1", "-1", "", "", "", "", "-1")]
     public string CodeListRef {
       get {
         if (!m_IsValidCodeListRef) {
