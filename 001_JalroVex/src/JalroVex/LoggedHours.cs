@@ -71,7 +71,7 @@ namespace JalroVex {
     /// <summary>
     /// Optional attribute: it is written only while IsValidId is true.
     /// </summary>
-    [AttributeInfoPrimitive( "id", "", "IsValidId", ConversionType.Undefined, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, null, "", "-1", "-1", "", "", "", "", "-1")]
+    [AttributeInfoPrimitive( "id", "", "IsValidId", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
     public string Id {
       get {
         // Reading an attribute that was never set throws instead of returning the empty default.
