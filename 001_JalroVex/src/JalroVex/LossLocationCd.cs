@@ -89,7 +89,7 @@ namespace JalroVex
                         "IsValidId", 
                         Conversions.ConversionType.String,
                         null,
-                        LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.CollapseWhiteSpace,
+                        LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse,
                         null, "", "-1", "-1", "", "", "", "", "-1")]
     public string Id
     {
@@ -130,7 +130,7 @@ namespace JalroVex
                         "IsValidCodeListRef", 
                         Conversions.ConversionType.String,
                         null,
-                        LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.CollapseWhiteSpace,
+                        LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse,
                         null, "", "-1", "-1", "", "", "", "", "-1")]
     public string CodeListRef
     {
