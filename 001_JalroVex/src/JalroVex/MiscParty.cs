@@ -124,6 +124,7 @@ namespace JalroVex
 				m_ItemIdInfo = value;
 			}
 		}
+		[ElementInfoSeqClsOptAttribute("GeneralPartyInfo","",XmlObjectBase.XmlElementType.CLASS,typeof(GeneralPartyInfo)) ]
 		public GeneralPartyInfo GeneralPartyInfo
 		{
 			get 
