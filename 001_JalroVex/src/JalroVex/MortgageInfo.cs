@@ -5,7 +5,7 @@ namespace JalroVex
   /// <summary>
   /// Modelled after complexType with complex content 'MortgageInfo'. 
   /// </summary>
-  [LiquidTechnologies.Runtime.Net40.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementGroupType.Mandatory, LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.ClassType, "MortgageInfo", "", true, false, LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.Base64Binary, null, false)]
+  [LiquidTechnologies.Runtime.Net40.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementGroupType.Mandatory, LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.ClassType, "MortgageInfo", "", true, false, LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.None, null, false)]
   public class MortgageInfo : LiquidTechnologies.Runtime.Net40.XmlCommonBase
   {
     protected bool m_IsValidId;
