@@ -74,7 +74,7 @@ namespace JalroVex
 			[AttributeInfoPrimitiveAttribute("id", //attribute name
 				"",	//namespace
 				"IsValidId", //is valid property
-				Conversions.ConversionType.Primitive_String, //conversion type or use schema attribute type
+				ConversionType.Primitive_String, //conversion type or use schema attribute type
 				null, //type factory
 				WhitespaceUtils.WhitespaceRule.COLLAPSE, //whitespace rule
 				null, //fixed value
