@@ -77,7 +77,7 @@ namespace JalroVex
 				"IsValidId", //is valid property
 				Conversions.ConversionType.Primitive_String, //conversion type or use schema attribute type
 				null, //type factory
-				WhitespaceUtils.WhitespaceRule.COLLAPSE, //whitespace rule
+				WhitespaceUtils.WhitespaceRule.Collapse, //whitespace rule
 				null, //fixed value
 				"",	//default value
 				"-1", //min len
