@@ -9,7 +9,7 @@ namespace JalroVex
 	// This Class Models the XML Schema Element or Type which is a restriction of int
 	//
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None,
-	XmlObjectBase.XmlElementType.ElementNoAttributes,
+	XmlObjectBase.XmlElementType.Element,
 	"NumVehsInFleet",
 	"",
 	true,
