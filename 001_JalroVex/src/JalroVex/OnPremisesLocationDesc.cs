@@ -47,7 +47,7 @@ namespace JalroVex
         ///XML Attribute - 'id'.
         ///An optional XML attribute in the XML Namespace "" that inherits from built-in primitive 'string'.
         ///</summary>
-        [AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+        [AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
         public string Id
         {
             get
