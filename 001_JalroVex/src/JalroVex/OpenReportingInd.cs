@@ -5,7 +5,7 @@ namespace JalroVex {
     /// <summary>
     /// Maps this class to the element named here in no namespace, holding a single Boolean value.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "OpenReportingInd", "", true, false, LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.Boolean, null, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "OpenReportingInd", "", true, false, LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.Boolean, null, false)]
     public class OpenReportingInd : XmlCommonBase {
         
         protected bool m_IsValidId;
