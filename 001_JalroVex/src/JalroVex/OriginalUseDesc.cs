@@ -6,7 +6,7 @@ namespace JalroVex {
     /// Maps this class to the element named here, holding a single string value. Unlike most
     /// siblings it also implements IC_Infinite, with the matching flag set in this attribute.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "OriginalUseDesc", "", true, true, LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.String, null, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OriginalUseDesc", "", true, true, LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.String, null, false)]
     public class OriginalUseDesc : XmlCommonBase , IC_Infinite {
         
         protected bool m_IsValidId;
