@@ -119,6 +119,7 @@ namespace JalroVex
 		/// <summary>
 		/// The child is stored by reference, so the caller and this instance share one object.
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute("OtherFeaturesDesc", "", XmlElementType.Normal, typeof(OtherFeaturesDesc))]
 		public OtherFeaturesDesc OtherFeaturesDesc
 		{
 			get { return m_OtherFeaturesDesc; }
@@ -139,6 +140,7 @@ namespace JalroVex
 		/// <summary>
 		/// Null removes the optional amount child; anything else is kept by reference.
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute("OtherFeaturesAmt", "", XmlElementType.Normal, typeof(OtherFeaturesAmt))]
 		public OtherFeaturesAmt OtherFeaturesAmt
 		{
 			get { return m_OtherFeaturesAmt; }
