@@ -89,7 +89,7 @@ namespace JalroVex
         }
         
 
-        [AttributeInfoPrimitiveAttribute("id", "","IsValidId",Conversions.ConversionType.Str,null,WhitespaceUtils.WhitespaceRule.collapse,null,"","-1","-1","","","","","-1")]
+        [AttributeInfoPrimitiveAttribute("id", "","IsValidId",Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,null,"","-1","-1","","","","","-1")]
         public string Id
         {
             get
