@@ -87,6 +87,7 @@ namespace JalroVex
 
 		// RqUID
 
+		[ElementInfoSeqPrimMnd("RqUID", "", null, XmlObjectBase.XmlElementType.et_Element , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", null, null, null, null, -1, -1, null, false)]
 		public string RqUID
 		{
 			get
