@@ -7,7 +7,7 @@ namespace JalroVex
 	/// A choice group. At most one of the eight responses is held at a time, and
 	/// ChoiceSelectedElement names which one.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Choice, "PendingResponseInqRs_ChoiceC", "")]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "PendingResponseInqRs_ChoiceC", "")]
 	public class PendingResponseInqRs_ChoiceC: XmlCommonBase
 	{
 		public PendingResponseInqRs_ChoiceC()
