@@ -493,9 +493,10 @@ namespace JalroVex
 
 
 		/// <summary>
-		/// Unlike its neighbours, this property has no element-info attribute. It stays optional,
+		/// This nested sequence is written inline, without a wrapper element. It stays optional,
 		/// and null clears it like the others.
 		/// </summary>
+		[ElementInfoSeqClsOpt( "PersAutoPolicyAddRs_SeqA", "", XmlObjectBase.XmlElementType.Sequence, typeof( PersAutoPolicyAddRs_SeqA ) )]
 		public PersAutoPolicyAddRs_SeqA PersAutoPolicyAddRs_SeqA
 		{
 			get
