@@ -420,9 +420,10 @@ namespace JalroVex
         }
     
         /// <summary>
-        /// Unlike the other child properties, this one carries no ElementInfo attribute. Null
-        /// clears it, and any other value is stored as given without copying.
+        /// Optional reinstatement child. Null clears it, and any other value is stored as given
+        /// without copying.
         /// </summary>
+        [ElementInfoSeqClsOpt("ReinstateInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.xetElement, typeof(ReinstateInfo))]
         public ReinstateInfo ReinstateInfo
         {
             get { return m_ReinstateInfo; }
@@ -440,9 +441,10 @@ namespace JalroVex
         }
     
         /// <summary>
-        /// Holds a nested sequence group as a single object and carries no ElementInfo attribute.
+        /// Holds a nested sequence group as a single object.
         /// Null clears it, and any other value is stored by reference.
         /// </summary>
+        [ElementInfoSeqClsOpt("PersAutoPolicyFullImageReinstateRs_SeqA", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.PseudoElement, typeof(PersAutoPolicyFullImageReinstateRs_SeqA))]
         public PersAutoPolicyFullImageReinstateRs_SeqA PersAutoPolicyFullImageReinstateRs_SeqA
         {
             get { return m_PersAutoPolicyFullImageReinstateRs_SeqA; }
