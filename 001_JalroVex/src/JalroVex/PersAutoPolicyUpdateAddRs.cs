@@ -173,6 +173,7 @@ namespace JalroVex
     /// <summary>
     /// Property for element &lt;RqUID&gt;
     /// </summary>
+    [ElementInfoSeqPrimMnd(@"RqUID", "", null, XmlObjectBase.XmlElementType.Element, Conversions.ConversionType.type_string, null, null)]
     public string RqUID
     {
       get {return m_RqUID; } 
