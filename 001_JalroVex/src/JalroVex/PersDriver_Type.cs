@@ -131,6 +131,7 @@ using LiquidTechnologies.Runtime.Net40;
 		/// Choice Sequence Property - GeneralPartyInfo.
 		/// Represents the information about the person.
 		/// </summary>
+		[ElementInfoSeqClsMndAttribute("GeneralPartyInfo", "", XmlObjectBase.XmlElementType.ELEMENT_COMPLEX_TYPE_IMPLICIT_ELEMENT, typeof(JalroVex.GeneralPartyInfo))]
 		
 		public JalroVex.GeneralPartyInfo GeneralPartyInfo
 		{
