@@ -457,6 +457,7 @@ namespace JalroVex
 		/// <summary>
 		/// Mandatory: null throws, so the instance created in Init can be replaced but not removed.
 		/// </summary>
+		[ElementInfoSeqClsMnd("PersInlandMarineLineBusiness", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element, typeof(PersInlandMarineLineBusiness), true)]
 		public PersInlandMarineLineBusiness PersInlandMarineLineBusiness
 		{
 			get { return m_PersInlandMarineLineBusiness; }
