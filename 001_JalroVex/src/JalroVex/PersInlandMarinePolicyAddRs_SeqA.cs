@@ -132,9 +132,10 @@ namespace JalroVex
 
 
 		/// <summary>
-		/// Unlike the other members, this property has no element info attribute, but its setter
-		/// still refuses null.
+		/// Like the other members, this property has an element info attribute, and its setter
+		/// refuses null.
 		/// </summary>
+		[ElementInfoSeqClsMnd("PersInlandMarineLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(PersInlandMarineLineBusiness), true)]
 		public 
 			PersInlandMarineLineBusiness PersInlandMarineLineBusiness
 		{
