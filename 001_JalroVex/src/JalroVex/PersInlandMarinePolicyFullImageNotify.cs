@@ -431,9 +431,9 @@ namespace JalroVex
 		
 		
 		/// <summary>
-		/// Unlike the other elements, this property carries no element-info attribute, yet the
-		/// setter still rejects null.
+		/// Mandatory element, and the setter rejects null.
 		/// </summary>
+		[ElementInfoSeqClsMnd("PersInlandMarineLineBusiness", @"", XmlObjectBase.XmlElementType.Standard, typeof(JalroVex.PersInlandMarineLineBusiness), bDerivedTypeAllowed: false)] 
 		public JalroVex.PersInlandMarineLineBusiness PersInlandMarineLineBusiness
 		{
 			get { return m_PersInlandMarineLineBusiness; }
