@@ -400,6 +400,7 @@ namespace JalroVex
 
 		}
 
+		[ElementInfoSeqClsMnd("PersInlandMarineLineBusiness", "", XmlElementType.None, typeof(PersInlandMarineLineBusiness), false)]
 		public PersInlandMarineLineBusiness PersInlandMarineLineBusiness
 		{
 			get { return m_PersInlandMarineLineBusiness; }
