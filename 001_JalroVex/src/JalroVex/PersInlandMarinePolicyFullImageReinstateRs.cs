@@ -397,6 +397,7 @@ namespace JalroVex
             m_SaveIndicationCd = value;
             }
         }
+        [ElementInfoSeqClsOpt("ReinstateInfo", "", XmlObjectBase.XmlElementType.ParticleNoContainerClass, typeof(ReinstateInfo))]
         public ReinstateInfo ReinstateInfo 
         {
         get { return m_ReinstateInfo; }
