@@ -132,9 +132,10 @@ public class PersInlandMarinePolicyFullImageReinstateRs_SeqA : XmlCommonBase
     }
 
     /// <summary>
-    /// This property has no element attribute, unlike PersPolicy, yet it is still treated as
-    /// mandatory by its null check.
+    /// Like PersPolicy, this property carries a mandatory element attribute and is also
+    /// treated as mandatory by its null check.
     /// </summary>
+    [ElementInfoSeqClsMnd("PersInlandMarineLineBusiness", "", XmlElementType.Element, typeof(PersInlandMarineLineBusiness), true)] 
     public PersInlandMarineLineBusiness PersInlandMarineLineBusiness
     {
         get
