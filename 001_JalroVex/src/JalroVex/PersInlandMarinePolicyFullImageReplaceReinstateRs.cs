@@ -175,6 +175,7 @@ namespace JalroVex
     /// RqUID is a string
     /// The data value must conform to the whitespace handling of collapse.
     ///</summary>
+    [ElementInfoSeqPrimMnd("RqUID", "", null, XmlElementType.XsTypeElement, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", null, null, null, null, -1, -1, null)]
     public string RqUID
     {
       get
