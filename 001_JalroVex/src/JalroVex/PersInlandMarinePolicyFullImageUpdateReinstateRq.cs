@@ -643,10 +643,11 @@ namespace JalroVex
     /// <summary>
     /// Property Type is XmlClassPlus. 
     /// </summary>
+    [ElementInfoSeqClsMnd("PersInlandMarineLineBusiness", "", XmlElementType.Element, typeof(PersInlandMarineLineBusiness), false)]
     public PersInlandMarineLineBusiness PersInlandMarineLineBusiness
     {
-      // This property has no element-info attribute, unlike the other children, so the
-      // attribute-driven reading and writing does not list it.
+      // This property carries a mandatory element-info attribute like the other required children,
+      // so the attribute-driven reading and writing lists it.
       get
       {
         return m_PersInlandMarineLineBusiness;
