@@ -541,6 +541,7 @@ namespace JalroVex
         /// <summary>
         /// Null is rejected. The field starts as a new object from Init.
         /// </summary>
+        [ElementInfoSeqClsMnd("PersInlandMarineLineBusiness", "", XmlElementType.NoHref, typeof(PersInlandMarineLineBusiness), true)]
         public PersInlandMarineLineBusiness PersInlandMarineLineBusiness
         {
             get
