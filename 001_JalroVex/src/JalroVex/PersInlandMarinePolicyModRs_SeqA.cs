@@ -187,6 +187,7 @@ namespace JalroVex
     /// The min occurrance of the element PersInlandMarineLineBusiness is 1
     /// The max occurrance of the element PersInlandMarineLineBusiness is 1
     ///<summary>
+    [ElementInfoSeqClsMnd("PersInlandMarineLineBusiness", "", XmlElementType.XsTypeElement, typeof(PersInlandMarineLineBusiness), true)]
     public PersInlandMarineLineBusiness PersInlandMarineLineBusiness
     {
       get 
