@@ -604,6 +604,7 @@ namespace JalroVex
 			}
 		}
 
+		[global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMnd("PersInlandMarineLineBusiness", "", XmlElementType.Element, typeof(PersInlandMarineLineBusiness), true)]
 		public PersInlandMarineLineBusiness PersInlandMarineLineBusiness
 		{
 			get
