@@ -447,8 +447,9 @@ namespace JalroVex
 
      }
      /// <summary>
-     /// This property and the next carry no element attribute, unlike the members around them.
+     /// This property and the next carry element attributes, like the members around them.
      /// </summary>
+[ElementInfoSeqClsCol("AdditionalQuotedScenario", "", XmlObjectBase.XmlElementType.element)]
      public XmlObjectCollection<AdditionalQuotedScenario> AdditionalQuotedScenario 
      {
         get
@@ -459,6 +460,7 @@ namespace JalroVex
      /// <summary>
      /// Optional grouped sequence; null means the group is absent.
      /// </summary>
+[ElementInfoSeqClsOpt("PersInlandMarinePolicyQuoteInqRs_SeqA", "", XmlObjectBase.XmlElementType.sequence, typeof(PersInlandMarinePolicyQuoteInqRs_SeqA))]
      public PersInlandMarinePolicyQuoteInqRs_SeqA PersInlandMarinePolicyQuoteInqRs_SeqA 
      {
         get
