@@ -115,9 +115,9 @@ namespace JalroVex
 			#region PersInlandMarineLineBusiness
 
 			/// <summary>
-			/// Unlike the other members this property carries no element-info attribute, though its
-			/// setter still rejects null the same way as PersPolicy.
+			/// Mandatory child; like PersPolicy, null is rejected by the setter.
 			/// </summary>
+			[global::LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMndAttribute("PersInlandMarineLineBusiness", "", global::LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Element , typeof(global::JalroVex.PersInlandMarineLineBusiness), true)]
 			public global::JalroVex.PersInlandMarineLineBusiness PersInlandMarineLineBusiness
 			{
 				get
