@@ -182,7 +182,7 @@ namespace JalroVex
 		/// Parent element name is PersInlandMarinePolicyReissueRs_SeqA.
 		/// </para>
 		/// </summary>
-		[ElementInfoSeqClsMnd("PersInlandMarineLineBusiness","",XmlObjectBase.XmlElementType.STYPSIM,typeof(PersInlandMarineLineBusiness),false)]
+		[ElementInfoSeqClsMnd("PersInlandMarineLineBusiness","",XmlObjectBase.XmlElementType.STYPSIM,typeof(PersInlandMarineLineBusiness),true)]
 		public PersInlandMarineLineBusiness PersInlandMarineLineBusiness
 		{
 			get { return m_PersInlandMarineLineBusiness; }
