@@ -554,6 +554,7 @@ namespace JalroVex
 			}
 		}
 
+		[ElementInfoSeqClsMnd("PersInlandMarineLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(global::JalroVex.PersInlandMarineLineBusiness), true)]
 		public global::JalroVex.PersInlandMarineLineBusiness PersInlandMarineLineBusiness
 		{
 			get
