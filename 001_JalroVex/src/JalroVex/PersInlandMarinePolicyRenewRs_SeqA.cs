@@ -164,6 +164,7 @@ namespace JalroVex
 		}
 
 
+		[ElementInfoSeqClsMndAttribute("PersInlandMarineLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(PersInlandMarineLineBusiness), true)]
 		public PersInlandMarineLineBusiness PersInlandMarineLineBusiness
 		{
 			set
