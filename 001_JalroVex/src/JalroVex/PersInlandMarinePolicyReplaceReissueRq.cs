@@ -484,6 +484,7 @@ using Conversions = LiquidTechnologies.Runtime.Net40.Conversions;
             get { return m_Location; }
         }
 
+        [ElementInfoSeqClsMnd("PersInlandMarineLineBusiness", @"", XmlObjectBase.XmlElementType.Any, typeof(PersInlandMarineLineBusiness), true )]
         public PersInlandMarineLineBusiness PersInlandMarineLineBusiness
         {
             get { return m_PersInlandMarineLineBusiness; }
