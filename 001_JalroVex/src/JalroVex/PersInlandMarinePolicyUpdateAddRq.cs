@@ -712,9 +712,15 @@ namespace JalroVex
 
 
 		/// <summary>
-		/// Unlike PersPolicy and TransactionRequestDt, this mandatory child carries no element-info
-		/// attribute, and the setter still rejects null.
+		/// Like PersPolicy and TransactionRequestDt, this mandatory child carries an element-info
+		/// attribute, and the setter rejects null.
 		/// </summary>
+		[ElementInfoSeqClsMndAttribute(
+				"PersInlandMarineLineBusiness",
+				"",
+				XmlObjectBase.XmlElementType.Normal,
+				typeof(PersInlandMarineLineBusiness),
+				true)]
 		public PersInlandMarineLineBusiness PersInlandMarineLineBusiness
 		{
 			get
