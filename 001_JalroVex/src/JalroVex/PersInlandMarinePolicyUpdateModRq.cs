@@ -513,9 +513,9 @@ namespace JalroVex
 		}
 
 		/// <summary>
-		/// This property has no element-info attribute, unlike its neighbours. Its setter still
-		/// rejects null.
+		/// This property is mandatory, like PersPolicy. Its setter rejects null.
 		/// </summary>
+		[ElementInfoSeqClsMndAttribute("PersInlandMarineLineBusiness", "", XmlElementType.Element, typeof(PersInlandMarineLineBusiness), true)]
 		public PersInlandMarineLineBusiness PersInlandMarineLineBusiness
 		{
 			get
