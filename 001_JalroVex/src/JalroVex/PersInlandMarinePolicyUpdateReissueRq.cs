@@ -561,6 +561,7 @@ namespace JalroVex
             }
         }
 	
+        [ElementInfoSeqClsMnd("PersInlandMarineLineBusiness", "", XmlElementType.Element, typeof(PersInlandMarineLineBusiness), true)]
         public PersInlandMarineLineBusiness PersInlandMarineLineBusiness
         {
             get
