@@ -482,6 +482,7 @@ namespace JalroVex
 			get { return m_Location; }
 		}
 	
+		[ElementInfoSeqClsMnd("PersInlandMarineLineBusiness", "", XmlObjectBase.XmlElementType.Unspecified,  typeof(PersInlandMarineLineBusiness), true)]
 		public PersInlandMarineLineBusiness PersInlandMarineLineBusiness
 		{
 			get	
