@@ -177,6 +177,7 @@ namespace JalroVex
     /// <summary>
     /// RqUID starts as an empty string, not null.
     /// </summary>
+    [ElementInfoSeqPrimMnd("RqUID", "", null, XmlObjectBase.XmlElementType.LocalElement, LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string RqUID
     {
       get {
