@@ -333,9 +333,10 @@ namespace JalroVex
 	}
 
 	/// <summary>
-	/// This collection has no element attribute, unlike CodeList and ConversionRate, and no setter,
+	/// This collection has an element attribute, like CodeList and ConversionRate, and no setter,
 	/// so the same list object is kept for the life of the instance.
 	/// </summary>
+	[ElementInfoSeqClsColAttribute("AdditionalQuotedScenario", "", XmlObjectBase.XmlElementType.Element)]
 	public XmlObjectCollection<JalroVex.AdditionalQuotedScenario> AdditionalQuotedScenario
 	{
 		get
@@ -345,9 +346,10 @@ namespace JalroVex
 	}
 
 	/// <summary>
-	/// This property has no element attribute, unlike the optional elements around it; null clears
+	/// This property is an optional nested sequence; null clears
 	/// it like the other optional values.
 	/// </summary>
+	[ElementInfoSeqClsOptAttribute("PersPkgPolicyQuoteInqRs_SeqA", "", XmlObjectBase.XmlElementType.Sequence, typeof(JalroVex.PersPkgPolicyQuoteInqRs_SeqA))]
 	public JalroVex.PersPkgPolicyQuoteInqRs_SeqA PersPkgPolicyQuoteInqRs_SeqA
 	{
 		get
