@@ -684,8 +684,9 @@ namespace JalroVex
  
         protected XmlObjectCollection<RealEstate> m_RealEstate;
         /// <summary>
-        /// This collection carries no element attribute, unlike the other collections.
+        /// This collection carries an element attribute, like the other collections.
         /// </summary>
+        [ElementInfoSeqClsCol("RealEstate", "", XmlElementType.Element)]
         public XmlObjectCollection<RealEstate> RealEstate
         { 
             get
@@ -696,8 +697,9 @@ namespace JalroVex
  
         protected PersUmbrella m_PersUmbrella;
         /// <summary>
-        /// This member carries no element attribute, unlike the other single elements.
+        /// This member carries an element attribute, like the other single elements.
         /// </summary>
+        [ElementInfoSeqClsOpt("PersUmbrella", "", XmlElementType.Element, typeof(PersUmbrella))]
         public PersUmbrella PersUmbrella
         { 
             get
