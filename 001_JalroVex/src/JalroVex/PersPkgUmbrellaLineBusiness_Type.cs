@@ -985,10 +985,11 @@ namespace JalroVex
 		///  
 		/// </para>
 		/// </summary>
+		[ElementInfoSeqClsCol("RealEstate", "", XmlObjectBase.XmlElementType.Structured)]
 		public XmlObjectCollection<RealEstate> RealEstate
 		{
-			// Unlike the other collections, this property has no ElementInfoSeqClsCol attribute.
-			// Any attribute-driven reading or writing would treat it differently from Coverage.
+			// Like the other collections, this property carries an ElementInfoSeqClsCol attribute.
+			// Attribute-driven reading and writing treat it the same way as Coverage.
 			get
 			{
 				return m_RealEstate;
