@@ -329,6 +329,7 @@ namespace JalroVex
 
         protected PersUmbrella m_PersUmbrella;
 
+        [ElementInfoSeqClsOptAttribute("PersUmbrella", "", XmlElementType.Default, typeof(PersUmbrella))]
         public PersUmbrella PersUmbrella { get { return m_PersUmbrella; } set { if (value == null) { m_PersUmbrella = null; return; } m_PersUmbrella = value; } }
 
 
@@ -338,11 +339,13 @@ namespace JalroVex
         /// Collections are exposed read-only. Callers add or remove entries but never replace the
         /// collection, which keeps the parameters fixed in Init.
         /// </summary>
+        [ElementInfoSeqClsColAttribute("RealEstate", "", XmlElementType.Default)]
         public XmlObjectCollection<RealEstate> RealEstate { get { return m_RealEstate; } }
 
 
         protected XmlObjectCollection<BasicVehInfo> m_BasicVehInfo;
 
+        [ElementInfoSeqClsColAttribute("BasicVehInfo", "", XmlElementType.Default)]
         public XmlObjectCollection<BasicVehInfo> BasicVehInfo { get { return m_BasicVehInfo; } }
 
 
@@ -352,10 +355,12 @@ namespace JalroVex
         /// Entries here are added as interface instances. Any IPCBASICWATERCRAFT implementation
         /// whose Clone returns the same interface works with the copy logic above.
         /// </summary>
+        [ElementInfoSeqClsColAttribute("BasicWatercraftInfo", "", XmlElementType.Default)]
         public XmlAbstractObjectCollection<IPCBASICWATERCRAFT> BasicWatercraftInfo { get { return m_BasicWatercraftInfo; } }
 
         protected XmlAbstractObjectCollection<IPCBASICDRIVER> m_BasicDriverInfo;
 
+        [ElementInfoSeqClsColAttribute("BasicDriverInfo", "", XmlElementType.Default)]
         public XmlAbstractObjectCollection<IPCBASICDRIVER> BasicDriverInfo { get { return m_BasicDriverInfo; } }
 
 
