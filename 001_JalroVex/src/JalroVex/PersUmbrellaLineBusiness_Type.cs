@@ -587,6 +587,7 @@ namespace JalroVex
         }
 
         // Property [PersUmbrella: Optional] (Type: PersUmbrella)
+        [ElementInfoSeqClsOptAttribute("PersUmbrella", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.None, typeof(PersUmbrella))]
         public PersUmbrella PersUmbrella
         {
             get
@@ -607,24 +608,28 @@ namespace JalroVex
         }
 
         // Property [RealEstate]
+        [ElementInfoSeqClsColAttribute("RealEstate", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.None)]
         public XmlObjectCollection<RealEstate> RealEstate
         {
             get {return m_RealEstate;}
         }
 
         // Property [BasicVehInfo]
+        [ElementInfoSeqClsColAttribute("BasicVehInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.None)]
         public XmlObjectCollection<BasicVehInfo> BasicVehInfo
         {
             get {return m_BasicVehInfo;}
         }
 
         // Property [BasicWatercraftInfo]
+        [ElementInfoSeqClsColAttribute("BasicWatercraftInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.None)]
         public XmlAbstractObjectCollection<IPCBASICWATERCRAFT> BasicWatercraftInfo
         {
             get {return m_BasicWatercraftInfo;}
         }
 
         // Property [BasicDriverInfo]
+        [ElementInfoSeqClsColAttribute("BasicDriverInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.None)]
         public XmlAbstractObjectCollection<IPCBASICDRIVER> BasicDriverInfo
         {
             get {return m_BasicDriverInfo;}
