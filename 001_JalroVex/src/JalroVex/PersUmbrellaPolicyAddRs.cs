@@ -164,6 +164,7 @@ namespace JalroVex
         /// <summary>
         /// Request identifier; whitespace is collapsed.
         /// </summary>
+        [ElementInfoSeqPrimMnd("RqUID", "", null, XmlElementType.None, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string RqUID
         {
             get { return m_RqUID; }
