@@ -245,6 +245,7 @@ public class PersUmbrellaPolicyFullImageReinstateRs : XmlCommonBase
 
 	
 
+	[ElementInfoSeqPrimMndAttribute("RqUID", "", null, XmlObjectBase.XmlElementType.Element, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String RqUID
 	{
 		get
