@@ -294,6 +294,7 @@ public class PersUmbrellaPolicyQuoteInqRs : XmlCommonBase
     }
 
     protected XmlObjectCollection<AdditionalQuotedScenario> m_AdditionalQuotedScenario;
+    [ElementInfoSeqClsCol("AdditionalQuotedScenario", "", XmlObjectBase.XmlElementType.DefPart)]
     public XmlObjectCollection<AdditionalQuotedScenario> AdditionalQuotedScenario
     {
         get { return m_AdditionalQuotedScenario; }
