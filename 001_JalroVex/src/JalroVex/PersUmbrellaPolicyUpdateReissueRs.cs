@@ -166,6 +166,7 @@ namespace JalroVex
         /// A mandatory string property mapping to the XML element instance "RqUID", 
         /// that exists if the DOM model's XML element instance "PersUmbrellaPolicyUpdateReissueRs" exists.
         /// </summary>
+        [ElementInfoSeqPrimMndAttribute("RqUID", @"", null, XmlObjectBase.XmlElementType.Element, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", null, null, null, null, -1, -1, null, false)]
         public string RqUID
         {
             get
