@@ -110,6 +110,7 @@ namespace JalroVex
 	}
 
     
+    [ElementInfoSeqPrimMndAttribute("RqUID", "", null, XmlElementType.Element, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public  string RqUID
     {
       get
