@@ -511,8 +511,9 @@ namespace JalroVex
 		public XmlObjectCollection<MiscParty> MiscParty { get {return m_MiscParty; } }
 
 		/// <summary>
-		/// Unlike MiscParty, this collection has no element binding attribute here.
+		/// Binding metadata for the repeating MembershipInfo element, bound the same way as MiscParty.
 		/// </summary>
+		[ElementInfoSeqClsColAttribute("MembershipInfo","", XmlObjectBase.XmlElementType.Regular)]
 		public XmlObjectCollection<MembershipInfo> MembershipInfo { get {return m_MembershipInfo; } }
 
 		[ElementInfoSeqClsOptAttribute("DoNotSolicitInd","", XmlObjectBase.XmlElementType.Regular, typeof(DoNotSolicitInd))]
