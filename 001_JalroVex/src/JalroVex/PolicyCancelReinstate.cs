@@ -101,6 +101,7 @@ namespace JalroVex
 			}
 		}
 
+		[ElementInfoSeqClsMnd("PartialPolicy", "", null, XmlObjectBase.XmlElementType.Element, typeof(PartialPolicy))]
 		public PartialPolicy PartialPolicy
 		{
 			get
@@ -115,6 +116,7 @@ namespace JalroVex
 			}
 		}
 
+		[ElementInfoSeqClsMnd(null, "", null, XmlObjectBase.XmlElementType.Element, typeof(PolicyCancelReinstate_Choice))]
 		public PolicyCancelReinstate_Choice PolicyCancelReinstate_Choice
 		{
 			get
