@@ -517,6 +517,7 @@ namespace JalroVex
         }
 
 
+        [ElementInfoSeqClsCol("FinancedPolicyInfo", "", XmlObjectBase.XmlElementType.seqCls)]
         public XmlObjectCollection<FinancedPolicyInfo> FinancedPolicyInfo
         {
             get
