@@ -128,6 +128,7 @@ namespace JalroVex
 			}
 		}
 
+		[ElementInfoSeqClsMndAttribute("PolicyInqInfo_Choice", "", null, XmlObjectBase.XmlElementType.PseudoElement, typeof(PolicyInqInfo_Choice))]
 		public PolicyInqInfo_Choice PolicyInqInfo_Choice
         {
             get
