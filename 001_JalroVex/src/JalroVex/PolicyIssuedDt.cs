@@ -103,7 +103,7 @@ namespace JalroVex
         /// Gets or sets the <c>Id</c> attribute
         /// </summary> 
         [AttributeInfoPrimitiveAttribute("id", 
-            "", "IsValidId", LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.EXSDT_Date, null,
+            "", "IsValidId", LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.EXSDT_ID, null,
             WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")] 
         public string Id
         {
