@@ -768,6 +768,7 @@ namespace JalroVex
         /// The policy cancel non renew.
         /// </value>
         /// <remarks />
+        [ElementInfoSeqClsMndAttribute("PolicyCancelNonRenew", "", (XmlObjectBase.XmlElementType)0, typeof(PolicyCancelNonRenew), false)]
         public PolicyCancelNonRenew PolicyCancelNonRenew
         {
             get
