@@ -470,6 +470,7 @@ namespace JalroVex
                 return m_InsuredOrPrincipal;
             }
         }
+        [ElementInfoSeqClsOpt("PolicyCancelNonRenew", "", XmlElementType.COMPLEX, typeof(PolicyCancelNonRenew))]
         public PolicyCancelNonRenew PolicyCancelNonRenew
         {
             get
