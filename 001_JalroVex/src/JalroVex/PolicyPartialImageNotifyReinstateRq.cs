@@ -647,6 +647,8 @@ namespace JalroVex
         /// <summary> 
         /// Gets or sets the <c>TransactionIssueDt</c> element 
         /// </summary> 
+        [ElementInfoSeqClsOptAttribute("TransactionIssueDt", "", 
+            XmlObjectBase.XmlElementType.TypedElement, typeof(TransactionIssueDt))] 
         public TransactionIssueDt TransactionIssueDt
         {
             get 
