@@ -126,7 +126,7 @@ namespace JalroVex
             }
         }
         
-        [ElementInfoSeqClsMndAttribute("Amt", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.any, typeof(Amt), false)]
+        [ElementInfoSeqClsMndAttribute("Amt", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.LocalElement, typeof(Amt), false)]
         public Amt Amt
         {
             get
@@ -145,7 +145,7 @@ namespace JalroVex
         /// CurCd may be any IOpenEnum type; the attribute names ClassFactory.IOpenEnumCreateObject
         /// as the way to build one from the element.
         /// </summary>
-        [ElementInfoSeqAbsClsOptAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.any, typeof(ClassFactory), "IOpenEnumCreateObject")]
+        [ElementInfoSeqAbsClsOptAttribute("CurCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.LocalElement, typeof(ClassFactory), "IOpenEnumCreateObject")]
         public IOpenEnum CurCd
         {
             get
@@ -169,7 +169,7 @@ namespace JalroVex
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("Precision", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.any, typeof(Precision))]
+        [ElementInfoSeqClsOptAttribute("Precision", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.LocalElement, typeof(Precision))]
         public Precision Precision
         {
             get
