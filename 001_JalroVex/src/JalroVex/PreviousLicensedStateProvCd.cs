@@ -56,7 +56,7 @@ public class PreviousLicensedStateProvCd : XmlCommonBase, IOpenEnum
     }
   }
 
-  [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", ConversionType.XML_IDREF, null, WhitespaceUtils.WhitespaceRule.collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+  [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", ConversionType.XML_ID, null, WhitespaceUtils.WhitespaceRule.collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
   public string Id
   {
     get
