@@ -60,7 +60,7 @@ namespace JalroVex
         /// <summary>
         /// Optional id attribute; m_IsValidId tracks whether it is present.
         /// </summary>
-        [AttributeInfoPrimitive("id", "", "IsValidId", LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.stringType, null, WhitespaceUtils.WhitespaceRule.collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+        [AttributeInfoPrimitive("id", "", "IsValidId", LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.stringType, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
         public System.String Id
         {
             // Throws when the id has not been set or has been turned off.
