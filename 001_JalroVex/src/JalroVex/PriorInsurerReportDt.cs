@@ -49,7 +49,7 @@ public class PriorInsurerReportDt : XmlCommonBase
     }
   }
 
-  [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", ConversionType.XML_IDREF, null, WhitespaceUtils.WhitespaceRule.collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+  [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", ConversionType.XML_IDREF, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
   public string Id
   {
     get
