@@ -139,6 +139,7 @@ namespace JalroVex
             }
         }
         
+        [ElementInfoSeqClsOptAttribute("GeneralPartyInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.any, typeof(GeneralPartyInfo))]
         public GeneralPartyInfo GeneralPartyInfo
         {
             get
@@ -160,6 +161,7 @@ namespace JalroVex
             }
         }
         
+        [ElementInfoSeqClsOptAttribute("ProducerInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.any, typeof(ProducerInfo))]
         public ProducerInfo ProducerInfo
         {
             get
