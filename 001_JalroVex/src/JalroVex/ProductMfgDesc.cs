@@ -54,7 +54,7 @@ namespace JalroVex
 			get {  return ""; }
 		}
 		
-		[LiquidTechnologies.Runtime.Net40.AttributeInfoPrimitiveAttribute("id","","IsValidId",(LiquidTechnologies.Runtime.Net40.Conversions.ConversionType)(23),null,LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.WrpCollapse,null,"","-1","-1","","","","","-1")]
+		[LiquidTechnologies.Runtime.Net40.AttributeInfoPrimitiveAttribute("id","","IsValidId",(LiquidTechnologies.Runtime.Net40.Conversions.ConversionType)(23),null,LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse,null,"","-1","-1","","","","","-1")]
 		public string Id
 		{
 			// Reading an absent id throws rather than returning a default; check IsValidId first.
