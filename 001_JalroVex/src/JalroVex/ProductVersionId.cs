@@ -7,7 +7,7 @@ namespace JalroVex {
 	using global::LiquidTechnologies.Runtime.Net40;
 	
 	
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.GlobalEle, "ProductVersionId", "", true, false, Conversions.ConversionType.SchemaPrimitive_Id, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.GlobalElement, "ProductVersionId", "", true, false, Conversions.ConversionType.SchemaPrimitive_Id, null, false)]
 	public class ProductVersionId : XmlCommonBase {
 		
 		protected bool m_IsValidId = false;
