@@ -506,18 +506,21 @@ namespace JalroVex
         }
 
         // Property Wrapper around XML Element CustomerSales		
+        [ElementInfoSeqClsColAttribute("CustomerSales", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection < CustomerSales > CustomerSales
         {
             get { return this.m_CustomerSales; }
         }
 
         // Property Wrapper around XML Element GrossReceipts		
+        [ElementInfoSeqClsColAttribute("GrossReceipts", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection < GrossReceipts > GrossReceipts
         {
             get { return this.m_GrossReceipts; }
         }
 
         // Property Wrapper around XML Element WarrantiesDesc		
+        [ElementInfoSeqAbsClsOptAttribute("WarrantiesDesc", "", XmlObjectBase.XmlElementType.Element, typeof(JalroVex.ClassFactory), "IC_InfiniteCreateObject" )]
         public IC_Infinite WarrantiesDesc
         {
             get { return this.m_WarrantiesDesc; }
@@ -536,12 +539,14 @@ namespace JalroVex
             }
         } 
 
+        [ElementInfoSeqClsColAttribute("QualityControlDesc", "", XmlObjectBase.XmlElementType.Element)]
         public XmlAbstractObjectCollection< IC_Infinite > QualityControlDesc
         {
             get { return this.m_QualityControlDesc; }
         }
  
         // Property Wrapper around XML Element ProductInfo		
+        [ElementInfoSeqClsColAttribute("ProductInfo", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection < ProductInfo > ProductInfo
         {
             get { return this.m_ProductInfo; }
