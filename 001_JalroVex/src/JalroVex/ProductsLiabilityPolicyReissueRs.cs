@@ -513,6 +513,7 @@ namespace JalroVex
 		/// <summary>
 /// XSD Element - ProductsLiabilityPolicyReissueRs_SeqA 
 /// </summary>
+        [ElementInfoSeqClsOpt("ProductsLiabilityPolicyReissueRs_SeqA", "", XmlObjectBase.XmlElementType.cls, typeof(ProductsLiabilityPolicyReissueRs_SeqA))]
         public ProductsLiabilityPolicyReissueRs_SeqA ProductsLiabilityPolicyReissueRs_SeqA
         {
             get
