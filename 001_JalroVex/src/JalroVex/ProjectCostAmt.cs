@@ -98,7 +98,7 @@ namespace JalroVex
 		/// The code from a code list that describes Conversion Rate Reference.
 		///<para>The .NET type of this property is String</para>
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("ConversionRateRef", "", "IsValidConversionRateRef",ConversionType.AsID, null, WhitespaceUtils.WhitespaceRule.AsCollapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitiveAttribute("ConversionRateRef", "", "IsValidConversionRateRef",ConversionType.AsIDREF, null, WhitespaceUtils.WhitespaceRule.AsCollapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public String ConversionRateRef
 		{
 			get
