@@ -15,7 +15,7 @@ namespace JalroVex
 							XmlObjectBase.XmlElementType.Element,
 							"ProjectDesc","", 
 							true, false, 
-							ConversionType.Double, null, false)]
+							ConversionType.String, null, false)]
 
 	public class ProjectDesc: XmlCommonBase
 	{
@@ -87,7 +87,7 @@ namespace JalroVex
 		#region Strongly typed wrapper for Attribute Id
 
 
-		[AttributeInfoPrimitiveAttribute("id","","IsValidId",ConversionType.Double,null,WhitespaceUtils.WhitespaceRule.Collapse,null,"","-1","-1","","","","","-1")]		
+		[AttributeInfoPrimitiveAttribute("id","","IsValidId",ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Collapse,null,"","-1","-1","","","","","-1")]		
 		public String Id
 		{
 			// Reading the id before it has been set, or after IsValidId was turned off, throws
