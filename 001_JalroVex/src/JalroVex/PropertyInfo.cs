@@ -171,9 +171,10 @@ namespace JalroVex
 		protected XmlObjectCollection<StatementValues> m_StatementValues;
         /// <summary>
         /// CommlPropertyInfo, CreditOrSurcharge, GlassSignInfo, ItemDefinition, BlanketInfo,
-        /// CommlRateState and StatementValues carry no element attribute, unlike CommlCoverage and
+        /// CommlRateState and StatementValues carry an element attribute, like CommlCoverage and
         /// Form.
         /// </summary>
+        [ElementInfoSeqClsCol("CommlPropertyInfo", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<CommlPropertyInfo> CommlPropertyInfo
         {
             get { return m_CommlPropertyInfo; }
@@ -185,11 +186,13 @@ namespace JalroVex
             get { return m_CommlCoverage; }
         }
 
+        [ElementInfoSeqClsCol("CreditOrSurcharge", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<CreditOrSurcharge> CreditOrSurcharge
         {
             get { return m_CreditOrSurcharge; }
         }
 
+        [ElementInfoSeqClsCol("GlassSignInfo", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<GlassSignInfo> GlassSignInfo
         {
             get { return m_GlassSignInfo; }
@@ -201,21 +204,25 @@ namespace JalroVex
             get { return m_Form; }
         }
 
+        [ElementInfoSeqClsCol("ItemDefinition", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ItemDefinition> ItemDefinition
         {
             get { return m_ItemDefinition; }
         }
 
+        [ElementInfoSeqClsCol("BlanketInfo", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<BlanketInfo> BlanketInfo
         {
             get { return m_BlanketInfo; }
         }
 
+        [ElementInfoSeqClsCol("CommlRateState", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<CommlRateState> CommlRateState
         {
             get { return m_CommlRateState; }
         }
 
+        [ElementInfoSeqClsCol("StatementValues", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<StatementValues> StatementValues
         {
             get { return m_StatementValues; }
