@@ -6,7 +6,7 @@ namespace JalroVex
     using LiquidTechnologies.Runtime.Net40;
 
     // Top level element declaration code
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XML_ELEMENT_GROUP_NONE, XmlObjectBase.XmlElementType.XML_ELEMENT_UNQUALIFIED, "RateLevelNumber", "", true, false, Conversions.ConversionType.TYPE_DECIMAL, null, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XML_ELEMENT_GROUP_NONE, XmlObjectBase.XmlElementType.XML_ELEMENT_UNQUALIFIED, "RateLevelNumber", "", true, false, Conversions.ConversionType.TYPE_INT, null, false)]
     public class RateLevelNumber : XmlCommonBase
     {
         #region Public Constructors
