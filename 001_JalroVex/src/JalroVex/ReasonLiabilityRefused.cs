@@ -76,7 +76,7 @@ namespace JalroVex
         /// <summary>
         /// Gets or sets the value of attribute id.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("id","","IsValidId",ConversionType.EBString,null,WhitespaceRule.Collapse,null,"","-1","-1","","","","","-1")] 
+        [AttributeInfoPrimitiveAttribute("id","","IsValidId",ConversionType.EBString,null,WhitespaceUtils.WhitespaceRule.Collapse,null,"","-1","-1","","","","","-1")] 
 		public string Id
 		{
 			get
@@ -119,7 +119,7 @@ namespace JalroVex
         /// <summary>
         /// Gets or sets the value of attribute CodeListRef.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("CodeListRef","","IsValidCodeListRef",ConversionType.EBString,null,WhitespaceRule.Collapse,null,"","-1","-1","","","","","-1")] 
+        [AttributeInfoPrimitiveAttribute("CodeListRef","","IsValidCodeListRef",ConversionType.EBString,null,WhitespaceUtils.WhitespaceRule.Collapse,null,"","-1","-1","","","","","-1")] 
 		public string CodeListRef
 		{
 			get
