@@ -186,6 +186,7 @@ namespace JalroVex
         ///<summary>
         /// Property for the ReceiptsTypeCd element
         ///</summary>
+        [ElementInfoSeqClsOpt("ReceiptsTypeCd", "", XmlObjectBase.XmlElementType.normal, typeof(ReceiptsTypeCd))]
         public ReceiptsTypeCd ReceiptsTypeCd
         {
             get
@@ -207,6 +208,7 @@ namespace JalroVex
         ///<summary>
         /// Property for the AnnualReceipts element
         ///</summary>
+        [ElementInfoSeqClsOpt("AnnualReceipts", "", XmlObjectBase.XmlElementType.normal, typeof(AnnualReceipts))]
         public AnnualReceipts AnnualReceipts
         {
             get
@@ -228,6 +230,7 @@ namespace JalroVex
         ///<summary>
         /// Property for the ReceiptsTypeDesc element
         ///</summary>
+        [ElementInfoSeqClsOpt("ReceiptsTypeDesc", "", XmlObjectBase.XmlElementType.normal, typeof(IC_50))]
         public IC_50 ReceiptsTypeDesc
         {
             get
