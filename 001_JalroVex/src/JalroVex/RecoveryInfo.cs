@@ -257,6 +257,7 @@ namespace JalroVex
         /// Assigning null removes the child element; any other value is stored by reference, not
         /// copied.
         /// </summary>
+        [ElementInfoSeqClsOpt("RecoveryDt","",XmlObjectBase.XmlElementType.Normal,typeof(RecoveryDt))] 
         public  RecoveryDt  RecoveryDt 
 		{
 			get 
