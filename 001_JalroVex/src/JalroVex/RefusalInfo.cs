@@ -125,6 +125,7 @@ namespace JalroVex
 
     protected RefusalDt m_RefusalDt;
     // Nillable = false
+    [ElementInfoSeqClsOptAttribute("RefusalDt", "", XmlObjectBase.XmlElementType.ExplicitType, typeof (RefusalDt))]
     public RefusalDt RefusalDt
     {
       get
