@@ -12,7 +12,7 @@ namespace JalroVex
     /// An open code list element for the requestor: free string text with optional id and
     /// CodeListRef attributes.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.All, XmlObjectBase.XmlElementType.All, "RequestorCd", "", true, true, Conversions.ConversionType.DateTime, null, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.All, XmlObjectBase.XmlElementType.All, "RequestorCd", "", true, true, Conversions.ConversionType.String, null, false)]
 
     public class RequestorCd: XmlCommonBase, XmlObjectInterface, IOpenEnum
         
@@ -90,7 +90,7 @@ namespace JalroVex
         /// The Property that represents the XML attribute: id
         /// </summary> 
 		
-	    [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.DateTime, null, WhitespaceUtils.WhitespaceRule.PreserveAndValidate, null, "", "-1", "-1", "", "", "", "", "-1")]
+	    [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 
         public string Id
 		{
@@ -148,7 +148,7 @@ namespace JalroVex
         /// The Property that represents the XML attribute: CodeListRef
         /// </summary> 
 		
-	    [AttributeInfoPrimitiveAttribute("CodeListRef", "", "IsValidCodeListRef", Conversions.ConversionType.DateTime, null, WhitespaceUtils.WhitespaceRule.PreserveAndValidate, null, "", "-1", "-1", "", "", "", "", "-1")]
+	    [AttributeInfoPrimitiveAttribute("CodeListRef", "", "IsValidCodeListRef", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAndValidate, null, "", "-1", "-1", "", "", "", "", "-1")]
 
         public string CodeListRef
 		{
