@@ -136,6 +136,8 @@ namespace JalroVex
 			}
 		}
 
+		[ElementInfoSeqClsOpt("EmployeeStatusCd"
+				,"", XmlObjectBase.XmlElementType.Element, typeof(EmployeeStatusCd))]
 		public EmployeeStatusCd EmployeeStatusCd
 		{
 			get
@@ -156,6 +158,8 @@ namespace JalroVex
 			}
 		}
 
+		[ElementInfoSeqClsOpt("WhereWorkPerformedCd"
+				,"", XmlObjectBase.XmlElementType.Element, typeof(WhereWorkPerformedCd))]
 		public WhereWorkPerformedCd WhereWorkPerformedCd
 		{
 			get
@@ -197,6 +201,8 @@ namespace JalroVex
 			}
 		}
 
+		[ElementInfoSeqClsOpt("NumHoursPerWeek"
+				,"", XmlObjectBase.XmlElementType.Element, typeof(NumHoursPerWeek))]
 		public NumHoursPerWeek NumHoursPerWeek
 		{
 			get
@@ -216,6 +222,8 @@ namespace JalroVex
 			}
 		}
 
+		[ElementInfoSeqClsOpt("DutiesDesc"
+				,"", XmlObjectBase.XmlElementType.Element, typeof(DutiesDesc))]
 		public DutiesDesc DutiesDesc
 		{
 			get
