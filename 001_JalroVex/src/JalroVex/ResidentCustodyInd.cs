@@ -11,7 +11,7 @@ namespace JalroVex
     /// <summary>
     /// A yes/no indicator: a boolean text value plus an optional id attribute.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.All, XmlObjectBase.XmlElementType.All, "ResidentCustodyInd", "", true, false, Conversions.ConversionType.Boolean, null, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ResidentCustodyInd", "", true, false, Conversions.ConversionType.Boolean, null, false)]
 
     public class ResidentCustodyInd: XmlCommonBase
         
@@ -83,7 +83,7 @@ namespace JalroVex
         /// The Property that represents the XML attribute: id
         /// </summary> 
 		
-	    [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.DateTime, null, WhitespaceUtils.WhitespaceRule.PreserveAndValidate, null, "", "-1", "-1", "", "", "", "", "-1")]
+	    [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAndValidate, null, "", "-1", "-1", "", "", "", "", "-1")]
 
         public string Id
 		{
