@@ -107,7 +107,7 @@ o.m_Amt = null;
         /// The Property that represents the XML attribute: ConversionRateRef
         /// </summary> 
 		
-	    [AttributeInfoPrimitiveAttribute("ConversionRateRef", "", "IsValidConversionRateRef", Conversions.ConversionType.DateTime, null, WhitespaceUtils.WhitespaceRule.PreserveAndValidate, null, "", "-1", "-1", "", "", "", "", "-1")]
+	    [AttributeInfoPrimitiveAttribute("ConversionRateRef", "", "IsValidConversionRateRef", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 
         public string ConversionRateRef
 		{
@@ -247,7 +247,7 @@ o.m_Amt = null;
         /// The Property that represents the XML attribute: id
         /// </summary> 
 		
-	    [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.DateTime, null, WhitespaceUtils.WhitespaceRule.PreserveAndValidate, null, "", "-1", "-1", "", "", "", "", "-1")]
+	    [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 
         public string Id
 		{
