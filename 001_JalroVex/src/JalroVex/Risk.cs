@@ -73,7 +73,7 @@ namespace JalroVex
 		}
 
 		[AttributeInfoPrimitive("id", "", "IsValidId",
-				ConversionType.String, null,
+				ConversionType.type_string, null,
 				WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string Id
 		{
@@ -114,7 +114,7 @@ namespace JalroVex
 		}
 
 		[AttributeInfoPrimitive("CodeListRef", "", "IsValidCodeListRef",
-				ConversionType.String, null,
+				ConversionType.type_string, null,
 				WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string CodeListRef
 		{
