@@ -83,7 +83,7 @@ namespace JalroVex
         /// The Property that represents the XML attribute: id
         /// </summary> 
 		
-	    [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.DateTime, null, WhitespaceUtils.WhitespaceRule.PreserveAndValidate, null, "", "-1", "-1", "", "", "", "", "-1")]
+	    [AttributeInfoPrimitiveAttribute("id", "", "IsValidId", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAndValidate, null, "", "-1", "-1", "", "", "", "", "-1")]
 
         public string Id
 		{
