@@ -137,7 +137,7 @@ namespace JalroVex
 		///<exception cref="LtPropertyNotValidException">
 		///   An attempt was made to read the property value while the corresponding IsValid property is false.  The property value is undefined.
 		///</exception>		
-		[AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string Id
 		{
 			get
