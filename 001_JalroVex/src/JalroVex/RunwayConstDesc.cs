@@ -6,7 +6,7 @@ namespace JalroVex
     /// <summary>
     /// Binds the RunwayConstDesc element, a free-text description with an optional id attribute.
     /// </summary>
-    [XmlObjectInfo(XmlElementGroupType.IsSequence, XmlElementType.None, "RunwayConstDesc", "", true, false, Conversions.ConversionType.Id, null, false)]
+    [XmlObjectInfo(XmlElementGroupType.IsSequence, XmlElementType.None, "RunwayConstDesc", "", true, false, Conversions.ConversionType.String, null, false)]
     public class RunwayConstDesc : XmlCommonBase 
     {
 
