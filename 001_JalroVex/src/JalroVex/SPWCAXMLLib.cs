@@ -245,6 +245,7 @@ namespace JalroVex
       }
     }
 
+    [ElementInfoSeqClsColAttribute("CreditOrSurcharge", "", 0)]
     [System.ComponentModel.Category("Element/Collection: CreditOrSurcharge")]
     [System.ComponentModel.Description("Credit or Surcharge")]
     public XmlObjectCollection<CreditOrSurcharge> CreditOrSurcharge
@@ -411,6 +412,7 @@ namespace JalroVex
   /// <summary>
   /// Class representing ModelCd / ModelCd
   /// </summary>
+  [XmlObjectInfoAttribute(0, 0, @"ModelCd", @"", true, true, (ConversionType)23, null, false)]
   public class ModelCd : XmlCommonBase, IOpenEnum
   {
 
