@@ -77,7 +77,7 @@ namespace JalroVex
         /// <param name="value">The value bining to the propoerty id</param>
         /// <exception cref=" LiquidTechnologies.Runtime.Net40.LtInvalidStateException()">If the property is not set valid</exception>
         /// <exception cref=" LiquidTechnologies.Runtime.Net40.LtConstraintViolationException()">If value does not match the restictions on the property</exception>
-        [LiquidTechnologies.Runtime.Net40.AttributeInfoPrimitiveAttribute("id", "", "IsValidId", LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.PrimitiveString, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+        [LiquidTechnologies.Runtime.Net40.AttributeInfoPrimitiveAttribute("id", "", "IsValidId", LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.PrimitiveString, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
         public string Id
         {
             get
@@ -132,7 +132,7 @@ namespace JalroVex
         /// <param name="value">The value bining to the propoerty CodeListRef</param>
         /// <exception cref=" LiquidTechnologies.Runtime.Net40.LtInvalidStateException()">If the property is not set valid</exception>
         /// <exception cref=" LiquidTechnologies.Runtime.Net40.LtConstraintViolationException()">If value does not match the restictions on the property</exception>
-        [LiquidTechnologies.Runtime.Net40.AttributeInfoPrimitiveAttribute("CodeListRef", "", "IsValidCodeListRef", LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.PrimitiveString, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+        [LiquidTechnologies.Runtime.Net40.AttributeInfoPrimitiveAttribute("CodeListRef", "", "IsValidCodeListRef", LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.PrimitiveString, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
         public string CodeListRef
         {
             get
