@@ -73,7 +73,7 @@ namespace JalroVex
         [
             AttributeInfoPrimitive(
                 "id", "", "IsValidId", 
-                Conversions.ConversionType.StringType, null, 
+                Conversions.ConversionType.type_string, null, 
                 WhitespaceUtils.WhitespaceRule.Collapse, null,
                 "", "-1", "-1", "", "", "", "", "-1")
         ]
@@ -126,7 +126,7 @@ namespace JalroVex
         [
             AttributeInfoPrimitive(
                 "CodeListRef", "", "IsValidCodeListRef", 
-                Conversions.ConversionType.StringType, null, 
+                Conversions.ConversionType.type_string, null, 
                 WhitespaceUtils.WhitespaceRule.Collapse, null,
                 "", "-1", "-1", "", "", "", "", "-1")
         ]
