@@ -113,7 +113,7 @@ namespace JalroVex
          }
       }
 
-      [LiquidTechnologies.Runtime.Net40.ElementInfoSeqPrimOpt("GenSessKey", "", "IsValidGenSessKey", null, LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.Boolean, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.COLLAPSE, @"\d", "-1", "-1", "", "", "", "", "-1" )]
+      [LiquidTechnologies.Runtime.Net40.ElementInfoSeqPrimOpt("GenSessKey", "", "IsValidGenSessKey", null, LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.Boolean, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse, @"\d", "-1", "-1", "", "", "", "", "-1" )]
       public bool GenSessKey
       {
          get
