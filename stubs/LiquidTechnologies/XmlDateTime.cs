@@ -22,7 +22,6 @@ namespace LiquidTechnologies.Runtime.Net40
 			TimeNoTimeZone,
 			XseTime,
 			Year,
-			YearMonth,
 		}
 
 		private readonly DateType _type;
@@ -66,8 +65,6 @@ namespace LiquidTechnologies.Runtime.Net40
 					case DateType.gYear:
 					case DateType.Year:
 						return "yyyy";
-					case DateType.YearMonth:
-						return "yyyy-MM";
 					case DateType.Date:
 						return "yyyy-MM-dd";
 					case DateType.Time:

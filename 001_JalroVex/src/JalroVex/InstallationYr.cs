@@ -33,9 +33,9 @@ namespace JalroVex
 					Registration.iRegistrationIndicator = 0;
 					m_Id = "";
 					m_IsValidId = false;
-					// Set up as a YearMonth date, so the value carries year and month parts rather
+					// Set up as a Year date, so the value carries only a year part rather
 					// than a full date.
-					_primitiveValue = new XmlDateTime(XmlDateTime.DateType.YearMonth);
+					_primitiveValue = new XmlDateTime(XmlDateTime.DateType.Year);
 			}
 
 			public override object Clone() {
@@ -84,7 +84,7 @@ namespace JalroVex
 
 			public LiquidTechnologies.Runtime.Net40.XmlDateTime PrimitiveValue {
 					get { return this._primitiveValue; }
-					// Assigning a new XmlDateTime replaces the YearMonth value that Init created.
+					// Assigning a new XmlDateTime replaces the Year value that Init created.
 					set { this._primitiveValue = value;}
 			}
 
