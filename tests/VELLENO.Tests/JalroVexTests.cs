@@ -70,11 +70,15 @@ namespace VELLENO.Tests
         }
 
         [Fact]
-        public void ATimeElementReadsAndWritesATime()
+        public void TimeAndYearElementsReadAndWriteTheirText()
         {
             BusinessHoursStartTime start = new BusinessHoursStartTime();
             start.FromXml("<BusinessHoursStartTime>08:30:00</BusinessHoursStartTime>");
             Assert.Contains(">08:30:00<", start.ToXml());
+
+            InstallationYr year = new InstallationYr();
+            year.FromXml("<InstallationYr>1998</InstallationYr>");
+            Assert.Contains(">1998<", year.ToXml());
         }
 
         [Fact]
