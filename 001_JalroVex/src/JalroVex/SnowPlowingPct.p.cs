@@ -9,7 +9,7 @@ namespace JalroVex
 {
 	public partial class SnowPlowingPct : XmlCommonBase
 	{
-		[AttributeInfoPrimitiveAttribute("id", "" ,"IsValidId" , Conversions.ConversionType.String , null , WhitespaceUtils.WhitespaceRule.Collapse , null , "" , "-1" , "-1" , "" , "" , "" , "" , "-1")]
+		[AttributeInfoPrimitiveAttribute("id", "" ,"IsValidId" , Conversions.ConversionType.type_string , null , WhitespaceUtils.WhitespaceRule.Collapse , null , "" , "-1" , "-1" , "" , "" , "" , "" , "-1")]
 		public string Id
 		{
 			get
