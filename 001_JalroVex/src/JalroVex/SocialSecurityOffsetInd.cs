@@ -63,7 +63,7 @@ namespace JalroVex
         [
             AttributeInfoPrimitive(
                 "id", "", "IsValidId", 
-                Conversions.ConversionType.StringType, null, 
+                Conversions.ConversionType.type_string, null, 
                 WhitespaceUtils.WhitespaceRule.Collapse, null,
                 "", "-1", "-1", "", "", "", "", "-1")
         ]
