@@ -504,9 +504,10 @@ namespace JalroVex
 
         protected FinancialStatementInfo m_FinancialStatementInfo;
         /// <summary>
-        /// FinancialStatementInfo and LOBCd carry no element binding attribute, unlike the other
-        /// children. They are still initialised, cloned and exposed in the same way.
+        /// FinancialStatementInfo and LOBCd carry element binding attributes like the other
+        /// children. They are initialised, cloned and exposed in the same way.
         /// </summary>
+        [ElementInfoSeqClsOpt("FinancialStatementInfo","",XmlElementType.Xml,typeof(FinancialStatementInfo))]
         public FinancialStatementInfo FinancialStatementInfo
         {
             get 
@@ -526,6 +527,7 @@ namespace JalroVex
         }
 
         protected XmlObjectCollection<LOBCd> m_LOBCd;
+        [ElementInfoSeqClsCol("LOBCd","",XmlElementType.Xml)]
         public XmlObjectCollection<LOBCd> LOBCd
         {
             get { return m_LOBCd; }
