@@ -419,6 +419,7 @@ namespace JalroVex
          }
       }
 
+      [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOpt( "InsurerInterestedInd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.SimpleElement, typeof(JalroVex.InsurerInterestedInd) )]
       public JalroVex.InsurerInterestedInd InsurerInterestedInd
       {
          get
