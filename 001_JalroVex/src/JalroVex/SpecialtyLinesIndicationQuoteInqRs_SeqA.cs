@@ -121,6 +121,7 @@ namespace JalroVex
 					this.m_CommlPolicy = value;
 				}
 			}
+			[ElementInfoSeqClsOpt("FinancialStatementInfo", "", XmlObjectBase.XmlElementType.Element, typeof(FinancialStatementInfo))]
 			public FinancialStatementInfo FinancialStatementInfo
 			{
 				get
@@ -138,6 +139,7 @@ namespace JalroVex
 					this.m_FinancialStatementInfo = value;
 				}
 			}
+			[ElementInfoSeqClsCol("LOBCd", "", XmlObjectBase.XmlElementType.Element)]
 			public XmlObjectCollection<LOBCd> LOBCd
 			{
 				get
