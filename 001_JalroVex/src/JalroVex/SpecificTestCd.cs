@@ -7,7 +7,7 @@ namespace JalroVex
 		/// Open code-list element; the value is any string, with optional id and CodeListRef
 		/// attributes.
 		/// </summary>
-		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SpecificTestCd", "", true, true, Conversions.ConversionType.FSTring, (string) null, false)]		
+		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SpecificTestCd", "", true, true, Conversions.ConversionType.type_string, (string) null, false)]		
 	public class SpecificTestCd : XmlCommonBase, IOpenEnum, XmlObjectInterface, ICloneable
 	{
 			protected bool m_IsValidId;
@@ -53,7 +53,7 @@ namespace JalroVex
 				return "";
 			}
 		}
-		[AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.FSTring, (string) null, WhitespaceUtils.WhitespaceRule.Collapse, (System.String) null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Collapse, (System.String) null, "", "-1", "-1", "", "", "", "", "-1")]
 		public System.String Id
 		{
 			set
@@ -87,7 +87,7 @@ namespace JalroVex
 				}
 			}
 		}			
-		[AttributeInfoPrimitive("CodeListRef", "", "IsValidCodeListRef", Conversions.ConversionType.FSTring, (string) null, WhitespaceUtils.WhitespaceRule.Collapse, (System.String) null, "", "-1", "-1", "", "", "", "", "-1")]		
+		[AttributeInfoPrimitive("CodeListRef", "", "IsValidCodeListRef", Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Collapse, (System.String) null, "", "-1", "-1", "", "", "", "", "-1")]		
 		public System.String CodeListRef
 		{
 			set
