@@ -590,6 +590,7 @@ namespace JalroVex
 /// Code-list entry made of an id attribute, three mandatory children (description, value, display
 /// value) and an optional default indicator.
 /// </summary>
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Default, "SPCode", "", true, true, LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.None, null, false)]
 public class SPCode : JalroVex.XmlCommonBase
 {
 protected bool m_IsValidId;
