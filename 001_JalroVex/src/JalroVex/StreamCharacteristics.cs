@@ -212,6 +212,7 @@ namespace JalroVex
 			}
 		}
 		
+		[ElementInfoSeqClsOptAttribute("EncodingTypeCd", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.ELEMENTTYPE_CLASS, typeof(EncodingTypeCd))]		
 		public EncodingTypeCd EncodingTypeCd
 		{
 			get
