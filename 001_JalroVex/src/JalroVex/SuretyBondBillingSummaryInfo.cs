@@ -153,6 +153,7 @@ namespace JalroVex
 		/// <summary>
 		/// Mandatory child. It starts as a fresh instance and can never be set to null.
 		/// </summary>
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsMnd("PartialSuretyBond", "", 0, typeof(JalroVex.PartialSuretyBond), false)]
 		public JalroVex.PartialSuretyBond PartialSuretyBond
 		{
 			get
