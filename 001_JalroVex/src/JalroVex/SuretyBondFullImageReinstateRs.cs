@@ -498,9 +498,10 @@ namespace JalroVex
 
 
         // Content property m_ReinstateInfo
+        [ElementInfoSeqClsOptAttribute("ReinstateInfo", "", XmlObjectBase.XmlElementType.ElementContent, typeof(JalroVex.ReinstateInfo))]
         public JalroVex.ReinstateInfo ReinstateInfo
         {
-            // Unlike its neighbours this property carries no element attribute; null simply clears
+            // Like its neighbours this property carries an element attribute; null simply clears
             // it.
             get
             {
