@@ -424,6 +424,7 @@ namespace JalroVex
 		}
 
 
+		[ElementInfoSeqClsOptAttribute( "AsOfDt", "", XmlElementType.None, typeof(JalroVex.AsOfDt))]
 		public JalroVex.AsOfDt AsOfDt
 		{
 			get
@@ -443,6 +444,7 @@ namespace JalroVex
 		}
 
 
+		[ElementInfoSeqClsMndAttribute( "Requestor", "", XmlElementType.None, typeof(JalroVex.Requestor), false)]
 		public JalroVex.Requestor Requestor
 		{
 			get
@@ -460,6 +462,7 @@ namespace JalroVex
 		}
 
 
+		[ElementInfoSeqClsMndAttribute( "SuretyBondInqRq_ChoiceA", "", XmlElementType.None, typeof(JalroVex.SuretyBondInqRq_ChoiceA), true)]
 		public JalroVex.SuretyBondInqRq_ChoiceA SuretyBondInqRq_ChoiceA
 		{
 			get
