@@ -409,6 +409,7 @@ namespace JalroVex
 		}
 
 
+		[ElementInfoSeqClsOptAttribute( "BondNumberSyncInfo", "", XmlElementType.None, typeof(JalroVex.BondNumberSyncInfo))]
 		public JalroVex.BondNumberSyncInfo BondNumberSyncInfo
 		{
 			get
