@@ -476,9 +476,10 @@ namespace JalroVex
         }
 
         /// <summary>
-        /// Unlike the other properties, this one has no element attribute, so the choice group's
-        /// own element info decides how it is written.
+        /// The choice group is a pseudo element, so it is written as its chosen content rather
+        /// than as an element of its own.
         /// </summary>
+        [ElementInfoSeqClsMndAttribute("SuretyBondNumberSyncRs_ChoiceA", "", XmlElementType.PseudoElement, typeof(SuretyBondNumberSyncRs_ChoiceA), true)]
         public SuretyBondNumberSyncRs_ChoiceA SuretyBondNumberSyncRs_ChoiceA
         {
             get 
