@@ -89,11 +89,13 @@ public  class SuretyBondNumberSyncRs_ChoiceA : XmlCommonBase {
   /// </summary>
   public XmlObjectCollection<BondNumber> BondNumber { get { return m_BondNumber; } }
   private void BondNumber_OnChange(object o, EventArgs args) {
-    // Runs only while BondNumber is not already the selected branch, so later changes to the list
-    // do not clear it again; the first add selects BondNumber, and a change that leaves the list
-    // empty selects nothing.
+    // Clears other branches only while BondNumber is not already the selected branch, so later
+    // changes to the list do not clear it again; the first add selects BondNumber, and a change
+    // that leaves the list empty selects nothing.
     if (_validElement != "BondNumber")
       ClearChoice(m_BondNumber.Count == 0 ? "" : "BondNumber");
+    else if (m_BondNumber.Count == 0)
+      _validElement = "";
   }
 
   /// <summary>
