@@ -346,6 +346,7 @@ public  class SuretyBondPartialImageCancelRq : XmlCommonBase {
   /// <summary>
   /// Provides access to the element.
   /// </summary>
+  [ElementInfoSeqClsMnd("SuretyBondCancelNonRenew", "", XmlObjectBase.XmlElementType.Element, typeof(SuretyBondCancelNonRenew), false)]
   public SuretyBondCancelNonRenew SuretyBondCancelNonRenew  {
     get { return m_SuretyBondCancelNonRenew; }
     set {
