@@ -682,6 +682,7 @@ namespace JalroVex
 		/// <summary>
 		/// Non-Nillable required element SuretyBondReinstate
 		/// </summary>
+		[ElementInfoSeqClsMnd("SuretyBondReinstate", "", (XmlObjectBase.XmlElementType) 0, typeof(SuretyBondReinstate), false)]
 		public SuretyBondReinstate SuretyBondReinstate
 		{
 			get
