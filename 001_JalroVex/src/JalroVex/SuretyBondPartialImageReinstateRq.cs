@@ -469,6 +469,7 @@ public class SuretyBondPartialImageReinstateRq : XmlCommonBase
 	}
 	//Property SuretyBondReinstate
 	/// <summary>Element property SuretyBondReinstate, data type = SuretyBondReinstate</summary>
+	[ElementInfoSeqClsMndAttribute("SuretyBondReinstate", "", XmlObjectBase.XmlElementType.Element, typeof(SuretyBondReinstate), false)]
 	public SuretyBondReinstate SuretyBondReinstate
 	{
 		get { return m_SuretyBondReinstate; }
