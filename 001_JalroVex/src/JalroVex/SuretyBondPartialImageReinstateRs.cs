@@ -362,10 +362,11 @@ namespace JalroVex
 		}
 
 		/// <summary>
-		/// SuretyBondReinstate has no ElementInfo attribute, unlike the other elements, so the
-		/// attribute-driven handling does not cover it; Clone still copies it.
+		/// SuretyBondReinstate is an optional element handled through its ElementInfo attribute;
+		/// Clone copies it.
 		/// </summary>
 		protected SuretyBondReinstate m_SuretyBondReinstate;
+		[ ElementInfoSeqClsOpt("SuretyBondReinstate", "", XmlElementType.Normal, typeof(SuretyBondReinstate)) ]
 		public SuretyBondReinstate SuretyBondReinstate
 		{
 			get	{ return m_SuretyBondReinstate; }
