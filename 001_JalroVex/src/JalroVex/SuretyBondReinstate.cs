@@ -122,6 +122,7 @@ namespace JalroVex
 		/// <summary>
 		/// Gets and sets the PartialSuretyBond element.
 		/// </summary>
+		[ElementInfoSeqClsMnd("PartialSuretyBond", "", XmlObjectBase.XmlElementType.Normal, typeof(PartialSuretyBond), false)]
 		public PartialSuretyBond PartialSuretyBond
 		{
 			get 
