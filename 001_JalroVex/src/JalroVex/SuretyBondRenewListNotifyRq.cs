@@ -429,6 +429,7 @@ namespace JalroVex
 			}
 		}
 
+		[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("SuretyBondRenewInfo", "", 0)]
 		public LiquidTechnologies.Runtime.Net40.XmlObjectCollection<JalroVex.SuretyBondRenewInfo> SuretyBondRenewInfo
 		{
 			get
