@@ -244,11 +244,10 @@ namespace JalroVex {
             m_FormsRequestedCd = null;
             m_SaveIndicationCd = null;
             m_ChangeStatus = new XmlObjectCollection<ChangeStatus>("ChangeStatus", "", 0, -1, false);
-            // ReplacementInfo is documented as 1..n but is created with a minimum of 0, so the
-            // count of 0 set here does not require an item.
-            m_ReplacementInfo = new XmlObjectCollection<ReplacementInfo>("ReplacementInfo", "", 0, -1, false);
+            // ReplacementInfo is documented as 1..n and is created with a minimum of 1 to match.
+            m_ReplacementInfo = new XmlObjectCollection<ReplacementInfo>("ReplacementInfo", "", 1, -1, false);
             m_Producer = new XmlObjectCollection<Producer>("Producer", "", 0, -1, false);
-            // InsuredOrPrincipal is the only collection created with a minimum of 1, matching its
+            // InsuredOrPrincipal, like ReplacementInfo, is created with a minimum of 1, matching its
             // 1..n cardinality. A request with none still starts empty here, and the minimum is
             // enforced only where the runtime checks it.
             m_InsuredOrPrincipal = new XmlObjectCollection<InsuredOrPrincipal>("InsuredOrPrincipal", "", 1, -1, false);
