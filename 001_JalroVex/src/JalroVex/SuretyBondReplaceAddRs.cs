@@ -109,6 +109,7 @@ namespace JalroVex {
 		protected override string TargetNamespace {
 			get { return "";}}
 
+		[ElementInfoSeqPrimMnd("RqUID", "", null, XmlObjectBase.XmlElementType.Element, Conversions.ConversionType.type_string, null, null)]
 		public string RqUID {
 			get { return m_RqUID;}
 			// Unlike the attribute setters, RqUID collapses whitespace before the restriction
