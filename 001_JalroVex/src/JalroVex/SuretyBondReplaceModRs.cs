@@ -673,8 +673,9 @@ namespace JalroVex
         }
 
         /// <summary>
-        /// This property has no element attribute, unlike the others.
+        /// This property carries an element attribute, like the others.
         /// </summary>
+        [ElementInfoSeqClsMnd("PartialSuretyBond", "", XmlObjectBase.XmlElementType.Complex, typeof(PartialSuretyBond), false)]
         public  PartialSuretyBond PartialSuretyBond
  	    {
 		    get
