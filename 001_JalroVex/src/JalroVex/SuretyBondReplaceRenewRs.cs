@@ -163,6 +163,7 @@ namespace JalroVex
 			}
 		}	
 	
+		[ ElementInfoSeqPrimMndAttribute("RqUID", @"", null, XmlElementType.normalElement, Conversions.ConversionType.type_string, null, null) ]
 		public String RqUID 
 		{
 			// The 'RqUID' element.
