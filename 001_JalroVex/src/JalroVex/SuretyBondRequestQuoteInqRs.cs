@@ -376,9 +376,10 @@ namespace JalroVex
         }
 
         /// <summary>
-        /// BondSummaryInfo has no element-info attribute. It is exposed read-only, and items are
-        /// added to the instance created in Init.
+        /// BondSummaryInfo is exposed read-only, and items are added to the instance created in
+        /// Init.
         /// </summary>
+        [ElementInfoSeqClsColAttribute("BondSummaryInfo", "", XmlObjectBase.XmlElementType.ETComplexType)]
         public XmlObjectCollection<BondSummaryInfo> BondSummaryInfo
         {
             get { return m_BondSummaryInfo; }
