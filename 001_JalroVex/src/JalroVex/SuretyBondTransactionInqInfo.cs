@@ -146,6 +146,7 @@ namespace JalroVex
 		/// <summary>
 		/// Returns the live collection, so callers add or remove transactions on it directly.
 		/// </summary>
+		[ElementInfoSeqClsCol("SuretyBondTransactionInfo", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<SuretyBondTransactionInfo> SuretyBondTransactionInfo
 		{
 			get
