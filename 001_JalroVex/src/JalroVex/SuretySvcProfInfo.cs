@@ -51,6 +51,7 @@ public class SuretySvcProfInfo : XmlCommonBase
    }
 
    /// <summary>Element Info <c>SvcCore</c></summary>
+   [ElementInfoSeqClsMndAttribute("SvcCore", "")]
    public SvcCore SvcCore
    {
       get
