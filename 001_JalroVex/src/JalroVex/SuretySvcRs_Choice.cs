@@ -81,11 +81,15 @@ public class SuretySvcRs_Choice : XmlCommonBase
    }
    private void SuretySvcRs_Choice_Choice_OnChange(Object o, EventArgs args)
    {
-      // Changes to the branch already chosen are ignored; otherwise an empty list clears the
+      // Emptying the branch already chosen clears the selection; otherwise an empty list clears the
       // selection and a list with entries takes it over.
       if (_validElement != "SuretySvcRs_Choice_Choice")
       {
          ClearChoice((0 == m_SuretySvcRs_Choice_Choice.Count) ? "" : "SuretySvcRs_Choice_Choice");
+      }
+      else if (0 == m_SuretySvcRs_Choice_Choice.Count)
+      {
+         _validElement = "";
       }
    }
 
@@ -99,6 +103,10 @@ public class SuretySvcRs_Choice : XmlCommonBase
       if (_validElement != "SuretySvcRs_Choice_ChoiceA")
       {
          ClearChoice((0 == m_SuretySvcRs_Choice_ChoiceA.Count) ? "" : "SuretySvcRs_Choice_ChoiceA");
+      }
+      else if (0 == m_SuretySvcRs_Choice_ChoiceA.Count)
+      {
+         _validElement = "";
       }
    }
    public string ChoiceSelectedElement {get {return _validElement;}}
