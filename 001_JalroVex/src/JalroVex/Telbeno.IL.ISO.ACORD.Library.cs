@@ -141,6 +141,15 @@ namespace JalroVex
     /// Measurement element: a required NumUnits child, an optional unit code of any open-enum type,
     /// and optional ConversionRateRef and id attributes.
     /// </summary>
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, 
+					XmlObjectBase.XmlElementType.Element, 
+					"Height", 
+					"", 
+					true,
+					false,
+					null,
+					null,
+					false)]
     public class Height : XmlCommonBase, IMEASUREMENT_NoID
     {
         protected bool		m_IsValidConversionRateRef;
