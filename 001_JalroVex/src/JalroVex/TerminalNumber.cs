@@ -45,7 +45,7 @@ namespace JalroVex
 		protected override string TargetNamespace 	{ get { return "";} }
 		protected bool m_IsValidId;
 		protected string m_Id;
-		[AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.IsValidstring, null, WhitespaceUtils.WhitespaceRule.collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
+		[AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string Id 
 		{
 			get 
