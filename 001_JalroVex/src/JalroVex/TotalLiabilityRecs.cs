@@ -1,4 +1,5 @@
 using LiquidTechnologies.Runtime.Net40;
+using LiquidTechnologies.Runtime.Net40.Conversions;
 
 namespace JalroVex
 {
@@ -51,7 +52,7 @@ namespace JalroVex
             }
         }
 
-        [AttributeInfoPrimitive("id", "", "IsValidId", Conversions.ConversionType.XSDSTRING, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, null, "", "-1", "-1", "", "", "", "", "-1")]
+        [AttributeInfoPrimitive("id", "", "IsValidId", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
         public string Id
         {
             get
