@@ -147,9 +147,10 @@ namespace JalroVex
 		protected bool m_IsValidTowerErectorRef;
 		protected string m_TowerErectorRef;
 		/// <summary>
-		/// This attribute carries no metadata attribute, unlike Id, yet uses restriction index 1 as
+		/// Like Id, this attribute carries a metadata attribute, and uses restriction index 1 as
 		/// the second attribute.
 		/// </summary>
+		[AttributeInfoPrimitive("TowerErectorRef", "", "IsValidTowerErectorRef", Conversions.ConversionType.IsValidstring, null, WhitespaceUtils.WhitespaceRule.collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string TowerErectorRef 
 		{
 			get 
