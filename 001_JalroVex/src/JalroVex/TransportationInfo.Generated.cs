@@ -288,6 +288,9 @@ public class TransportationInfo : XmlCommonBase
     /// <summary>
     /// Provides access to the collection of &lt;DistanceInfo&gt; elements
     /// </summary>
+    [ElementInfoSeqClsColAttribute(@"DistanceInfo", 
+        @"", 
+        XmlObjectBase.XmlElementType.eLocal)]
     public XmlObjectCollection<DistanceInfo>DistanceInfo
     {
         // Read-only access: the same collection instance is returned each time, and changes made
@@ -302,6 +305,9 @@ public class TransportationInfo : XmlCommonBase
     /// <summary>
     /// Provides access to the collection of &lt;GrossReceiptsInfo&gt; elements
     /// </summary>
+    [ElementInfoSeqClsColAttribute(@"GrossReceiptsInfo", 
+        @"", 
+        XmlObjectBase.XmlElementType.eLocal)]
     public XmlObjectCollection<GrossReceiptsInfo>GrossReceiptsInfo
     {
         get { return m_GrossReceiptsInfo; }
@@ -372,6 +378,9 @@ public class TransportationInfo : XmlCommonBase
     /// <summary>
     /// Provides access to the collection of &lt;VehsOperatedInfo&gt; elements
     /// </summary>
+    [ElementInfoSeqClsColAttribute(@"VehsOperatedInfo", 
+        @"", 
+        XmlObjectBase.XmlElementType.eLocal)]
     public XmlObjectCollection<VehsOperatedInfo>VehsOperatedInfo
     {
         get { return m_VehsOperatedInfo; }
@@ -384,6 +393,9 @@ public class TransportationInfo : XmlCommonBase
     /// <summary>
     /// Provides access to the collection of &lt;CommlDriver&gt; elements
     /// </summary>
+    [ElementInfoSeqClsColAttribute(@"CommlDriver", 
+        @"", 
+        XmlObjectBase.XmlElementType.eLocal)]
     public XmlObjectCollection<CommlDriver>CommlDriver
     {
         get { return m_CommlDriver; }
@@ -396,6 +408,9 @@ public class TransportationInfo : XmlCommonBase
     /// <summary>
     /// Provides access to the collection of &lt;CommlVeh&gt; elements
     /// </summary>
+    [ElementInfoSeqClsColAttribute(@"CommlVeh", 
+        @"", 
+        XmlObjectBase.XmlElementType.eLocal)]
     public XmlObjectCollection<CommlVeh>CommlVeh
     {
         get { return m_CommlVeh; }
@@ -495,6 +510,9 @@ public class TransportationInfo : XmlCommonBase
     /// <summary>
     /// Provides access to the collection of &lt;RiggingInfo&gt; elements
     /// </summary>
+    [ElementInfoSeqClsColAttribute(@"RiggingInfo", 
+        @"", 
+        XmlObjectBase.XmlElementType.eLocal)]
     public XmlObjectCollection<RiggingInfo>RiggingInfo
     {
         get { return m_RiggingInfo; }
