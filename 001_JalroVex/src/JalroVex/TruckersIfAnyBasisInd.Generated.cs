@@ -86,7 +86,7 @@ public class TruckersIfAnyBasisInd : XmlCommonBase
       @"", @"IsValidId",
       ConversionType.eString, 
       null, 
-      WhitespaceUtils.WhitespaceRule.eCollapse, 
+      WhitespaceUtils.WhitespaceRule.Collapse, 
       null, 
       @"", 
       @"-1", 
