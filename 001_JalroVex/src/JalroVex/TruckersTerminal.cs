@@ -215,6 +215,7 @@ namespace JalroVex
 		/// Assigning null removes this child. The object passed in is stored by reference, not
 		/// copied, so the caller still holds it.
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute("DistanceFromGarage", "", XmlObjectBase.XmlElementType.Class, typeof(DistanceFromGarage))]
 		public DistanceFromGarage DistanceFromGarage
 		{
 			get
@@ -235,6 +236,7 @@ namespace JalroVex
 		/// <summary>
 		/// Assigning null removes this child. The object passed in is stored by reference.
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute("NumVehs", "", XmlObjectBase.XmlElementType.Class, typeof(NumVehs))]
 		public NumVehs NumVehs
 		{
 			get
@@ -255,6 +257,7 @@ namespace JalroVex
 		/// <summary>
 		/// Assigning null removes this child. The object passed in is stored by reference.
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute("SequenceNumber", "", XmlObjectBase.XmlElementType.Class, typeof(SequenceNumber))]
 		public SequenceNumber SequenceNumber
 		{
 			get
