@@ -205,6 +205,7 @@ namespace JalroVex
 			}
 		}
 
+		[ElementInfoSeqClsOpt("CoverageCd", "", XmlObjectBase.XmlElementType.Element, typeof(CoverageCd))]
 		public CoverageCd CoverageCd
 		{
 			get
@@ -225,6 +226,7 @@ namespace JalroVex
 		}
 
 
+		[ElementInfoSeqClsOpt("ExposureInd", "", XmlObjectBase.XmlElementType.Element, typeof(ExposureInd))]
 		public ExposureInd ExposureInd
 		{
 			get
