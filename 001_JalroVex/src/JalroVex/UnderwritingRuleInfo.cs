@@ -149,6 +149,7 @@ namespace JalroVex
 		/// <summary>
 		/// Gets or sets the UnderwritingDecisionCd element
 		/// </summary>
+		[ElementInfoSeqClsOpt("UnderwritingDecisionCd", "", XmlObjectBase.XmlElementType.eElementCompoundType, typeof(JalroVex.UnderwritingDecisionCd))]
 		public JalroVex.UnderwritingDecisionCd UnderwritingDecisionCd
 		{
 			get
@@ -200,6 +201,7 @@ namespace JalroVex
 		/// <summary>
 		/// Gets or sets the UnderwritingScoreNumber element
 		/// </summary>
+		[ElementInfoSeqClsOpt("UnderwritingScoreNumber", "", XmlObjectBase.XmlElementType.eElementCompoundType, typeof(JalroVex.UnderwritingScoreNumber))]
 		public JalroVex.UnderwritingScoreNumber UnderwritingScoreNumber
 		{
 			get
