@@ -188,6 +188,7 @@ namespace JalroVex
 		}
 
 
+        [ElementInfoSeqClsOpt("ActiveInd", @"", XmlElementType.Unqualified, typeof(ActiveInd))]
 		public ActiveInd	ActiveInd
 		{
 			get
