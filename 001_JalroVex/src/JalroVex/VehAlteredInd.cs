@@ -17,7 +17,7 @@ namespace JalroVex
 	/// Element with an optional id attribute and a boolean value. The value defaults to false, so a
 	/// fresh element cannot be told apart from an explicit false.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "VehAlteredInd", "", true, false, ConversionType.Boolean, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "VehAlteredInd", "", true, false, ConversionType.Boolean, null, false)]
 	public class VehAlteredInd : XmlCommonBase
 	{
 		#region Member Data 
