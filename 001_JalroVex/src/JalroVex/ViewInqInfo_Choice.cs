@@ -102,7 +102,7 @@ namespace JalroVex
 	
 		private void InsuredOrPrincipal_OnChange(Object o, EventArgs args)
 		{
-			// Changes to the list that is already selected are ignored. Otherwise the first item
+			// Changes that leave the selected list non-empty are ignored. Otherwise the first item
 			// added to another list would clear that list's own entries.
 			if (_validElement != "InsuredOrPrincipal")
 			{
@@ -110,6 +110,8 @@ namespace JalroVex
 				// becomes the selection and empties the other two lists.
 				ClearChoice((m_InsuredOrPrincipal.Count == 0) ? "" : "InsuredOrPrincipal");
 			}		
+			else if (m_InsuredOrPrincipal.Count == 0)
+				_validElement = "";
 		}		
 	
 		public XmlObjectCollection<ClaimsParty> ClaimsParty
@@ -126,6 +128,8 @@ namespace JalroVex
 			{
 				ClearChoice((m_ClaimsParty.Count == 0) ? "" : "ClaimsParty");
 			}		
+			else if (m_ClaimsParty.Count == 0)
+				_validElement = "";
 		}		
 	
 		public XmlObjectCollection<MiscParty> MiscParty
@@ -141,7 +145,9 @@ namespace JalroVex
 			if (_validElement != "MiscParty")
 			{
 				ClearChoice((m_MiscParty.Count == 0) ? "" : "MiscParty");
-			}		
+			}
+			else if (m_MiscParty.Count == 0)
+				_validElement = "";		
 		}
 
 		/// <summary>
