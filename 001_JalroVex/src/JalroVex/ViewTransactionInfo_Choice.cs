@@ -94,7 +94,7 @@ namespace JalroVex
 		void PartialPolicy_OnChange(object o, System.EventArgs args)
 		{
 			// Once PartialPolicy is the selected branch, further changes leave the selection as it
-			// is.
+			// is unless the collection becomes empty.
 			if (_validElement != @"PartialPolicy")
 			{
 				// An empty collection clears the selection; any items make PartialPolicy the
@@ -107,6 +107,10 @@ namespace JalroVex
 				{
 					ClearChoice(@"PartialPolicy");
 				}
+			}
+			else if (m_PartialPolicy.Count == 0)
+			{
+				_validElement = "";
 			}
 		}
 
