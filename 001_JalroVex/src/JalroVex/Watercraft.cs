@@ -668,6 +668,7 @@ namespace JalroVex
         ///     in the message outside of the ParticipationData on this Watercraft.
         ///     The attribute value is treated as a String, with whitespace 'collapse'
         /// </summary>
+        [AttributeInfoPrimitive("RatedDriverRef", "", "IsValidRatedDriverRef", Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
         public string RatedDriverRef
         {
             get
