@@ -587,9 +587,10 @@ namespace JalroVex
 
 	
 		/// <summary>
-		/// This collection carries no element attribute, unlike its siblings, yet it is still
+		/// Like its siblings, this collection carries an element attribute, and it is
 		/// created in Init and deep-copied in Clone.
 		/// </summary>
+		[ElementInfoSeqClsColAttribute("DriverExperience", "", XmlElementType.Complex)]
 		public XmlObjectCollection<DriverExperience> DriverExperience
 		{
 			get {return m_DriverExperience;}
