@@ -165,6 +165,7 @@ public class WatercraftPolicyReplaceAddRq : XmlCommonBase
     }
 
     //sequence
+    [ElementInfoSeqPrimMnd("RqUID", "", null, XmlElementType.Element, Conversions.ConversionType.type_string, null, null)]
     public string RqUID
     {
         get { return m_RqUID; }
