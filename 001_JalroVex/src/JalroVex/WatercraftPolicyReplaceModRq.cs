@@ -659,6 +659,7 @@ namespace JalroVex
         //              Elements
         //------------------------------------------
 		/// <summary>Mandatory 1 or Many Element VehicleTelematicsInfo::TelematicsDevice : Sequence Class</summary>
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsCol("TelematicsDevice", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.XMLElement)]
         public LiquidTechnologies.Runtime.Net40.XmlObjectCollection<TelematicsDevice> TelematicsDevice
         {
             // At least one device must be added before the object is complete.
