@@ -178,6 +178,7 @@ namespace JalroVex
         } /* TargetNamespace */
 
 protected string m_RqUID;
+        [ElementInfoSeqPrimMnd("RqUID", "", null, XmlObjectBase.XmlElementType.Element, ConversionType.type_string, null, null)]
         public string RqUID
         {
             get { return m_RqUID; }
