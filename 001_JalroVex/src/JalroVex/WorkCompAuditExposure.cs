@@ -156,6 +156,7 @@ namespace JalroVex
 				}
 			}
 		}
+		[AttributeInfoPrimitive("NameInfoRef", "", "IsValidNameInfoRef", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1")]
 		public string NameInfoRef
 		{
 			get
