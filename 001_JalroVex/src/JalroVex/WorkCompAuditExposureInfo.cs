@@ -136,6 +136,9 @@ namespace JalroVex
 		}
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("LtXmlComponentCs", "10.0.2813.5880")]
+		[AttributeInfoPrimitiveAttribute("EmployeeRef", "", "IsValidEmployeeRef",
+		Conversions.ConversionType.xsd_IDREF, null,(WhitespaceUtils.WhitespaceRule)3,null,"","-1","-1","",
+		"","","", "-1")]
 		public string EmployeeRef
 		{
 			get
@@ -160,6 +163,7 @@ namespace JalroVex
 		}
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("LtXmlComponentCs", "10.0.2813.5880")]
+		[ElementInfoSeqClsOpt("AuditPeriod", "", XmlObjectBase.XmlElementType.Element, typeof(AuditPeriod))]
 		public AuditPeriod AuditPeriod
 		{
 			get { return m_AuditPeriod; }
