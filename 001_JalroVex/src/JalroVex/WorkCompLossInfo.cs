@@ -256,6 +256,7 @@ namespace JalroVex
         }
 
         // Mapped from: xsd:sequence
+        [LiquidTechnologies.Runtime.Net40.AttributeInfoPrimitive("SecondInjuryFundRef", "", "IsValidSecondInjuryFundRef", (LiquidTechnologies.Runtime.Net40.Conversions.ConversionType)(23), null, (LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule)(3), null, "", "-1", "-1", "", "", "", "", "-1")]
         public string SecondInjuryFundRef
         {
             get
