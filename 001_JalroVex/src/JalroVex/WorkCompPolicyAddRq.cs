@@ -195,6 +195,7 @@ namespace JalroVex
         /// Plain string element with an empty default. The setter stores the whitespace-collapsed
         /// form.
         /// </summary>
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqPrimMndAttribute("RqUID", "", null, LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.ELEMENT, LiquidTechnologies.Runtime.Net40.Conversions.ConversionType.type_string, null, null)]
         public string RqUID 
         {
             get {
