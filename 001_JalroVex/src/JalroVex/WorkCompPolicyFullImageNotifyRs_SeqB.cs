@@ -81,10 +81,10 @@ public class WorkCompPolicyFullImageNotifyRs_SeqB : LiquidTechnologies.Runtime.N
 }
 
 /// <summary>
-/// The choice is typed as a sequence shared with the commercial auto notify response, so the same
+/// The choice is typed as a choice group shared with the commercial auto notify response, so the same
 /// class instance shape serves both messages.
 /// </summary>
-[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOptAttribute("CommlAutoPolicyFullImageNotifyRs_SeqB_Choice", "",LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.XmlElementType_Sequence,typeof(CommlAutoPolicyFullImageNotifyRs_SeqB_Choice))] 
+[LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOptAttribute("CommlAutoPolicyFullImageNotifyRs_SeqB_Choice", "",LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Choice,typeof(CommlAutoPolicyFullImageNotifyRs_SeqB_Choice))] 
   public  CommlAutoPolicyFullImageNotifyRs_SeqB_Choice CommlAutoPolicyFullImageNotifyRs_SeqB_Choice
   {
   get
