@@ -215,6 +215,7 @@ namespace JalroVex {
 			}
 
 
+				[ ElementInfoSeqPrimMnd( "RqUID", "", null, XmlObjectBase.XmlElementType.Normal, Conversions.ConversionType.type_string, null, null) ]
 				public string RqUID {
 					get {
 					return m_RqUID;
