@@ -170,6 +170,7 @@ namespace JalroVex
 			get { return ""; }
 		}
 
+		[ElementInfoSeqPrimMnd("RqUID", "", null, XmlElementType.Normal, Conversions.ConversionType.type_string, null, null)]
 		public string RqUID
 		{
 			get 
