@@ -429,9 +429,9 @@ namespace JalroVex
             }
         }
         /// <summary>
-        /// This collection has no element-info attribute in the shown code, unlike CodeList,
-        /// ConversionRate and ModInfo.
+        /// Collection of policy content items, declared like CodeList, ConversionRate and ModInfo.
         /// </summary>
+        [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsColAttribute("WorkCompPolicy", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.NormalElement)]
         public  LiquidTechnologies.Runtime.Net40.XmlObjectCollection<WorkCompPolicy> WorkCompPolicy
         {
              get
