@@ -495,6 +495,7 @@ namespace JalroVex
 			}
 		}
 	
+		[ElementInfoSeqClsCol("AdditionalQuotedScenario","", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<AdditionalQuotedScenario> AdditionalQuotedScenario
 		{
 			get
@@ -521,6 +522,7 @@ namespace JalroVex
 			}
 		}
 	
+		[ElementInfoSeqClsOpt("CommlPolicy","", XmlObjectBase.XmlElementType.Element, typeof(CommlPolicy))]
 		public CommlPolicy CommlPolicy
 		{
 			get
