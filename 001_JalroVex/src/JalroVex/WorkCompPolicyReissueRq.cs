@@ -208,6 +208,7 @@ namespace JalroVex{
            /// </summary>
            protected override String TargetNamespace { get { return "";} }
 
+        [ElementInfoSeqPrimMnd("RqUID", "", null, XmlObjectBase.XmlElementType.ET_Element, Conversions.ConversionType.type_string, null, null)]
            public string RqUID {
             get { return m_RqUID;}
             set { 
