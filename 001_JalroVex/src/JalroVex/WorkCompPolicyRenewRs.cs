@@ -246,8 +246,9 @@ namespace JalroVex {
       get { return m_ModInfo; }
     }
     /// <summary>
-    /// There is no element attribute on this property, unlike its neighbours.
+    /// The optional sequence block, marked as a sequence rather than an element.
     /// </summary>
+    [ElementInfoSeqClsOptAttribute("WorkCompPolicyRenewRs_SeqA", "", XmlObjectBase.XmlElementType.Sequence, typeof(WorkCompPolicyRenewRs_SeqA))]
     public WorkCompPolicyRenewRs_SeqA WorkCompPolicyRenewRs_SeqA {
       get { return m_WorkCompPolicyRenewRs_SeqA; }
       set {if (value == null) { m_WorkCompPolicyRenewRs_SeqA = null; return; }  m_WorkCompPolicyRenewRs_SeqA = value;}
