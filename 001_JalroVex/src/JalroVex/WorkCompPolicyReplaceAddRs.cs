@@ -175,6 +175,7 @@ namespace JalroVex {
     }
     
     /// <summary>Get/Set the m_RqUID field. pattern=.{1,36}</summary>
+    [ElementInfoSeqPrimMnd("RqUID", "", null, XmlElementType.Element, Conversions.ConversionType.type_string, null, null)]
     public string RqUID {
       get {
         return m_RqUID;
