@@ -176,6 +176,7 @@ namespace JalroVex
 		/// Restriction 0 is then checked on the collapsed value, and the field is left unchanged if
 		/// the check throws.
 		/// </summary>
+		[ElementInfoSeqPrimMnd("RqUID", "", null, XmlObjectBase.XmlElementType.Element, ConversionType.type_string, null, WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, -1, null, false)]
 		public string RqUID
 		{
 			get { return m_RqUID; }
