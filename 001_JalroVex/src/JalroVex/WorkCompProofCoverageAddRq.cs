@@ -367,9 +367,10 @@ namespace JalroVex {
     }
     
     /// <summary>
-    /// This property has no element attribute, unlike its neighbours. Its setter still rejects
+    /// Mandatory, like its neighbours' attributes describe. Its setter rejects
     /// null.
     /// </summary>
+    [ElementInfoSeqClsMnd("TransactionIssueDt", "", XmlObjectBase.XmlElementType.Element, typeof(TransactionIssueDt), false)]
     public TransactionIssueDt TransactionIssueDt {
       get {
         return m_TransactionIssueDt;
