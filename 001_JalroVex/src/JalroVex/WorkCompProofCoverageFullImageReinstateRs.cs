@@ -430,8 +430,9 @@ namespace JalroVex
     }
 
     /// <summary>
-    /// Unlike the other elements, this property has no element attribute on it. Null clears it.
+    /// Optional element, declared in the same way as the other elements. Null clears it.
     /// </summary>
+    [ElementInfoSeqClsOptAttribute("ReinstateInfo","",XmlObjectBase.XmlElementType.TypeObject,typeof(ReinstateInfo))]
     public ReinstateInfo ReinstateInfo
     {
       get
