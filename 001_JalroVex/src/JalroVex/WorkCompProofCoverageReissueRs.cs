@@ -482,9 +482,10 @@ namespace JalroVex
 
         }
         /// <summary>
-        /// Unlike its neighbours, this property has no element attribute. Null clears it, and a
+        /// Optional sequence group. Null clears it, and a
         /// non-null value is stored by reference.
         /// </summary>
+        [ElementInfoSeqClsOpt("WorkCompProofCoverageReissueRs_SeqA", "", XmlObjectBase.XmlElementType.Normal, typeof(WorkCompProofCoverageReissueRs_SeqA))]
         public  WorkCompProofCoverageReissueRs_SeqA WorkCompProofCoverageReissueRs_SeqA
         {
             get
