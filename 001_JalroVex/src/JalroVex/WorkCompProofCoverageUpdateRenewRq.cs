@@ -650,7 +650,7 @@ namespace JalroVex
       /// <summary>
       /// Represents element 'WorkCompProofCoverageReplaceReissueRq_SeqA_Seq'.
       /// </summary>
-      [ElementInfoSeqClsOptAttribute("WorkCompProofCoverageReplaceReissueRq_SeqA_Seq", "", XmlObjectBase.XmlElementType.LocalNillable, typeof(WorkCompProofCoverageReplaceReissueRq_SeqA_Seq))]
+      [ElementInfoSeqClsOptAttribute("WorkCompProofCoverageReplaceReissueRq_SeqA_Seq", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(WorkCompProofCoverageReplaceReissueRq_SeqA_Seq))]
       public WorkCompProofCoverageReplaceReissueRq_SeqA_Seq WorkCompProofCoverageReplaceReissueRq_SeqA_Seq
       {
          get
