@@ -493,6 +493,7 @@ namespace JalroVex
 		/// <returns>
 		///Property type NumEmployeesFullTime 
 		/// </returns>
+		[ElementInfoSeqClsOptAttribute("NumEmployeesFullTime", "", XmlElementType.normalObject, typeof(NumEmployeesFullTime))]
 		public NumEmployeesFullTime NumEmployeesFullTime {
 			set {
 				if(value == null) {
@@ -527,6 +528,7 @@ namespace JalroVex
 		/// <returns>
 		///Property type NumEmployeesPartTime 
 		/// </returns>
+		[ElementInfoSeqClsOptAttribute("NumEmployeesPartTime", "", XmlElementType.normalObject, typeof(NumEmployeesPartTime))]
 		public NumEmployeesPartTime NumEmployeesPartTime {
 			set {
 				if(value == null) {
@@ -750,6 +752,7 @@ namespace JalroVex
 		/// <returns>
 		/// Collection of ExposurePeriod 
 		///</returns>
+		[ElementInfoSeqClsColAttribute("ExposurePeriod", "", XmlElementType.normalObject)]
 		public XmlObjectCollection<ExposurePeriod> ExposurePeriod {
 			// The collection properties have getters only. Callers add or remove items on the
 			// returned collection, and the collection itself is never replaced after Init.
@@ -788,6 +791,7 @@ namespace JalroVex
 		/// <returns>
 		/// Collection of CreditOrSurcharge 
 		///</returns>
+		[ElementInfoSeqClsColAttribute("CreditOrSurcharge", "", XmlElementType.normalObject)]
 		public XmlObjectCollection<CreditOrSurcharge> CreditOrSurcharge {
 			get {
 				return m_CreditOrSurcharge;
