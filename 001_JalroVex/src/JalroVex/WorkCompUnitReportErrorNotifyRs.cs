@@ -181,6 +181,7 @@ namespace JalroVex {
             }
         }
 
+        [ElementInfoSeqPrimMndAttribute("RqUID", "", null, XmlObjectBase.XmlElementType.eElement, Conversions.ConversionType.type_string, null, null)]
         public string RqUID {
             get {
                 return m_RqUID;
