@@ -634,9 +634,9 @@ namespace JalroVex {
     }
     protected override string TargetNamespace { get { return @""; } }
     /// <summary>
-    /// Unlike the other child properties in this file, no element attribute is attached here, and
-    /// null is accepted to remove the child.
+    /// Optional child element; null is accepted to remove the child.
     /// </summary>
+    [LiquidTechnologies.Runtime.Net40.ElementInfoSeqClsOptAttribute(@"IndexAdjustment", @"", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Normal, typeof(JalroVex.IndexAdjustment))]
     public JalroVex.IndexAdjustment IndexAdjustment {
       get { return m_IndexAdjustment; }
       set {
