@@ -753,6 +753,7 @@ namespace JalroVex
 
 
 
+		[ElementInfoSeqClsOpt("VendorReceiveDt", "", XmlObjectBase.XmlElementType.Element, typeof(VendorReceiveDt))]
 		public VendorReceiveDt VendorReceiveDt
 		{
 			get { return m_VendorReceiveDt; }
@@ -770,6 +771,7 @@ namespace JalroVex
 	
 
 
+		[ElementInfoSeqClsOpt("VendorDocumentId", "", XmlObjectBase.XmlElementType.Element, typeof(VendorDocumentId))]
 		public VendorDocumentId VendorDocumentId
 		{
 			get { return m_VendorDocumentId; }
