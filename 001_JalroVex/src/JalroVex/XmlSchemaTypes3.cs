@@ -642,6 +642,7 @@ public class PreferredContact : XmlCommonBase {
 		}
 	}
 	
+	[ElementInfoSeqClsOptAttribute("PreferencePriority", "", XmlObjectBase.XmlElementType.Standard, typeof(PreferencePriority))]
 	public  PreferencePriority PreferencePriority {
 		get {
 			return m_PreferencePriority;
@@ -656,6 +657,7 @@ public class PreferredContact : XmlCommonBase {
 		}
 	}
 	
+	[ElementInfoSeqClsOptAttribute("ContactDuration", "", XmlObjectBase.XmlElementType.Standard, typeof(ContactDuration))]
 	public  ContactDuration ContactDuration {
 		get {
 			return m_ContactDuration;
@@ -670,6 +672,7 @@ public class PreferredContact : XmlCommonBase {
 		}
 	}
 	
+	[ElementInfoSeqClsOptAttribute("BlackoutDuration", "", XmlObjectBase.XmlElementType.Standard, typeof(BlackoutDuration))]
 	public  BlackoutDuration BlackoutDuration {
 		get {
 			return m_BlackoutDuration;
