@@ -54,7 +54,7 @@ namespace JalroVex
     /// <summary>
     /// The Id Property
     /// </summary>
-    [AttributeInfoPrimitive(@"id", @"", @"IsValidId", Conversions.ConversionType.Int32, null, WhitespaceUtils.WhitespaceRule.Collapse, null, @"", @"-1", @"-1", @"", @"", @"", @"", @"-1")]
+    [AttributeInfoPrimitive(@"id", @"", @"IsValidId", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, @"", @"-1", @"-1", @"", @"", @"", @"", @"-1")]
     public string Id 
     { 
       get 
