@@ -116,43 +116,53 @@ namespace JalroVex
  public XmlObjectCollection<Location> Location { get { return m_Location; } }
         [ElementInfoSeqClsCol("CommlSubLocation", "", XmlObjectBase.XmlElementType.Element)]
  public XmlObjectCollection<CommlSubLocation> CommlSubLocation { get { return m_CommlSubLocation; } }
+        [ElementInfoSeqClsOpt("CommlPropertyLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CommlPropertyLineBusiness))]
         public CommlPropertyLineBusiness CommlPropertyLineBusiness
         {
             get {return m_CommlPropertyLineBusiness;}
             set { if (null == value) { m_CommlPropertyLineBusiness = null; } else { m_CommlPropertyLineBusiness = value; } }
         }
+        [ElementInfoSeqClsOpt("GeneralLiabilityLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(GeneralLiabilityLineBusiness))]
         public GeneralLiabilityLineBusiness GeneralLiabilityLineBusiness
         {
             get {return m_GeneralLiabilityLineBusiness;}
             set { if (null == value) { m_GeneralLiabilityLineBusiness = null; } else { m_GeneralLiabilityLineBusiness = value; } }
         }
         /// <summary>
-        /// These collection properties have no ElementInfo attribute, unlike the ones around them.
+        /// These collection properties carry ElementInfo attributes, like the ones around them.
         /// Changing the attributes may change which members the runtime reads and writes.
         /// </summary>
+        [ElementInfoSeqClsCol("CommlAutoLineBusiness", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<CommlAutoLineBusiness> CommlAutoLineBusiness { get { return m_CommlAutoLineBusiness; } }
+        [ElementInfoSeqClsOpt("CrimeLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CrimeLineBusiness))]
         public CrimeLineBusiness CrimeLineBusiness
         {
             get {return m_CrimeLineBusiness;}
             set { if (null == value) { m_CrimeLineBusiness = null; } else { m_CrimeLineBusiness = value; } }
         }
+        [ElementInfoSeqClsOpt("BoilerMachineryLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(BoilerMachineryLineBusiness))]
         public BoilerMachineryLineBusiness BoilerMachineryLineBusiness
         {
             get {return m_BoilerMachineryLineBusiness;}
             set { if (null == value) { m_BoilerMachineryLineBusiness = null; } else { m_BoilerMachineryLineBusiness = value; } }
         }
+        [ElementInfoSeqClsOpt("EDPLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(EDPLineBusiness))]
         public EDPLineBusiness EDPLineBusiness
         {
             get {return m_EDPLineBusiness;}
             set { if (null == value) { m_EDPLineBusiness = null; } else { m_EDPLineBusiness = value; } }
         }
+        [ElementInfoSeqClsOpt("CommlUmbrellaLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CommlUmbrellaLineBusiness))]
         public CommlUmbrellaLineBusiness CommlUmbrellaLineBusiness
         {
             get {return m_CommlUmbrellaLineBusiness;}
             set { if (null == value) { m_CommlUmbrellaLineBusiness = null; } else { m_CommlUmbrellaLineBusiness = value; } }
         }
+        [ElementInfoSeqClsCol("CommlInlandMarineLineBusiness", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<CommlInlandMarineLineBusiness> CommlInlandMarineLineBusiness { get { return m_CommlInlandMarineLineBusiness; } }
+        [ElementInfoSeqClsCol("EPLILineBusiness", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<EPLILineBusiness> EPLILineBusiness { get { return m_EPLILineBusiness; } }
+        [ElementInfoSeqClsCol("ErrorsAndOmissionsLineBusiness", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ErrorsAndOmissionsLineBusiness> ErrorsAndOmissionsLineBusiness { get { return m_ErrorsAndOmissionsLineBusiness; } }
         [ElementInfoSeqClsCol("RemarkText", "", XmlObjectBase.XmlElementType.Element)]
  public XmlObjectCollection<RemarkText> RemarkText { get { return m_RemarkText; } }
@@ -283,6 +293,7 @@ namespace JalroVex
         }
         [ElementInfoSeqClsCol("Location", "", XmlObjectBase.XmlElementType.Element)]
  public XmlObjectCollection<Location> Location { get { return m_Location; } }
+        [ElementInfoSeqClsMnd("CommlInlandMarineLineBusiness", "", XmlObjectBase.XmlElementType.Element, typeof(CommlInlandMarineLineBusiness),true)]
         public CommlInlandMarineLineBusiness CommlInlandMarineLineBusiness
         {
             get { return m_CommlInlandMarineLineBusiness; }
