@@ -133,6 +133,7 @@ namespace JalroVex {
 		{
 			get { return m_Location; }
 		}
+		[ElementInfoSeqClsMnd( "BoilerMachineryLineBusiness", "",XmlElementType.NotSet, typeof(BoilerMachineryLineBusiness), true )]
 		public BoilerMachineryLineBusiness BoilerMachineryLineBusiness
 		{
 			get { 
@@ -640,6 +641,7 @@ namespace JalroVex {
 		{
 			get { return m_Location; }
 		}
+		[ElementInfoSeqClsMnd( "BoilerMachineryLineBusiness", "",XmlElementType.NotSet, typeof(BoilerMachineryLineBusiness), true )]
 		public BoilerMachineryLineBusiness BoilerMachineryLineBusiness
 		{
 			get { 
