@@ -176,12 +176,12 @@ namespace ActionsShared.Classes
         {
             try
             {
-                // Records an error action but does not return, so the letter is still attempted
-                // with an empty entity UID.
+                // Records an error action and returns, so no letter is attempted without an
+                // entity UID.
                 if (entityUID == null)
                 {
                     CreateAction(schedule, null, userUID, "No Customer UID exists to Create Letter for");
-
+                    return;
                 }
 
                 dynamic serviceClient = ChannelFactory.CreateServiceInstance("ThinDataService");
