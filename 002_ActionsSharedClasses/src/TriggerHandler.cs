@@ -36,11 +36,10 @@ namespace ActionsShared.Classes
         public static void FireTriggerWithThread(Guid? entityUID, Dictionary<string, Guid> attachedRecord,
             Guid userUID, String triggerType, Object triggerValue, Boolean fromWorkstation)
         {
-            // Unlike FireTrigger this always starts a thread, and fromWorkstation is not passed
-            // on. The worker therefore runs with false, and the workstation filter on schedules
-            // never applies.
+            // Unlike FireTrigger this always starts a thread, and fromWorkstation is passed on
+            // to the worker so the workstation filter on schedules applies.
             var t = new Thread(() => FireTriggerAsync(entityUID, attachedRecord, userUID,
-                triggerType, triggerValue)) {IsBackground = true};
+                triggerType, triggerValue, fromWorkstation)) {IsBackground = true};
             t.Start();
         }
 
