@@ -291,7 +291,7 @@ namespace AL3.Classes
                     {
                         Proxies.ProxyManager.ThinDataServiceProxy.SaveCustomer(customer, SystemGlobals.User.UID, true);
                     }
-                    catch { }
+                    catch { continue; }
 
                     if (bar != null)
                     {
