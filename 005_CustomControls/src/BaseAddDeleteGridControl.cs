@@ -289,7 +289,11 @@ namespace CustomControls
 
         void gridControl_Enter(object sender, EventArgs e)
         {
-            (gridControl.MainView as GridView).OptionsSelection.EnableAppearanceFocusedCell = !_readOnly;
+            var view = gridControl.MainView as GridView;
+            if (view != null)
+            {
+                view.OptionsSelection.EnableAppearanceFocusedCell = !_readOnly;
+            }
         }
 
         /// <summary>
@@ -570,7 +574,16 @@ namespace CustomControls
                 {
                     className = className.Substring(classIndex + 1, classLength);
                 }
-                Type myClass = Assembly.Load(className.Split('.')[0]).GetType(className);
+                Type myClass = null;
+                try
+                {
+                    myClass = Assembly.Load(className.Split('.')[0]).GetType(className);
+                }
+                catch (Exception) { }
+                if (myClass == null)
+                {
+                    return;
+                }
                 PropertyInfo[] MyClassProperties = myClass.GetProperties();
 
                 foreach (var item in MyClassProperties)
