@@ -32,6 +32,7 @@ namespace CustomControls
             set
             {
                 _lastToFocus = value;
+                _lastToFocus.PreviewKeyDown += (s, e) => { if (e.KeyData == Keys.Tab) e.IsInputKey = true; };
                 _lastToFocus.KeyDown += LastToFocusPreviewKeyDown;
             }
         }
