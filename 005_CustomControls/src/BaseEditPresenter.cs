@@ -15,6 +15,7 @@ namespace CustomControls
         #region Properties and Attributes
         protected IBaseEditView _view;
         protected object _entity;
+        private bool _selectFailed;
 
         public DevExpress.XtraSplashScreen.SplashScreenManager SplashScreenManager { get; set; }
 
@@ -109,8 +110,8 @@ namespace CustomControls
         }
 
         /// <summary>
-        /// The state is set to New and the view is refreshed even when the delegate throws. In that
-        /// case _entity keeps whatever it held before the call.
+        /// The state is set to New and the view is refreshed only when the delegate succeeds. When it
+        /// throws, _entity keeps whatever it held before the call.
         /// </summary>
         public virtual void New()
         {
@@ -125,10 +126,11 @@ namespace CustomControls
                 catch (Exception e)
                 {
                     // The wait form is closed before the message box so the box is not covered by
-                    // the topmost wait form. It is closed again below, so CloseWaitForm must
-                    // tolerate being called twice.
+                    // the topmost wait form. CloseWaitForm must tolerate being called when no
+                    // wait form is open.
                     CloseWaitForm();
                     MessageBox.Show("Error creating record.\n\r\n\rMessage: " + e.Message, "Telnenia Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 DataState = CustomControls.Constants.DataState.New;
                 
@@ -156,6 +158,7 @@ namespace CustomControls
                 {
                     CloseWaitForm();
                     MessageBox.Show("Error creating record.\n\r\n\rMessage: " + e.Message, "Telnenia Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 DataState = CustomControls.Constants.DataState.New;
 
@@ -182,6 +185,7 @@ namespace CustomControls
                 catch (Exception e)
                 {
                     CloseWaitForm();
+                    _selectFailed = true;
                     MessageBox.Show("Error retrieving record.\n\r\n\rMessage: " + e.Message, "Telnenia Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
@@ -199,9 +203,14 @@ namespace CustomControls
             {
                 ShowWaitForm("Retrieving record");
 
+                _selectFailed = false;
                 Select(uid);
-                // Edit state and the uid caption are applied even if Select failed and the old
-                // entity is still loaded.
+                if (_selectFailed)
+                {
+                    CloseWaitForm();
+                    return;
+                }
+                // Edit state and the uid caption are applied only after Select succeeded.
                 DataState = CustomControls.Constants.DataState.Edit;
 
                 UpdateView(uid.ToString()); 
