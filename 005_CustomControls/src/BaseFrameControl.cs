@@ -352,9 +352,9 @@ namespace CustomControls
                         catch (Exception e)
                         {
                             MessageBox.Show("Error saving record.\n\r\n\rMessage: " + e.Message, "Telnenia Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
-                        // The frame locks and Saved fires even when SaveMethod threw, so listeners
-                        // cannot tell failure from success.
+                        // The frame locks and Saved fires only when SaveMethod succeeded.
                         SetEnabledState(false);
                         ThrowSavedEvent();
                     }
@@ -375,9 +375,9 @@ namespace CustomControls
         /// </summary>
         public void Cancel()
         {
-            // Cancel unlocks the editors rather than locking them, then clears validation on every
+            // Cancel locks the editors, then clears validation on every
             // nested data container.
-            SetEnabledState(true);
+            SetEnabledState(false);
             CancelAllDataContainers(workAreaScrollableControl);
             ThrowCancelledEvent();
         }
