@@ -240,7 +240,7 @@ namespace CustomControls
         }
         private void findButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Grid.Find();
+            if (Grid != null) Grid.Find();
         }
 
         /// <summary>
@@ -285,14 +285,14 @@ namespace CustomControls
 
         private void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Grid.Print();
+            if (Grid != null) Grid.Print();
         }
 
         private void ExportClickEvent(object sender, ItemClickEventArgs e)
         {
             // Each export menu item carries its ExportOption in Tag; items built elsewhere without
             // one fail this cast.
-            Grid.Export((ExportOption)e.Item.Tag);
+            if (Grid != null) Grid.Export((ExportOption)e.Item.Tag);
         }
 
         public delegate object RefreshDataDelegate();
