@@ -625,15 +625,15 @@ namespace CustomControls
 
             if (gridControl.MainView is AdvBandedGridView)
             {
-                findPanel = (gridControl.MainView as AdvBandedGridView).GridControl.Controls.Find("FindControl", true)[0] as FindControl;
+                findPanel = (gridControl.MainView as AdvBandedGridView).GridControl.Controls.Find("FindControl", true).FirstOrDefault() as FindControl;
             }
             else if (gridControl.MainView is CardView)
             {
-                findPanel = (gridControl.MainView as CardView).GridControl.Controls.Find("FindControl", true)[0] as FindControl;
+                findPanel = (gridControl.MainView as CardView).GridControl.Controls.Find("FindControl", true).FirstOrDefault() as FindControl;
             }
             else
             {
-                findPanel = gridView.GridControl.Controls.Find("FindControl", true)[0] as FindControl;
+                findPanel = gridView.GridControl.Controls.Find("FindControl", true).FirstOrDefault() as FindControl;
             }
 
             if (findPanel != null)
