@@ -322,7 +322,9 @@ namespace CustomControls
             }
             // The timer fires 500 ms after showing and brings the form to the front once.
             BringToFrontTimer();
-            return base.ShowDialog();
+            var result = base.ShowDialog();
+            _suppressDispose = false;
+            return result;
         }
 
         public new void Show()
