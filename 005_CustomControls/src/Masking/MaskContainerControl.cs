@@ -20,9 +20,9 @@ namespace CustomControls.Masking
         {
             MaskOptionMode = maskOptionMode;
             MaskOptionType = maskOptionType;
-            MaskSection = mask;
-
             CreateOptionControl(MaskOptionMode, MaskOptionType);
+
+            MaskSection = mask;
         }
         #endregion
 
@@ -138,7 +138,7 @@ namespace CustomControls.Masking
 
         private string GetMaskSectionFromControl()
         {
-            return maskOptionControl.MaskSection;
+            return maskOptionControl != null ? maskOptionControl.MaskSection : string.Empty;
         }
 
         private void RemovePopUpMenuItems()
@@ -164,6 +164,7 @@ namespace CustomControls.Masking
             if (maskOptionType == null)
             {
                 maskOptionControl = new MaskOptionControl();
+                maskOptionControl.Order = _order;
                 maskOptionControl.SetMaskOptionMode(maskOptionMode);
             }
             else
