@@ -319,7 +319,8 @@ namespace CustomControls.Masking
             // Parentheses are stripped and the rest split on the first brace, so "([0-9]{2,5})"
             // gives val "[0-9]" and range "2,5", while a text section "(ABC)" gives val "ABC" and
             // an empty range. A null mask throws here.
-            string[] parts = mask.Replace("(", "").Replace(")", "").Split('{');
+            string source = this.MaskOptionMode == Constants.MaskOptionMode.PolicyFormat ? mask.Replace("${", "") : mask;
+            string[] parts = source.Replace("(", "").Replace(")", "").Split('{');
             string val = parts[0].Replace("{", "").Replace("}", "");
             string range = parts.Length > 1 ? parts[1].Replace("{", "").Replace("}", "") : string.Empty;
 
@@ -372,7 +373,10 @@ namespace CustomControls.Masking
                 // This must come after SetMaskOptionType, which empties the edit for Text and
                 // Order and overwrites it with a symbol for the other types; without it the parsed
                 // text would be lost.
-                this.valueTrimEdit.Text = val;
+                if (this.MaskOptionType == Constants.MaskOptionType.Text || this.MaskOptionType == Constants.MaskOptionType.Order)
+                {
+                    this.valueTrimEdit.Text = val;
+                }
             }
         }
 
