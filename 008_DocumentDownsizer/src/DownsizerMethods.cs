@@ -153,7 +153,6 @@ namespace DocumentDownsizer
                                 // Black-and-white pages go to CCITT Group 4 TIFF, which only holds
                                 // 1-bit images.
                                 case GdPicture14.GdPictureOutputIntent.BITMAP_1:
-                                case GdPicture14.GdPictureOutputIntent.RGBA_1:
                                     {
                                         // Output names are bare GUIDs, so images land in the
                                         // working directory, not in tempPath.
@@ -170,6 +169,7 @@ namespace DocumentDownsizer
                                 case GdPicture14.GdPictureOutputIntent.GRAYSCALE_1:
                                 case GdPicture14.GdPictureOutputIntent.CMYK_1:
                                 case GdPicture14.GdPictureOutputIntent.RGB_1:
+                                case GdPicture14.GdPictureOutputIntent.RGBA_1:
                                     {
                                         imageName = String.Format(@"{0}.jpg", Guid.NewGuid());
                                         Console.WriteLine("Extracting " + imageName);
@@ -229,6 +229,7 @@ namespace DocumentDownsizer
                     Common.LogMethods.AppendToLog(_downsizerLog, "Failed Deletion of File: " + tempFile);
                 }
 
+                int savedPages = 0;
                 foreach (var file in files)
                 {
                     try
@@ -265,7 +266,10 @@ namespace DocumentDownsizer
                             {
                                 // The file is saved after each page, so a failure later still
                                 // leaves the pages added so far.
-                                myNewPDF.SaveToFile(tempFile);
+                                if (myNewPDF.SaveToFile(tempFile) == GdPictureStatus.OK)
+                                {
+                                    savedPages++;
+                                }
                             }
                             Common.LogMethods.AppendToLog(_downsizerLog, "Added File " + file);
 
@@ -290,9 +294,19 @@ namespace DocumentDownsizer
 
                     Common.LogMethods.AppendToLog(_downsizerLog, String.Format("Original Size: {0}  New Size: {1}", oldFile.Length, tempftemp.Length));
 
-                    // The original is only replaced when the rebuilt file is strictly smaller; if
-                    // no page was saved, FileInfo.Length throws and the original stays.
-                    if (tempftemp.Length < oldFile.Length)
+                    int originalPages = 0;
+                    using (GdPicturePDF originalPDF = new GdPicture14.GdPicturePDF())
+                    {
+                        if (originalPDF.LoadFromFile(originalFileName, false) == GdPictureStatus.OK)
+                        {
+                            originalPages = originalPDF.GetPageCount();
+                        }
+                    }
+
+                    // The original is only replaced when the rebuilt file holds every page and is
+                    // strictly smaller; if no page was saved, FileInfo.Length throws and the
+                    // original stays.
+                    if (originalPages > 0 && savedPages == originalPages && tempftemp.Length < oldFile.Length)
                     {
                         // Delete then Move, because File.Move will not overwrite an existing file
                         // on this framework.
