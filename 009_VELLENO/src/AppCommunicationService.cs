@@ -96,15 +96,19 @@ namespace VELLENO
                 Directory.CreateDirectory(SystemShared.SystemGlobals.User.ImagePaths);
             }            
             UpdateManager.ShowWaitForm("Transferring to My Images", DevExpress.XtraWaitForm.ShowFormOnTopMode.AboveAll);
+            try
+            {
+                // File.Copy does not overwrite. If a file of that name already exists in My Images, it
+                // throws and the source file is kept.
+                File.Copy(fileName, Path.Combine(SystemShared.SystemGlobals.User.ImagePaths, origin));
 
-            // File.Copy does not overwrite. If a file of that name already exists in My Images, it
-            // throws and the source file is kept.
-            File.Copy(fileName, Path.Combine(SystemShared.SystemGlobals.User.ImagePaths, origin));
-
-            // The source is removed only after the copy has succeeded.
-            RemoveFile(fileName, delete);
-
-            UpdateManager.CloseWaitForm();
+                // The source is removed only after the copy has succeeded.
+                RemoveFile(fileName, delete);
+            }
+            finally
+            {
+                UpdateManager.CloseWaitForm();
+            }
         }
         private void TransferToBatch(string fileName, bool delete, Common.Constants.RefreshCallbackDelegate refreshMethod, EVLAFENForm.CancelCallbackDelegate cancelMethod = null)
         {
