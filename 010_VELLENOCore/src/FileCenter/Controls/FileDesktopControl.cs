@@ -687,10 +687,10 @@ namespace VELLENOCore.FileCenter.Controls
 
         private void mergedLetterGridControl1_CurrentChanged(object sender, EventArgs e)
         {           
-            editButtonItem.Enabled = !mergedLetterGridControl1.IsEmpty() && !mergedLetterGridControl1.Selected().Locked;
+            editButtonItem.Enabled = !mergedLetterGridControl1.IsEmpty() && mergedLetterGridControl1.Selected() != null && !mergedLetterGridControl1.Selected().Locked;
             // For letters, UID holds the selected letter's UID, so activity history follows the
             // letter.
-            this.UID = mergedLetterGridControl1.Selected().UID;
+            this.UID = mergedLetterGridControl1.Selected() != null ? mergedLetterGridControl1.Selected().UID : Guid.Empty;
             if (this.UID != Guid.Empty)
                 RefreshActivities();
         }
@@ -713,11 +713,12 @@ namespace VELLENOCore.FileCenter.Controls
             else
             {
                 newSubItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
-                editButtonItem.Enabled = true;
+                editButtonItem.Enabled = !fileHeaderGridControl1.IsEmpty();
                 deleteButtonItem.Visibility = SystemGlobals.User.Profile.HasFileCenterRights && SystemGlobals.User.Profile.FileCenterRights.AllowDelete ? 
                     DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
                 findButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Always; 
-                moveButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Always; 
+                moveButtonItem.Visibility = SystemGlobals.User.Profile.HasFileCenterRights && SystemGlobals.User.Profile.FileCenterRights.AllowMove ? 
+                    DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
                 printSubItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                 barButtonItem8.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
             }
