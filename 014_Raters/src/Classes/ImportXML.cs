@@ -133,8 +133,8 @@ namespace Raters.Classes
             switch (result)
             {
                 // "Create New" builds and saves a customer from the file, then opens a new quote
-                // for it. A null customer means the current user lacks default agency, CSR or
-                // producer data, and that message has already been shown.
+                // for it. A null customer means the customer could not be built, and the reason
+                // has already been shown.
                 case CustomMessageBox.DialogResults.Button1:
                     customer = CreateCustomerFromXMLNode(processedXMLNodes, raterCode);
                     newCustomer = true;
@@ -296,6 +296,12 @@ namespace Raters.Classes
 
             //Append the Primary Contact, First Named Insured
             var primaryContact = AppendPrimaryContact(customer, processedXMLNodes.InsuredOrPrincipals, raterCode);
+            if (primaryContact == null)
+            {
+                MessageBox.Show(@"No primary insured found in file", @"Import Error", MessageBoxButtons.OK,
+                    MessageBoxIcon.Hand);
+                return null;
+            }
 
             //Append the Secondary Contact, Second Named Insured
             AppendSecondaryContact(customer, processedXMLNodes.InsuredOrPrincipals, raterCode);
@@ -499,10 +505,10 @@ namespace Raters.Classes
             contact.Driver = new Driver
             {
                 AgencyDriverNumber = !string.IsNullOrEmpty(SelectAttributeValue(xmlNode, "id"))
-                    ? Convert.ToInt32(RemoveNonDigitValues(SelectAttributeValue(xmlNode, "id")))
+                    ? ReturnCoverageValue(SelectAttributeValue(xmlNode, "id"))
                     : 0,
                 CompanyDriverNumber = !string.IsNullOrEmpty(SelectAttributeValue(xmlNode, "id"))
-                    ? Convert.ToInt32(RemoveNonDigitValues(SelectAttributeValue(xmlNode, "id")))
+                    ? ReturnCoverageValue(SelectAttributeValue(xmlNode, "id"))
                     : 0,
                 PersonalDriver = new PersonalDriver()
             };
@@ -852,10 +858,10 @@ namespace Raters.Classes
                         xmlNode, "Registration/StateProvCd"), 2)
                     : string.Empty,
                 AgencyVehicleNumber = !string.IsNullOrEmpty(SelectAttributeValue(xmlNode, "id"))
-                    ? Convert.ToInt32(RemoveNonDigitValues(SelectAttributeValue(xmlNode, "id")))
+                    ? ReturnCoverageValue(SelectAttributeValue(xmlNode, "id"))
                     : 0,
                 CompanyVehicleNumber = !string.IsNullOrEmpty(SelectAttributeValue(xmlNode, "id"))
-                    ? Convert.ToInt32(RemoveNonDigitValues(SelectAttributeValue(xmlNode, "id")))
+                    ? ReturnCoverageValue(SelectAttributeValue(xmlNode, "id"))
                     : 0,
                 AL3AntiTheftDevice = !string.IsNullOrEmpty(SelectSingleNodeInnerText(xmlNode, "AntiTheftDeviceCd"))
                     ?(SelectSingleNodeInnerText(xmlNode, "AntiTheftDeviceCd").Length == 1 ?
