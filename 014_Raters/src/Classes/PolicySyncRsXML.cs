@@ -113,7 +113,7 @@ namespace Raters.Classes
             {
                 PolicyNumber = new PolicyNumber { PrimitiveValue = policy.PolicyNumber },
                 BroadLOBCd = new BroadLOBCd { PrimitiveValue = BroadLineBusinessA.COMM_AUTO.ToString() },
-                LOBCd = new LOBCd { PrimitiveValue = LineOfBusinessA.BUSINESSOWNERS.ToString() },
+                LOBCd = new LOBCd { PrimitiveValue = policy.AL3Line },
                 OBVERELCd = new OBVERELCd { PrimitiveValue = policy.OBVEREL },
                 ContractTerm = new ContractTerm
                 {
