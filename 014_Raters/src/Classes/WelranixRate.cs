@@ -332,7 +332,7 @@ namespace Raters.Classes
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, "Create Policy", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
 
@@ -1369,7 +1369,7 @@ namespace Raters.Classes
 
             // A driver whose masked SSN matches a contact already on the customer is treated as
             // that contact.
-            if (customer.Contacts.Any(c => c.SSN == ssn))
+            if (!string.IsNullOrEmpty(ssn) && customer.Contacts.Any(c => c.SSN == ssn))
             {
                 Contact driverContact = null;
                 foreach (var contact in customer.Contacts)
@@ -1446,7 +1446,7 @@ namespace Raters.Classes
             contactContainer.AssignDriver();
             contactContainer.Driver.AgencyDriverNumber = GetTurboTagInt(ttDriver, "driverid");
             contactContainer.Driver.AL3EducationLevel = ReturnAL3EducationLevel(ttDriver, "educationlevel");
-            contactContainer.Driver.YearsAtCurrentAddress = GetTurboTagInt(ttDriver, "residetime");
+            contactContainer.Driver.YearsAtCurrentAddress = GetTurboTagInt(ttDriver, "residetime") / 12m;
 
 
             // The customer's display name follows the insured's name.
@@ -1608,15 +1608,14 @@ namespace Raters.Classes
 
         private bool GetTurboTagBool(List<TurboTagObject> scopes, string tagName, TurboTagValue valueField = TurboTagValue.Value1)
         {
-            // The tag must be present, because a missing tag gives null before ToUpper. "Y",
-            // "YES", "T" and "TRUE" count as true, in any case.
-            var value = GetTurboTagValue(scopes, tagName, valueField).ToUpper();
+            // A missing tag counts as false. "Y", "YES", "T" and "TRUE" count as true, in any case.
+            var value = (GetTurboTagValue(scopes, tagName, valueField) ?? string.Empty).ToUpper();
             return (value == "Y" || value == "YES" || value == "T" || value == "TRUE");
         }
 
         private decimal GetTurboTagDec(List<TurboTagObject> scopes, string tagName, TurboTagValue valueField = TurboTagValue.Value1)
         {
-            decimal.TryParse(GetTurboTagValue(scopes, tagName, valueField).ToUpper(), out decimal value);
+            decimal.TryParse(GetTurboTagValue(scopes, tagName, valueField), out decimal value);
             return value;
         }
 
@@ -1633,7 +1632,7 @@ namespace Raters.Classes
             StringBuilder ret = new StringBuilder();
             // Keeps digits only. "(555) 123-4567" becomes "5551234567". Empty input gives an empty
             // string.
-            foreach (char chr in original)
+            foreach (char chr in original ?? string.Empty)
             {
                 if (char.IsDigit(chr))
                 {
@@ -1646,7 +1645,7 @@ namespace Raters.Classes
 
         private string MaskSSN(string ssn)
         {
-            // The input must not be null, because RemoveNonDigitValues loops over it.
+            // A null input comes back as an empty string from RemoveNonDigitValues.
             ssn = RemoveNonDigitValues(ssn);
             if (ssn.Length == 9)
             {
