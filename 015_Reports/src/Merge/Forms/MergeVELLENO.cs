@@ -228,7 +228,7 @@ namespace Reports.Merge.Forms
                 // The watermark is removed before the template RTF is stored, so the preview
                 // marker is never saved into RtfContent.
                 RemoveWatermark(richEditControl1);
-                _templateData.RtfContent = richEditControl1.RtfText;
+                _templateData.RtfContent = richEditControl1.Options.MailMerge.ViewMergedData ? _tempText : richEditControl1.RtfText;
                 if (richEditControl1.Options.MailMerge.ViewMergedData)
                 {
                     richEditControl1.Options.MailMerge.ViewMergedData = false;
@@ -403,21 +403,21 @@ namespace Reports.Merge.Forms
         private void RemoveBlankLines(Document newDocument, RichEditControl rtf = null)
         {
             // Walks paragraphs from last to first so deleting one does not shift the indexes still
-            // to be visited. Positions are read from richEditControl1's document and the deletion
-            // is applied to newDocument at the same index.
-            for (int i = richEditControl1.Document.Paragraphs.Count-1; i >= 0;  i--)
+            // to be visited. Positions are read from newDocument and the deletion is applied to
+            // newDocument at the same index.
+            for (int i = newDocument.Paragraphs.Count-1; i >= 0;  i--)
             {
-                string checkText = richEditControl1.Document.GetText(richEditControl1.Document.Paragraphs[i].Range);
+                string checkText = newDocument.GetText(newDocument.Paragraphs[i].Range);
                 // A range of length 1 is only the paragraph mark, so blank lines typed into the
                 // template are kept. Only paragraphs that hold content but show no visible text,
                 // such as an empty merge field, go on to be checked.
-                if (richEditControl1.Document.Paragraphs[i].Range.Length != 1)
+                if (newDocument.Paragraphs[i].Range.Length != 1)
                 {
                    if(string.IsNullOrWhiteSpace(checkText))
                     {
                         // WordML is checked because a paragraph holding only a picture has blank
                         // text. Paragraphs containing "imagedata" are never deleted.
-                        string checkIfEmpty = richEditControl1.Document.GetWordMLText(richEditControl1.Document.Paragraphs[i].Range);
+                        string checkIfEmpty = newDocument.GetWordMLText(newDocument.Paragraphs[i].Range);
                         if (checkIfEmpty.Contains("UserSignature }\"\\d") && (Editing || NewLetter))
                         {
                             //this is to put the image missing message in when the image field in a updated
@@ -552,6 +552,7 @@ namespace Reports.Merge.Forms
                     btnFirstRecord_ItemClick(null, null);
                     for (int i = 0; i < _bindingSource1.Count; i++)
                     {
+                        RemoveWatermark(richEditControl1);
                         _rtfs.Add(richEditControl1.Document.RtfText);
                         btnNextRecord_ItemClick(null, null);
                     }
