@@ -72,7 +72,7 @@ namespace Reports.Shared.Forms
             // The report must already carry a category, because Value throws on a null
             // CategoryUID.
             categoryTreeControl1.SetCurrentCategory(_currentReport.CategoryUID.Value);
-            defaultDisplayControl1.SetUpControl(_currentReport, _filterControl.GetSectionsWithContent(), _fieldSelectionForm);
+            defaultDisplayControl1.SetUpControl(_currentReport, _filterControl?.GetSectionsWithContent() ?? new List<string>(), _fieldSelectionForm);
 
             if (_saveType != ReportConstants.SaveType.SaveAs)
             {
@@ -94,7 +94,7 @@ namespace Reports.Shared.Forms
             if (_saveType == ReportConstants.SaveType.Overwrite && _isSearch)
                 OKClick(null, null);
 
-            defaultDisplayControl1.Enabled = !_isSearch;
+            defaultDisplayControl1.Enabled = !_isSearch && _saveType != ReportConstants.SaveType.Overwrite;
 
             categoryTreeControl1.Enabled = !_isSearch;
         }
