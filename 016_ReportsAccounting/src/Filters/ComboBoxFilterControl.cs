@@ -294,7 +294,10 @@ namespace ReportsAccounting.Filters
             selectionCustomCheckedComboBox.Properties.Items.Clear();
             foreach (Item item in items)
             {
-                selectionCustomCheckedComboBox.Properties.Items.Add(item.Value, item.Description);
+                if (item.Value != null)
+                {
+                    selectionCustomCheckedComboBox.Properties.Items.Add(item.Value, item.Description);
+                }
             }
             foreach (object value in values)
             {
