@@ -42,12 +42,15 @@ namespace ReportsAccounting.Filters
         public bool ValidateControl()
         {
             // Index 1 is the range mode, the only one in which the To editor is enabled. In range
-            // mode an empty From takes the To date, and reversed dates are swapped so that From is
-            // never after To. Validation never fails; it always returns true.
+            // mode an empty From takes the To date, an empty To takes the From date, and reversed
+            // dates are swapped so that From is never after To. Validation never fails; it always
+            // returns true.
             if (filterRangeComboBoxControl1.SelectedIndex == 1)
             {
                 if (string.IsNullOrEmpty(fromCustomDateEdit.Text) && !string.IsNullOrEmpty(toCustomDateEdit.Text))
                     fromCustomDateEdit.DateTime = toCustomDateEdit.DateTime;
+                else if (!string.IsNullOrEmpty(fromCustomDateEdit.Text) && string.IsNullOrEmpty(toCustomDateEdit.Text))
+                    toCustomDateEdit.DateTime = fromCustomDateEdit.DateTime;
                 else if (toCustomDateEdit.DateTime < fromCustomDateEdit.DateTime)
                 {
                     DateTime tempDate = toCustomDateEdit.DateTime;
