@@ -107,11 +107,13 @@ namespace JalroVex
 
         private void PartialPolicy_OnChange(object o, System.EventArgs args)
 		{
-			// Once PartialPolicy is selected, further changes leave the choice alone; otherwise an
+			// Once PartialPolicy is selected, only emptying it resets the choice; otherwise an
 			// empty list clears the choice and a non-empty one selects PartialPolicy and drops the
 			// bond.
 			if (_validElement != "PartialPolicy")
                 ClearChoice((m_PartialPolicy.Count == 0) ? "" : "PartialPolicy");
+			else if (m_PartialPolicy.Count == 0)
+				_validElement = "";
         }
 		
         /// <summary>

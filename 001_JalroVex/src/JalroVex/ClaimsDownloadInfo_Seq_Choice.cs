@@ -151,6 +151,8 @@ namespace JalroVex {
         // non-empty takes over, and the other four are cleared.
         ClearChoice((m_AutoLossInfo.Count==0)?"":"AutoLossInfo");
       }
+      else if (m_AutoLossInfo.Count == 0)
+          _validElement = "";
     }
     [ElementInfoChoiceClsCol("LiabilityLossInfo", "", XmlObjectBase.XmlElementType.Element)]
     public  XmlObjectCollection<LiabilityLossInfo> LiabilityLossInfo
@@ -163,6 +165,8 @@ namespace JalroVex {
       {
         ClearChoice((m_LiabilityLossInfo.Count==0)?"":"LiabilityLossInfo");
       }
+      else if (m_LiabilityLossInfo.Count == 0)
+          _validElement = "";
     }
     [ElementInfoChoiceClsCol("PropertyLossInfo", "", XmlObjectBase.XmlElementType.Element)]
     public  XmlObjectCollection<PropertyLossInfo> PropertyLossInfo
@@ -175,6 +179,8 @@ namespace JalroVex {
       {
         ClearChoice((m_PropertyLossInfo.Count==0)?"":"PropertyLossInfo");
       }
+      else if (m_PropertyLossInfo.Count == 0)
+          _validElement = "";
     }
     [ElementInfoChoiceClsCol("WorkCompLossInfo", "", XmlObjectBase.XmlElementType.Element)]
     public  XmlObjectCollection<WorkCompLossInfo> WorkCompLossInfo
@@ -187,6 +193,8 @@ namespace JalroVex {
       {
         ClearChoice((m_WorkCompLossInfo.Count==0)?"":"WorkCompLossInfo");
       }
+      else if (m_WorkCompLossInfo.Count == 0)
+          _validElement = "";
     }
     [ElementInfoChoiceClsCol("AircraftLossInfo", "", XmlObjectBase.XmlElementType.Element)]
     public  XmlObjectCollection<AircraftLossInfo> AircraftLossInfo
@@ -199,6 +207,8 @@ namespace JalroVex {
       {
         ClearChoice((m_AircraftLossInfo.Count==0)?"":"AircraftLossInfo");
       }
+      else if (m_AircraftLossInfo.Count == 0)
+          _validElement = "";
     }
     /// <summary>
     /// Returns the element name of the chosen collection, or an empty string when none holds items.

@@ -93,10 +93,14 @@ namespace JalroVex
         private void InsuranceSvcRq_Choice_Choice_OnChange(object o, EventArgs args)
         {
             // Re-entry guard: when this collection is already the selected one, further changes
-            // need no clearing. This also stops ClearChoice from recursing back through this
+            // need no clearing, and emptying it resets the selection. This also stops ClearChoice from recursing back through this
             // handler.
             if (!(this._validElement != "InsuranceSvcRq_Choice_Choice"))
+            {
+                if (this.m_InsuranceSvcRq_Choice_Choice.Count == 0)
+                    this._validElement = "";
                 return;
+            }
             // Adding to this collection empties the other one and marks this one selected; if the
             // change leaves it empty, the choice is reset to "" and both are cleared.
             this.ClearChoice(this.m_InsuranceSvcRq_Choice_Choice.Count == 0 ? "" : "InsuranceSvcRq_Choice_Choice");
@@ -115,7 +119,11 @@ namespace JalroVex
         private void InsuranceSvcRq_Choice_ChoiceA_OnChange(object o, EventArgs args)
         {
             if (!(this._validElement != "InsuranceSvcRq_Choice_ChoiceA"))
+            {
+                if (this.m_InsuranceSvcRq_Choice_ChoiceA.Count == 0)
+                    this._validElement = "";
                 return;
+            }
             // Mirror of the handler above for the ChoiceA collection.
             this.ClearChoice(this.m_InsuranceSvcRq_Choice_ChoiceA.Count == 0 ? "" : "InsuranceSvcRq_Choice_ChoiceA");
         }

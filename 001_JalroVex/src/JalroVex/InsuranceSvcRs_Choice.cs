@@ -110,6 +110,8 @@ private void m_InsuranceSvcRs_Choice_Choice_OnChange(object  o, EventArgs args)
 		// same outcome.
 		ClearChoice(s);
 	}
+	else if (this.InsuranceSvcRs_Choice_Choice.Count == 0)
+		_validElement = "";
 }
 		// Object Encapsulation Property: ChoiceA
 public XmlObjectCollection<InsuranceSvcRs_Choice_ChoiceA> InsuranceSvcRs_Choice_ChoiceA
@@ -125,13 +127,13 @@ private void m_InsuranceSvcRs_Choice_ChoiceA_OnChange(object  o, EventArgs args)
 	if (_validElement != "InsuranceSvcRs_Choice_ChoiceA")
 	{
 		String s = "InsuranceSvcRs_Choice_ChoiceA";
-		// Removing all ChoiceA items while ChoiceA is already selected does not reach this check,
-		// so the selection stays "InsuranceSvcRs_Choice_ChoiceA" with an empty list.
 		if(this.InsuranceSvcRs_Choice_ChoiceA.Count == 0)
 			s = "";
 		
 		ClearChoice(s);
 	}
+	else if (this.InsuranceSvcRs_Choice_ChoiceA.Count == 0)
+		_validElement = "";
 }
 				// Choice selected element.
 		public String ChoiceSelectedElement

@@ -1301,7 +1301,7 @@ namespace JalroVex {
         private void SPCode_OnChange(object o, System.EventArgs args) {
 	        // Only a change to a collection that is not already the selected one triggers
 	        // ClearChoice. Adding to SPCode while SPCode is selected does nothing, and emptying
-	        // the selected collection leaves _validElement naming it.
+	        // the selected collection resets _validElement to "".
 	        if (_validElement != "SPCode") {
 		        // An empty collection here means the change removed items, so no branch is
 		        // selected and _validElement becomes "". Otherwise this collection becomes the
@@ -1311,6 +1311,8 @@ namespace JalroVex {
 		        else
 		            ClearChoice("SPCode");
 	        }
+	        else if (m_SPCode.Count == 0)
+	            _validElement = "";
 	    }
 
         /// <summary>
@@ -1335,7 +1337,7 @@ namespace JalroVex {
         }
         private void SPQuestion_OnChange(object o, System.EventArgs args) {
 	        // Mirrors SPCode_OnChange. A change to SPQuestion while SPQuestion is already selected
-	        // leaves the selection and the other collection untouched.
+	        // leaves the other collection untouched, and emptying it resets the selection.
 	        if (_validElement != "SPQuestion") {
 		        // SPQuestion just went empty, so the choice falls back to "" and SPCode is cleared
 		        // as well.
@@ -1344,6 +1346,8 @@ namespace JalroVex {
 		        else
 		            ClearChoice("SPQuestion");
 	        }
+	        else if (m_SPQuestion.Count == 0)
+	            _validElement = "";
 	    }
 
         /// <summary>

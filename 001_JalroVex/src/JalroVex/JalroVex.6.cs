@@ -550,13 +550,15 @@ namespace JalroVex
   private void AutoLossInfo_OnChange(object o, EventArgs args)
   {
  	// Once this collection is the selection, further changes to it do nothing here. Removing its
- 	// last item therefore keeps the selection rather than resetting it.
+ 	// last item resets the selection to "".
  	if (_validElement != "AutoLossInfo")	
 	{
   	// The first change to an unselected collection makes it the selection and wipes the others. If
   	// the collection is empty after the change, the selection is reset to "".
   	ClearChoice((m_AutoLossInfo.Count == 0) ? "":"AutoLossInfo");
  	}
+ 	else if (m_AutoLossInfo.Count == 0)
+ 		_validElement = "";
   }
   [LiquidTechnologies.Runtime.Net40.ElementInfoChoiceClsColAttribute("LiabilityLossInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Local)]
  public XmlObjectCollection<JalroVex.LiabilityLossInfo> LiabilityLossInfo	
@@ -569,6 +571,8 @@ namespace JalroVex
 	{
   	ClearChoice((m_LiabilityLossInfo.Count == 0) ? "":"LiabilityLossInfo");
  	}
+ 	else if (m_LiabilityLossInfo.Count == 0)
+ 		_validElement = "";
   }
   [LiquidTechnologies.Runtime.Net40.ElementInfoChoiceClsColAttribute("PropertyLossInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Local)]
  public XmlObjectCollection<JalroVex.PropertyLossInfo> PropertyLossInfo	
@@ -581,6 +585,8 @@ namespace JalroVex
 	{
   	ClearChoice((m_PropertyLossInfo.Count == 0) ? "":"PropertyLossInfo");
  	}
+ 	else if (m_PropertyLossInfo.Count == 0)
+ 		_validElement = "";
   }
   [LiquidTechnologies.Runtime.Net40.ElementInfoChoiceClsColAttribute("WorkCompLossInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Local)]
  public XmlObjectCollection<JalroVex.WorkCompLossInfo> WorkCompLossInfo	
@@ -593,6 +599,8 @@ namespace JalroVex
 	{
   	ClearChoice((m_WorkCompLossInfo.Count == 0) ? "":"WorkCompLossInfo");
  	}
+ 	else if (m_WorkCompLossInfo.Count == 0)
+ 		_validElement = "";
   }
   [LiquidTechnologies.Runtime.Net40.ElementInfoChoiceClsColAttribute("AircraftLossInfo", "", LiquidTechnologies.Runtime.Net40.XmlObjectBase.XmlElementType.Local)]
  public XmlObjectCollection<JalroVex.AircraftLossInfo> AircraftLossInfo	
@@ -605,6 +613,8 @@ namespace JalroVex
 	{
   	ClearChoice((m_AircraftLossInfo.Count == 0) ? "":"AircraftLossInfo");
  	}
+ 	else if (m_AircraftLossInfo.Count == 0)
+ 		_validElement = "";
   }
   public string ChoiceSelectedElement	
 	{

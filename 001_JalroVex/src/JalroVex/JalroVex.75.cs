@@ -128,14 +128,16 @@ _validElement = selectedElement;
 
       void AccountsReceivableInfo_OnChange(object o, EventArgs args)
       {
-	    // A change to the collection that is already selected never calls ClearChoice, so emptying
-	    // it leaves its name recorded as the selection.
+	    // A change to the collection that is already selected never calls ClearChoice; emptying
+	    // it resets the selection to the empty string.
 	    if(_validElement != "AccountsReceivableInfo")
 	    {
 	      // A change that leaves this collection empty clears all six and resets the selection to
 	      // the empty string. Any other change makes this collection the only one selected.
 	      ClearChoice(m_AccountsReceivableInfo.Count == 0 ? "" : "AccountsReceivableInfo");
 	    }	
+	    else if (m_AccountsReceivableInfo.Count == 0)
+	      _validElement = "";
       }
     // 'BuildersRiskInstallationInfo' is always rendered/saved when it is not null.
     [ElementInfoChoiceClsColES("BuildersRiskInstallationInfo", "", XmlElementType.Element)]
@@ -151,6 +153,8 @@ _validElement = selectedElement;
 	    {
 	      ClearChoice(m_BuildersRiskInstallationInfo.Count == 0 ? "" : "BuildersRiskInstallationInfo");
 	    }	
+	    else if (m_BuildersRiskInstallationInfo.Count == 0)
+	      _validElement = "";
       }
     // 'EDPInfo' is always rendered/saved when it is not null.
     [ElementInfoChoiceClsColES("EDPInfo", "", XmlElementType.Element)]
@@ -166,6 +170,8 @@ _validElement = selectedElement;
 	    {
 	      ClearChoice(m_EDPInfo.Count == 0 ? "" : "EDPInfo");
 	    }	
+	    else if (m_EDPInfo.Count == 0)
+	      _validElement = "";
       }
     // 'EquipmentInfo' is always rendered/saved when it is not null.
     [ElementInfoChoiceClsColES("EquipmentInfo", "", XmlElementType.Element)]
@@ -181,6 +187,8 @@ _validElement = selectedElement;
 	    {
 	      ClearChoice(m_EquipmentInfo.Count == 0 ? "" : "EquipmentInfo");
 	    }	
+	    else if (m_EquipmentInfo.Count == 0)
+	      _validElement = "";
       }
     // 'TransportationInfo' is always rendered/saved when it is not null.
     [ElementInfoChoiceClsColES("TransportationInfo", "", XmlElementType.Element)]
@@ -196,6 +204,8 @@ _validElement = selectedElement;
 	    {
 	      ClearChoice(m_TransportationInfo.Count == 0 ? "" : "TransportationInfo");
 	    }	
+	    else if (m_TransportationInfo.Count == 0)
+	      _validElement = "";
       }
     // 'CommunicationsInfo' is always rendered/saved when it is not null.
     [ElementInfoChoiceClsColES("CommunicationsInfo", "", XmlElementType.Element)]
@@ -211,6 +221,8 @@ _validElement = selectedElement;
 	    {
 	      ClearChoice(m_CommunicationsInfo.Count == 0 ? "" : "CommunicationsInfo");
 	    }	
+	    else if (m_CommunicationsInfo.Count == 0)
+	      _validElement = "";
       }
 
     /// <summary>

@@ -334,6 +334,8 @@ namespace JalroVex
 			{
 				ClearChoice( m_AdditionalInterest.Count == 0 ? "":"AdditionalInterest"); 
 			}
+			else if (m_AdditionalInterest.Count == 0)
+				_validElement = "";
 		}
 
 		/// <summary>

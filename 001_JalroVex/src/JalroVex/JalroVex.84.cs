@@ -802,8 +802,8 @@ namespace JalroVex
         /// Runs on every change to the PartialSuretyBond collection. It does nothing while
         /// PartialSuretyBond is already the selected branch, so items can be added or removed
         /// freely without clearing. Once that collection becomes non-empty it takes over the choice
-        /// and empties SuretyBondSearchInfo. Note that emptying it while selected does not reset
-        /// the selection to "".
+        /// and empties SuretyBondSearchInfo. Emptying it while selected resets the selection to
+        /// "".
         /// </summary>
         private void PartialSuretyBond_OnChange(object o, System.EventArgs args)
         {
@@ -815,6 +815,8 @@ namespace JalroVex
                 // SuretyBondSearchInfo items exist leaves one item here and none there.
                 this.ClearChoice(((this.m_PartialSuretyBond.Count == 0) ? "" : "PartialSuretyBond"));
             }
+            else if (this.m_PartialSuretyBond.Count == 0)
+                this._validElement = "";
         }
         
         public XmlObjectCollection<SuretyBondSearchInfo> SuretyBondSearchInfo
@@ -835,6 +837,8 @@ namespace JalroVex
             {
                 this.ClearChoice(((this.m_SuretyBondSearchInfo.Count == 0) ? "" : "SuretyBondSearchInfo"));
             }
+            else if (this.m_SuretyBondSearchInfo.Count == 0)
+                this._validElement = "";
         }
         
         public string ChoiceSelectedElement

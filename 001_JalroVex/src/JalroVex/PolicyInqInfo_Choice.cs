@@ -153,8 +153,8 @@ namespace JalroVex
         }
 
         /// <summary>
-        /// Does nothing while PartialPolicy is already the active branch. Otherwise, the first add
-        /// makes it active and clears SearchInfo.
+        /// While PartialPolicy is already the active branch, only emptying it resets the selection.
+        /// Otherwise, the first add makes it active and clears SearchInfo.
         /// </summary>
         private void PartialPolicy_OnChange(object o, System.EventArgs args)
         {
@@ -162,6 +162,8 @@ namespace JalroVex
             // branch stays selected.
             if (_validElement != "PartialPolicy")
                 ClearChoice(m_PartialPolicy.Count == 0 ? "" : "PartialPolicy");
+            else if (m_PartialPolicy.Count == 0)
+                _validElement = "";
         }
 
         /// <summary>
@@ -187,6 +189,8 @@ namespace JalroVex
         {
             if (_validElement != "SearchInfo")
                 ClearChoice(m_SearchInfo.Count == 0 ? "" : "SearchInfo");
+            else if (m_SearchInfo.Count == 0)
+                _validElement = "";
         }
 
 

@@ -104,6 +104,8 @@ namespace JalroVex
            // collection; if the count is 0, both are cleared and the selection becomes empty.
            if (_validElement != "Coverage")
                ClearChoice(m_Coverage.Count == 0 ? "" : "Coverage");
+           else if (m_Coverage.Count == 0)
+               _validElement = "";
 	    }
       
         /*
@@ -125,6 +127,8 @@ namespace JalroVex
            // Coverage items.
            if (_validElement != "CommlCoverage")
                ClearChoice(m_CommlCoverage.Count == 0 ? "" : "CommlCoverage");
+           else if (m_CommlCoverage.Count == 0)
+               _validElement = "";
 	    }
       
         /*

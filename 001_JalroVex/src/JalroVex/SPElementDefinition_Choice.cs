@@ -103,8 +103,9 @@ namespace JalroVex
       private void ChildElement_OnChange(object o, EventArgs args)
       {
          // Only the first change to the collection claims the choice; emptying it afterwards
-         // leaves "ChildElement" selected until another branch is chosen.
+         // resets the selection to "".
          if (_validElement != "ChildElement") ClearChoice(this.m_ChildElement.Count == 0 ? "" : "ChildElement");
+         else if (this.m_ChildElement.Count == 0) _validElement = "";
       }
       
       /// <summary>

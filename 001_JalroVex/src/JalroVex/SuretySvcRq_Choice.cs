@@ -101,6 +101,8 @@ namespace JalroVex
         // A change that leaves this collection empty selects nothing and clears both.
         ClearChoice(m_SuretySvcRq_Choice_Choice.Count == 0 ? "" : "SuretySvcRq_Choice_Choice");
       }
+      else if (m_SuretySvcRq_Choice_Choice.Count == 0)
+          _validElement = "";
     }
 
     public XmlObjectCollection<SuretySvcRq_Choice_ChoiceA> SuretySvcRq_Choice_ChoiceA
@@ -116,6 +118,8 @@ namespace JalroVex
       {
         ClearChoice(m_SuretySvcRq_Choice_ChoiceA.Count == 0 ? "" : "SuretySvcRq_Choice_ChoiceA");
       }
+      else if (m_SuretySvcRq_Choice_ChoiceA.Count == 0)
+          _validElement = "";
     }
 
     public String ChoiceSelectedElement
