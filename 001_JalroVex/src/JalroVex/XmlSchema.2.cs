@@ -449,6 +449,7 @@ using LiquidTechnologies.Runtime.Net40;
 		}
 
 		protected XmlObjectCollection<EmployeeCountInfo> m_EmployeeCountInfo;
+		[ElementInfoSeqClsCol("EmployeeCountInfo", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<EmployeeCountInfo> EmployeeCountInfo
 		{
 			get { return m_EmployeeCountInfo; }
