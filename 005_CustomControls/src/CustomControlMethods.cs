@@ -231,8 +231,11 @@ namespace CustomControls
                 if (dataSourceEntity == null) return;
                 // The assembly name is taken as the part of the type name before the first dot.
                 // Example: "Model.Customer" loads assembly "Model". If the type is not found,
-                // GetType returns null and the loop throws.
-                foreach (var prop in Assembly.Load(dataSourceEntity.Split('.')[0]).GetType(dataSourceEntity).GetProperties())
+                // no length is set.
+                Type type = null;
+                try { type = Assembly.Load(dataSourceEntity.Split('.')[0]).GetType(dataSourceEntity); } catch (Exception) { }
+                if (type == null) return;
+                foreach (var prop in type.GetProperties())
                 {
                     if (prop.Name == field)
                     {
@@ -267,7 +270,10 @@ namespace CustomControls
                 if (dataSourceEntity == null) return false;
                 // This uses the same type lookup as SetCharacterLength, so it has the same rule
                 // about names and assemblies.
-                foreach (var prop in Assembly.Load(dataSourceEntity.Split('.')[0]).GetType(dataSourceEntity).GetProperties())
+                Type type = null;
+                try { type = Assembly.Load(dataSourceEntity.Split('.')[0]).GetType(dataSourceEntity); } catch (Exception) { }
+                if (type == null) return false;
+                foreach (var prop in type.GetProperties())
                 {
                     if (prop.Name == field)
                     {
