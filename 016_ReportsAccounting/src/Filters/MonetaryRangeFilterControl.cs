@@ -43,8 +43,11 @@ namespace ReportsAccounting.Filters
             if (string.IsNullOrEmpty(fromCustomSpinEdit.Text) && !string.IsNullOrEmpty(toCustomSpinEdit.Text)) {
                 fromCustomSpinEdit.Value = 0;
             }
-            // Index 1 is the range mode; reversed bounds are swapped rather than rejected, so
-            // validation here always passes.
+            // Index 1 is the range mode; an empty upper bound takes the lower one, and reversed
+            // bounds are swapped rather than rejected, so validation here always passes.
+            if (filterRangeComboBoxControl1.SelectedIndex == 1 && !string.IsNullOrEmpty(fromCustomSpinEdit.Text) && string.IsNullOrEmpty(toCustomSpinEdit.Text)) {
+                toCustomSpinEdit.Value = fromCustomSpinEdit.Value;
+            }
             if (filterRangeComboBoxControl1.SelectedIndex == 1 && toCustomSpinEdit.Value < fromCustomSpinEdit.Value) {
                 var value = toCustomSpinEdit.Value;
                 toCustomSpinEdit.Value = fromCustomSpinEdit.Value;

@@ -59,7 +59,10 @@ namespace ReportsAccounting.Filters
 
             if (filterRangeComboBoxControl1.SelectedIndex == 1)
             {
-                // In range mode the bounds are swapped when reversed, so the SQL never asks for a
+                // In range mode an empty upper bound takes the lower one.
+                if (!string.IsNullOrEmpty(fromCustomSpinEdit.Text) && string.IsNullOrEmpty(toCustomSpinEdit.Text))
+                    toCustomSpinEdit.Value = fromCustomSpinEdit.Value;
+                // The bounds are swapped when reversed, so the SQL never asks for a
                 // value at least 10 and at most 5.
                 if (toCustomSpinEdit.Value < fromCustomSpinEdit.Value)
                 {
