@@ -185,6 +185,28 @@ namespace VELLENO.Tests
         }
 
         [Fact]
+        public void LetterScheduleFiredWithoutACustomerRecordsTheErrorAndSavesNoLetter()
+        {
+            using (TestServer.Start())
+            {
+                Guid template = SaveLetterTemplate();
+                ActionHeader header = ActionCrudMethods.CreateActionHeader(AliceUID);
+                ActionCrudMethods.SaveActionObject(header);
+                ActionTrigger trigger = ActionCrudMethods.CreateActionTrigger(header.UID, "H");
+                trigger.TriggerTypeCode = "ALERT";
+                ActionCrudMethods.SaveActionObject(trigger);
+                ActionSchedule schedule = SaveSchedule(header.UID, "LTTR", new MergeLetterDetails { TemplateUID = template });
+
+                TriggerHandler.FireTrigger(null, null, AliceUID, "ALERT", "PRMCH", true);
+
+                Assert.Empty(Read(d => d.MergedLetters));
+                Entities.Actions.Action action = Read(d => d.Actions.Single());
+                Assert.Equal(schedule.UID, action.ActionScheduleUID);
+                Assert.Equal("No Customer UID exists to Create Letter for", action.Notes);
+            }
+        }
+
+        [Fact]
         public void SavedTriggerIsReadBackAndGoneAfterItIsDeleted()
         {
             using (TestServer.Start())

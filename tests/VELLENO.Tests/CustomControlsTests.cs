@@ -210,6 +210,29 @@ namespace VELLENO.Tests
             }
         }
 
+        [Fact]
+        public void AFailedCreateOrLoadLeavesThePresenterOnTheRecordItHad()
+        {
+            var presenter = new RecordPresenter();
+            presenter.Edit(Guid.NewGuid());
+            var loaded = presenter.Entity;
+
+            // Creating fails: the loaded record stays in Edit, not New.
+            presenter.NewMasterMethod = () => { throw new TimeoutException("The server did not answer."); };
+            AnswerDialog(f => AnswerMessageBox(f, "OK"));
+            presenter.New();
+            Assert.Equal(DataState.Edit, presenter.DataState);
+            Assert.Same(loaded, presenter.Entity);
+
+            // Loading another record fails: the new record stays in New, not Edit.
+            presenter.NewMasterMethod = () => new Record { UID = Guid.NewGuid() };
+            presenter.New();
+            presenter.SelectMethod = uid => { throw new TimeoutException("The server did not answer."); };
+            AnswerDialog(f => AnswerMessageBox(f, "OK"));
+            presenter.Edit(Guid.NewGuid());
+            Assert.Equal(DataState.New, presenter.DataState);
+        }
+
         #region Grids
 
         [Fact]

@@ -331,6 +331,40 @@ namespace VELLENO.Tests
             Assert.Equal("IL", prius.Address.State);
         }
 
+        [Fact]
+        public void TurboTagsWithoutTheOptionalYesNoAndPriceTagsStillFillTheQuoteAndAddTheCar()
+        {
+            var tags =
+                "\"effdate\",\"pol0\",\"03/01/2026\"\n\"numofdrivers\",\"pol0\",\"1\"\n" +
+                "\"vin\",\"car1\",\"JTDKB20U093123456\"\n\"year\",\"car1\",\"2009\"\n\"maker\",\"car1\",\"Toyota\"\n\"model\",\"car1\",\"Prius\"\n";
+            var quote = Data.GetQuote(HillQuote);
+
+            using (var welranixRate = new WelranixRate())
+                welranixRate.PopulateWelranixRateQuoteDetails(welranixRate.ProcessTurboTagData(tags), quote);
+
+            var line = quote.QuoteLines[0];
+            Assert.Equal(new bool?[] { false, false }, new[] { line.HasInsurance, line.PolicyBound });
+            var prius = line.Risks.Single(r => r.Vehicle.VIN == "JTDKB20U093123456");
+            Assert.False(prius.Vehicle.Leased);
+            Assert.Equal(0m, prius.Vehicle.CostNew);
+        }
+
+        [Fact]
+        public void TurboTagDriversWithoutSsnOrPhonesEachBecomeAContactWithTheirResideTimeInYears()
+        {
+            var tags =
+                "\"relation\",\"drv1\",\"I\"\n\"firstname\",\"drv1\",\"Ann\"\n\"lastname\",\"drv1\",\"Lowe\"\n" +
+                "\"relation\",\"drv2\",\"C\"\n\"firstname\",\"drv2\",\"Ben\"\n\"lastname\",\"drv2\",\"Lowe\"\n\"residetime\",\"drv2\",\"30\"\n" +
+                "\"relation\",\"drv3\",\"C\"\n\"firstname\",\"drv3\",\"Cal\"\n\"lastname\",\"drv3\",\"Lowe\"\n";
+
+            Entities.Customer customer;
+            using (var welranixRate = new WelranixRate())
+                customer = welranixRate.CreateCustomerFromTurboTags(welranixRate.ProcessTurboTagData(tags));
+
+            Assert.Equal(new[] { "Ben", "Cal" }, customer.Contacts.Select(c => c.FirstName).OrderBy(n => n));
+            Assert.Equal(2.5m, customer.Contacts.Single(c => c.FirstName == "Ben").Driver.YearsAtCurrentAddress);
+        }
+
         #endregion
 
         #region Import a rater's file
@@ -396,6 +430,35 @@ namespace VELLENO.Tests
         {
             var file = Path.Combine(_folder, "other.xml");
             File.WriteAllText(file, ImportedFile.Replace("Insurance Technologies Corporation", "Some Other Rater"));
+            int customers = Data.GetEntitiesView("C").Count;
+            AnswerDialogs("Create New", "OK");
+
+            new ImportXML().ImportAcordXML(file, Guid.Empty, Guid.Empty);
+
+            Assert.Equal(new[] { "Import Error" }, _captions);
+            Assert.Equal(customers, Data.GetEntitiesView("C").Count);
+            Assert.True(File.Exists(file));
+        }
+
+        [Fact]
+        public void ImportedDriverAndVehicleWhoseIdsHoldNoDigitsGetNumberZero()
+        {
+            var file = Path.Combine(_folder, "quinn.xml");
+            File.WriteAllText(file, ImportedFile.Replace("id=\"Drv3\"", "id=\"DrvX\"").Replace("id=\"Veh1\"", "id=\"VehX\""));
+            AnswerDialogs("Create New", "Yes");
+
+            new ImportXML().ImportAcordXML(file, Guid.Empty, Guid.Empty);
+
+            var customerUID = Data.GetEntitiesView("C").Single(c => c.DisplayName == "Quinn, Quentin R.").UID;
+            Assert.Equal(0, Data.GetCustomer(customerUID).Contacts.Single(c => c.FirstName == "Quincy").Driver.AgencyDriverNumber);
+            Assert.Equal(0, Data.GetQuote(Data.GetQuotes(customerUID).Single().UID).QuoteLines[0].Risks.Single().Vehicle.AgencyVehicleNumber);
+        }
+
+        [Fact]
+        public void FileWithoutAnInsuredIsRefusedWhenCreatingANewCustomer()
+        {
+            var file = Path.Combine(_folder, "noinsured.xml");
+            File.WriteAllText(file, ImportedFile.Replace(">Insured<", ">Applicant<"));
             int customers = Data.GetEntitiesView("C").Count;
             AnswerDialogs("Create New", "OK");
 

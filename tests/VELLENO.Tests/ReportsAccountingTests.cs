@@ -13,6 +13,7 @@ using ReportsAccounting.Classes;
 using ReportsAccounting.Filters;
 using SystemShared;
 using Xunit;
+using static VELLENO.Tests.Dialogs;
 
 namespace VELLENO.Tests
 {
@@ -74,6 +75,21 @@ namespace VELLENO.Tests
                 "Agencies: (one of) Main Street, or Lakeside",
                 "Paid: No"
             }, english.ToString().TrimEnd().Split(new[] { Environment.NewLine }, StringSplitOptions.None));
+        }
+
+        [Fact]
+        public void ADateRangeWhoseToIsClearedRunsFromTheFromDayToTheSameDay()
+        {
+            var date = new DateTimeRangeFilterControl();
+            date.SetUpControl("InvoiceDate", "Invoice Date");
+            Field<CustomControls.CustomDateEdit>(date, "fromCustomDateEdit").DateTime = new DateTime(2026, 1, 15);
+            Field<CustomControls.CustomDateEdit>(date, "toCustomDateEdit").EditValue = null;
+
+            date.ValidateControl();
+            var parameters = new List<ParameterItem>();
+            date.GenerateSql(new StringBuilder(), parameters);
+
+            Assert.Equal(new object[] { new DateTime(2026, 1, 15), new DateTime(2026, 1, 15) }, parameters.Select(p => p.Value).ToArray());
         }
 
         [Fact]

@@ -153,6 +153,27 @@ namespace VELLENO.Tests
         }
 
         [Fact]
+        public void SavingAgainWithThePreviewOnStoresEachRecordsLetterWithoutThePreviewWatermark()
+        {
+            using (TestServer.Start())
+            {
+                var template = new MergeTemplateView { UID = WelcomeLetterUID, DisplayName = "Welcome Letter", RtfContent = Letter };
+                var rtfs = new List<string>();
+                using (var form = new MergeVELLENO(template, Customers(), ref rtfs) { DatasetCode = "CUSRR" })
+                {
+                    form.OpenMerge();
+                    Field<DevExpress.XtraBars.BarItem>(form, "toggleViewMergedDataItem1").PerformClick();
+                    var save = Field<DevExpress.XtraBars.BarItem>(form, "fileSaveItem1");
+                    save.PerformClick();
+                    save.PerformClick();
+
+                    Assert.Equal(3, rtfs.Count);
+                    Assert.All(rtfs, rtf => Assert.DoesNotContain("WaterMark", rtf));
+                }
+            }
+        }
+
+        [Fact]
         public void WordMergeOfATemplateAsThePickersHandItOverHoldsEachRecordsLetter()
         {
             using (TestServer.Start())

@@ -148,6 +148,29 @@ namespace VELLENO.Tests
         }
 
         [Fact]
+        public void MoveStaysHiddenFromAUserWithoutTheMoveRightAfterTheLettersFolder()
+        {
+            using (TestServer.Start())
+            using (var host = new Form())
+            {
+                // Carol may not move files; her folders are Batch, Letters and Trash.
+                SignIn("carol", host);
+                FileDesktopControl desktop = ShowFileCenter(host, HaroldUID);
+                var folders = Field<FileFolderControl>(desktop, "fileFolderControl1");
+                DataGridView folderRows = ControlsOf<DataGridView>(folders).Single();
+
+                folderRows.CurrentCell = folderRows.Rows[1].Cells[0];
+                Application.DoEvents();
+                Assert.Equal(new Guid("00000000-0000-0000-0000-000000000002"), folders.SelectedUID());
+                folderRows.CurrentCell = folderRows.Rows[2].Cells[0];
+                Application.DoEvents();
+
+                Assert.Equal(TrashUID, folders.SelectedUID());
+                Assert.Equal(BarItemVisibility.Never, Field<BarLargeButtonItem>(desktop, "moveButtonItem").Visibility);
+            }
+        }
+
+        [Fact]
         public void MoveGivesTheTickedFilesToTheCustomerPickedInTheSameFolder()
         {
             using (TestServer.Start())
@@ -288,6 +311,11 @@ namespace VELLENO.Tests
 
                     Assert.False(File.Exists(path));
                     Assert.Equal(new byte[] { 137, 80, 78, 71, 1, 2, 3 }, File.ReadAllBytes(Path.Combine(myImages, Path.GetFileName(path))));
+
+                    // A second file of that name can't be copied: the wait form is closed all the same.
+                    File.WriteAllBytes(path, new byte[] { 137, 80, 78, 71, 1, 2, 3 });
+                    Assert.ThrowsAny<IOException>(() => TransferImage(path, "My Images"));
+                    Assert.Empty(Application.OpenForms.OfType<DevExpress.XtraWaitForm.WaitForm>());
                 }
             }
             finally
