@@ -574,12 +574,7 @@ namespace CustomControls
                 {
                     className = className.Substring(classIndex + 1, classLength);
                 }
-                Type myClass = null;
-                try
-                {
-                    myClass = Assembly.Load(className.Split('.')[0]).GetType(className);
-                }
-                catch (Exception) { }
+                Type myClass = CustomControlMethods.FindBoundType(className);
                 if (myClass == null)
                 {
                     return;

@@ -214,6 +214,16 @@ namespace CustomControls
         }
 
         /// <summary>
+        /// The type named by a full type name, from the assembly named by the part before the first
+        /// dot: "Model.Customer" loads assembly "Model". Null when either can't be found.
+        /// </summary>
+        /// <param name="typeName">Full name of the bound type.</param>
+        internal static Type FindBoundType(string typeName)
+        {
+            try { return Assembly.Load(typeName.Split('.')[0]).GetType(typeName); } catch (Exception) { return null; }
+        }
+
+        /// <summary>
         /// Helper to set the MaxLength of a text editor to the max character length of an entity field.
         /// </summary>
         /// <param name="control">Control to set maxlength for.</param>
@@ -229,11 +239,8 @@ namespace CustomControls
                 field = control.DataBindings[0].BindingMemberInfo.BindingMember;
                 dataSourceEntity = (control.DataBindings[0].DataSource as BindingSource)?.DataSource?.ToString();
                 if (dataSourceEntity == null) return;
-                // The assembly name is taken as the part of the type name before the first dot.
-                // Example: "Model.Customer" loads assembly "Model". If the type is not found,
-                // no length is set.
-                Type type = null;
-                try { type = Assembly.Load(dataSourceEntity.Split('.')[0]).GetType(dataSourceEntity); } catch (Exception) { }
+                // If the type is not found, no length is set.
+                Type type = FindBoundType(dataSourceEntity);
                 if (type == null) return;
                 foreach (var prop in type.GetProperties())
                 {
@@ -270,8 +277,7 @@ namespace CustomControls
                 if (dataSourceEntity == null) return false;
                 // This uses the same type lookup as SetCharacterLength, so it has the same rule
                 // about names and assemblies.
-                Type type = null;
-                try { type = Assembly.Load(dataSourceEntity.Split('.')[0]).GetType(dataSourceEntity); } catch (Exception) { }
+                Type type = FindBoundType(dataSourceEntity);
                 if (type == null) return false;
                 foreach (var prop in type.GetProperties())
                 {
