@@ -196,15 +196,16 @@ namespace DocumentDownsizer
                 Common.LogMethods.AppendToLog(_downsizerLog, String.Format("Finished Deconstructing"));
             }
 
+            int pageCount = status == GdPictureStatus.OK ? myPDF.GetPageCount() : 0;
             myGdPictureImaging.Dispose();
             myPDF.Dispose();
             // Repackage runs even when loading failed, with an empty list, and then builds no
             // page.
-            Repackage(outFiles, tempPath, fileName);
+            Repackage(outFiles, tempPath, fileName, pageCount);
 
         }
 
-        public static void Repackage(List<string> files, String tempPath, String originalFileName)
+        public static void Repackage(List<string> files, String tempPath, String originalFileName, int originalPages)
 
         {
             GdPicturePDF myNewPDF = new GdPicture14.GdPicturePDF();
@@ -293,15 +294,6 @@ namespace DocumentDownsizer
                     FileInfo tempftemp = new FileInfo(tempFile);
 
                     Common.LogMethods.AppendToLog(_downsizerLog, String.Format("Original Size: {0}  New Size: {1}", oldFile.Length, tempftemp.Length));
-
-                    int originalPages = 0;
-                    using (GdPicturePDF originalPDF = new GdPicture14.GdPicturePDF())
-                    {
-                        if (originalPDF.LoadFromFile(originalFileName, false) == GdPictureStatus.OK)
-                        {
-                            originalPages = originalPDF.GetPageCount();
-                        }
-                    }
 
                     // The original is only replaced when the rebuilt file holds every page and is
                     // strictly smaller; if no page was saved, FileInfo.Length throws and the
