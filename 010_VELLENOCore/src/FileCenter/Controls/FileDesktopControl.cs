@@ -687,10 +687,11 @@ namespace VELLENOCore.FileCenter.Controls
 
         private void mergedLetterGridControl1_CurrentChanged(object sender, EventArgs e)
         {           
-            editButtonItem.Enabled = !mergedLetterGridControl1.IsEmpty() && mergedLetterGridControl1.Selected() != null && !mergedLetterGridControl1.Selected().Locked;
+            var selected = mergedLetterGridControl1.Selected();
+            editButtonItem.Enabled = !mergedLetterGridControl1.IsEmpty() && selected != null && !selected.Locked;
             // For letters, UID holds the selected letter's UID, so activity history follows the
             // letter.
-            this.UID = mergedLetterGridControl1.Selected() != null ? mergedLetterGridControl1.Selected().UID : Guid.Empty;
+            this.UID = selected != null ? selected.UID : Guid.Empty;
             if (this.UID != Guid.Empty)
                 RefreshActivities();
         }
