@@ -1,4 +1,4 @@
-// 002's TriggerHandler files import these namespaces of the report records without using any
+// ActionsShared's TriggerHandler files import these namespaces of the report records without using any
 // type from them. Each holds one empty internal class so that the namespace exists in this
 // assembly and the using directives compile.
 

@@ -6,7 +6,7 @@ using ReportEntities.Reports;
 namespace Proxies
 {
     /// <summary>
-    /// Workflow actions (002, called through dynamic): the e-mails and texts its schedules queue, and the
+    /// Workflow actions (ActionsShared, called through dynamic): the e-mails and texts its schedules queue, and the
     /// dataset code of a template.
     /// </summary>
     public partial interface IReportingService

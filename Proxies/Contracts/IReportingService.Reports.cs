@@ -11,7 +11,7 @@ using ReportEntities.Reports;
 namespace Proxies
 {
     /// <summary>
-    /// Reports (015, 016): letter templates and merged letters, report datasets, layouts and saved reports,
+    /// Reports (Reports, ReportsAccounting): letter templates and merged letters, report datasets, layouts and saved reports,
     /// and the results of report queries (rows of the ReportEntities.ReportViews class the dataset names).
     /// </summary>
     public partial interface IReportingService

@@ -5,7 +5,7 @@ using Entities;
 namespace Proxies
 {
     /// <summary>
-    /// AL3 (003): the messages and transactions of carriers' AL3 downloads, and the policy a
+    /// AL3: the messages and transactions of carriers' AL3 downloads, and the policy a
     /// transaction belongs to.
     /// </summary>
     public partial interface IThickDataService

@@ -6,7 +6,7 @@ using Entities.Conversation;
 namespace Proxies
 {
     /// <summary>
-    /// InstantMessenger (013): the chat's conversations, who takes part in them and their messages.
+    /// InstantMessenger: the chat's conversations, who takes part in them and their messages.
     /// </summary>
     public partial interface IThickDataService
     {

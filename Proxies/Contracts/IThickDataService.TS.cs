@@ -4,7 +4,7 @@ using Entities;
 namespace Proxies
 {
     /// <summary>
-    /// Carrier real-time inquiry (017): the shared copy of the WARP cache file.
+    /// Carrier real-time inquiry (TS): the shared copy of the WARP cache file.
     /// </summary>
     public partial interface IThickDataService
     {

@@ -6,7 +6,7 @@ using Entities;
 namespace Proxies
 {
     /// <summary>
-    /// VELLENOCore (010): File Center files with their stored documents.
+    /// VELLENOCore: File Center files with their stored documents.
     /// </summary>
     public partial interface IThickDataService
     {

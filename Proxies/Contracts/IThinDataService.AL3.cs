@@ -7,7 +7,7 @@ using Entities.Accounting;
 namespace Proxies
 {
     /// <summary>
-    /// AL3 (003): the transactions of carriers' AL3 downloads, their assignment to policies, the
+    /// AL3: the transactions of carriers' AL3 downloads, their assignment to policies, the
     /// customers and policies made from them, and direct-bill commission statements.
     /// </summary>
     public partial interface IThinDataService

@@ -8,7 +8,7 @@ using ReportEntities.Classes;
 namespace Proxies
 {
     /// <summary>
-    /// Workflow actions (002, called through dynamic): action headers, their triggers and schedules, the
+    /// Workflow actions (ActionsShared, called through dynamic): action headers, their triggers and schedules, the
     /// action records the engine writes, and what its schedules change (customer status, alerts) or read.
     /// </summary>
     public partial interface IThinDataService

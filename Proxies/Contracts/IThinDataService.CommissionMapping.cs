@@ -6,7 +6,7 @@ using Entities.Accounting;
 namespace Proxies
 {
     /// <summary>
-    /// Commission mapping (004): the saved commission mappings.
+    /// Commission mapping (CommissionMapping): the saved commission mappings.
     /// </summary>
     public partial interface IThinDataService
     {

@@ -6,7 +6,7 @@ using System.ServiceModel;
 namespace Proxies
 {
     /// <summary>
-    /// CustomControls (005): the grid layouts users save, one per user, parent control and grid.
+    /// CustomControls: the grid layouts users save, one per user, parent control and grid.
     /// </summary>
     public partial interface IThinDataService
     {

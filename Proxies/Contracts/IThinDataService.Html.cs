@@ -6,7 +6,7 @@ using Entities.Classes;
 namespace Proxies
 {
     /// <summary>
-    /// VELLENOHtml (012): an AL3 transaction and the AL3 data dictionary, for the transaction's details page.
+    /// VELLENOHtml: an AL3 transaction and the AL3 data dictionary, for the transaction's details page.
     /// </summary>
     public partial interface IThinDataService
     {

@@ -6,7 +6,7 @@ using Entities;
 namespace Proxies
 {
     /// <summary>
-    /// Reports (015, 016): the activities of letters, notes made from letters, and the lookups of the
+    /// Reports (Reports, ReportsAccounting): the activities of letters, notes made from letters, and the lookups of the
     /// report filters.
     /// </summary>
     public partial interface IThinDataService

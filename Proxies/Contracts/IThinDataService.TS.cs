@@ -6,7 +6,7 @@ using Entities;
 namespace Proxies
 {
     /// <summary>
-    /// Carrier real-time inquiry (017): the carrier's TS vendor codes, the agency's code at a carrier, the
+    /// Carrier real-time inquiry (TS): the carrier's TS vendor codes, the agency's code at a carrier, the
     /// policy's line, and the policies the inquiry form offers.
     /// </summary>
     public partial interface IThinDataService

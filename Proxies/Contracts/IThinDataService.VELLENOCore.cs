@@ -7,7 +7,7 @@ using Entities.Activities;
 namespace Proxies
 {
     /// <summary>
-    /// VELLENOCore (010): the File Center's folders and files, the notes and activities of a record, and
+    /// VELLENOCore: the File Center's folders and files, the notes and activities of a record, and
     /// the records of a kind by name.
     /// </summary>
     public partial interface IThinDataService

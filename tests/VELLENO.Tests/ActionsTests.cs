@@ -14,7 +14,7 @@ using Xunit;
 namespace VELLENO.Tests
 {
     /// <summary>
-    /// The workflow action engine (002) against the server stand-in, on the action header of
+    /// The workflow action engine (ActionsShared) against the server stand-in, on the action header of
     /// seed/actions.json: a PREMC trigger (changes above 10%) with TASK, CUSTA and ALERT schedules.
     /// </summary>
     [Collection("Server")]

@@ -17,7 +17,7 @@ using static VELLENO.Tests.Dialogs;
 namespace VELLENO.Tests
 {
     /// <summary>
-    /// The shared controls and forms of 005_CustomControls, on real windows under Xvfb. Modal dialogs
+    /// The shared controls and forms of CustomControls, on real windows under Xvfb. Modal dialogs
     /// (message boxes, the save dialog) are answered from a WinForms timer while they are shown.
     /// </summary>
     [Collection("WinForms")]

@@ -14,7 +14,7 @@ using Xunit;
 namespace VELLENO.Tests
 {
     /// <summary>
-    /// Carrier real-time inquiry (017) against the data server's stand-in (seed/ts.json on the policies of
+    /// Carrier real-time inquiry (TS) against the data server's stand-in (seed/ts.json on the policies of
     /// seed/raters.json) and the WARP stand-in, whose cache file sits under the program's folder (here the
     /// test host's) in "TS Cache\Data" as the WARP installation lays it out; the test makes those folders and
     /// removes them. TS_Control writes that path with backslashes: run under MONO_IOMAP=all.

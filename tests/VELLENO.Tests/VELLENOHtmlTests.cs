@@ -7,7 +7,7 @@ using Xunit;
 namespace VELLENO.Tests
 {
     /// <summary>
-    /// 012_VELLENOHtml: HTML templates filled from records, RTF merged into HTML, and an AL3 transaction's
+    /// VELLENOHtml: HTML templates filled from records, RTF merged into HTML, and an AL3 transaction's
     /// details page built from the data server (seed/html.json).
     /// </summary>
     [Collection("Server")]

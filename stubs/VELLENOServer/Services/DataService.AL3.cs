@@ -1,4 +1,4 @@
-// Stand-in for the VELLENO data server: the calls of AL3 (003) - carriers' AL3 download messages and
+// Stand-in for the VELLENO data server: the calls of AL3 - carriers' AL3 download messages and
 // transactions, their matching and assignment to policies, the customers, policies and drivers made from
 // them, and direct-bill commission statements (IThinDataService, IThickDataService).
 using System;

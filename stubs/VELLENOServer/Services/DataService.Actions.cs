@@ -1,4 +1,4 @@
-// Stand-in for the VELLENO data server: workflow actions (002) - action headers, triggers, schedules and
+// Stand-in for the VELLENO data server: workflow actions (ActionsShared) - action headers, triggers, schedules and
 // the actions run, the customer changes and look-ups the schedules make, alerts and queued e-mails/texts.
 // It keeps these records and runs no action by itself.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the VELLENO data server: the calls of the commission mapping window (004).
+// Stand-in for the VELLENO data server: the calls of the commission mapping window (CommissionMapping).
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Stand-in for the VELLENO data server: the calls of 014_Raters (IThinDataService) - customers and their
+// Stand-in for the VELLENO data server: the calls of Raters (IThinDataService) - customers and their
 // contacts, policies and terms, quotes with their risks and rater transactions, and the raters' set-up.
 using System;
 using System.Collections.Generic;

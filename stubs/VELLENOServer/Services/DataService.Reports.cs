@@ -1,4 +1,4 @@
-// Stand-in for the VELLENO data server: the calls of reports (015, 016) - letter templates and merged
+// Stand-in for the VELLENO data server: the calls of reports (Reports, ReportsAccounting) - letter templates and merged
 // letters, their activities and notes, report datasets, layouts and saved reports, report queries run
 // on SQLite over the report tables, and the lookups of the report filters.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the VELLENO data server: the calls of carrier real-time inquiry (017) - a carrier with its
+// Stand-in for the VELLENO data server: the calls of carrier real-time inquiry (TS) - a carrier with its
 // TS vendor codes, an agency's code at a carrier, a policy line, the policies of a user's agencies and the
 // shared WARP cache file.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the VELLENO data server: the calls of VELLENOCore (010) - the File Center's folders and
+// Stand-in for the VELLENO data server: the calls of VELLENOCore - the File Center's folders and
 // files, the notes and activities of a record, and the records of a kind by name.
 using System;
 using System.Collections.Generic;

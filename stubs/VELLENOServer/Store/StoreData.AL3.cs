@@ -1,4 +1,4 @@
-// Stand-in for the VELLENO data server: the records of AL3 downloads (003) besides the transactions and
+// Stand-in for the VELLENO data server: the records of AL3 downloads (AL3) besides the transactions and
 // groups (StoreData.Html.cs) - message headers, the assignment of transactions to policies, the carriers'
 // machine addresses - and direct-bill commission statements.
 using System;

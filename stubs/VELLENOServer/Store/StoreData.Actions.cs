@@ -1,4 +1,4 @@
-// Stand-in for the VELLENO data server: the records of workflow actions (002) - action headers with their
+// Stand-in for the VELLENO data server: the records of workflow actions (ActionsShared) - action headers with their
 // triggers and schedules, the actions run, the alerts and queued e-mails/texts they make, pending policy
 // transactions and the day's text count.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the VELLENO data server: the saved commission mappings (004).
+// Stand-in for the VELLENO data server: the saved commission mappings (CommissionMapping).
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Entities.Accounting;

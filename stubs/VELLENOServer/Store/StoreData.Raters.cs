@@ -1,5 +1,5 @@
 // Stand-in for the VELLENO data server: customers with their contacts, policies with their terms, quotes with
-// their lines, risks and rater transactions, and the raters' set-up (the records 014_Raters works on).
+// their lines, risks and rater transactions, and the raters' set-up (the records Raters works on).
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

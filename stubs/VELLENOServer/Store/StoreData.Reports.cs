@@ -1,4 +1,4 @@
-// Stand-in for the VELLENO data server: the records of reports (015, 016) - letter templates, merged
+// Stand-in for the VELLENO data server: the records of reports (Reports, ReportsAccounting) - letter templates, merged
 // letters, report datasets, layouts, saved reports, customer invoices and receipts - and the report
 // tables their SQL runs on.
 using System;

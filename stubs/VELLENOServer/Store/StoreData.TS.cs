@@ -1,5 +1,5 @@
 // Stand-in for the VELLENO data server: the carriers' TS vendor codes, the agencies' codes at the carriers
-// and the shared WARP cache file (carrier real-time inquiry, 017).
+// and the shared WARP cache file (carrier real-time inquiry, TS).
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
