@@ -1,4 +1,4 @@
-// TriggerHandler.3.cs and TriggerHandler.6.cs import these namespaces without using any type from
+// TriggerHandler.NotePrompt.cs and TriggerHandler.ActionRecords.cs import these namespaces without using any type from
 // them. Each holds one empty internal class so that the namespace exists in this assembly and the
 // using directives compile.
 
