@@ -1,6 +1,6 @@
-// The parts import these namespaces of the program's records (004: Entities.Users; 002: the
-// others) without using any type from them. Each holds one empty internal class so that the
-// namespace exists in this assembly and the using directives compile.
+// The parts import these namespaces of the program's records (CommissionMapping: Entities.Users;
+// ActionsShared: the others) without using any type from them. Each holds one empty internal
+// class so that the namespace exists in this assembly and the using directives compile.
 
 namespace Entities.Users { internal static class NamespaceMarker { } }
 

@@ -159,8 +159,7 @@ namespace Entities
             {
                 // Only NYIDCardPath is filled in. The other members keep whatever defaults
                 // UserSettings gives them, and nothing is stored back into Settings.
-                UserSettings settings = new UserSettings { NYIDCardPath = "C:\\Program Files (x86)\\NYSDMV\\IDCardGenerate\\InsuranceCardGen.exe" };
-                return settings;
+                return new UserSettings { NYIDCardPath = "C:\\Program Files (x86)\\NYSDMV\\IDCardGenerate\\InsuranceCardGen.exe" };
             }
             return Methods.DeserializeXMLToObject<UserSettings>(Settings);
         }
@@ -1747,8 +1746,7 @@ namespace Entities
             {
                 // Returns the message for the named property; binding asks once per property, and
                 // a null or empty result means no error.
-                string error = Methods.GetGenericValidationError(this, name);
-                return error;
+                return Methods.GetGenericValidationError(this, name);
             }
         }
 
