@@ -79,11 +79,11 @@ namespace ActionsShared.Classes
             var difference = trigger.First().Value;
             if(triggerBar < 0)
             {
-                if(Convert.ToInt32(difference) < triggerBar) { return true; }
+                if(difference < triggerBar) { return true; }
             }
             else if(triggerBar > 0)
             {
-                if(Convert.ToInt32(difference) > triggerBar) { return true; }
+                if(difference > triggerBar) { return true; }
             }
             else if(triggerBar == 0) { return true; }
             return false;

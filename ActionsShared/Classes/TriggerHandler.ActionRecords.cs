@@ -149,24 +149,24 @@ namespace ActionsShared.Classes
 
 
                 // create the merge object
-                MergeAction mergedLetter = new MergeAction();
+                MergeAction mergeAction = new MergeAction();
                 // create the UID now the same as we use it to push back to the merged letter / action
-                mergedLetter.UID = Guid.NewGuid();
-                mergedLetter.EntityUID = entityUID;
-                mergedLetter.RecordUID = recordUID;
-                mergedLetter.RecordData = null;
-                mergedLetter.RecordType = recordType;
-                mergedLetter.RunDate = DateTime.Now;
-                mergedLetter.Description = description;
-                mergedLetter.Sent = false;
-                mergedLetter.ScheduleUID = schedule.UID;
-                mergedLetter.MergeActionSection = section;
+                mergeAction.UID = Guid.NewGuid();
+                mergeAction.EntityUID = entityUID;
+                mergeAction.RecordUID = recordUID;
+                mergeAction.RecordData = null;
+                mergeAction.RecordType = recordType;
+                mergeAction.RunDate = DateTime.Now;
+                mergeAction.Description = description;
+                mergeAction.Sent = false;
+                mergeAction.ScheduleUID = schedule.UID;
+                mergeAction.MergeActionSection = section;
 
                 dynamic chan = ChannelFactory.CreateServiceInstance("ReportingService");
-                chan.SaveMergeAction(mergedLetter, userUID, false);
+                chan.SaveMergeAction(mergeAction, userUID, false);
 
                 // create the action + attempt
-                CreateAction(schedule, mergedLetter.UID, userUID, "Awaiting User to Send", true);
+                CreateAction(schedule, mergeAction.UID, userUID, "Awaiting User to Send", true);
 
 
             }

@@ -25,7 +25,7 @@ namespace ActionsShared.Classes
 
             try
             {
-                NoteDetails successDetails = schedule.ActionDetailsXML.DeserializeXMLToObject<NoteDetails>();
+                NoteDetails noteDetails = schedule.ActionDetailsXML.DeserializeXMLToObject<NoteDetails>();
                 dynamic thinclient = Common.ChannelFactory.CreateServiceInstance("ThinDataService");
                 // Only the first attached record is used; a null or empty dictionary gives
                 // Guid.Empty and an empty name.
@@ -37,11 +37,11 @@ namespace ActionsShared.Classes
                     attachedGuid = Guid.Empty;
 
                 dynamic noteObject = thinclient.NewNote(entityUID ?? Guid.Empty);
-                noteObject.CategoryUID = successDetails.Category;
-                noteObject.Description = successDetails.Description;
-                if (successDetails.Stamp != null)
+                noteObject.CategoryUID = noteDetails.Category;
+                noteObject.Description = noteDetails.Description;
+                if (noteDetails.Stamp != null)
                 {
-                    noteObject.Notes[0].RTF = CommonMethods.GetRtfFromTemplate(entityUID, attachedGuid, successDetails.Stamp, userUID, "");
+                    noteObject.Notes[0].RTF = CommonMethods.GetRtfFromTemplate(entityUID, attachedGuid, noteDetails.Stamp, userUID, "");
                     noteObject.Notes[0].Text = CommonMethods.GetTextFromRtf(noteObject.Notes[0].RTF);
                 }
 

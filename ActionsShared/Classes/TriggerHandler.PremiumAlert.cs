@@ -32,7 +32,7 @@ namespace ActionsShared.Classes
             // the caller instead of being logged.
             PendingTransaction policyTransaction = thinDataClient.GetTransactionChangeInformation( Guid.Parse( attachedRecord.FirstOrDefault().Value.ToString() ) );
             Customer customer = thinDataClient.GetCustomer( entityUID.Value );
-            dynamic premiumChangeAlertTransactions = thinDataClient.CreateAlert( "PRMCH" );
+            dynamic premiumChangeAlert = thinDataClient.CreateAlert( "PRMCH" );
 
             try
             {
@@ -42,31 +42,31 @@ namespace ActionsShared.Classes
                 KeyValuePair<string, int> transactionValue = ( triggerValue as Dictionary<string, int> ).First();
                 int metPercentThreshold = transactionValue.Value;
 
-                premiumChangeAlertTransactions.ImportStamp = DateTime.Now;
-                premiumChangeAlertTransactions.UserUID = userUID;
-                premiumChangeAlertTransactions.PolicyUID = policyTransaction.PolicyUID;
-                premiumChangeAlertTransactions.PolicyNumber = policyTransaction.PolicyNumber;
-                premiumChangeAlertTransactions.PolicyOBVEREL = policyTransaction.OBVEREL;
-                premiumChangeAlertTransactions.PolicyLOB = policyTransaction.AL3Line;
-                premiumChangeAlertTransactions.InsuredName = customer.DisplayName;
-                premiumChangeAlertTransactions.TransactionDate = policyTransaction.PendingDate;
-                premiumChangeAlertTransactions.Status = "UNRD";
+                premiumChangeAlert.ImportStamp = DateTime.Now;
+                premiumChangeAlert.UserUID = userUID;
+                premiumChangeAlert.PolicyUID = policyTransaction.PolicyUID;
+                premiumChangeAlert.PolicyNumber = policyTransaction.PolicyNumber;
+                premiumChangeAlert.PolicyOBVEREL = policyTransaction.OBVEREL;
+                premiumChangeAlert.PolicyLOB = policyTransaction.AL3Line;
+                premiumChangeAlert.InsuredName = customer.DisplayName;
+                premiumChangeAlert.TransactionDate = policyTransaction.PendingDate;
+                premiumChangeAlert.Status = "UNRD";
 
-                premiumChangeAlertTransactions.PremiumChangeAlertTransactions.PolicyTransactionUID = policyTransaction.TransactionUID;
-                premiumChangeAlertTransactions.PremiumChangeAlertTransactions.PercentChange = Convert.ToInt32( metPercentThreshold );
-                premiumChangeAlertTransactions.PremiumChangeAlertTransactions.PriorPremium = policyTransaction.CurrentPremium;
-                premiumChangeAlertTransactions.PremiumChangeAlertTransactions.CurrentPremium = policyTransaction.PendingPremium;
+                premiumChangeAlert.PremiumChangeAlertTransactions.PolicyTransactionUID = policyTransaction.TransactionUID;
+                premiumChangeAlert.PremiumChangeAlertTransactions.PercentChange = metPercentThreshold;
+                premiumChangeAlert.PremiumChangeAlertTransactions.PriorPremium = policyTransaction.CurrentPremium;
+                premiumChangeAlert.PremiumChangeAlertTransactions.CurrentPremium = policyTransaction.PendingPremium;
 
                 // "C" formats with the current culture's currency, for example 1200 as "$1,200.00"
                 // under en-US.
-                premiumChangeAlertTransactions.Comments = string.Format( "Premium Changed from {0} to {1}", ( premiumChangeAlertTransactions.PremiumChangeAlertTransactions.PriorPremium ).ToString( "C" ), ( premiumChangeAlertTransactions.PremiumChangeAlertTransactions.CurrentPremium ).ToString( "C" ) );
+                premiumChangeAlert.Comments = string.Format( "Premium Changed from {0} to {1}", ( premiumChangeAlert.PremiumChangeAlertTransactions.PriorPremium ).ToString( "C" ), ( premiumChangeAlert.PremiumChangeAlertTransactions.CurrentPremium ).ToString( "C" ) );
 
-                thinDataClient.SaveAlert( premiumChangeAlertTransactions );
+                thinDataClient.SaveAlert( premiumChangeAlert );
 
                 // This runs after SaveAlert so the action records the alert's UID.
-                CreateAction( schedule, premiumChangeAlertTransactions.UID, premiumChangeAlertTransactions.UserUID );
+                CreateAction( schedule, premiumChangeAlert.UID, premiumChangeAlert.UserUID );
 
-                dynamic alertHeader = thinDataClient.GetAlertHeadersView( premiumChangeAlertTransactions.UID );
+                dynamic alertHeader = thinDataClient.GetAlertHeadersView( premiumChangeAlert.UID );
 
                 Dictionary<string, Guid> attachedEntityDictionary = new Dictionary<string, Guid>();
                 attachedEntityDictionary.Add( "ALERT", alertHeader.UID );
@@ -82,7 +82,7 @@ namespace ActionsShared.Classes
             catch ( Exception ex )
             {
                 // No alert UID is passed here, since the save may not have happened.
-                CreateAction( schedule, null, premiumChangeAlertTransactions.UserUID, BuildErrorText( ex ) );
+                CreateAction( schedule, null, premiumChangeAlert.UserUID, BuildErrorText( ex ) );
             }
         }
     }
