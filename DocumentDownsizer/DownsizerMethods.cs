@@ -291,14 +291,14 @@ namespace DocumentDownsizer
                 try
                 {
                     FileInfo oldFile = new FileInfo(originalFileName);
-                    FileInfo tempftemp = new FileInfo(tempFile);
+                    FileInfo newFile = new FileInfo(tempFile);
 
-                    Common.LogMethods.AppendToLog(_downsizerLog, String.Format("Original Size: {0}  New Size: {1}", oldFile.Length, tempftemp.Length));
+                    Common.LogMethods.AppendToLog(_downsizerLog, String.Format("Original Size: {0}  New Size: {1}", oldFile.Length, newFile.Length));
 
                     // The original is only replaced when the rebuilt file holds every page and is
                     // strictly smaller; if no page was saved, FileInfo.Length throws and the
                     // original stays.
-                    if (originalPages > 0 && savedPages == originalPages && tempftemp.Length < oldFile.Length)
+                    if (originalPages > 0 && savedPages == originalPages && newFile.Length < oldFile.Length)
                     {
                         // Delete then Move, because File.Move will not overwrite an existing file
                         // on this framework.

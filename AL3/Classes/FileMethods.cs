@@ -207,7 +207,7 @@ namespace AL3.Classes
             VELLENOCore.Core.Shared.UpdateManager.ShowWaitForm("Formatting AL3 File", DevExpress.XtraWaitForm.ShowFormOnTopMode.AboveAll);
             StringBuilder sb = new StringBuilder();
             var recordCount = 0;
-            var thisLength = 0;
+            var groupStart = 0;
             int lineLength = 0;
             var pos = 0;
 
@@ -218,19 +218,19 @@ namespace AL3.Classes
                 string file = File.ReadAllText(al3File.FilePath);
                 while (pos < file.Length)
                 {
-                    if (thisLength != file.Length)
+                    if (groupStart != file.Length)
                     {
                         try
                         {
                             // Characters 5 to 7 of each group hold its total length in characters,
                             // so a group starting "5BPI123" is 123 characters long and the next
                             // group starts right after it.
-                            lineLength = Convert.ToInt16(file.Substring(thisLength, 7).Substring(4));
+                            lineLength = Convert.ToInt16(file.Substring(groupStart, 7).Substring(4));
                             if (lineLength == 0) throw new ArgumentOutOfRangeException("lineLength");
-                            pos = thisLength + lineLength;
+                            pos = groupStart + lineLength;
                             // Records are buffered and written in batches of about a hundred to
                             // limit the number of writes.
-                            sb.AppendLine(file.Substring(thisLength, lineLength));
+                            sb.AppendLine(file.Substring(groupStart, lineLength));
 
                             if (recordCount < 100)
                             {
@@ -242,7 +242,7 @@ namespace AL3.Classes
                                 sb.Clear();
                                 recordCount = 0;
                             }
-                            thisLength = pos;
+                            groupStart = pos;
                         }
                         catch (ArgumentOutOfRangeException outOfRangeEx)
                         {

@@ -258,7 +258,7 @@ namespace InstantMessenger.Forms
 			}
 		}
 
-		private void barButtonItem3_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		private void refreshBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
 			RefreshUserList();
 		}
@@ -586,7 +586,7 @@ namespace InstantMessenger.Forms
 			refreshBarButtonItem.Id = 0;
 			refreshBarButtonItem.Name = "refreshBarButtonItem";
 			refreshBarButtonItem.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
-			refreshBarButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barButtonItem3_ItemClick);
+			refreshBarButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(refreshBarButtonItem_ItemClick);
 			// 
 			// barDockControlTop
 			// 
