@@ -33,11 +33,11 @@ namespace CustomControls
             {
                 _lastToFocus = value;
                 _lastToFocus.PreviewKeyDown += (s, e) => { if (e.KeyData == Keys.Tab) e.IsInputKey = true; };
-                _lastToFocus.KeyDown += LastToFocusPreviewKeyDown;
+                _lastToFocus.KeyDown += LastToFocusKeyDown;
             }
         }
 
-        private void LastToFocusPreviewKeyDown(object sender, KeyEventArgs e)
+        private void LastToFocusKeyDown(object sender, KeyEventArgs e)
         {
             // Only a plain Tab matches; Shift+Tab carries a modifier and keeps its normal
             // behaviour.

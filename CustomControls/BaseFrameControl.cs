@@ -453,12 +453,12 @@ namespace CustomControls
             workAreaScrollableControl.Refresh();
         }
 
-        private void barButtonItem2_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void cancelButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Cancel();
         }
 
-        private void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void saveButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Validate commits the focused editor's pending value into its binding before Entity
             // is saved.
@@ -642,7 +642,7 @@ namespace CustomControls
             this.saveButtonItem.ImageIndex = 0;
             this.saveButtonItem.Name = "saveButtonItem";
             this.saveButtonItem.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionInMenu;
-            this.saveButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
+            this.saveButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.saveButtonItem_ItemClick);
             // 
             // cancelButtonItem
             // 
@@ -652,7 +652,7 @@ namespace CustomControls
             this.cancelButtonItem.ImageIndex = 1;
             this.cancelButtonItem.Name = "cancelButtonItem";
             this.cancelButtonItem.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionInMenu;
-            this.cancelButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick);
+            this.cancelButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.cancelButtonItem_ItemClick);
             // 
             // statusToolbar
             // 

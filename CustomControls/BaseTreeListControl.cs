@@ -66,7 +66,7 @@ namespace CustomControls
         public BaseTreeListControl()
         {
             InitializeComponent();
-            delayTimer.Interval = 500;
+            delayTimer.Interval = (int)Constants.TimerSpeed.Normal;
             delayTimer.Enabled = false;
         }
 

@@ -67,10 +67,10 @@ namespace CustomControls
         {
             // With no SequenceFieldName, or a property of that name not found on the record,
             // SequenceNumber falls back to -1. The property must hold an int, or the cast throws.
-            PropertyInfo sequenceNumber = string.IsNullOrEmpty(SequenceFieldName) ? null : DataSource.GetType().GetProperty(SequenceFieldName);
-            if (sequenceNumber != null)
+            PropertyInfo sequenceProperty = string.IsNullOrEmpty(SequenceFieldName) ? null : DataSource.GetType().GetProperty(SequenceFieldName);
+            if (sequenceProperty != null)
             {
-                SequenceNumber = (int)sequenceNumber.GetValue(DataSource, null);
+                SequenceNumber = (int)sequenceProperty.GetValue(DataSource, null);
             }
             else
             {

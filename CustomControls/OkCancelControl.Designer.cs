@@ -79,7 +79,7 @@ namespace CustomControls
             this.cancelButton.Size = new System.Drawing.Size(75, 23);
             this.cancelButton.TabIndex = 1;
             this.cancelButton.Text = "Cancel";
-            this.cancelButton.Click += new System.EventHandler(this.simpleButton2_Click);
+            this.cancelButton.Click += new System.EventHandler(this.cancelButton_Click);
             // 
             // okButton
             // 
@@ -91,7 +91,7 @@ namespace CustomControls
             this.okButton.Size = new System.Drawing.Size(75, 23);
             this.okButton.TabIndex = 0;
             this.okButton.Text = "Apply";
-            this.okButton.Click += new System.EventHandler(this.simpleButton1_Click);
+            this.okButton.Click += new System.EventHandler(this.okButton_Click);
             // 
             // OkCancelControl
             // 

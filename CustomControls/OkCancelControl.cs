@@ -70,7 +70,7 @@ namespace CustomControls
         /// Each button only forwards to its event when a handler exists; with no subscriber a click
         /// does nothing. The original button is passed as sender, not this control.
         /// </summary>
-        private void simpleButton1_Click(object sender, EventArgs e)
+        private void okButton_Click(object sender, EventArgs e)
         {
             if (OkClick != null)
             {
@@ -78,7 +78,7 @@ namespace CustomControls
             }
         }
 
-        private void simpleButton2_Click(object sender, EventArgs e)
+        private void cancelButton_Click(object sender, EventArgs e)
         {
             if (CancelClick != null)
             {

@@ -104,19 +104,19 @@ namespace VELLENOHtml.Classes
         {
             String elementValue;
             String elementDescription;
-            bool returnValue;
+            bool blockPending;
 
             List<AL3Group> blockList = new List<AL3Group>();
 
             var htmlText = string.Empty;
             var lastGroup = string.Empty;
-            returnValue = false;
+            blockPending = false;
 
             var transaction = ProxyManager.ThinDataServiceProxy.GetAL3Transaction(transactionUID);
             if (transaction == null)
                 return htmlText;
 
-            var TagIt = new AL3ElementsWithGroupDescription();
+            var groupElements = new AL3ElementsWithGroupDescription();
 
             htmlText += $"<table>{Environment.NewLine}";
             foreach (var AL3Group in transaction.AL3Groups)
@@ -126,30 +126,30 @@ namespace VELLENOHtml.Classes
 
                 if (ToBeBlocked(lastGroup))
                 {
-                    if (returnValue && groupChange)
+                    if (blockPending && groupChange)
                     {
                         htmlText += BuildBlockHTML(blockList);
                     }
 
                     blockList.Add(AL3Group);
-                    returnValue = true;
+                    blockPending = true;
                 }
                 else
                 {
                     if (groupChange)
                     {
-                        TagIt = ProxyManager.ThinDataServiceProxy.GetAL3ElementsWithGroupDescription(AL3Group.AL3GroupCode);
+                        groupElements = ProxyManager.ThinDataServiceProxy.GetAL3ElementsWithGroupDescription(AL3Group.AL3GroupCode);
                     }
 
-                    if (returnValue)
+                    if (blockPending)
                     {
                         htmlText += BuildBlockHTML(blockList);
-                        returnValue = false;
+                        blockPending = false;
                     }
 
-                    htmlText += $"<tr><td colspan=\"2\">{BuildAnchor(AL3Group.LevelNumber)}<br /><b>{TagIt.GroupDescription}</b></td></tr>";
+                    htmlText += $"<tr><td colspan=\"2\">{BuildAnchor(AL3Group.LevelNumber)}<br /><b>{groupElements.GroupDescription}</b></td></tr>";
 
-                    foreach (var element in TagIt.Elements)
+                    foreach (var element in groupElements.Elements)
                     {
                         //We can't simply split the data up with the '/' delimiter, because some group text can contain that character
                         elementValue = AL3FormattingMethods.FormatElement(AL3Group, element);
