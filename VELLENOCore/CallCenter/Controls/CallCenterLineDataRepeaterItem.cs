@@ -34,29 +34,29 @@ namespace VELLENOCore.CallCenter.Controls
 		public void TakeCall() {
 			// Step counter written into the log, showing how far the call-taking got before a
 			// failure.
-			var num = 0;
+			var step = 0;
 			try {
 				Classes.Shared.TakeCall(CallData);
-				num = 1;
+				step = 1;
 				if (CallData == null)
-					num = 999;
+					step = 999;
 				if (SystemGlobals.User == null)
-					num = 888;
-				num = 2;
+					step = 888;
+				step = 2;
 				VELLENOCore.Core.Shared.Globals.MessageSwitchboard.SendMessage("CC", CallData, SystemGlobals.ApplicationUID, false);
-				num = 5;
+				step = 5;
 				SetStatusDisplay();
 				ProcessSelected(true);
-				num = 6;
+				step = 6;
 				// The note is opened through the main form rather than through this row.
 				Methods.InvokeMethod(new MethodInvoker(() => FormManager.NewCallCenterNote(CallData, SendUpdateMessage)), SystemGlobals.MainForm);
-				num = 7;
+				step = 7;
 				Submit();
-				num = 8;
+				step = 8;
 			}
 			catch (Exception ex) {
 				var text = new System.Text.StringBuilder();
-				text.AppendLine("Counter reached line " + num);
+				text.AppendLine("Counter reached line " + step);
 				text.AppendLine(ex.ToString());
 				// The log is created on the first failure and reused for later ones.
 				if (string.IsNullOrEmpty(_logName))

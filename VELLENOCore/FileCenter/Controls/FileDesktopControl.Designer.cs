@@ -51,10 +51,10 @@ namespace VELLENOCore.FileCenter.Controls
                 this.entitySelectControl1.OkClick -= new System.EventHandler(this.okCancelControl1_OkClick);
                 this.entitySelectControl1.CancelClick -= new System.EventHandler(this.okCancelControl1_CancelClick);
                 this.detailsTabControl.SelectedPageChanged -= new DevExpress.XtraTab.TabPageChangedEventHandler(this.detailsTabControl_SelectedPageChanged);
-                this.editButtonItem.ItemClick -= new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
-                this.moveButtonItem.ItemClick -= new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick);
+                this.editButtonItem.ItemClick -= new DevExpress.XtraBars.ItemClickEventHandler(this.editButtonItem_ItemClick);
+                this.moveButtonItem.ItemClick -= new DevExpress.XtraBars.ItemClickEventHandler(this.moveButtonItem_ItemClick);
                 this.searchListButtonItem.ItemClick -= new DevExpress.XtraBars.ItemClickEventHandler(this.searchListButtonItem_ItemClick);
-                this.searchSummaryButtonItem.ItemClick -= new DevExpress.XtraBars.ItemClickEventHandler(this.searchCurrentButtonItem_ItemClick);
+                this.searchSummaryButtonItem.ItemClick -= new DevExpress.XtraBars.ItemClickEventHandler(this.searchSummaryButtonItem_ItemClick);
                 this.barButtonItem6.ItemClick -= new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick_1);
                 this.openFileDialog.Dispose();
                 this.splitContainerControl1.Dispose();
@@ -589,7 +589,7 @@ namespace VELLENOCore.FileCenter.Controls
             this.editButtonItem.ImageOptions.ImageIndex = 2;
             this.editButtonItem.Name = "editButtonItem";
             this.editButtonItem.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
-            this.editButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
+            this.editButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.editButtonItem_ItemClick);
             // 
             // moveButtonItem
             // 
@@ -598,7 +598,7 @@ namespace VELLENOCore.FileCenter.Controls
             this.moveButtonItem.ImageOptions.ImageIndex = 19;
             this.moveButtonItem.Name = "moveButtonItem";
             this.moveButtonItem.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
-            this.moveButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick);
+            this.moveButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.moveButtonItem_ItemClick);
             // 
             // findButtonItem
             // 
@@ -632,7 +632,7 @@ namespace VELLENOCore.FileCenter.Controls
             this.searchSummaryButtonItem.Caption = "Search the Summary";
             this.searchSummaryButtonItem.Id = 28;
             this.searchSummaryButtonItem.Name = "searchSummaryButtonItem";
-            this.searchSummaryButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.searchCurrentButtonItem_ItemClick);
+            this.searchSummaryButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.searchSummaryButtonItem_ItemClick);
             // 
             // barButtonItem6
             // 
@@ -648,7 +648,7 @@ namespace VELLENOCore.FileCenter.Controls
             this.deleteButtonItem.ImageOptions.ImageIndex = 7;
             this.deleteButtonItem.Name = "deleteButtonItem";
             this.deleteButtonItem.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
-            this.deleteButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem7_ItemClick);
+            this.deleteButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.deleteButtonItem_ItemClick);
             // 
             // newSubItem
             // 
@@ -674,14 +674,14 @@ namespace VELLENOCore.FileCenter.Controls
             this.newDocButtonItem.Caption = "Document Batch";
             this.newDocButtonItem.Id = 16;
             this.newDocButtonItem.Name = "newDocButtonItem";
-            this.newDocButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem8_ItemClick);
+            this.newDocButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.newDocButtonItem_ItemClick);
             // 
             // newAttachmentButtonItem
             // 
             this.newAttachmentButtonItem.Caption = "File Attachment";
             this.newAttachmentButtonItem.Id = 17;
             this.newAttachmentButtonItem.Name = "newAttachmentButtonItem";
-            this.newAttachmentButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem9_ItemClick);
+            this.newAttachmentButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.newAttachmentButtonItem_ItemClick);
             // 
             // setupSubItem
             // 
@@ -763,7 +763,7 @@ namespace VELLENOCore.FileCenter.Controls
             this.quickScanButtonItem.Id = 31;
             this.quickScanButtonItem.Name = "quickScanButtonItem";
             this.quickScanButtonItem.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
-            this.quickScanButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick);
+            this.quickScanButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.quickScanButtonItem_ItemClick);
             // 
             // barButtonItem5
             // 
@@ -795,7 +795,7 @@ namespace VELLENOCore.FileCenter.Controls
             this.barButtonItem7.Caption = "In VELLENO";
             this.barButtonItem7.Id = 34;
             this.barButtonItem7.Name = "barButtonItem7";
-            this.barButtonItem7.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick);
+            this.barButtonItem7.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem7_ItemClick);
             // 
             // barButtonItem8
             // 

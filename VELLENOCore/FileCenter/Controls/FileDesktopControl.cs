@@ -193,7 +193,7 @@ namespace VELLENOCore.FileCenter.Controls
             FormManager.ViewDocument(fileHeaderUID, true, new Common.Constants.RefreshCallbackDelegate(this.RefreshFiles));
         }
 
-        private void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void editButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (mergedLetterGridControl1.Visible)
             {
@@ -205,7 +205,7 @@ namespace VELLENOCore.FileCenter.Controls
             }
         }
 
-        private void barButtonItem2_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void barButtonItem7_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (mergedLetterGridControl1.Visible)
             {
@@ -301,7 +301,7 @@ namespace VELLENOCore.FileCenter.Controls
             fileHeaderGridControl1.Find();
         }
 
-        private void barButtonItem5_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void moveButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Folder node changes stay off while a move target is chosen, so the grid and its
             // check selection are not reloaded mid-move. Both OK and Cancel turn them back on.
@@ -334,7 +334,7 @@ namespace VELLENOCore.FileCenter.Controls
         /// <summary>
         /// Receive new Document Batch event
         /// </summary>
-        private void barButtonItem8_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void newDocButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             NewBatch(false);
         }
@@ -342,7 +342,7 @@ namespace VELLENOCore.FileCenter.Controls
         /// <summary>
         /// Receive new File Attachment event
         /// </summary>
-        private void barButtonItem9_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void newAttachmentButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             NewFile();
         }
@@ -377,7 +377,7 @@ namespace VELLENOCore.FileCenter.Controls
             }
         }
 
-        private void barButtonItem7_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void deleteButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             DeleteFile();
         }
@@ -626,7 +626,7 @@ namespace VELLENOCore.FileCenter.Controls
             ViewFile();
         }
 
-        private void searchCurrentButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void searchSummaryButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             fileHeaderDisplayControl1.Find();
         }
@@ -660,7 +660,7 @@ namespace VELLENOCore.FileCenter.Controls
             SetEnabledBySelection();
         }
 
-        private void barButtonItem4_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void quickScanButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             NewBatch(true);
         }
