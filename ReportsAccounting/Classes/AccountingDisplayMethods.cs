@@ -45,8 +45,7 @@ namespace ReportsAccounting.Classes {
         }
 
         public static XtraReport ReturnReport(string reportName) {
-            string classname = string.Format("{0}.{1}", "ReportLayouts", reportName);
-            Type type = Assembly.Load("ReportLayouts").GetType(classname);
+            Type type = Assembly.Load("ReportLayouts").GetType(string.Format("{0}.{1}", "ReportLayouts", reportName));
             return Activator.CreateInstance(type) as XtraReport;
         }
 

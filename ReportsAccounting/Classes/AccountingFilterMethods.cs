@@ -293,8 +293,7 @@ namespace ReportsAccounting.Classes
             // increment does not reach the caller's variable. The caller has to advance its own
             // count, or later parameters will reuse the same name.
             var parameterName = string.Format("Par{0}", ++parameterCount);
-            var parameter = new ParameterItem(parameterName, value);
-            listParameters.Add(parameter);
+            listParameters.Add(new ParameterItem(parameterName, value));
 
             // The returned "@ParN" text goes into the SQL, and the list keeps the value under the
             // matching name without the @.
@@ -483,13 +482,13 @@ namespace ReportsAccounting.Classes
                                 {
                                     foreach (var ctrl4 in ((LayoutControlGroup)ctrl3).Items)
                                     {
-                                        LayoutControlItem blog = (ctrl4 as LayoutControlItem);
+                                        LayoutControlItem layoutItem = (ctrl4 as LayoutControlItem);
                                         // The Contains check stops a control that is reached twice
                                         // from being reset, parsed or given an Enter handler
                                         // twice.
-                                        if (blog != null && blog.Control is IBaseFilterControl && !resultControls.Contains(blog.Control as IBaseFilterControl))
+                                        if (layoutItem != null && layoutItem.Control is IBaseFilterControl && !resultControls.Contains(layoutItem.Control as IBaseFilterControl))
                                         {
-                                            resultControls.Add(blog.Control as IBaseFilterControl);
+                                            resultControls.Add(layoutItem.Control as IBaseFilterControl);
                                         }
                                     }
                                 }
@@ -538,12 +537,12 @@ namespace ReportsAccounting.Classes
                                 {
                                     foreach (var ctrl4 in ((LayoutControlGroup)ctrl3).Items)
                                     {
-                                        LayoutControlItem blog = (ctrl4 as LayoutControlItem);
+                                        LayoutControlItem layoutItem = (ctrl4 as LayoutControlItem);
                                         // The Contains check stops a control that is reached twice
                                         // from being listed twice.
-                                        if (blog != null && blog.Control is IFilterControl && !resultControls.Contains(blog.Control as IFilterControl))
+                                        if (layoutItem != null && layoutItem.Control is IFilterControl && !resultControls.Contains(layoutItem.Control as IFilterControl))
                                         {
-                                            resultControls.Add(blog.Control as IFilterControl);
+                                            resultControls.Add(layoutItem.Control as IFilterControl);
                                         }
                                     }
                                 }

@@ -76,8 +76,8 @@ namespace ReportsAccounting.Filters
 
         public bool ValidateControl()
         {
-            var v = selectionCustomCheckedComboBox.Properties.Items.GetCheckedValues();
-            if (!v.Any())
+            var checkedValues = selectionCustomCheckedComboBox.Properties.Items.GetCheckedValues();
+            if (!checkedValues.Any())
             {
                 MessageBox.Show(string.Format("No {0} were selected.", _description));
                 ActiveControl = selectionCustomCheckedComboBox;
@@ -184,7 +184,7 @@ namespace ReportsAccounting.Filters
             {
                 return;
             }
-            var subSqlBuilder = new StringBuilder();
+            var descriptionsBuilder = new StringBuilder();
             var values = new List<object>();
             for (int ctr = 0; ctr < selectionCustomCheckedComboBox.Properties.Items.Count; ctr++)
             {
@@ -197,24 +197,24 @@ namespace ReportsAccounting.Filters
             // B, C under Any give "A,B, or C"; two give "A, or B".
             for (int ctr = 0; ctr < values.Count; ctr++)
             {
-                subSqlBuilder.Append(values[ctr]);
+                descriptionsBuilder.Append(values[ctr]);
                 if (ctr != values.Count - 1)
                 {
-                    subSqlBuilder.Append(",");
+                    descriptionsBuilder.Append(",");
                 }
                 if (ctr == values.Count - 2)
                 {
-                    subSqlBuilder.AppendFormat(" {0} ", (choiceTrimComboBoxEdit.SelectedIndex == 0) ? "or" : "and");
+                    descriptionsBuilder.AppendFormat(" {0} ", (choiceTrimComboBoxEdit.SelectedIndex == 0) ? "or" : "and");
                 }
             }
             if (choiceTrimComboBoxEdit.SelectedIndex == 0)
             {
                 // The hint "(one of)" or "(has all of)" only appears with more than one value.
-                englishBuilder.AppendLine(string.Format("{0}: {2} {1}", _description, subSqlBuilder, (values.Count > 1) ? "(one of)" : ""));
+                englishBuilder.AppendLine(string.Format("{0}: {2} {1}", _description, descriptionsBuilder, (values.Count > 1) ? "(one of)" : ""));
             }
             else
             {
-                englishBuilder.AppendLine(string.Format("{0}: {2} {1}", _description, subSqlBuilder, (values.Count > 1) ? "(has all of)" : ""));
+                englishBuilder.AppendLine(string.Format("{0}: {2} {1}", _description, descriptionsBuilder, (values.Count > 1) ? "(has all of)" : ""));
             }
         }
 
@@ -254,10 +254,10 @@ namespace ReportsAccounting.Filters
                             string name = paramNameSqlBuilder.ToString().Trim().Replace("@", "");
                             if (!string.IsNullOrEmpty(name))
                             {
-                                var l = listParameters.FirstOrDefault(i => i.Name == name);
-                                if (l != null)
+                                var parameterItem = listParameters.FirstOrDefault(i => i.Name == name);
+                                if (parameterItem != null)
                                 {
-                                    SetItemCheckState(l.Value);
+                                    SetItemCheckState(parameterItem.Value);
                                 }
                             }
                         }
@@ -274,10 +274,10 @@ namespace ReportsAccounting.Filters
                     string parameterName = AccountingFilterMethods.GetParameterNameFromString(queryPiece);
                     if (!string.IsNullOrEmpty(parameterName))
                     {
-                        var l = listParameters.FirstOrDefault(i => i.Name == parameterName);
-                        if (l != null)
+                        var parameterItem = listParameters.FirstOrDefault(i => i.Name == parameterName);
+                        if (parameterItem != null)
                         {
-                            SetItemCheckState(l.Value);
+                            SetItemCheckState(parameterItem.Value);
                         }
                     }
                 }

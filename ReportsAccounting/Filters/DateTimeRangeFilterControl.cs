@@ -120,11 +120,11 @@ namespace ReportsAccounting.Filters
 
             // A piece containing "AND" is read as the range form. For "(F >= @a AND F <= @b)",
             // split[0] holds @a and split[1] holds @b.
-            bool isFromWhere = piece.Contains("AND");
-            string delim = isFromWhere ? "AND" : " ";
+            bool isRange = piece.Contains("AND");
+            string delim = isRange ? "AND" : " ";
             var split = Regex.Split(piece, delim);
 
-            if (isFromWhere)
+            if (isRange)
             {
                 filterRangeComboBoxControl1.FilterOperator = "From";
                 string fromParameter = AccountingFilterMethods.GetParameterNameFromString(split[0]);

@@ -69,18 +69,18 @@ namespace ReportsAccounting.Filters
 
             // Only the first alternate key field is used; when present, both fields are wrapped in
             // one parenthesised group joined by the conjunction appended with true.
-            String alternatKeyField = alternateKeyfields == null ? String.Empty : alternateKeyfields.FirstOrDefault();
+            String alternateKeyField = alternateKeyfields == null ? String.Empty : alternateKeyfields.FirstOrDefault();
 
             AccountingFilterMethods.AppendSqlConjunction(sqlBuilder, false);
-            if (!String.IsNullOrEmpty(alternatKeyField)) {
+            if (!String.IsNullOrEmpty(alternateKeyField)) {
                 sqlBuilder.Append("(");
             }
 
             BuildQuery(_fieldName, sqlBuilder, listParameters);
 
-            if (! String.IsNullOrEmpty(alternatKeyField)) {
+            if (! String.IsNullOrEmpty(alternateKeyField)) {
                 AccountingFilterMethods.AppendSqlConjunction(sqlBuilder, true);
-                BuildQuery(alternatKeyField, sqlBuilder, listParameters);
+                BuildQuery(alternateKeyField, sqlBuilder, listParameters);
                 sqlBuilder.Append(")");
             }
 
@@ -172,7 +172,7 @@ namespace ReportsAccounting.Filters
         }
 
         #region Event Handling
-        private void customSpinEdit1_ValueChanged(object sender, EventArgs e) {
+        private void fromCustomSpinEdit_ValueChanged(object sender, EventArgs e) {
             // Raising the from value drags the to value up with it, keeping to >= from while the
             // user edits.
             if (toCustomSpinEdit.Value < fromCustomSpinEdit.Value) {

@@ -101,7 +101,7 @@ namespace ReportsAccounting.Filters
             this.fromCustomSpinEdit.Size = new System.Drawing.Size(159, 20);
             this.fromCustomSpinEdit.StyleController = this.customLayoutControl1;
             this.fromCustomSpinEdit.TabIndex = 8;
-            this.fromCustomSpinEdit.ValueChanged += new System.EventHandler(this.customSpinEdit1_ValueChanged);
+            this.fromCustomSpinEdit.ValueChanged += new System.EventHandler(this.fromCustomSpinEdit_ValueChanged);
             this.fromCustomSpinEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.fromCustomSpinEdit_KeyDown);
             // 
             // filterRangeComboBoxControl1

@@ -84,17 +84,17 @@ namespace ReportsAccounting.Filters
             sqlBuilder.AppendSqlConjunction(false);
             // Only the first alternate key field is used; when present, both conditions are
             // wrapped in parentheses so they group together against the rest of the query.
-            var field2 = alternateKeyfields == null ? string.Empty : alternateKeyfields.FirstOrDefault();
-            if (!string.IsNullOrEmpty(field2))
+            var alternateKeyField = alternateKeyfields == null ? string.Empty : alternateKeyfields.FirstOrDefault();
+            if (!string.IsNullOrEmpty(alternateKeyField))
             {
                 sqlBuilder.Append("(");
             }
 
             BuildQuery(_fieldName, sqlBuilder, listParameters);
-            if (!string.IsNullOrEmpty(field2))
+            if (!string.IsNullOrEmpty(alternateKeyField))
             {
                 sqlBuilder.AppendSqlConjunction(true);
-                BuildQuery(field2, sqlBuilder, listParameters);
+                BuildQuery(alternateKeyField, sqlBuilder, listParameters);
                 sqlBuilder.Append(")");
             }
         }
@@ -138,18 +138,18 @@ namespace ReportsAccounting.Filters
         public void ParseSQL(string sqlString, List<ParameterItem> listParameters)
         {
             // Only the first piece of the saved condition that belongs to this field is restored.
-            var value = sqlString.GetQueryPieces(_fieldName, false).FirstOrDefault();
-            if (String.IsNullOrEmpty(value)) return;
+            var sqlPiece = sqlString.GetQueryPieces(_fieldName, false).FirstOrDefault();
+            if (String.IsNullOrEmpty(sqlPiece)) return;
 
-            if (value.StartsWith(" AND ")) value = value.Remove(0, 5);
+            if (sqlPiece.StartsWith(" AND ")) sqlPiece = sqlPiece.Remove(0, 5);
 
             // The leading " AND " was stripped above, so any "AND" still present can only be the
             // one joining the two bounds of a range.
-            var isBetween = value.Contains("AND") && !value.StartsWith(" AND ");
-            var delimter = isBetween ? "AND" : " ";
+            var isBetween = sqlPiece.Contains("AND") && !sqlPiece.StartsWith(" AND ");
+            var delimiter = isBetween ? "AND" : " ";
             // For a range, the split gives the lower-bound half first and the upper-bound half
             // second; otherwise it splits on spaces into field, operator and parameter tokens.
-            var pieces = Regex.Split(value, delimter);
+            var pieces = Regex.Split(sqlPiece, delimiter);
             if (isBetween)
             {
                 filterRangeComboBoxControl1.FilterOperator = "From";
@@ -184,7 +184,7 @@ namespace ReportsAccounting.Filters
             }
         }
 
-        private void customSpinEdit1_ValueChanged(object sender, EventArgs e)
+        private void fromCustomSpinEdit_ValueChanged(object sender, EventArgs e)
         {
             // Only the from editor raises this handler: raising the lower bound pulls the upper
             // bound up with it, so from never exceeds to.
@@ -292,7 +292,7 @@ namespace ReportsAccounting.Filters
             this.fromCustomSpinEdit.Size = new System.Drawing.Size(159, 20);
             this.fromCustomSpinEdit.StyleController = this.customLayoutControl1;
             this.fromCustomSpinEdit.TabIndex = 8;
-            this.fromCustomSpinEdit.ValueChanged += new System.EventHandler(this.customSpinEdit1_ValueChanged);
+            this.fromCustomSpinEdit.ValueChanged += new System.EventHandler(this.fromCustomSpinEdit_ValueChanged);
             this.fromCustomSpinEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.fromCustomSpinEdit_KeyDown);
             // 
             // filterRangeComboBoxControl1

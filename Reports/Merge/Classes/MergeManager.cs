@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -40,7 +39,7 @@ namespace Reports.Merge.Classes
 
         bool _editTemplate = false;
         bool _emptyDatasource = false;
-        bool _envelopePropt = false;
+        bool _envelopePrompt = false;
         bool _saveNew = false;
 
         private MergeVELLENO _vellenoForm = null;
@@ -60,16 +59,16 @@ namespace Reports.Merge.Classes
         {
 
             _templateData = templateData;
-            _dataSource = dataSource.Cast<object>().ToList();
+            _dataSource = dataSource.ToList();
             _entityUIDs = dataSource.Select(s => ((IEntityInfo)s).EntityUID).ToList();
-            _envelopePropt = true;
+            _envelopePrompt = true;
         }
 
         public MergeManager(MergedLetter letter, bool saveNew = false)
         {
             _letter = letter;
             _saveNew = saveNew;
-            _envelopePropt = false;
+            _envelopePrompt = false;
         }
 
         #region VELLENO
@@ -147,7 +146,7 @@ namespace Reports.Merge.Classes
             try
             {
                 _rtfList.Clear();
-                var proccessedDocument = string.Empty;
+                var processedDocument = string.Empty;
                 byte[] wordDoc = null;
                 _vellenoForm.REC.Options.MailMerge.ViewMergedData = false;
                 if (!string.IsNullOrEmpty(_vellenoForm.REC.Document.RtfText))
@@ -160,7 +159,7 @@ namespace Reports.Merge.Classes
                         // word document - fetch the original template
                         wordDoc = ProxyManager.ReportingServiceProxy.GetWordDocFromTemplate(_templateData.UID);
                     }
-                    else proccessedDocument = _vellenoForm.REC.Document.RtfText;
+                    else processedDocument = _vellenoForm.REC.Document.RtfText;
                 }
                 else
                 {
@@ -187,7 +186,7 @@ namespace Reports.Merge.Classes
                         docServer.Options.MailMerge.ViewMergedData = true;
 
                         // rtf or word document?
-                        if (!string.IsNullOrEmpty(proccessedDocument)) docServer.Document.RtfText = _vellenoForm.REC.Document.RtfText;
+                        if (!string.IsNullOrEmpty(processedDocument)) docServer.Document.RtfText = _vellenoForm.REC.Document.RtfText;
                         else if (wordDoc != null)
                         {
                             using (MemoryStream stream = new MemoryStream(wordDoc))
@@ -282,7 +281,7 @@ namespace Reports.Merge.Classes
         {
             // Paragraphs are walked from last to first so deleting one does not shift the indexes
             // of those still to be visited.
-            for (int i = ((ICollection)server.Document.Paragraphs).Count - 1; i >= 0; i--)
+            for (int i = server.Document.Paragraphs.Count - 1; i >= 0; i--)
             {
                 string para = server.Document.GetText(server.Document.Paragraphs[i].Range);
                 // A paragraph whose range is one character holds only its paragraph mark and is
@@ -314,12 +313,12 @@ namespace Reports.Merge.Classes
         /// <summary>
         /// Sets up the VELLENO window for a blind merge, then runs and prints the envelope merge. 
         /// </summary>
-        /// <param name="tempalte">The envelope template to run</param>
-        private void RunBlindMergeInVELLENOEnvelope(MergeTemplateView tempalte)
+        /// <param name="template">The envelope template to run</param>
+        private void RunBlindMergeInVELLENOEnvelope(MergeTemplateView template)
         {
             if (_templateData != null)
             {
-                using (_vellenoForm = new MergeVELLENO(tempalte, _dataSource, ref _rtfList, false))
+                using (_vellenoForm = new MergeVELLENO(template, _dataSource, ref _rtfList, false))
                 {
                     _vellenoForm.DatasetCode = DatasetCode.Code;
                     _vellenoForm.OnPrintDocument = OnPrint;
@@ -660,7 +659,7 @@ namespace Reports.Merge.Classes
 
                         }
 
-                        if (_envelopePropt)
+                        if (_envelopePrompt)
                         {
                             // The prompt is marshalled onto the main form's thread because print
                             // callbacks may come from another thread.
@@ -673,7 +672,7 @@ namespace Reports.Merge.Classes
                 }
                 else if (_letter != null && _vellenoForm != null)
                 {
-                    if (_envelopePropt) EnvelopePrompt();
+                    if (_envelopePrompt) EnvelopePrompt();
 
                     // Printing an already saved letter saves it as locked using the form's first
                     // RTF.

@@ -57,7 +57,7 @@ namespace Reports.Merge.Forms
         public MergeVELLENO(Entities.Merge.MergeTemplateView templateData, object dataSource, ref List<string> rtfs, bool editTemplates = false)
         {
             InitializeComponent();
-            if (!((Control)this).IsDesignerHosted())
+            if (!this.IsDesignerHosted())
             {
                 spellChecker = SystemGlobals.SpellChecker;
                 OptionsSpelling options = new OptionsSpelling();
@@ -96,7 +96,7 @@ namespace Reports.Merge.Forms
         public MergeVELLENO(Entities.Merge.MergedLetter letter,bool saveNew)
         {
             InitializeComponent();
-            if (!((Control)this).IsDesignerHosted())
+            if (!this.IsDesignerHosted())
             {
                 spellChecker = SystemGlobals.SpellChecker;
                 OptionsSpelling options = new OptionsSpelling();
@@ -160,9 +160,9 @@ namespace Reports.Merge.Forms
             // service type. OnSave is copied at this point, so it must be assigned before
             // SetupRichEdit is called.
             richEditControl1.RemoveService(typeof(IRichEditCommandFactoryService));
-            RichEditCommandFactory dummyCommandCreationService = new RichEditCommandFactory(richEditControl1, service);
-            dummyCommandCreationService.OnSave = OnSave;
-            richEditControl1.AddService(typeof(IRichEditCommandFactoryService), dummyCommandCreationService);
+            RichEditCommandFactory commandFactory = new RichEditCommandFactory(richEditControl1, service);
+            commandFactory.OnSave = OnSave;
+            richEditControl1.AddService(typeof(IRichEditCommandFactoryService), commandFactory);
         }
         #endregion richedit things
 
@@ -298,8 +298,7 @@ namespace Reports.Merge.Forms
                             DevExpress.XtraRichEdit.API.Layout.LayoutPage page = documentLayout.GetPage(i);
                             FixedRange pageRange = page.MainContentRange;
                             DocumentRange rangeToSave = wordResultDocument.Document.CreateRange(pageRange.Start, pageRange.Length);
-                            string pageRtf = wordResultDocument.Document.GetRtfText(rangeToSave);
-                            _rtfs.Add(pageRtf);
+                            _rtfs.Add(wordResultDocument.Document.GetRtfText(rangeToSave));
                         }
                     }
                 }
@@ -417,8 +416,8 @@ namespace Reports.Merge.Forms
                     {
                         // WordML is checked because a paragraph holding only a picture has blank
                         // text. Paragraphs containing "imagedata" are never deleted.
-                        string checkIfEmpty = newDocument.GetWordMLText(newDocument.Paragraphs[i].Range);
-                        if (checkIfEmpty.Contains("UserSignature }\"\\d") && (Editing || NewLetter))
+                        string paragraphWordML = newDocument.GetWordMLText(newDocument.Paragraphs[i].Range);
+                        if (paragraphWordML.Contains("UserSignature }\"\\d") && (Editing || NewLetter))
                         {
                             //this is to put the image missing message in when the image field in a updated
                             //before this it was crashing if you where not in display mode.
@@ -430,7 +429,7 @@ namespace Reports.Merge.Forms
                             newDocument.RtfText = newDocument.RtfText.Replace("UserSignature \\}\"\\\\d}}", "UserSignature \\}\"}}");
                             richEditControl1.Options.MailMerge.ViewMergedData = true;
                         }
-                        else if (!checkIfEmpty.Contains("imagedata"))
+                        else if (!paragraphWordML.Contains("imagedata"))
                             newDocument.Delete(newDocument.Paragraphs[i].Range);
                     }
                 }
@@ -606,8 +605,7 @@ namespace Reports.Merge.Forms
                 }
             }
             // The list offered to the user is sorted by display name.
-            MergeFieldName[] newList = allNames.OrderBy(f => f.DisplayName).ToList().ToArray();
-            e.MergeFieldsNames = newList;
+            e.MergeFieldsNames = allNames.OrderBy(f => f.DisplayName).ToList().ToArray();
         }
 
         private void toggleViewMergedDataItem1_ItemClick(object sender, ItemClickEventArgs e)
@@ -669,7 +667,7 @@ namespace Reports.Merge.Forms
             textBoxShape.RotationAngle = -45;
             System.Drawing.Size textSize = TextRenderer.MeasureText(text, font);
             // Measured pixels are converted to document units using the control's own DPI.
-            textBoxShape.Size = new System.Drawing.SizeF((float)Units.PixelsToDocumentsF(textSize.Width, richEditControl.DpiX), Units.PixelsToDocumentsF(textSize.Height, richEditControl.DpiY));
+            textBoxShape.Size = new System.Drawing.SizeF(Units.PixelsToDocumentsF(textSize.Width, richEditControl.DpiX), Units.PixelsToDocumentsF(textSize.Height, richEditControl.DpiY));
             textBoxShape.TextBox.HeightRule = TextBoxSizeRule.Auto;
             // The shape sits a quarter of the page in from the left, and a quarter down less a
             // quarter of its height. For a 2480 x 3508 page and a 400-high box, the offset is

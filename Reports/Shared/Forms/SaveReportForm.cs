@@ -59,10 +59,10 @@ namespace Reports.Shared.Forms
             InitializeComponent();
             // Titles are capped at 50 characters.
             nameTextEdit.Properties.MaxLength = 50;
-            Shown += SaveReportForm_Shown1;
+            Shown += SaveReportForm_Shown;
         }
 
-        private void SaveReportForm_Shown1(object sender, EventArgs e)
+        private void SaveReportForm_Shown(object sender, EventArgs e)
         {
             // Search dialogs list "S" categories and others list "R". Categories whose name
             // contains "Saved" are never offered.
@@ -237,8 +237,7 @@ namespace Reports.Shared.Forms
                                 paramItems = _filterControl.GetParameterItems();
                             }
 
-                            string sql = ReportHelper.GenerateSQL(code, filterSql, paramItems, ReportHelper.GetOrderByQuery(_currentReport, _orderByForm, code.Code, _orderByBar), _filterControl.GetExtraFilters());
-                            _currentReport.SqlQueryText = sql;
+                            _currentReport.SqlQueryText = ReportHelper.GenerateSQL(code, filterSql, paramItems, ReportHelper.GetOrderByQuery(_currentReport, _orderByForm, code.Code, _orderByBar), _filterControl.GetExtraFilters());
                             _currentReport.Parameters = Common.Methods.SerializeObjectToByteArray(paramItems);
 
                             // The report is saved whether or not validation passes. Only
