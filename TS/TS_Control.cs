@@ -117,18 +117,18 @@ namespace TS
         {
             //Build policy top level
             Entities.PolicyTerm term = Proxies.ProxyManager.ThinDataServiceProxy.GetLatestPolicyTerm(_policy.UID);
-            WT_USView.DateTime temp = new WT_USView.DateTime();
+            WT_USView.DateTime evalEff = new WT_USView.DateTime();
             WT_USView.DateTime evalExp = new WT_USView.DateTime();
 
-            temp.Day = term.EffectiveDate.Day.ToString();
-            temp.Month = term.EffectiveDate.Month.ToString();
-            temp.Year = term.EffectiveDate.Year.ToString();
+            evalEff.Day = term.EffectiveDate.Day.ToString();
+            evalEff.Month = term.EffectiveDate.Month.ToString();
+            evalEff.Year = term.EffectiveDate.Year.ToString();
 
             evalExp.Day = term.ExpirationDate.Day.ToString();
             evalExp.Month = term.ExpirationDate.Month.ToString();
             evalExp.Year = term.ExpirationDate.Year.ToString();
 
-            Transaction.EvaluationPeriodEffectiveDate = temp;
+            Transaction.EvaluationPeriodEffectiveDate = evalEff;
             Transaction.EvaluationPeriodExpirationDate = evalExp;
 
             WT_USView.PolicyInfo policyInfo = new WT_USView.PolicyInfo();
@@ -145,8 +145,8 @@ namespace TS
             }
 
             // The term's effective date also serves as the original inception date.
-            policyInfo.OriginalInceptionDate = temp;
-            policyInfo.PolicyEffectiveDate = temp;
+            policyInfo.OriginalInceptionDate = evalEff;
+            policyInfo.PolicyEffectiveDate = evalEff;
             policyInfo.PolicyExpirationDate = evalExp;
 
             //Named insured
@@ -454,7 +454,7 @@ namespace TS
 
         private string ReturnCommandDescription(string command, string codeDescription)
         {
-            string temp = string.Empty;
+            string prefix = string.Empty;
 
             if (codeDescription.Contains("Commercial") || codeDescription.Contains("Personal"))
             {
@@ -462,28 +462,28 @@ namespace TS
                 // line. For example, "Commercial Auto" with VLOSSRUN gives "Commercial Auto -
                 // Loss Run", with two spaces, because the format adds its own space. Other
                 // products give " Loss Run" with a leading space.
-                temp = string.Format("{0} - ", codeDescription);
+                prefix = string.Format("{0} - ", codeDescription);
             }
 
             switch (command)
             {
                 case "VLOSSRUN":
-                    return string.Format("{0} {1}", temp, "Loss Run");
+                    return string.Format("{0} {1}", prefix, "Loss Run");
 
                 case "VPAYMENT":
-                    return string.Format("{0} {1}", temp, "View/Make Payment");
+                    return string.Format("{0} {1}", prefix, "View/Make Payment");
 
                 case "VPOLICY":
-                    return string.Format("{0} {1}", temp, "Policy");
+                    return string.Format("{0} {1}", prefix, "Policy");
 
                 case "VWEBSITE":
-                    return string.Format("{0} {1}", temp, "Website");
+                    return string.Format("{0} {1}", prefix, "Website");
 
                 case "VCLMSTAT":
-                    return string.Format("{0} {1}", temp, "Claim");
+                    return string.Format("{0} {1}", prefix, "Claim");
 
                 case "VDBILL":
-                    return string.Format("{0} {1}", temp, "Billing");
+                    return string.Format("{0} {1}", prefix, "Billing");
 
                 default:
                     return "";

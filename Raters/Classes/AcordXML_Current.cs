@@ -731,7 +731,7 @@ namespace Raters.Classes
             {
                 // The second argument names the code list that the internal value is translated
                 // through. An empty translation leaves the field out.
-                var driverType = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(driver.AL3DriverType, "15.280");
+                var driverType = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(driver.AL3DriverType, AL3CodeListRef.OtherDriverType);
                 if (!string.IsNullOrEmpty(driverType))
                 {
                     persDriver.DriverTypeCd = new OtherDriverType { Value = driverType };
@@ -754,7 +754,7 @@ namespace Raters.Classes
 
             if (driver.AL3DefensiveDriver != null && !string.IsNullOrEmpty(driver.AL3DefensiveDriver))
             {
-                var defensiveDriver = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(driver.AL3DefensiveDriver, "15.116");
+                var defensiveDriver = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(driver.AL3DefensiveDriver, AL3CodeListRef.DefensiveDriverIndicator);
                 // Unlike the other translated codes, the defensive-driver value is set even when
                 // the translation comes back empty.
                 persDriver.DefensiveDriverCd = new DefensiveDriverIndicator { Value = defensiveDriver };
@@ -776,7 +776,7 @@ namespace Raters.Classes
 
             if (driver.AL3GoodStudent != null && !string.IsNullOrEmpty(driver.AL3GoodStudent))
             {
-                var goodStudent = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(driver.AL3GoodStudent, "15.187");
+                var goodStudent = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(driver.AL3GoodStudent, AL3CodeListRef.GoodStudentIndicator);
                 if (!string.IsNullOrEmpty(goodStudent))
                 {
                     persDriver.GoodStudentCd = new GoodStudentIndicator { Value = goodStudent };
@@ -890,7 +890,7 @@ namespace Raters.Classes
 
             if (vehicle.AL3BodyType != null && !string.IsNullOrEmpty(vehicle.AL3BodyType))
             {
-                var bodyType = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3BodyType, "15.438");
+                var bodyType = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3BodyType, AL3CodeListRef.VehicleBodyType);
                 if (!string.IsNullOrEmpty(bodyType))
                 {
                     persVeh.VehBodyTypeCd = new VehicleBodyType { Value = bodyType };
@@ -899,7 +899,7 @@ namespace Raters.Classes
 
             if (vehicle.AL3VehiclePerformance != null && !string.IsNullOrEmpty(vehicle.AL3VehiclePerformance))
             {
-                var performance = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3VehiclePerformance, "15.442");
+                var performance = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3VehiclePerformance, AL3CodeListRef.VehiclePerformance);
                 if (!string.IsNullOrEmpty(performance))
                 {
                     persVeh.VehPerformanceCd = new VehiclePerformance { Value = performance };
@@ -908,7 +908,7 @@ namespace Raters.Classes
 
             if (vehicle.AL3VehicleUse != null && !string.IsNullOrEmpty(vehicle.AL3VehicleUse))
             {
-                var vehicleUse = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3VehicleUse, "15.445");
+                var vehicleUse = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3VehicleUse, AL3CodeListRef.VehicleUse);
                 // Besides empty translations, a translated use of "OT" is also left out.
                 if (!string.IsNullOrEmpty(vehicleUse) && vehicleUse != "OT")
                 {
@@ -918,7 +918,7 @@ namespace Raters.Classes
 
             if (vehicle.AL3Garaging != null && !string.IsNullOrEmpty(vehicle.AL3Garaging))
             {
-                var garaging = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3Garaging, "15.183");
+                var garaging = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3Garaging, AL3CodeListRef.Garaging);
                 if (!string.IsNullOrEmpty(garaging))
                 {
                     persVeh.GaragingCd = new Garaging { Value = garaging };
@@ -933,7 +933,7 @@ namespace Raters.Classes
 
             if (vehicle.AL3AntiTheftDevice != null && !string.IsNullOrEmpty(vehicle.AL3AntiTheftDevice))
             {
-                var antiTheftDevice = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3AntiTheftDevice, "15.38");
+                var antiTheftDevice = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3AntiTheftDevice, AL3CodeListRef.AutoAntiTheftDevice);
                 if (!string.IsNullOrEmpty(antiTheftDevice))
                 {
                     var antiTheftDeviceInfo = new AntiTheftDeviceInfo_Type { AntiTheftDeviceCd = new AutoAntiTheftDevice { Value = antiTheftDevice } };
@@ -963,7 +963,7 @@ namespace Raters.Classes
 
             if (vehicle.AL3EngineType != null && !string.IsNullOrEmpty(vehicle.AL3EngineType))
             {
-                var engineType = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3EngineType, "15.152");
+                var engineType = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3EngineType, AL3CodeListRef.EngineType);
                 if (!string.IsNullOrEmpty(engineType))
                 {
                     persVeh.EngineTypeCd = new EngineType { Value = engineType };

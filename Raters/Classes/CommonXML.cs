@@ -546,7 +546,7 @@ namespace Raters.Classes
             {
                 // Stored AL3 codes are translated through the data service; the second argument
                 // selects the code list to look up.
-                var maritalStatus = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(contact.AL3MaritalStatus, "15.251");
+                var maritalStatus = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(contact.AL3MaritalStatus, AL3CodeListRef.MaritalStatus);
                 personInfo.MaritalStatusCd = new MaritalStatusCd { PrimitiveValue = maritalStatus };
             }
 
@@ -573,7 +573,7 @@ namespace Raters.Classes
 
             if (driver.AL3DriverType != null)
             {
-                var driverType = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(driver.AL3DriverType, "15.280");
+                var driverType = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(driver.AL3DriverType, AL3CodeListRef.OtherDriverType);
                 driverInfo.DriverTypeCd = new DriverTypeCd { PrimitiveValue = driverType };
             }
 
@@ -597,7 +597,7 @@ namespace Raters.Classes
             // stored without a code is dropped.
             if (driver.AL3DefensiveDriver != null)
             {
-                var defensiveDriver = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(driver.AL3DefensiveDriver, "15.116");
+                var defensiveDriver = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(driver.AL3DefensiveDriver, AL3CodeListRef.DefensiveDriverIndicator);
                 driverInfo.DefensiveDriverCd = new DefensiveDriverCd { PrimitiveValue = defensiveDriver };
 
                 if (driver.DefensiveDriverDate != null)
@@ -614,7 +614,7 @@ namespace Raters.Classes
             // Good-student dates follow the same rule: no code, no dates.
             if (driver.AL3GoodStudent != null)
             {
-                var goodStudent = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(driver.AL3GoodStudent, "15.187");
+                var goodStudent = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(driver.AL3GoodStudent, AL3CodeListRef.GoodStudentIndicator);
                 driverInfo.GoodStudentCd = new GoodStudentCd { PrimitiveValue = goodStudent };
 
                 if (driver.GoodStudentDate != null)
@@ -720,26 +720,26 @@ namespace Raters.Classes
 
             if (vehicle.AL3BodyType != null)
             {
-                var bodyType = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3BodyType, "15.438");
+                var bodyType = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3BodyType, AL3CodeListRef.VehicleBodyType);
                 vehPers.VehBodyTypeCd = new VehBodyTypeCd { PrimitiveValue = bodyType };
             }
 
             if (vehicle.AL3VehiclePerformance != null)
             {
-                var vehiclePerformance = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3VehiclePerformance, "15.442");
+                var vehiclePerformance = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3VehiclePerformance, AL3CodeListRef.VehiclePerformance);
                 vehPers.VehPerformanceCd = new VehPerformanceCd { PrimitiveValue = vehiclePerformance };
             }
 
             if (vehicle.AL3VehicleUse != null)
             {
-                var vehicleUse = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3VehicleUse, "15.445");
+                var vehicleUse = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3VehicleUse, AL3CodeListRef.VehicleUse);
                 vehPers.VehUseCd = new VehUseCd { PrimitiveValue = vehicleUse };
             }
 
             if (vehicle.AL3Garaging != null)
             {
-                var garageZip = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3Garaging, "15.183");
-                vehPers.GaragingCd = new GaragingCd { PrimitiveValue = garageZip };
+                var garaging = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3Garaging, AL3CodeListRef.Garaging);
+                vehPers.GaragingCd = new GaragingCd { PrimitiveValue = garaging };
             }
 
             // The multi-car indicator is true whenever any code is stored; the code value itself
@@ -751,7 +751,7 @@ namespace Raters.Classes
 
             if (vehicle.AL3AntiTheftDevice != null)
             {
-                var antiTheftDevice = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3AntiTheftDevice, "15.38");
+                var antiTheftDevice = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3AntiTheftDevice, AL3CodeListRef.AutoAntiTheftDevice);
                 var antiTheftDeviceInfo = new AntiTheftDeviceInfo
                 {
                     AntiTheftDeviceCd = new AntiTheftDeviceCd { PrimitiveValue = antiTheftDevice }
@@ -778,7 +778,7 @@ namespace Raters.Classes
 
             if (vehicle.AL3EngineType != null)
             {
-                var engineType = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3EngineType, "15.152");
+                var engineType = ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3EngineType, AL3CodeListRef.EngineType);
                 vehPers.EngineTypeCd = new EngineTypeCd { PrimitiveValue = engineType };
             }
 
@@ -851,7 +851,7 @@ namespace Raters.Classes
                 return null;
             }
 
-            var acrodCoverage = new JalroVex.Coverage
+            var acordCoverage = new JalroVex.Coverage
             {
                 Id = vellenoCoverage.UID.ToString(),
                 CoverageCd = GetCoverageCode(vellenoCoverage.CoverageCode, policy.AL3Line)
@@ -859,7 +859,7 @@ namespace Raters.Classes
 
             if (vellenoCoverage.Description != null)
             {
-                acrodCoverage.CoverageDesc = new CoverageDesc { PrimitiveValue = vellenoCoverage.Description };
+                acordCoverage.CoverageDesc = new CoverageDesc { PrimitiveValue = vellenoCoverage.Description };
             }
 
             // Limits are added in the order 1, 2, 3, skipping nulls, so list positions are not
@@ -869,19 +869,19 @@ namespace Raters.Classes
             {
                 var limit = new Limit();
                 limit.FORMATTEDNUMBER_NoIDData.FormatInteger = new FormatInteger { PrimitiveValue = vellenoCoverage.Limit1.Value };
-                acrodCoverage.Limit.Add(limit);
+                acordCoverage.Limit.Add(limit);
             }
             if (vellenoCoverage.Limit2 != null)
             {
                 var limit = new Limit();
                 limit.FORMATTEDNUMBER_NoIDData.FormatInteger = new FormatInteger { PrimitiveValue = vellenoCoverage.Limit2.Value };
-                acrodCoverage.Limit.Add(limit);
+                acordCoverage.Limit.Add(limit);
             }
             if (vellenoCoverage.Limit3 != null)
             {
                 var limit = new Limit();
                 limit.FORMATTEDNUMBER_NoIDData.FormatInteger = new FormatInteger { PrimitiveValue = vellenoCoverage.Limit3.Value };
-                acrodCoverage.Limit.Add(limit);
+                acordCoverage.Limit.Add(limit);
             }
 
             // Deductibles follow the same rule. Only the non-null ones of 1 to 4 are added, in
@@ -890,25 +890,25 @@ namespace Raters.Classes
             {
                 var deductible = new Deductible();
                 deductible.FORMATTEDNUMBER_NoIDData.FormatInteger = new FormatInteger { PrimitiveValue = vellenoCoverage.Deductible1.Value };
-                acrodCoverage.Deductible.Add(deductible);
+                acordCoverage.Deductible.Add(deductible);
             }
             if (vellenoCoverage.Deductible2 != null)
             {
                 var deductible = new Deductible();
                 deductible.FORMATTEDNUMBER_NoIDData.FormatInteger = new FormatInteger { PrimitiveValue = vellenoCoverage.Deductible2.Value };
-                acrodCoverage.Deductible.Add(deductible);
+                acordCoverage.Deductible.Add(deductible);
             }
             if (vellenoCoverage.Deductible3 != null)
             {
                 var deductible = new Deductible();
                 deductible.FORMATTEDNUMBER_NoIDData.FormatInteger = new FormatInteger { PrimitiveValue = vellenoCoverage.Deductible3.Value };
-                acrodCoverage.Deductible.Add(deductible);
+                acordCoverage.Deductible.Add(deductible);
             }
             if (vellenoCoverage.Deductible4 != null)
             {
                 var deductible = new Deductible();
                 deductible.FORMATTEDNUMBER_NoIDData.FormatInteger = new FormatInteger { PrimitiveValue = vellenoCoverage.Deductible4.Value };
-                acrodCoverage.Deductible.Add(deductible);
+                acordCoverage.Deductible.Add(deductible);
             }
 
 
@@ -921,7 +921,7 @@ namespace Raters.Classes
                 };
             }
 
-            return acrodCoverage;
+            return acordCoverage;
         }
 
         /// <summary>
@@ -943,7 +943,7 @@ namespace Raters.Classes
                     break;
             }
 
-            var acordCoverageCode = ProxyManager.ThinDataServiceProxy.GetAL3CoverageCodeValue(vellenoCoverageCode, "15.104", sourceDomainCode);
+            var acordCoverageCode = ProxyManager.ThinDataServiceProxy.GetAL3CoverageCodeValue(vellenoCoverageCode, AL3CodeListRef.CoverageCodes, sourceDomainCode);
             return new CoverageCd { PrimitiveValue = acordCoverageCode };
         }
 

@@ -1590,8 +1590,7 @@ namespace Raters.Classes
             // The coverage code is looked up in the conversion list loaded by CreateCoverages. The
             // first match wins. An unmatched code returns null, and the caller's switch then
             // ignores that coverage.
-            var coverageConversion = this.CoverageConversion.Where(a => a.AL3CodeValue == coverageCode).Select(a => a.RaterCoverage1).FirstOrDefault();
-            return coverageConversion;
+            return this.CoverageConversion.Where(a => a.AL3CodeValue == coverageCode).Select(a => a.RaterCoverage1).FirstOrDefault();
         }
 
         /// <summary>

@@ -153,8 +153,8 @@ namespace Raters.Classes
                         quote = ProxyManager.ThinDataServiceProxy.NewQuote(customer.UID);
                     else
                     {
-                        var result1 = _cmb.ShowDialog(_messageBoxPropertiesQuote);
-                        switch (result1)
+                        var quoteResult = _cmb.ShowDialog(_messageBoxPropertiesQuote);
+                        switch (quoteResult)
                         {
                             case CustomMessageBox.DialogResults.Button1:
                                 quote = ProxyManager.ThinDataServiceProxy.NewQuote(customer.UID);
@@ -249,30 +249,30 @@ namespace Raters.Classes
         /// <returns>Customer entity.</returns>
         private Customer CreateCustomerFromXMLNode(ProcessedXMLNodes processedXMLNodes, string raterCode)
         {
-            var temp = "The current user is missing:";
+            var message = "The current user is missing:";
             var missingData = false;
 
             if (!SystemGlobals.User.DefaultAgencyUID.HasValue)
             {
-                temp += Environment.NewLine + "Default Agency Info";
+                message += Environment.NewLine + "Default Agency Info";
                 missingData = true;
             }
 
             if (!SystemGlobals.User.DefaultCSRUID.HasValue)
             {
-                temp += Environment.NewLine + "Default CSR Info";
+                message += Environment.NewLine + "Default CSR Info";
                 missingData = true;
             }
 
             if (!SystemGlobals.User.DefaultProducerUID.HasValue)
             {
-                temp += Environment.NewLine + "Default Producer Info";
+                message += Environment.NewLine + "Default Producer Info";
                 missingData = true;
             }
 
             if (missingData)
             {
-                MessageBox.Show(temp, @"User Setup Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(message, @"User Setup Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return null;
             }
             //create a customer
@@ -516,20 +516,20 @@ namespace Raters.Classes
             // Builds the display name from the parts present. For example, Smith, John, A, Jr
             // gives "Smith, John A. - Jr". With only a surname it gives "Smith, ". The result is
             // trimmed and cut to 100 characters.
-            var temp = string.Empty;
+            var displayName = string.Empty;
 
             if (!string.IsNullOrEmpty(contact.LastName))
-                temp += $"{contact.LastName}, ";
+                displayName += $"{contact.LastName}, ";
 
             if (!string.IsNullOrEmpty(contact.FirstName))
-                temp += $"{contact.FirstName} ";
+                displayName += $"{contact.FirstName} ";
 
             if (!string.IsNullOrEmpty(contact.MI))
-                temp += $"{contact.MI}.";
+                displayName += $"{contact.MI}.";
 
             if (!string.IsNullOrEmpty(contact.Suffix))
-                temp += $" - {contact.Suffix}";
-            contact.DisplayName = ProcessStringWithLimitedLength(temp, 100);
+                displayName += $" - {contact.Suffix}";
+            contact.DisplayName = ProcessStringWithLimitedLength(displayName, 100);
 
             AssignAddressInfo(contact, xmlNode);
             AssignPhoneNumber(contact, xmlNode);
@@ -623,9 +623,9 @@ namespace Raters.Classes
         /// <param name="xmlNodeList">The XML node list.</param>
         private void AssignLocationAddressInfo(Contact contact, XmlNodeList xmlNodeList)
         {
-            foreach (var xmlNoteList in xmlNodeList)
+            foreach (var xmlNodeLocation in xmlNodeList)
             {
-                var addresses = ((XmlNode)xmlNoteList).SelectNodes(".//Addr");
+                var addresses = ((XmlNode)xmlNodeLocation).SelectNodes(".//Addr");
                 if (addresses == null)
                     return;
 
@@ -955,10 +955,10 @@ namespace Raters.Classes
         {
             if (xmlNode == null)
                 return null;
-            var temp = $".//{elementName}";
-            if (xmlNode.SelectSingleNode(temp) == null)
+            var xpath = $".//{elementName}";
+            if (xmlNode.SelectSingleNode(xpath) == null)
                 return null;
-            return xmlNode.SelectSingleNode(temp).InnerText;
+            return xmlNode.SelectSingleNode(xpath).InnerText;
         }
 
         /// <summary>
@@ -973,9 +973,9 @@ namespace Raters.Classes
                 if (xmlNode == null)
                     return null;
                 // elementValue is placed inside single quotes in the XPath predicate.
-                var temp = $".//{elementName}[text()='{elementValue}']";
-                if (xmlNode.SelectSingleNode(temp) != null)
-                    return xmlNode.SelectSingleNode(temp).ParentNode.ParentNode;
+                var xpath = $".//{elementName}[text()='{elementValue}']";
+                if (xmlNode.SelectSingleNode(xpath) != null)
+                    return xmlNode.SelectSingleNode(xpath).ParentNode.ParentNode;
             }
 
             return null;
@@ -996,9 +996,9 @@ namespace Raters.Classes
         {
             if (xmlNode.Attributes != null)
             {
-                var temp = xmlNode.Attributes[attributeName];
-                if (temp != null)
-                    return temp.Value;
+                var attribute = xmlNode.Attributes[attributeName];
+                if (attribute != null)
+                    return attribute.Value;
             }
 
             return null;
@@ -1079,7 +1079,7 @@ namespace Raters.Classes
         }
 
         private static void AssignQuoteLineTransactionNodes(QuoteLineTransaction quoteLineTransaction,
-            XmlNodeList xmlNodeList, string vellenoSectionCode, bool isProccesed)
+            XmlNodeList xmlNodeList, string vellenoSectionCode, bool isProcessed)
         {
             // NodeXML holds InnerXml, meaning the element's children without the element's own tag
             // and attributes.
@@ -1091,7 +1091,7 @@ namespace Raters.Classes
                     QuoteLineTransactionUID = quoteLineTransaction.UID,
                     VELLENOSectionCode = vellenoSectionCode,
                     NodeXML = xmlNode.InnerXml,
-                    Processed = isProccesed
+                    Processed = isProcessed
                 };
                 quoteLineTransaction.QuoteLineTransactionNodes.Add(quoteLineTransactionNode);
             }

@@ -771,7 +771,7 @@ namespace Raters.Classes
                     // The stored AL3 value is translated through a lookup keyed by the code-list
                     // argument. An empty translation leaves the element out, and the same pattern
                     // is used for the other AL3 fields.
-                    var maritalStatus = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(contact.AL3MaritalStatus, "15.251");
+                    var maritalStatus = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(contact.AL3MaritalStatus, AL3CodeListRef.MaritalStatus);
                     if (!string.IsNullOrEmpty(maritalStatus))
                     {
                         personInfo.MaritalStatusCd = new Domain.MaritalStatusCd() { PrimitiveValue = maritalStatus };
@@ -802,7 +802,7 @@ namespace Raters.Classes
             {
                 if (!string.IsNullOrEmpty(driver.AL3DriverType))
                 {
-                    var driverType = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(driver.AL3DriverType, "15.280");
+                    var driverType = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(driver.AL3DriverType, AL3CodeListRef.OtherDriverType);
                     if (!string.IsNullOrEmpty(driverType))
                     {
                         persDriverInfo.DriverTypeCd = new Domain.DriverTypeCd() { PrimitiveValue = driverType };
@@ -834,7 +834,7 @@ namespace Raters.Classes
                     // Unlike the neighbouring lookups, the result is assigned even when it comes
                     // back empty. The defensive-driver dates are sent only when the AL3 code is
                     // present.
-                    var defensiveDriver = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(driver.AL3DefensiveDriver, "15.116");
+                    var defensiveDriver = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(driver.AL3DefensiveDriver, AL3CodeListRef.DefensiveDriverIndicator);
                     persDriverInfo.DefensiveDriverCd = new Domain.DefensiveDriverCd() { PrimitiveValue = defensiveDriver };
                     if (driver.DefensiveDriverDate.HasValue)
                     {
@@ -856,10 +856,10 @@ namespace Raters.Classes
             {
                 if (!string.IsNullOrEmpty(driver.AL3GoodStudent))
                 {
-                    var defensiveDriver = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(driver.AL3GoodStudent, "15.187");
-                    if (!string.IsNullOrEmpty(defensiveDriver))
+                    var goodStudent = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(driver.AL3GoodStudent, AL3CodeListRef.GoodStudentIndicator);
+                    if (!string.IsNullOrEmpty(goodStudent))
                     {
-                        persDriverInfo.GoodStudentCd = new Domain.GoodStudentCd() {PrimitiveValue = defensiveDriver};
+                        persDriverInfo.GoodStudentCd = new Domain.GoodStudentCd() {PrimitiveValue = goodStudent};
                     }
                     if (driver.GoodStudentDate.HasValue)
                     {
@@ -972,7 +972,7 @@ namespace Raters.Classes
             {
                 if (!string.IsNullOrEmpty(vehicle.AL3BodyType))
                 {
-                    var bodyType = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3BodyType, "15.438");
+                    var bodyType = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3BodyType, AL3CodeListRef.VehicleBodyType);
                     if (!string.IsNullOrEmpty(bodyType))
                     {
                         persVeh.VehBodyTypeCd = new Domain.VehBodyTypeCd() { PrimitiveValue = bodyType };
@@ -983,7 +983,7 @@ namespace Raters.Classes
             {
                 if (!string.IsNullOrEmpty(vehicle.AL3VehiclePerformance))
                 {
-                    var vehiclePerformanceCode = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3VehiclePerformance, "15.442");
+                    var vehiclePerformanceCode = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3VehiclePerformance, AL3CodeListRef.VehiclePerformance);
                     if (!string.IsNullOrEmpty(vehiclePerformanceCode))
                     {
                         persVeh.VehPerformanceCd = new Domain.VehPerformanceCd() { PrimitiveValue = vehiclePerformanceCode };
@@ -994,7 +994,7 @@ namespace Raters.Classes
             {
                 if (!string.IsNullOrEmpty(vehicle.AL3VehicleUse))
                 {
-                    var vehicleUse = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3VehicleUse, "15.445");
+                    var vehicleUse = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3VehicleUse, AL3CodeListRef.VehicleUse);
                     // A translated vehicle use of "OT" is left out, in the same way as an empty
                     // translation.
                     if (!string.IsNullOrEmpty(vehicleUse) && vehicleUse != "OT")
@@ -1007,7 +1007,7 @@ namespace Raters.Classes
             {
                 if (!string.IsNullOrEmpty(vehicle.AL3Garaging))
                 {
-                    var garagingCd = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3Garaging, "15.183");
+                    var garagingCd = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3Garaging, AL3CodeListRef.Garaging);
                     if (!string.IsNullOrEmpty(garagingCd))
                     {
                         persVeh.GaragingCd = new Domain.GaragingCd() { PrimitiveValue = garagingCd };
@@ -1029,7 +1029,7 @@ namespace Raters.Classes
             {
                 if (!string.IsNullOrEmpty(vehicle.AL3AntiTheftDevice))
                 {
-                    var antiTheftDeviceCd = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3AntiTheftDevice, "15.38");
+                    var antiTheftDeviceCd = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3AntiTheftDevice, AL3CodeListRef.AutoAntiTheftDevice);
                     if (!string.IsNullOrEmpty(antiTheftDeviceCd))
                     {
                         var antiTheftDeviceInfo = new Domain.AntiTheftDeviceInfo()
@@ -1060,7 +1060,7 @@ namespace Raters.Classes
             {
                 if (!string.IsNullOrEmpty(vehicle.AL3EngineType))
                 {
-                    var engineType = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3EngineType, "15.152");
+                    var engineType = Proxies.ProxyManager.ThinDataServiceProxy.GetAL3CodeValue(vehicle.AL3EngineType, AL3CodeListRef.EngineType);
                     if (!string.IsNullOrEmpty(engineType))
                     {
                         persVeh.EngineTypeCd = new Domain.EngineTypeCd() {PrimitiveValue = engineType};
@@ -1223,15 +1223,15 @@ namespace Raters.Classes
                 {
                     if (quoteProperties.XMLType == "WIN")
                     {
-                        var acordLimit = new Domain.Deductible();
-                        acordLimit.FORMATTEDNUMBER_NoIDData.FormatCurrencyAmt =
+                        var acordDeductible = new Domain.Deductible();
+                        acordDeductible.FORMATTEDNUMBER_NoIDData.FormatCurrencyAmt =
                             new Domain.FormatCurrencyAmt() {Amt = new Domain.Amt("Amt") {PrimitiveValue = (decimal) vellenoCoverage.Deductible1.Value}};
-                        acordCoverage.Deductible.Add(acordLimit);
+                        acordCoverage.Deductible.Add(acordDeductible);
                     }
                     else
                     {
-                        var acordLimit = new Domain.Deductible {FORMATTEDNUMBER_NoIDData = {FormatInteger = new Domain.FormatInteger { PrimitiveValue = vellenoCoverage.Deductible1.Value }}};
-                        acordCoverage.Deductible.Add(acordLimit);
+                        var acordDeductible = new Domain.Deductible {FORMATTEDNUMBER_NoIDData = {FormatInteger = new Domain.FormatInteger { PrimitiveValue = vellenoCoverage.Deductible1.Value }}};
+                        acordCoverage.Deductible.Add(acordDeductible);
                     }
                 }
             }
@@ -1241,15 +1241,15 @@ namespace Raters.Classes
                 {
                     if (quoteProperties.XMLType == "WIN")
                     {
-                        var acordLimit = new Domain.Deductible();
-                        acordLimit.FORMATTEDNUMBER_NoIDData.FormatCurrencyAmt =
+                        var acordDeductible = new Domain.Deductible();
+                        acordDeductible.FORMATTEDNUMBER_NoIDData.FormatCurrencyAmt =
                             new Domain.FormatCurrencyAmt() {Amt = new Domain.Amt("Amt") {PrimitiveValue = (decimal) vellenoCoverage.Deductible2.Value}};
-                        acordCoverage.Deductible.Add(acordLimit);
+                        acordCoverage.Deductible.Add(acordDeductible);
                     }
                     else
                     {
-                        var acordLimit = new Domain.Deductible {FORMATTEDNUMBER_NoIDData = {FormatInteger = new Domain.FormatInteger { PrimitiveValue = vellenoCoverage.Deductible2.Value }}};
-                        acordCoverage.Deductible.Add(acordLimit);
+                        var acordDeductible = new Domain.Deductible {FORMATTEDNUMBER_NoIDData = {FormatInteger = new Domain.FormatInteger { PrimitiveValue = vellenoCoverage.Deductible2.Value }}};
+                        acordCoverage.Deductible.Add(acordDeductible);
                     }
                 }
             }
@@ -1259,15 +1259,15 @@ namespace Raters.Classes
                 {
                     if (quoteProperties.XMLType == "WIN")
                     {
-                        var acordLimit = new Domain.Deductible();
-                        acordLimit.FORMATTEDNUMBER_NoIDData.FormatCurrencyAmt =
+                        var acordDeductible = new Domain.Deductible();
+                        acordDeductible.FORMATTEDNUMBER_NoIDData.FormatCurrencyAmt =
                             new Domain.FormatCurrencyAmt() {Amt = new Domain.Amt("Amt") {PrimitiveValue = (decimal) vellenoCoverage.Deductible3.Value}};
-                        acordCoverage.Deductible.Add(acordLimit);
+                        acordCoverage.Deductible.Add(acordDeductible);
                     }
                     else
                     {
-                        var acordLimit = new Domain.Deductible {FORMATTEDNUMBER_NoIDData = {FormatInteger = new Domain.FormatInteger { PrimitiveValue = vellenoCoverage.Deductible3.Value }}};
-                        acordCoverage.Deductible.Add(acordLimit);
+                        var acordDeductible = new Domain.Deductible {FORMATTEDNUMBER_NoIDData = {FormatInteger = new Domain.FormatInteger { PrimitiveValue = vellenoCoverage.Deductible3.Value }}};
+                        acordCoverage.Deductible.Add(acordDeductible);
                     }
                 }
             }
@@ -1277,15 +1277,15 @@ namespace Raters.Classes
                 {
                     if (quoteProperties.XMLType == "WIN")
                     {
-                        var acordLimit = new Domain.Deductible();
-                        acordLimit.FORMATTEDNUMBER_NoIDData.FormatCurrencyAmt =
+                        var acordDeductible = new Domain.Deductible();
+                        acordDeductible.FORMATTEDNUMBER_NoIDData.FormatCurrencyAmt =
                             new Domain.FormatCurrencyAmt() {Amt = new Domain.Amt("Amt") {PrimitiveValue = (decimal) vellenoCoverage.Deductible4.Value}};
-                        acordCoverage.Deductible.Add(acordLimit);
+                        acordCoverage.Deductible.Add(acordDeductible);
                     }
                     else
                     {
-                        var acordLimit = new Domain.Deductible {FORMATTEDNUMBER_NoIDData = {FormatInteger = new Domain.FormatInteger { PrimitiveValue = vellenoCoverage.Deductible4.Value }}};
-                        acordCoverage.Deductible.Add(acordLimit);
+                        var acordDeductible = new Domain.Deductible {FORMATTEDNUMBER_NoIDData = {FormatInteger = new Domain.FormatInteger { PrimitiveValue = vellenoCoverage.Deductible4.Value }}};
+                        acordCoverage.Deductible.Add(acordDeductible);
                     }
                 }
             }

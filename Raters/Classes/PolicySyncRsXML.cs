@@ -19,11 +19,11 @@ namespace Raters.Classes
         public JalroVex.ACORD CreatePolicySyncRsXML(Guid policyUID)
         {
             var policyView = ProxyManager.ThinDataServiceProxy.GetPolicyView(policyUID, true);
-            var PolicySyncRs = new ACORD();
-            PolicySyncRs.ACORD_SeqA = new ACORD_SeqA();
-            PolicySyncRs.ACORD_SeqA.SignonRs = CreateSignonRs();
-            PolicySyncRs.ACORD_SeqA.InsuranceSvcRs.Add(CreateInsuranceSvcRs(policyView));
-            return PolicySyncRs;
+            var acord = new ACORD();
+            acord.ACORD_SeqA = new ACORD_SeqA();
+            acord.ACORD_SeqA.SignonRs = CreateSignonRs();
+            acord.ACORD_SeqA.InsuranceSvcRs.Add(CreateInsuranceSvcRs(policyView));
+            return acord;
         }
 
         private SignonRs CreateSignonRs()

@@ -120,13 +120,12 @@ namespace Raters.Classes
             switch (xrdQuote)
             {
                 case Quote quote:
-                    loadQuoteLink = (xrdQuote as Quote)?.WelranixRateQuoteURL;
+                    loadQuoteLink = quote.WelranixRateQuoteURL;
                     break;
                 case WelranixRateData welranixRateData:
                 {
-                    var xrd = welranixRateData as WelranixRateData;
                     // Asks the service for the quote's URLs using the stored quote number.
-                    loadQuoteLink = ReturnQuoteLoadWrapper(xrd).QuoteLoadInfo.QuoteUrl; 
+                    loadQuoteLink = ReturnQuoteLoadWrapper(welranixRateData).QuoteLoadInfo.QuoteUrl; 
                     break;
                 }
             }
@@ -1070,7 +1069,7 @@ namespace Raters.Classes
             var totalDays = endDate - startDate.Date;
             // Counts whole 30-day blocks, not calendar months. A date 365 days ago gives 12. A
             // null date counts from today and gives 0. A future date gives a negative count.
-            return (int)totalDays.Days / 30;
+            return totalDays.Days / 30;
         }
 
         private string ReturnITCEducationLevel(string al3EducationLevel)
@@ -2005,8 +2004,7 @@ namespace Raters.Classes
                     "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(LiveIMPAccountID + ":" + LiveIMPAccountID)));
                 // BaseUrl ends with a slash, so "api/..." is appended directly.
                 string url = ImpClient.BaseUrl + string.Format("api/{0}", urlText);
-                string GetRawString = client.DownloadString(url);
-                return ImpClient.JSSerializer.Deserialize<List<T>>(GetRawString);
+                return ImpClient.JSSerializer.Deserialize<List<T>>(client.DownloadString(url));
 
             }
         }
