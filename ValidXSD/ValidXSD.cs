@@ -25,7 +25,7 @@ public class ValidXSD
         doc.Load(XmlfileToValidate);
 
         XmlSchemaSet SchColl = new XmlSchemaSet();
-        Stream StrXSD = ((Stream)new FileStream(@"C:\temp\Primer.xsd", FileMode.Open));
+        Stream StrXSD = new FileStream(@"C:\temp\Primer.xsd", FileMode.Open);
         // Schema problems go to SchemaCallback and are counted before document validation starts.
         Sch = XmlSchema.Read(StrXSD, new ValidationEventHandler(SchemaCallback));
         SchColl.Add(Sch);

@@ -1166,7 +1166,7 @@ namespace Raters.Classes
                         // is PerAcc.
                         acordLimit = SetLimitAppliesToCode(acordLimit, acordCoverageCode, 1);
                         acordLimit.FORMATTEDNUMBER_NoIDData.FormatCurrencyAmt =
-                            new Domain.FormatCurrencyAmt() {Amt = new Domain.Amt("Amt") {PrimitiveValue = (decimal) vellenoCoverage.Limit1.Value}};
+                            new Domain.FormatCurrencyAmt() {Amt = new Domain.Amt("Amt") {PrimitiveValue = vellenoCoverage.Limit1.Value}};
                         acordCoverage.Limit.Add(acordLimit);
                     }
                     else
@@ -1185,7 +1185,7 @@ namespace Raters.Classes
                         var acordLimit = new Domain.Limit();
                         acordLimit = SetLimitAppliesToCode(acordLimit, acordCoverageCode, 2);
                         acordLimit.FORMATTEDNUMBER_NoIDData.FormatCurrencyAmt =
-                            new Domain.FormatCurrencyAmt() {Amt = new Domain.Amt("Amt") {PrimitiveValue = (decimal) vellenoCoverage.Limit2.Value}};
+                            new Domain.FormatCurrencyAmt() {Amt = new Domain.Amt("Amt") {PrimitiveValue = vellenoCoverage.Limit2.Value}};
                         acordCoverage.Limit.Add(acordLimit);
                     }
                     else
@@ -1204,7 +1204,7 @@ namespace Raters.Classes
                         var acordLimit = new Domain.Limit();
                         acordLimit = SetLimitAppliesToCode(acordLimit, acordCoverageCode, 3);
                         acordLimit.FORMATTEDNUMBER_NoIDData.FormatCurrencyAmt =
-                            new Domain.FormatCurrencyAmt() {Amt = new Domain.Amt("Amt") {PrimitiveValue = (decimal) vellenoCoverage.Limit3.Value}};
+                            new Domain.FormatCurrencyAmt() {Amt = new Domain.Amt("Amt") {PrimitiveValue = vellenoCoverage.Limit3.Value}};
                         acordCoverage.Limit.Add(acordLimit);
                     }
                     else
@@ -1225,7 +1225,7 @@ namespace Raters.Classes
                     {
                         var acordDeductible = new Domain.Deductible();
                         acordDeductible.FORMATTEDNUMBER_NoIDData.FormatCurrencyAmt =
-                            new Domain.FormatCurrencyAmt() {Amt = new Domain.Amt("Amt") {PrimitiveValue = (decimal) vellenoCoverage.Deductible1.Value}};
+                            new Domain.FormatCurrencyAmt() {Amt = new Domain.Amt("Amt") {PrimitiveValue = vellenoCoverage.Deductible1.Value}};
                         acordCoverage.Deductible.Add(acordDeductible);
                     }
                     else
@@ -1243,7 +1243,7 @@ namespace Raters.Classes
                     {
                         var acordDeductible = new Domain.Deductible();
                         acordDeductible.FORMATTEDNUMBER_NoIDData.FormatCurrencyAmt =
-                            new Domain.FormatCurrencyAmt() {Amt = new Domain.Amt("Amt") {PrimitiveValue = (decimal) vellenoCoverage.Deductible2.Value}};
+                            new Domain.FormatCurrencyAmt() {Amt = new Domain.Amt("Amt") {PrimitiveValue = vellenoCoverage.Deductible2.Value}};
                         acordCoverage.Deductible.Add(acordDeductible);
                     }
                     else
@@ -1261,7 +1261,7 @@ namespace Raters.Classes
                     {
                         var acordDeductible = new Domain.Deductible();
                         acordDeductible.FORMATTEDNUMBER_NoIDData.FormatCurrencyAmt =
-                            new Domain.FormatCurrencyAmt() {Amt = new Domain.Amt("Amt") {PrimitiveValue = (decimal) vellenoCoverage.Deductible3.Value}};
+                            new Domain.FormatCurrencyAmt() {Amt = new Domain.Amt("Amt") {PrimitiveValue = vellenoCoverage.Deductible3.Value}};
                         acordCoverage.Deductible.Add(acordDeductible);
                     }
                     else
@@ -1279,7 +1279,7 @@ namespace Raters.Classes
                     {
                         var acordDeductible = new Domain.Deductible();
                         acordDeductible.FORMATTEDNUMBER_NoIDData.FormatCurrencyAmt =
-                            new Domain.FormatCurrencyAmt() {Amt = new Domain.Amt("Amt") {PrimitiveValue = (decimal) vellenoCoverage.Deductible4.Value}};
+                            new Domain.FormatCurrencyAmt() {Amt = new Domain.Amt("Amt") {PrimitiveValue = vellenoCoverage.Deductible4.Value}};
                         acordCoverage.Deductible.Add(acordDeductible);
                     }
                     else
