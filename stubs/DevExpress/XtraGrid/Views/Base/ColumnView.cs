@@ -797,7 +797,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             if (column != null && column.ColumnEdit != null)
             {
-                column.ColumnEdit.RaiseEditValueChanged((object)grid.EditingControl ?? grid);
+                column.ColumnEdit.RaiseEditValueChanged(grid.EditingControl ?? grid);
             }
         }
 
