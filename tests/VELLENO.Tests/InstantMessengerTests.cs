@@ -51,6 +51,8 @@ namespace VELLENO.Tests
 
         public void Dispose()
         {
+            // Mono plays a system sound on a thread that spins for ever where there is no sound device, as in CI.
+            InstantMessageMethods.PlaySound = false;
             _host.Dispose();
             Globals.MessageSwitchboard.InstantMessageReceived -= Received;
             Globals.MessageSwitchboard.ClientConnected -= InstantMessageMethods.UpdateUsers;
