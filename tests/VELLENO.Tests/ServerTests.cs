@@ -40,8 +40,7 @@ namespace VELLENO.Tests
         /// </summary>
         public void Restart()
         {
-            ProxyManager.CloseChannels();
-            if (_host != null) _host.Dispose();
+            Stop();
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
@@ -53,9 +52,19 @@ namespace VELLENO.Tests
 
         public void Dispose()
         {
-            ProxyManager.CloseChannels();
-            _host.Dispose();
+            Stop();
             Directory.Delete(Folder, true);
+        }
+
+        /// <summary>
+        /// Channels are pointed at a port nothing listens on before the server closes. A connection that a
+        /// closing host has accepted is never answered under Mono. A trigger's background thread, still
+        /// running from the test, would wait on it for ever and hold ProxyManager's lock.
+        /// </summary>
+        private void Stop()
+        {
+            ProxyManager.SetServer("127.0.0.1", 0);
+            if (_host != null) _host.Dispose();
         }
     }
 
