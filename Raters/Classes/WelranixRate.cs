@@ -2000,8 +2000,7 @@ namespace Raters.Classes
             using (WebClient client = new WebClient())
             {
                 client.Headers.Add("content-type", "application/json");
-                client.Headers.Add("Authorization",
-                    "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(LiveIMPAccountID + ":" + LiveIMPAccountID)));
+                client.Headers.Add("Authorization", "Bearer " + BearerToken);
                 // BaseUrl ends with a slash, so "api/..." is appended directly.
                 string url = ImpClient.BaseUrl + string.Format("api/{0}", urlText);
                 return ImpClient.JSSerializer.Deserialize<List<T>>(client.DownloadString(url));

@@ -302,6 +302,13 @@ namespace VELLENO.Tests
         }
 
         [Fact]
+        public void ListRequestsSignInWithTheTokenOfTheClientsAccount()
+        {
+            using (var welranixRate = new WelranixRate())
+                Assert.NotEmpty(welranixRate.GetList<Dictionary<string, object>>("accounts/" + welranixRate.ImpClient.IMPAccountID + "/users"));
+        }
+
+        [Fact]
         public void TurboTagsAddNewCarsOnlyAndFillTheQuotesPriorInsurance()
         {
             var tags =
