@@ -3,15 +3,15 @@ using System;
 namespace JalroVex
 {
 	/// <summary>
-	/// CommlPct maps a simple element whose text is held in PrimitiveValue; the attribute declares
-	/// a decimal conversion while the stored value is an int.
+	/// CommlPct maps a simple element whose text is held in PrimitiveValue, a decimal as the
+	/// attribute's conversion declares.
 	/// </summary>
 	[XmlObjectInfo(XmlElementGroupType.Unknown, XmlElementType.Simple, "CommlPct", "", true, false, Conversions.ConversionType.Decimal)]
 	public class CommlPct : XmlCommonBase
 	{
 		protected bool m_IsValidId;
 		protected string m_Id;
-		protected int _primitiveValue;
+		protected decimal _primitiveValue;
 
 		public CommlPct() {
 			_elementName = "CommlPct";
@@ -36,7 +36,7 @@ namespace JalroVex
 			m_Id = "";
 			m_IsValidId = false;
 
-			_primitiveValue = default(int);
+			_primitiveValue = default(decimal);
 		}
 
 		public override object Clone() {
@@ -90,7 +90,7 @@ namespace JalroVex
 			}
 		}
 
-		public int PrimitiveValue {
+		public decimal PrimitiveValue {
 			get {
 				return _primitiveValue;
 			}

@@ -70,7 +70,7 @@ namespace VELLENO.Tests
         }
 
         [Fact]
-        public void TimeAndYearElementsReadAndWriteTheirText()
+        public void TimeYearAndPercentElementsReadAndWriteTheirText()
         {
             BusinessHoursStartTime start = new BusinessHoursStartTime();
             start.FromXml("<BusinessHoursStartTime>08:30:00</BusinessHoursStartTime>");
@@ -79,6 +79,10 @@ namespace VELLENO.Tests
             InstallationYr year = new InstallationYr();
             year.FromXml("<InstallationYr>1998</InstallationYr>");
             Assert.Contains(">1998<", year.ToXml());
+
+            CommlPct percent = new CommlPct();
+            percent.FromXml("<CommlPct>12.5</CommlPct>");
+            Assert.Contains(">12.5<", percent.ToXml());
         }
 
         [Fact]
